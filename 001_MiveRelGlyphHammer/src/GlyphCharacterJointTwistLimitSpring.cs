@@ -1,0 +1,128 @@
+using UnityEngine;
+using VisualFlow;
+using MelteLio;
+namespace MiveRel.GlyphHammer
+{
+[GlyphSupportsPlug(typeof(UnityEngine.CharacterJoint))]
+[GlyphSupportsSocket(typeof(UnityEngine.SoftJointLimitSpring))]
+[GlyphNodeAttribute(
+        c_name:"Physics/CharacterJoint/TwistLimitSpring",
+        x_position:100,
+        y_position:100,
+        color_r:0,
+        color_g:8,
+        color_b:0,
+        color_a:20,
+        node_iconcolor : 0,
+        isPartOfAssembly : false,
+        isDefaultAssembly : false,
+        isMacro : false,
+        isOpNode : true,
+        parentMacros : null,
+    functionSignature = "TwistLimitSpring_Get" )]
+    
+    public class GlyphCharacterJointTwistLimitSpring_Get: GlyphNoOp
+    {
+        public UnityEngine.CharacterJoint _refTarget;
+        [GlyphDataSocketAttribute(typeof(UnityEngine.CharacterJoint),
+                                       isRequired:true,"CharacterJoint", hasPriority=true)]
+        public GlyphDataSocket _refTargetSocket;
+        
+        
+[GlyphDataPlugAttribute(typeof(UnityEngine.SoftJointLimitSpring),
+                                                        "twistLimitSpring_GetData",
+                                                        isMultiConnect:true,
+                                                        "twistLimitSpring")]
+public GlyphDataPlug twistLimitSpringPlug;
+
+/// <summary>
+/// This throws when no joint is active. The struct comes back as a copy, so editing it does not
+/// change the joint.
+/// </summary>
+public object twistLimitSpring_GetData()
+{ 
+            if(!_refTargetSocket.isItemActive)
+                throw new GlyphInvalidDataException(_refTargetSocket);
+        _refTarget = _refTargetSocket.GetData<UnityEngine.CharacterJoint>();
+                             
+    return _refTarget.twistLimitSpring;
+}
+
+        public override string GetTooltip()
+        {
+            string retValue = "" ;
+                        retValue += "twistLimitSpring\r\n";
+            retValue += "\r\n";
+            retValue += "The configuration of the spring attached to the twist limits of the joint.\r\n";
+            retValue += "\r\n";
+            return retValue;
+        }
+
+        
+    }
+
+[GlyphSupportsPlug(typeof(UnityEngine.CharacterJoint),typeof(UnityEngine.SoftJointLimitSpring))]
+[GlyphNodeAttribute(
+        c_name:"Physics/CharacterJoint/TwistLimitSpring",
+        x_position:100,
+        y_position:100,
+        color_r:0,
+        color_g:8,
+        color_b:0,
+        color_a:20,
+        node_iconcolor : 0,
+        isPartOfAssembly : false,
+        isDefaultAssembly : false,
+        isMacro : false,
+        isOpNode : true,
+        parentMacros : null,
+    functionSignature = "TwistLimitSpring_Set" )]
+    
+    public class GlyphCharacterJointTwistLimitSpring: GlyphOp
+    {
+        public UnityEngine.CharacterJoint _refTarget;
+        [GlyphDataSocketAttribute(typeof(UnityEngine.CharacterJoint),
+                                       isRequired:true,"CharacterJoint", hasPriority=true)]
+        public GlyphDataSocket _refTargetSocket;
+        
+        public UnityEngine.SoftJointLimitSpring local_twistLimitSpring;
+
+
+[GlyphDataSocketAttribute(typeof(UnityEngine.SoftJointLimitSpring),isRequired:true,
+                                "twistLimitSpring",null)]
+public GlyphDataSocket twistLimitSpringSocket;
+
+
+        /// <summary>
+        /// The order is to check the joint, optionally read the spring, then assign it.
+        /// </summary>
+        public override GlyphExecutionPlug[] Execute(object addl = null)
+        {
+            
+            if(!_refTargetSocket.isItemActive)
+                throw new GlyphInvalidDataException(_refTargetSocket);
+        _refTarget = _refTargetSocket.GetData<UnityEngine.CharacterJoint>();
+        // An active socket refreshes the cached spring. Otherwise the earlier value is reused.
+        if(twistLimitSpringSocket.isItemActive)
+            local_twistLimitSpring = twistLimitSpringSocket.GetData<UnityEngine.SoftJointLimitSpring>();
+            
+            // The twist spring struct is copied into the joint. With the socket inactive, the last
+            // value or a default spring is applied.
+            _refTarget.twistLimitSpring = local_twistLimitSpring;
+            
+            return base.Execute(addl);
+        }
+        public override string GetTooltip()
+        {
+            string retValue = "" ;
+                        retValue += "twistLimitSpring\r\n";
+            retValue += "\r\n";
+            retValue += "The configuration of the spring attached to the twist limits of the joint.\r\n";
+            retValue += "\r\n";
+            return retValue;
+        }
+
+        
+    }
+
+}

@@ -1,0 +1,7 @@
+namespace MiveRel.GlyphHammer
+{
+    public abstract class GlyphEventSocketed : GlyphEvent
+    {
+
+    }
+}

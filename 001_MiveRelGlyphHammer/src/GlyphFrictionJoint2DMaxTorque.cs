@@ -1,0 +1,61 @@
+using System;
+using UnityEngine;
+
+namespace MiveRel.GlyphHammer
+{
+    /// <summary>
+    /// Setter node: writes maxTorque to the target FrictionJoint2D, then continues the flow through
+    /// the base class.
+    /// </summary>
+    [GlyphNode("Physics/FrictionJoint2D/MaxTorque", width:100, height:100, 
+        toolboxPosX:0, toolboxPosY:8, toolboxSizeX:0, toolboxSizeY:20, toolboxColor:0,
+        hasFnCaching:false, hasFbCaching:false, hasFnMemPooling:false, hasFbMemPooling:true, hideGlyphNode:null, functionSignature = "MaxTorque_Set")]
+    [GlyphSupportsPlug(typeof(FrictionJoint2D), typeof(float))]
+    public class GlyphFrictionJoint2DMaxTorque : GlyphOp 
+    {
+        public FrictionJoint2D _refTarget;
+        /// <summary>
+        /// Fallback when the value socket is inactive; it starts at 0 and keeps the last value
+        /// read.
+        /// </summary>
+        public Single local_maxTorque;
+
+        [GlyphDataSocket(typeof(FrictionJoint2D), isArray = true, name = "FrictionJoint2D", hasPriority = true)]
+        public GlyphDataSocket _refTargetSocket;
+
+        [GlyphDataSocket(typeof(Single), isArray = true, name = "maxTorque", linkedLocalParameterName = "local_maxTorque")]
+        public GlyphDataSocket maxTorqueSocket;
+
+
+
+
+
+        public override GlyphExecutionPlug[] Execute(object addl = null)
+        {
+            if(!_refTargetSocket.isItemActive)
+            {
+                throw new GlyphInvalidDataException(_refTargetSocket);
+            }
+
+            _refTarget = _refTargetSocket.GetData<FrictionJoint2D>();
+
+            // An inactive value socket leaves the stored torque unchanged instead of failing.
+            if(maxTorqueSocket.isItemActive)
+            {
+                local_maxTorque = maxTorqueSocket.GetData<Single>();
+            }
+
+            // This write happens on every execution with the held value.
+            _refTarget.maxTorque = local_maxTorque;
+
+            return base.Execute(addl);
+        }
+
+        public override string GetTooltip ()
+		{
+			
+			string returnString = "maxTorque\r\n\r\nThe maximum torque that can be generated when trying to maintain the friction joint constraint.\r\n\r\n";
+            return returnString;
+		}
+    }
+}

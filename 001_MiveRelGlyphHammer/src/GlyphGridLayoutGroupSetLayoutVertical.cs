@@ -1,0 +1,44 @@
+using System;
+using MiveRel.GlyphHammer;
+using UnityEngine.UI;
+namespace MiveRel.GlyphHammer
+{
+	/// Called by the layout system.
+	[GlyphSupportsPlug( typeof(GridLayoutGroup ))]
+	[GlyphNode("UI/GridLayoutGroup/SetLayoutVertical", 100,100, 0,8,0,20,0,false,false,false,true, null, functionSignature="SetLayoutVertical ()")]
+	public class GlyphGridLayoutGroupSetLayoutVertical : GlyphOp
+	{
+		/// <summary>
+		/// Replaced from the socket on every run.
+		/// </summary>
+		public UnityEngine.UI.GridLayoutGroup _refTarget;
+		[GlyphDataSocket(typeof(GridLayoutGroup), true, "GridLayoutGroup", hasPriority=true)]
+		public GlyphDataSocket _refTargetSocket;
+
+		public override GlyphExecutionPlug[] Execute(object addl = null)
+		{
+			if(_refTargetSocket.isItemActive == false)
+			{
+				// No layout pass is run without a target; an inactive socket throws.
+				throw new GlyphInvalidDataException(_refTargetSocket);
+			}
+			_refTarget = _refTargetSocket.GetData<UnityEngine.UI.GridLayoutGroup>();
+			
+			// The vertical input should have been calculated first, or this lays out from stale
+			// sizes.
+			_refTarget.SetLayoutVertical();
+			return base.Execute(addl);
+		}
+
+	
+		public override string GetTooltip()
+		{
+			return @"Void GridLayoutGroup.SetLayoutVertical()
+
+Called by the layout system.
+
+" ;
+		}
+		
+	}
+}

@@ -1,0 +1,47 @@
+using UnityEngine;
+
+namespace MiveRel.GlyphHammer
+{
+    /// <summary>
+    /// Read-only node: the current hinge speed is read fresh on every pull.
+    /// </summary>
+    [GlyphNode("Physics/HingeJoint2D/JointSpeed", width:100, height:100, 
+        toolboxPosX:0, toolboxPosY:8, toolboxSizeX:0, toolboxSizeY:20, toolboxColor:0,
+        hasFnCaching:false, hasFbCaching:false, hasFnMemPooling:false, hasFbMemPooling:true, hideGlyphNode:null, functionSignature = "JointSpeed_Get")]
+    [GlyphSupportsPlug(typeof(HingeJoint2D))]
+    [GlyphSupportsSocket(typeof(float))]
+    public class GlyphHingeJoint2DJointSpeed_Get : GlyphNoOp 
+    {
+        public HingeJoint2D _refTarget;
+        [GlyphDataPlug(typeof(float), "jointSpeed_GetData", isArray = true, name = "jointSpeed")]
+        public GlyphDataPlug jointSpeedPlug;
+
+        [GlyphDataSocket(typeof(HingeJoint2D), isArray = true, name = "HingeJoint2D", hasPriority = true)]
+        public GlyphDataSocket _refTargetSocket;
+
+
+
+
+
+        public object jointSpeed_GetData()
+        {
+            // An inactive target socket throws before the hinge is read.
+            if(!_refTargetSocket.isItemActive)
+            {
+                throw new GlyphInvalidDataException(_refTargetSocket);
+            }
+
+            _refTarget = _refTargetSocket.GetData<HingeJoint2D>();
+            // The float is boxed into object for the plug.
+            float jointSpeed = _refTarget.jointSpeed;
+            return jointSpeed;
+        }
+
+        public override string GetTooltip ()
+		{
+			
+			string returnString = "jointSpeed\r\n\r\nThe current joint speed.\r\n\r\n";
+            return returnString;
+		}
+    }
+}

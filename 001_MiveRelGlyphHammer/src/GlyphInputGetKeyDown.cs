@@ -1,0 +1,57 @@
+using UnityEngine;
+using System;
+using MiveRel.GlyphHammer;
+
+namespace MiveRel.GlyphHammer
+{
+/// <summary>
+/// Returns true only in the frame the key goes down, so the node must run every frame to catch
+/// presses.
+/// </summary>
+[GlyphNodeAttribute("Input/GetKeyDown", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "GetKeyDown (name)"), GlyphSupportsPlug(typeof(string)), GlyphSupportsSocket(typeof(bool))]
+public class GlyphInputGetKeyDown : GlyphOp
+{
+
+	/// <summary>
+	/// This starts as null and must be a key name the engine recognises, or the engine throws.
+	/// </summary>
+	public string local_name;
+
+	[GlyphDataSocketAttribute(typeof(string), true, "name", "local_name", false, true, false)]
+	public GlyphDataSocket nameSocket = null;
+
+
+	public bool retValue;
+
+	[GlyphDataPlugAttribute(typeof(bool), "ResultGetData", true, "Boolean", false, false)]
+	public GlyphDataPlug result = null;
+
+	public override GlyphExecutionPlug[] Execute(object addl = null)
+	{
+		if(nameSocket.isItemActive)
+		{
+			local_name = nameSocket.GetData<string>();
+		}
+		// The result is cached, so a true from an earlier frame stays visible until the node runs
+		// again.
+		retValue  = Input.GetKeyDown(local_name);
+		return base.Execute(addl);
+	}
+	/// <summary>
+	/// Returns the last run's value, and false before any run.
+	/// </summary>
+	public object ResultGetData()
+	{ 
+		return retValue;
+	}
+	public override string GetTooltip()
+	{ 
+        return @"Bool Input.GetKeyDown(String name)
+
+Returns true during the frame the user starts pressing down the key identified by name.
+
+name
+";
+	}
+}
+}

@@ -1,0 +1,40 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace MiveRel.GlyphHammer
+{
+	[GlyphSupportsPlug( typeof(LayoutElement) )]
+	[GlyphSupportsSocket( typeof(float) )]
+	[GlyphNodeAttribute( "UI/LayoutElement/PreferredHeight", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "PreferredHeight_Get" ) ]
+	public class GlyphLayoutElementPreferredHeight_Get : GlyphNoOp
+	{
+
+		public LayoutElement _refTarget;
+		[GlyphDataSocket( typeof(LayoutElement), true, "LayoutElement", null, false, true, false, hasPriority = true )]
+		public GlyphDataSocket _refTargetSocket;
+		[GlyphDataPlug( typeof(float), "preferredHeight_GetData", true, "preferredHeight", false, false )]
+		public GlyphDataPlug preferredHeightPlug;
+
+
+		/// <summary>
+		/// Reads the preferred height each time the float plug is pulled. In Unity a negative value
+		/// such as -1 means the element does not override this size.
+		/// </summary>
+		public object preferredHeight_GetData()
+		{
+		// An inactive target socket throws rather than returning zero.
+		if(!_refTargetSocket.isItemActive)throw new GlyphInvalidDataException( _refTargetSocket );
+			_refTarget = _refTargetSocket.GetData<LayoutElement>();
+
+			return (object)_refTarget.preferredHeight;
+
+		}
+			public override string GetTooltip() {
+				return @"preferredHeight
+
+The preferred height this layout element should be allocated if there is sufficient space.
+
+";
+		}
+	}
+}

@@ -1,0 +1,58 @@
+using UnityEngine;
+using MiveRel.GlyphHammer;
+
+namespace MiveRel.GlyphHammer
+{
+	/// <summary>
+	/// Node wrapping Material.SetInt by property name; the material input must be connected or
+	/// execution throws.
+	/// </summary>
+	[GlyphSupportsPlug(typeof(Material), typeof(string), typeof(int))]
+	[GlyphNode("Material/SetInt", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature="SetInt (name, value)")]
+	public class GlyphMaterialSetInt : GlyphOp
+	{
+		// Data
+		public Material _refTarget = null;
+		[GlyphDataSocket(typeof(Material), true, "Material", null, false, true, false, hasPriority = true)]
+		public GlyphDataSocket _refTargetSocket;	
+		public string local_name;
+		[GlyphDataSocket(typeof(string), true, "name", "local_name", false, true, false)]
+		public GlyphDataSocket nameSocket;
+		public int local_value;
+		[GlyphDataSocket(typeof(int), true, "value", "local_value", false, true, false)]
+		public GlyphDataSocket valueSocket;
+		public override GlyphExecutionPlug[] Execute(object addl = null)
+		{
+			//Get Inputs
+			//TRef
+			if (!_refTargetSocket.isItemActive)
+			{
+				// Throwing here stops the node before the material is read, so no property is set
+				// on failure.
+				throw new GlyphInvalidDataException(_refTargetSocket);
+			}
+			_refTarget = _refTargetSocket.GetData<Material>();
+			// With the name input unconnected, the stored name is used; it is null unless set in
+			// the editor.
+			if (nameSocket.isItemActive) { local_name = nameSocket.GetData<System.String>(); }
+			// The value input falls back to the stored integer, zero by default.
+			if (valueSocket.isItemActive) { local_value = valueSocket.GetData<System.Int32>(); }
+			_refTarget.SetInt(local_name, local_value); 
+
+			//Trigger Out
+			return base.Execute(addl);
+			
+		}
+		public override string GetTooltip()
+		{
+			return @"Void Material.SetInt(String name, Int value)
+
+Sets a named integer value.
+
+nameIDProperty name ID, use Shader.PropertyToID to get it.
+valueInteger value to set.
+nameProperty name, e.g. ""_SrcBlend"".
+";
+		}
+	}
+}

@@ -1,0 +1,56 @@
+using UnityEngine;
+using MiveRel.GlyphHammer;
+using System;
+
+namespace MiveRel.GlyphHammer {
+	/// <summary>
+	/// Int overload of Max. The output plug is typed Int32, and no float conversion takes place.
+	/// Example: a = -4, b = 2 gives 2.
+	/// </summary>
+	[GlyphNode ("Mathf/Max", 100, 100, functionSignature = "Max (a, b)")]
+	[GlyphSupportsSocket (typeof(int))]
+	[GlyphSupportsPlug (typeof(int), typeof(int))]
+	public class GlyphMathfMax_2 : GlyphOp {
+		public			int local_a = default(int);
+		[GlyphDataSocket (typeof (int), true, "a", "local_a", exposable = true)]
+		public GlyphDataSocket aSocket;
+		
+		public			int local_b = default(int);
+		[GlyphDataSocket (typeof (int), true, "b", "local_b", exposable = true)]
+		public GlyphDataSocket bSocket;
+		
+		public int retValue = default(int);
+		[GlyphDataPlug (typeof (int), "ResultGetData", true, "Int32")]
+		public GlyphDataPlug result;
+		public override GlyphExecutionPlug[] Execute (object addl = null) {
+			// An active socket overwrites the stored default. That default is 0 initially, so one
+			// unset input acts as 0 in the comparison.
+			if (aSocket.isItemActive) {
+				local_a = (int) aSocket.GetData<int> ();
+			}
+			if (bSocket.isItemActive) {
+				local_b = (int) bSocket.GetData<int> ();
+			}
+			// The integer overload is chosen here because both locals are int.
+			retValue = Mathf.Max (local_a, local_b);
+			
+			return base.Execute (addl);
+		}
+		/// <summary>
+		/// Returns the last result boxed as int, or 0 before the first Execute.
+		/// </summary>
+		public object ResultGetData () {
+			return retValue;
+		}
+		public override string GetTooltip () {
+			return @"Int Mathf.Max(Int a, Int b)
+
+Returns the largest of two or more values.
+
+a
+b
+values
+";
+		}
+	}
+}

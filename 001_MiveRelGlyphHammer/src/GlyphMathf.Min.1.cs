@@ -1,0 +1,49 @@
+using UnityEngine;
+using MiveRel.GlyphHammer;
+using System;
+
+namespace MiveRel.GlyphHammer {
+	/// <summary>
+	/// Array overload of Min. Example: {5, 2, 8} gives 2, and an empty array gives 0.
+	/// </summary>
+	[GlyphNode ("Mathf/Min", 100, 100, functionSignature = "Min (values)")]
+	[GlyphSupportsSocket (typeof(float))]
+	[GlyphSupportsPlug (typeof(float))]
+	public class GlyphMathfMin_1 : GlyphOp {
+		/// <summary>
+		/// Starts null and is replaced only while the socket is active, so an unconnected node
+		/// passes null to Mathf.Min.
+		/// </summary>
+		public			float[] local_values = null;
+		[GlyphDataSocket (typeof (float[]), true, "values", isArrayConnector = true, exposable = true)]
+		public GlyphDataSocket valuesSocket;
+		
+		public float retValue = default(float);
+		[GlyphDataPlug (typeof (float), "ResultGetData", true, "Single")]
+		public GlyphDataPlug result;
+		public override GlyphExecutionPlug[] Execute (object addl = null) {
+			if (valuesSocket.isItemActive) {
+				local_values = (float[]) valuesSocket.GetData<float[]> ();
+			}
+			retValue = Mathf.Min (local_values);
+			
+			return base.Execute (addl);
+		}
+		/// <summary>
+		/// Returns the last computed minimum, or 0 before the first Execute.
+		/// </summary>
+		public object ResultGetData () {
+			return retValue;
+		}
+		public override string GetTooltip () {
+			return @"Float Mathf.Min(Single[] values)
+
+Returns the smallest of two or more values.
+
+a
+b
+values
+";
+		}
+	}
+}

@@ -1,0 +1,56 @@
+using UnityEngine;
+using MiveRel.GlyphHammer;
+using System;
+
+namespace MiveRel.GlyphHammer {
+	/// <summary>
+	/// Bounces t back and forth between 0 and length. Example: length 2 with t = 1, 3, 4 gives 1,
+	/// 1, 0.
+	/// </summary>
+	[GlyphNode ("Mathf/PingPong", 100, 100, functionSignature = "PingPong (t, length)")]
+	[GlyphSupportsSocket (typeof(float))]
+	[GlyphSupportsPlug (typeof(float), typeof(float))]
+	public class GlyphMathfPingPong : GlyphOp {
+		public			float local_t = default(float);
+		[GlyphDataSocket (typeof (float), true, "t", "local_t", exposable = true)]
+		public GlyphDataSocket tSocket;
+		
+		public			float local_length = default(float);
+		[GlyphDataSocket (typeof (float), true, "length", "local_length", exposable = true)]
+		public GlyphDataSocket lengthSocket;
+		
+		public float retValue = default(float);
+		[GlyphDataPlug (typeof (float), "ResultGetData", true, "Single")]
+		public GlyphDataPlug result;
+		public override GlyphExecutionPlug[] Execute (object addl = null) {
+			// Each input is read only when its socket is active. Otherwise the stored default is
+			// used, and an active read replaces it for later runs.
+			if (tSocket.isItemActive) {
+				local_t = (float) tSocket.GetData<float> ();
+			}
+			if (lengthSocket.isItemActive) {
+				local_length = (float) lengthSocket.GetData<float> ();
+			}
+			// Both defaults are 0, so an unset node pingpongs over a zero length and does not give
+			// a usable number.
+			retValue = Mathf.PingPong (local_t, local_length);
+			
+			return base.Execute (addl);
+		}
+		/// <summary>
+		/// Returns the value from the last Execute, or 0 before the first run.
+		/// </summary>
+		public object ResultGetData () {
+			return retValue;
+		}
+		public override string GetTooltip () {
+			return @"Float Mathf.PingPong(Float t, Float length)
+
+PingPongs the value t, so that it is never larger than length and never smaller than 0.
+
+t
+length
+";
+		}
+	}
+}

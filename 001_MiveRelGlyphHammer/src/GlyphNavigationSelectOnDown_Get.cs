@@ -1,0 +1,68 @@
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.EventSystems;
+
+namespace MiveRel.GlyphHammer
+{
+    /// <summary>
+    /// Read-only node that outputs the selectOnDown link of a Navigation value. It needs a
+    /// connected Navigation input.
+    /// </summary>
+    [GlyphNode(
+        "UI/Navigation/SelectOnDown",
+        100,
+        100,
+        Glyph.StateRequirement.Standard,
+        8,
+        0,
+        20,
+        0,
+        false,
+        false,
+        false,
+        true,
+        null,
+        functionSignature="SelectOnDown_Get"
+    )]
+    [GlyphSupportsPlug(typeof(Navigation))]
+    [GlyphSupportsSocket(typeof(Selectable))]
+    public class GlyphNavigationSelectOnDown_Get : GlyphNoOp
+    {
+        /// <summary>
+        /// Navigation is a struct, so this field holds its own copy of the value read from the
+        /// socket.
+        /// </summary>
+        public Navigation _refTarget;
+
+        // Sockets
+        [GlyphDataSocket(typeof(Navigation), true, "Navigation", hasPriority=true)]
+        public GlyphDataSocket _refTargetSocket;
+
+        // Plugs
+        [GlyphDataPlug(typeof(Selectable), "selectOnDown_GetData", true, "selectOnDown")]
+        public GlyphDataPlug selectOnDownPlug;
+        /// <summary>
+        /// Called when the selectOnDown plug is read. The result is boxed as object. It may be null
+        /// when no link is set.
+        /// </summary>
+        public object selectOnDown_GetData()
+        {
+            // With no active Navigation input there is nothing to read, so the node throws instead
+            // of returning a default.
+            if (!_refTargetSocket.isItemActive)
+                throw new GlyphInvalidDataException(_refTargetSocket);
+
+            _refTarget = _refTargetSocket.GetData<Navigation>();
+
+            return _refTarget.selectOnDown;
+        }
+
+        public override string GetTooltip()
+        {
+            return "selectOnDown\r\n" +
+                "\r\n" +
+                "Specify a Selectable UI GameObject to highlight when the down arrow key is pressed.\r\n" +
+                "\r\n";
+        }
+    }
+}

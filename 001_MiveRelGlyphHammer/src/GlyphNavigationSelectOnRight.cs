@@ -1,0 +1,75 @@
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.EventSystems;
+
+namespace MiveRel.GlyphHammer
+{
+    /// <summary>
+    /// Node that writes selectOnRight on the incoming Navigation value, then continues along the
+    /// execution flow.
+    /// </summary>
+    [GlyphNode(
+        "UI/Navigation/SelectOnRight",
+        100,
+        100,
+        Glyph.StateRequirement.Standard,
+        8,
+        0,
+        20,
+        0,
+        false,
+        false,
+        false,
+        true,
+        null,
+        functionSignature="SelectOnRight_Set"
+    )]
+    [GlyphSupportsPlug(typeof(Navigation), typeof(Selectable))]
+    public class GlyphNavigationSelectOnRight : GlyphOp
+    {
+        /// <summary>
+        /// Navigation is a struct, so this field holds its own copy of the value read from the
+        /// socket.
+        /// </summary>
+        public Navigation _refTarget;
+        // GlyphVars
+        public Selectable local_selectOnRight;
+
+        // Sockets
+        [GlyphDataSocket(typeof(Navigation), true, "Navigation", hasPriority=true)]
+        public GlyphDataSocket _refTargetSocket;
+
+        [GlyphDataSocket(typeof(Selectable), true, "selectOnRight")]
+        public GlyphDataSocket selectOnRightSocket;
+
+        public override GlyphExecutionPlug[] Execute(object addl = null)
+        {
+            // The Navigation input is required. Execution stops here with an exception before
+            // anything is assigned.
+            if (!_refTargetSocket.isItemActive)
+                throw new GlyphInvalidDataException(_refTargetSocket);
+
+            _refTarget = _refTargetSocket.GetData<Navigation>();
+
+            // When the selectOnRight socket is inactive, local_selectOnRight keeps its earlier
+            // value: the last one read, or null if none was ever read. That value is still
+            // assigned below.
+            if (selectOnRightSocket.isItemActive)
+            {
+                local_selectOnRight = selectOnRightSocket.GetData<Selectable>();
+            }
+
+            _refTarget.selectOnRight = local_selectOnRight;
+
+            return base.Execute(addl);
+        }
+
+        public override string GetTooltip()
+        {
+            return "selectOnRight\r\n" +
+                "\r\n" +
+                "Specify a Selectable UI GameObject to highlight when the right arrow key is pressed.\r\n" +
+                "\r\n";
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using UnityEngine;
+using MiveRel.GlyphHammer;
+using UnityEngine.AI;
+
+namespace MiveRel.GlyphHammer
+{
+    /// <summary>
+    /// Reads endPos from the socket's struct value; the result is a world-space Vector3 copied out
+    /// to the plug.
+    /// </summary>
+    [GlyphSupportsPlug(typeof(UnityEngine.AI.OffMeshLinkData))]
+    [GlyphSupportsSocket(typeof(UnityEngine.Vector3))]
+    [GlyphNode("Navigation/OffMeshLinkData/EndPos", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "EndPos_Get")]
+    public class GlyphOffMeshLinkDataEndPos_Get : GlyphNoOp
+    {
+        public UnityEngine.AI.OffMeshLinkData _refTarget;
+
+        [GlyphDataSocket(typeof(UnityEngine.AI.OffMeshLinkData), true, "OffMeshLinkData", null, false, true, false, hasPriority = true)]
+        public GlyphDataSocket _refTargetSocket;
+
+        [GlyphDataPlug(typeof(UnityEngine.Vector3),"endPos_GetData", true, "endPos", false, false)]
+        public GlyphDataPlug endPosPlug;
+        public object endPos_GetData()
+        {
+            // An inactive socket throws rather than returning a default struct, whose zero
+            // position would look valid.
+            if (!_refTargetSocket.isItemActive)
+            {
+                throw new GlyphInvalidDataException(_refTargetSocket);
+            }
+
+            _refTarget = _refTargetSocket.GetData<UnityEngine.AI.OffMeshLinkData>();
+
+            return _refTarget.endPos;
+        }
+
+        public override string GetTooltip()
+        {
+            return "endPos\r\n\r\nLink end world position (Read Only).\r\n\r\n";
+        }
+
+
+
+    }
+}

@@ -1,0 +1,36 @@
+using System;
+
+namespace MiveRel.GlyphHammer
+{
+    using UnityEngine;
+
+    /// <summary>
+    /// Node that subtracts B from A for ints, using the stored fields when a socket is not
+    /// connected.
+    /// </summary>
+    [GlyphNodeAttribute("Operator/Subtract (Int)", 100, 100)]
+    [GlyphSupportsPlug(typeof(Int32))]
+    [GlyphSupportsSocket(typeof(Int32))]
+    public class GlyphOperatorMinusInt : GlyphOperatorMinus
+    {
+        public Int32 valueA;
+        [GlyphDataSocket(typeof(Int32), true, "A", "valueA", hasPriority = true)]
+        public GlyphDataSocket A;
+        public Int32 valueB;
+        [GlyphDataSocket(typeof(Int32), true, "B", "valueB")]
+        public GlyphDataSocket B;
+
+        [GlyphDataPlug(typeof(Int32), "GetData", false)]
+        public GlyphDataPlug resultPlug;
+
+        public override System.Object GetData()
+        {
+            // Pulled values replace the stored fields, so they persist after this call.
+            if (A.isItemActive) valueA = A.GetData<Int32>();
+            if (B.isItemActive) valueB = B.GetData<Int32>();
+            // Order matters: 2 minus 5 gives -3. Int overflow wraps unless checked arithmetic is
+            // enabled.
+            return valueA - valueB;
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+
+using UnityEngine;
+
+namespace MiveRel.GlyphHammer {
+	/// <summary>
+	/// Getter node for the collider's autoTiling flag. It is read when pulled and throws on an
+	/// inactive target socket rather than reporting false.
+	/// </summary>
+	[GlyphSupportsPlug(new Type[] { typeof(UnityEngine.PolygonCollider2D) } )]
+	[GlyphSupportsSocket(new Type[] { typeof(System.Boolean) } )]
+	[GlyphNodeAttribute("Physics/PolygonCollider2D/AutoTiling", priority: 100, x: 100, y: 0, width: 8, height: 0, childWidth: 20, childHeight: 0, isBeta: false, isCollator: false, isExperimental: false, isAsync: true, subType: null, functionSignature: "AutoTiling_Get")]
+	public class GlyphPolygonCollider2DAutoTiling_Get : GlyphNoOp {
+		public UnityEngine.PolygonCollider2D _refTarget;
+		[GlyphDataSocket(typeof(UnityEngine.PolygonCollider2D), true, "PolygonCollider2D", null, false, true, false, hasPriority = true)]
+		public GlyphDataSocket _refTargetSocket;
+		[GlyphDataPlug(typeof(System.Boolean), "autoTiling_GetData", true, "autoTiling", false, false)]
+		public GlyphDataPlug autoTilingPlug;
+		public object autoTiling_GetData() {
+			if (_refTargetSocket.isItemActive == false) {
+                throw new GlyphInvalidDataException(_refTargetSocket);
+            }
+            // Re-fetched per call, so the flag reflects the collider connected at pull time.
+            _refTarget = _refTargetSocket.GetData<UnityEngine.PolygonCollider2D>();
+            return _refTarget.autoTiling;
+		}
+		public override string GetTooltip() {
+            return "autoTiling\r\n\r\nDetermines whether the PolygonCollider2D's shape is automatically updated based on a SpriteRenderer's tiling properties.\r\n\r\n";
+        }
+	}
+}

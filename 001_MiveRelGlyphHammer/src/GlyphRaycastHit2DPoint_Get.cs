@@ -1,0 +1,60 @@
+using UnityEngine;
+using MiveRel.GlyphHammer;
+namespace MiveRel.GlyphHammer {
+    /// <summary>
+/// type: struct
+/// 
+/// summary:  Details of the collision triggered by the Physics2D.Raycast.
+/// 
+/// props:
+/// 	centroid	The centroid of the primitive used to perform the cast.
+/// 	collider	The collider hit by the ray.
+/// 	distance	The distance from the ray origin to the impact point.
+/// 	fraction	Fraction of the distance along the ray that the hit occurred.
+/// 	normal	The normal vector of the surface hit by the ray.
+/// 	point	The point in world space where the ray hit the collider's surface.
+/// 	rigidbody	The Rigidbody2D attached to the object that was hit.
+/// 	transform	The Transform of the object that was hit.
+/// </summary>
+[GlyphNode("Physics/RaycastHit2D/Point", functionSignature = "Point_Get")]
+
+    [GlyphSupportsPlug(typeof(RaycastHit2D))]
+    [GlyphSupportsSocket(typeof(Vector2))]
+    public class GlyphRaycastHit2DPoint_Get : GlyphNoOp {
+        // class variable definitions
+        public RaycastHit2D _refTarget;
+
+       // socket defintions
+        [GlyphDataSocket(type: typeof(RaycastHit2D),isRequired: true,name: "RaycastHit2D",hasPriority = true)]
+        public GlyphDataSocket _refTargetSocket;
+        /// <summary>
+        /// Output is computed by point_GetData on each pull.
+        /// </summary>
+        [GlyphDataPlug(type: typeof(Vector2),name: "point",outputFunction: nameof(point_GetData))]
+        public GlyphDataPlug pointPlug;
+
+
+
+        // getter,setter functions
+        public  object point_GetData(){
+			// Throws when no hit is connected instead of returning a zero vector.
+			if(!_refTargetSocket.isItemActive) {
+				throw new GlyphInvalidDataException(_refTargetSocket);
+			}
+            _refTarget = _refTargetSocket.GetData<RaycastHit2D>();
+            // Boxed Vector2 returned for the object-typed plug function.
+            return _refTarget.point;
+        }
+
+
+        // methods
+        public override string GetTooltip()
+        {
+            return @"point
+
+The point in world space where the ray hit the collider's surface.
+
+";
+        }
+    }
+}

@@ -1,0 +1,61 @@
+using UnityEngine;
+using MiveRel.GlyphHammer;
+namespace MiveRel.GlyphHammer {
+    /// <summary>
+/// type: class
+/// 
+/// summary:  Position a Rigidbody2D relative to another Rigidbody2D.
+/// 
+/// props:
+/// 	angularOffset	The current angular offset between the Rigidbody2D that the joint connects.
+/// 	autoConfigureOffset	Should both the linearOffset and angularOffset be calculated automatically?
+/// 	correctionScale	Scales both the linear and angular forces used to correct the required relative orientation.
+/// 	enableCollision	Should the connected Rigidbody2D objects collide with each other?
+/// 	linearOffset	The current offset relative between the Rigidbody2D between that the joint connects.
+/// 	maxForce	The maximum Vector2.magnitude of the force that can be generated while trying to maintain the relative offsets.
+/// 	maxTorque	The maximum torque that can be generated while trying to maintain the relative offsets.
+/// 	reactionForce	The reaction force of the joint based on the last simulation step.
+/// 	reactionTorque	The reaction torque of this joint.
+/// </summary>
+[GlyphNode("Physics/RelativeJoint2D/AngularOffset", functionSignature = "AngularOffset_Get")]
+    [GlyphSupportsPlug(typeof(RelativeJoint2D))]
+    [GlyphSupportsSocket(typeof(float))]
+    public class GlyphRelativeJoint2DAngularOffset_Get : GlyphNoOp {
+        // class variable definitions
+        public RelativeJoint2D _refTarget;
+
+       // socket defintions
+        [GlyphDataSocket(type: typeof(RelativeJoint2D),isRequired: true,name: "RelativeJoint2D",hasPriority = true)]
+        public GlyphDataSocket _refTargetSocket;
+        /// <summary>
+        /// Output is computed by angularOffset_GetData whenever a connected node reads the plug.
+        /// </summary>
+        [GlyphDataPlug(type: typeof(float),name: "angularOffset",outputFunction: nameof(angularOffset_GetData))]
+        public GlyphDataPlug angularOffsetPlug;
+
+
+
+        // getter,setter functions
+        public  object angularOffset_GetData(){
+			// A missing RelativeJoint2D input throws rather than producing a default angle.
+			if(!_refTargetSocket.isItemActive) {
+				throw new GlyphInvalidDataException(_refTargetSocket);
+			}
+            // The joint is a component reference, so this reads the live joint state at pull time.
+            _refTarget = _refTargetSocket.GetData<RelativeJoint2D>();
+            // The float is boxed to object for the plug interface.
+            return _refTarget.angularOffset;
+        }
+
+
+        // methods
+        public override string GetTooltip()
+        {
+            return @"angularOffset
+
+The current angular offset between the Rigidbody2D that the joint connects.
+
+";
+        }
+    }
+}

@@ -1,0 +1,63 @@
+using System;
+using System.Reflection.Emit;
+using UnityEngine;
+using MiveRel.GlyphHammer;
+using MiveRel.UberHammer;
+namespace MiveRel.GlyphHammer
+{
+	/// <summary>
+	/// Local torque given as three floats, one per axis.
+	/// </summary>
+	[GlyphSupportsPlug(typeof(Rigidbody), typeof(float), typeof(float), typeof(float))]
+	[GlyphNode("Physics/Rigidbody/AddRelativeTorque", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "AddRelativeTorque (x, y, z)")]
+	public class GlyphRigidbodyAddRelativeTorque_2 : GlyphOp
+	{
+				public Rigidbody _refTarget = null;
+		[GlyphDataSocket(typeof(Rigidbody),true,"Rigidbody",
+			hasPriority = true)]
+		
+		public GlyphDataSocket _refTargetSocket = null;
+		public float local_x = default(float);
+		[GlyphDataSocket(typeof(float),true,"x","local_x")]
+		
+		public GlyphDataSocket xSocket = null;
+		public float local_y = default(float);
+		[GlyphDataSocket(typeof(float),true,"y","local_y")]
+		
+		public GlyphDataSocket ySocket = null;
+		public float local_z = default(float);
+		[GlyphDataSocket(typeof(float),true,"z","local_z")]
+		
+		public GlyphDataSocket zSocket = null;
+		
+		public override GlyphExecutionPlug[] Execute(System.Object addl = null)
+		{
+				// Without a target the node throws before any axis is read.
+				if(!_refTargetSocket.isItemActive)throw new GlyphInvalidDataException(_refTargetSocket);
+	_refTarget = _refTargetSocket.GetData<Rigidbody>();   
+			// Each unconnected axis keeps its stored value, so leaving all three open applies zero
+			// torque.
+			if(xSocket.isItemActive)
+				local_x = xSocket.GetData<float>();
+			if(ySocket.isItemActive)
+				local_y = ySocket.GetData<float>();
+			if(zSocket.isItemActive)
+				local_z = zSocket.GetData<float>();
+			// The floats act as one torque vector in local axes.
+			_refTarget.AddRelativeTorque(local_x,local_y,local_z);
+			return base.Execute( addl );
+		}
+		public override string GetTooltip()
+		{
+			return @"Void Rigidbody.AddRelativeTorque(Float x, Float y, Float z)
+
+Adds a torque to the rigidbody relative to its coordinate system.
+
+xSize of torque along the local x-axis.
+ySize of torque along the local y-axis.
+zSize of torque along the local z-axis.
+mode
+";		
+		}
+	}
+}

@@ -1,0 +1,56 @@
+using LanviVik;
+using System;
+using UnityEngine;
+using UnityEngine.Experimental.Rendering;
+namespace MiveRel.GlyphHammer {
+    /// <summary>Auto-generated Glyph.</summary>
+    ///<description>
+    /// Void ScriptableCullingParameters.SetCullingPlane( Int32 index,
+    /// 		Plane plane )
+    /// 
+    /// Set the culling plane at a given index.
+    /// 
+    /// index
+    /// plane
+    ///</description>
+    [GlyphSupportsPlug(new Type[] { typeof( ScriptableCullingParameters ), typeof( System.Int32 ), typeof( Plane ) })]
+    [GlyphNode("ScriptableCullingParameters/SetCullingPlane", 100, 100, functionSignature = "SetCullingPlane (index, plane)")]
+    public class GlyphScriptableCullingParametersSetCullingPlane : GlyphOp {
+        // Reference Target.
+        public ScriptableCullingParameters _refTarget;
+        // Required input. It is checked before either argument is read.
+        [GlyphDataSocket(typeof(ScriptableCullingParameters), hideInInspector: true, displayName: "ScriptableCullingParameters", hasPriority = true)]
+        public GlyphDataSocket _refTargetSocket;
+        // Local Properties.
+        public System.Int32 local_index;
+        [GlyphDataSocket(typeof(System.Int32), hideLocalsInInspector: false, parameterName: "local_index", displayName: "index")]
+        public GlyphDataSocket indexSocket;
+        public UnityEngine.Plane local_plane;
+        // Unlike the other value sockets, this one has no parameterName.
+        [GlyphDataSocket(typeof(UnityEngine.Plane), hideLocalsInInspector: false, displayName: "plane")]
+        public GlyphDataSocket planeSocket;
+        // index and plane are each optional. An inactive socket falls back to the stored local
+        // value, which defaults to 0 and the default Plane.
+        public override GlyphExecutionPlug[] Execute( object addl = null ) {
+            if(!_refTargetSocket.isItemActive) {
+                throw new GlyphInvalidDataException( _refTargetSocket );
+            }
+            _refTarget = _refTargetSocket.GetData<ScriptableCullingParameters>();
+            // Get index.
+            if(indexSocket.isItemActive) {
+                // The index is passed through unchecked, and no range check happens here.
+                local_index = indexSocket.GetData<System.Int32>();
+            }
+            // Get plane.
+            if(planeSocket.isItemActive) {
+                local_plane = planeSocket.GetData<UnityEngine.Plane>();
+            }
+            // Both arguments are read before this single call.
+            _refTarget.SetCullingPlane(local_index, local_plane);
+            return base.Execute( addl );
+        }
+        public override string GetTooltip() {
+            return "Void ScriptableCullingParameters.SetCullingPlane(Int index, Plane plane)\r\n\r\nSet the culling plane at a given index.\r\n\r\nindex\r\nplane\r\n";
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using System;
+using MiveRel;
+using MiveRel.GlyphHammer;
+using UnityEngine;
+namespace MiveRel.GlyphHammer {
+/// <summary> NodeClass GlyphSliderJoint2DUseLimits_Get
+/// </summary>
+    [GlyphSupportsPlug(new Type[]{ typeof(SliderJoint2D)})]
+    [GlyphSupportsSocket(new Type[]{ typeof(bool)})]
+    [GlyphNodeAttribute("Physics/SliderJoint2D/UseLimits", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, "", functionSignature= "UseLimits_Get")]
+public partial class GlyphSliderJoint2DUseLimits_Get : GlyphNoOp
+{
+        // Replaced on every read from the target socket.
+        public SliderJoint2D  _refTarget;
+        
+        [GlyphDataSocketAttribute(typeof(SliderJoint2D), true, "SliderJoint2D", null, false, true, false, hasPriority=true)]
+        public GlyphDataSocket _refTargetSocket;
+        
+        // No internal data    
+        [GlyphDataPlugAttribute(typeof(bool), "useLimits_GetData", true, "useLimits", false, false)]
+public GlyphDataPlug useLimitsPlug;
+public object useLimits_GetData()
+{
+        
+        // Throws when the target is inactive, so false here always reflects the joint's actual
+        // setting.
+        if(! _refTargetSocket.isItemActive ) {
+            throw new GlyphInvalidDataException(_refTargetSocket); 
+        }
+    _refTarget =  (SliderJoint2D) _refTargetSocket.GetData<SliderJoint2D>();
+    // The returned bool is boxed because plug getters return object.
+    return _refTarget.useLimits;}
+
+/// <summary> returns tooltip text for this node
+/// </summary>
+public override string GetTooltip()
+{
+	return @"useLimits
+
+Should motion limits be used?
+
+";
+}
+}}

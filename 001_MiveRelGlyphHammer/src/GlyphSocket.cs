@@ -1,0 +1,9 @@
+namespace MiveRel.GlyphHammer
+{
+    /// <summary>
+    /// Marker base for input ends.
+    /// </summary>
+    public abstract class GlyphSocket : GlyphConnector
+    {
+    }
+}

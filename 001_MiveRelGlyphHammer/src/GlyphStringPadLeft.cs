@@ -1,0 +1,58 @@
+using System;
+using UnityEngine;
+
+namespace MiveRel.GlyphHammer
+{
+	/// <summary>
+	/// Node wrapping string.PadLeft(totalWidth), which right-aligns the text with spaces.
+	/// </summary>
+	[GlyphSupportsPlug(new System.Type[] { typeof(string), typeof(int) })]
+	[GlyphSupportsSocket(new System.Type[] { typeof(string) })]
+	[GlyphNodeAttribute("String/PadLeft", 100, 100, functionSignature = "PadLeft (totalWidth)") ]
+	public class GlyphStringPadLeft : GlyphOp
+	{
+		public string _refTarget;
+
+		[GlyphDataSocket(typeof(string), true, overrideTitle: "String", hasPriority = true)]
+		public GlyphDataSocket _refTargetSocket;
+
+		public int local_totalWidth;
+
+		[GlyphDataSocket (typeof(int), true, overrideTitle: "totalWidth", overrideFieldName: "local_totalWidth")]
+		public GlyphDataSocket totalWidthSocket;
+
+		public string retValue;
+
+		[GlyphDataPlug(typeof(string), "ResultGetData", true, overrideTitle: "String")]
+		public GlyphDataPlug result;
+
+		public override GlyphExecutionPlug[] Execute(object addl = null)
+		{
+			// The target must be connected; otherwise the node fails on that socket.
+			if(!_refTargetSocket.isItemActive)
+			{
+				throw new GlyphInvalidDataException(_refTargetSocket);
+			}
+			_refTarget = _refTargetSocket.GetData<string>();
+
+			if(totalWidthSocket.isItemActive)
+				{
+					local_totalWidth = totalWidthSocket.GetData<int>();
+				}
+
+
+			// A width at or below the length returns the text unchanged, and a negative width
+			// throws. Example: "7" with width 3 gives "  7".
+			retValue = _refTarget.PadLeft(local_totalWidth);
+						
+			return base.Execute(addl);
+		}
+
+		public object ResultGetData() {
+			return retValue;
+		}
+		public override string GetTooltip() {
+			return "";
+		}
+	}
+}

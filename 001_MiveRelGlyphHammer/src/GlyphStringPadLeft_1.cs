@@ -1,0 +1,70 @@
+using System;
+using UnityEngine;
+
+namespace MiveRel.GlyphHammer
+{
+	/// <summary>
+	/// Node wrapping string.PadLeft with a chosen padding character.
+	/// </summary>
+	[GlyphSupportsPlug(new System.Type[] { typeof(string), typeof(int), typeof(char) })]
+	[GlyphSupportsSocket(new System.Type[] { typeof(string) })]
+	[GlyphNodeAttribute("String/PadLeft", 100, 100, functionSignature = "PadLeft (totalWidth, paddingChar)") ]
+	public class GlyphStringPadLeft_1 : GlyphOp
+	{
+		public string _refTarget;
+
+		[GlyphDataSocket(typeof(string), true, overrideTitle: "String", hasPriority = true)]
+		public GlyphDataSocket _refTargetSocket;
+
+		public int local_totalWidth;
+
+		[GlyphDataSocket (typeof(int), true, overrideTitle: "totalWidth", overrideFieldName: "local_totalWidth")]
+		public GlyphDataSocket totalWidthSocket;
+
+		public char local_paddingChar;
+
+		[GlyphDataSocket (typeof(char), true, overrideTitle: "paddingChar", overrideFieldName: "local_paddingChar")]
+		public GlyphDataSocket paddingCharSocket;
+
+		public string retValue;
+
+		[GlyphDataPlug(typeof(string), "ResultGetData", true, overrideTitle: "String")]
+		public GlyphDataPlug result;
+
+		public override GlyphExecutionPlug[] Execute(object addl = null)
+		{
+			// The target must be connected; otherwise the node fails on that socket.
+			if(!_refTargetSocket.isItemActive)
+			{
+				throw new GlyphInvalidDataException(_refTargetSocket);
+			}
+			_refTarget = _refTargetSocket.GetData<string>();
+
+			if(totalWidthSocket.isItemActive)
+				{
+					local_totalWidth = totalWidthSocket.GetData<int>();
+				}
+
+			// An unconnected paddingChar keeps its stored value. The char default is the null
+			// character, not a space.
+			if(paddingCharSocket.isItemActive)
+				{
+					local_paddingChar = paddingCharSocket.GetData<char>();
+				}
+
+
+			// Width is the total length, not the count added. Example: "42" with width 5 and '0'
+			// gives "00042". A negative width throws.
+			retValue = _refTarget.PadLeft(local_totalWidth, local_paddingChar);
+						
+			return base.Execute(addl);
+		}
+
+		public object ResultGetData() {
+			return retValue;
+		}
+		public override string GetTooltip() {
+			return "";
+		}
+	}
+}

@@ -1,0 +1,52 @@
+using UnityEngine;
+using MiveRel.GlyphHammer;
+using UnityEngine.Events;
+using System;
+
+namespace MiveRel.GlyphHammer
+{
+    /// <summary>
+    /// Getter node for Text.preferredWidth. It exposes a float and is evaluated only when the plug
+    /// is pulled.
+    /// </summary>
+    [GlyphNodeAttribute("UI/Text/PreferredWidth", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "PreferredWidth_Get")]
+    [GlyphSupportsPlug(new System.Type[] {
+        typeof(UnityEngine.UI.Text),
+    })]
+    [GlyphSupportsSocket(new System.Type[] {
+        typeof(float),
+    })]
+
+    public class GlyphTextPreferredWidth_Get : GlyphNoOp
+    {
+        public UnityEngine.UI.Text _refTarget = null;
+        [GlyphDataSocket(typeof(UnityEngine.UI.Text), true, "Text", null, false, true, false, hasPriority = true)]
+        public GlyphDataSocket _refTargetSocket;
+
+        [GlyphDataPlugAttribute(typeof(float), "preferredWidth_GetData", true, "preferredWidth", false, false)]
+        public GlyphDataPlug preferredWidthPlug;
+        public object preferredWidth_GetData()
+        {
+            // With no Text wired in, this throws GlyphInvalidDataException; no fallback width is
+            // returned.
+            if (!_refTargetSocket.isItemActive)
+            {
+                throw new GlyphInvalidDataException(_refTargetSocket);
+            }
+
+            // The target is fetched again on each pull, so the width follows any change to the
+            // connection.
+            _refTarget = _refTargetSocket.GetData<UnityEngine.UI.Text>();
+            return _refTarget.preferredWidth;
+        }
+
+
+        public override string GetTooltip()
+        {
+            return "preferredWidth\r\n" +
+                   "\r\n" +
+                   "Called by the layout system.\r\n" +
+                   "\r\n";
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using MiveRel.GlyphHammer;
+using UnityEngine;
+using UnityEngine.Events;
+
+namespace MiveRel.GlyphHammer
+{
+    /// <summary>
+    /// Read-only node. The value is read on each pull, so two pulls in one frame return the same
+    /// smoothed value.
+    /// </summary>
+    [GlyphSupportsSocket(new Type[] { typeof(float)})]
+    [GlyphNode("Time/SmoothDeltaTime", nodeX:100, nodeY:100, xMargin:0, yMargin:8, xSize:0, ySize:20, extraInt:0, repeatedSizing:false, useLocking:false, useOffsetGeometry:false, useCache:true, tooltip:null, functionSignature = "SmoothDeltaTime_Get")]
+    public class GlyphTimeSmoothDeltaTime_Get  : GlyphNoOp
+    {
+		[GlyphDataPlug(typeof(float), deferToMethod: "smoothDeltaTime_GetData", hasPriority: true, itemName: "smoothDeltaTime")]
+		public GlyphDataPlug smoothDeltaTimePlug;
+		// The plug attribute references this method by name, so the name must stay
+		// "smoothDeltaTime_GetData".
+		public object smoothDeltaTime_GetData()
+		{
+			return Time.smoothDeltaTime;
+		}
+        public override string GetTooltip()
+        {
+return 
+@"smoothDeltaTime
+
+A smoothed out Time.deltaTime (Read Only).
+
+";
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using System;
+using MiveRel.GlyphHammer;
+using UnityEngine;
+using UnityEngine.Events;
+
+namespace MiveRel.GlyphHammer
+{
+    /// <summary>
+    /// Getter for the stylus azimuth in radians. 0 means pointed along the device's x-axis.
+    /// </summary>
+    [GlyphSupportsSocket(new Type[] { typeof(float)})]
+	[GlyphSupportsPlug(new Type[] { typeof(UnityEngine.Touch)})]
+    [GlyphNode("Touch/AzimuthAngle", nodeX:100, nodeY:100, xMargin:0, yMargin:8, xSize:0, ySize:20, extraInt:0, repeatedSizing:false, useLocking:false, useOffsetGeometry:false, useCache:true, tooltip:null, functionSignature = "AzimuthAngle_Get")]
+    public class GlyphTouchAzimuthAngle_Get  : GlyphNoOp
+    {
+        
+        // A struct copy, replaced on each pull.
+        public UnityEngine.Touch _refTarget;
+		[GlyphDataSocket(typeof(UnityEngine.Touch),  hasPriority: true,  itemName: "Touch", variableName: null, hasPriority = true)]
+		public GlyphDataSocket _refTargetSocket;
+		[GlyphDataPlug(typeof(float), deferToMethod: "azimuthAngle_GetData", hasPriority: true, itemName: "azimuthAngle")]
+		public GlyphDataPlug azimuthAnglePlug;
+		// Resolved lazily when the plug is pulled.
+		public object azimuthAngle_GetData()
+		{
+			// Throws without an active Touch item rather than reading a default struct.
+			if(!_refTargetSocket.isItemActive){
+			    throw new GlyphInvalidDataException(_refTargetSocket);
+			}
+			_refTarget = _refTargetSocket.GetData<UnityEngine.Touch>();
+			return _refTarget.azimuthAngle;
+		}
+        public override string GetTooltip()
+        {
+return 
+@"azimuthAngle
+
+Value of 0 radians indicates that the stylus is pointed along the x-axis of the device.
+
+";
+        }
+    }
+}

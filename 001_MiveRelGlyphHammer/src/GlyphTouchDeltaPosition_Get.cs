@@ -1,0 +1,44 @@
+using System;
+using MiveRel.GlyphHammer;
+using UnityEngine;
+using UnityEngine.Events;
+
+namespace MiveRel.GlyphHammer
+{
+    /// <summary>
+    /// Getter that outputs the touch's movement since its last change as a Vector2.
+    /// </summary>
+    [GlyphSupportsSocket(new Type[] { typeof(Vector2)})]
+	[GlyphSupportsPlug(new Type[] { typeof(UnityEngine.Touch)})]
+    [GlyphNode("Touch/DeltaPosition", nodeX:100, nodeY:100, xMargin:0, yMargin:8, xSize:0, ySize:20, extraInt:0, repeatedSizing:false, useLocking:false, useOffsetGeometry:false, useCache:true, tooltip:null, functionSignature = "DeltaPosition_Get")]
+    public class GlyphTouchDeltaPosition_Get  : GlyphNoOp
+    {
+        
+        // Holds a copy of the Touch struct from the most recent pull.
+        public UnityEngine.Touch _refTarget;
+		[GlyphDataSocket(typeof(UnityEngine.Touch),  hasPriority: true,  itemName: "Touch", variableName: null, hasPriority = true)]
+		public GlyphDataSocket _refTargetSocket;
+		[GlyphDataPlug(typeof(Vector2), deferToMethod: "deltaPosition_GetData", hasPriority: true, itemName: "deltaPosition")]
+		public GlyphDataPlug deltaPositionPlug;
+		// Reads the touch from the socket on each pull, so the value follows the connected input.
+		public object deltaPosition_GetData()
+		{
+			// A Touch input is required. Without one, the pull throws instead of returning a zero
+			// delta.
+			if(!_refTargetSocket.isItemActive){
+			    throw new GlyphInvalidDataException(_refTargetSocket);
+			}
+			_refTarget = _refTargetSocket.GetData<UnityEngine.Touch>();
+			return _refTarget.deltaPosition;
+		}
+        public override string GetTooltip()
+        {
+return 
+@"deltaPosition
+
+The position delta since last change.
+
+";
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using System;
+using UnityEngine;
+using Object = UnityEngine.Object;
+
+namespace MiveRel.GlyphHammer
+{
+    /// <summary>
+    /// Node for the one-argument Instantiate overload: an exact clone of original with no position,
+    /// rotation or parent given.
+    /// </summary>
+    [GlyphSupportsPlug(new Type[] { typeof(Object) })]
+    [GlyphSupportsSocket(new Type[] { typeof(Object) })]
+    [GlyphNode("UnityObject/Instantiate", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "Instantiate (original)")]
+    public class GlyphUnityObjectInstantiate_2 : GlyphOp
+    {
+        public Object local_original;
+        [GlyphDataSocket(typeof(Object), true, "original", (string)null, false, true, false)]
+        public GlyphDataSocket originalSocket;
+
+        public Object retValue;
+        [GlyphDataPlug(typeof(Object), "ResultGetData", true, "Object", false, false)]
+        public GlyphDataPlug result;
+
+        // The original socket is read only when active, so a disconnected socket keeps the
+        // previously stored object.
+        public override GlyphExecutionPlug[] Execute(object addl = null)
+        {
+            if (originalSocket.isItemActive)
+            {
+              local_original  = originalSocket.GetData<Object>();
+            }
+            retValue = Object.Instantiate(local_original);
+            return base.Execute(addl);
+        }
+
+        // Returns the clone made by the latest Execute; null until Execute has run once.
+        public object ResultGetData()
+        {
+            return retValue;
+        }
+        public override string GetTooltip()
+        {
+            return
+                "UnityObject UnityObject.Instantiate(UnityObject original)\r\n\r\nClones the object original and returns the clone.\r\n\r\noriginalAn existing object that you want to make a copy of.\r\npositionPosition for the new object.\r\nrotationOrientation of the new object.\r\nparentParent that will be assigned to the new object.\r\ninstantiateInWorldSpacePass true when assigning a parent Object to maintain the world position of the Object, instead of setting its position relative to the new parent. Pass false to set the Object's position relative to its new parent.\r\nThe instantiated clone.\r\n";
+        }
+    }
+}

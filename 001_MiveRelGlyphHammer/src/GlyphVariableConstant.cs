@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace MiveRel.GlyphHammer
+{
+    public abstract class GlyphVariableConstant : GlyphNode
+    {
+        public abstract object GetData();
+    }
+}

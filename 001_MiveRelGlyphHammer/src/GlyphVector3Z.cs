@@ -1,0 +1,66 @@
+#region Header
+
+using UnityEngine;
+
+#endregion
+
+namespace MiveRel.GlyphHammer
+{
+	//<GlyphNode>
+	[GlyphSupportsPlug(new[] { typeof( Vector3 ), typeof( float ) })]
+	[GlyphNodeAttribute("Vector3/Z", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "Z_Set")]
+	public class GlyphVector3Z : GlyphOp
+	{
+		#region Functions
+		// The vector is required. If z is unconnected, its last value is used, which starts at
+		// zero.
+		public override GlyphExecutionPlug[] Execute( object addl = null )
+		{
+			if( !_refTargetSocket.isItemActive )
+			{
+				throw new GlyphInvalidDataException( _refTargetSocket );
+			}
+
+			_refTarget = _refTargetSocket.GetData<Vector3>();
+
+			if(zSocket.isItemActive)
+			{
+				local_z = zSocket.GetData<float>();
+			}
+
+			// Vector3 is a struct, so this changes only the stored _refTarget copy.
+			_refTarget.z = local_z;
+			return base.Execute(addl);
+
+		}
+
+
+		public override string GetTooltip()
+		{
+			return 
+@"z
+
+Z component of the vector.
+
+";
+		}
+		#endregion
+
+		#region Properties
+		public Vector3 _refTarget;
+		[GlyphDataSocket(typeof(Vector3), true, "Vector3", hasPriority=true)]
+		public GlyphDataSocket _refTargetSocket;
+
+		public float local_z;
+		[GlyphDataSocket(typeof(float), true, "z", "local_z", false)]
+		public GlyphDataSocket zSocket;
+
+		#endregion
+
+		#region Return Values
+		#endregion //Return Values
+
+	}//End of class
+
+
+}//End of namespace

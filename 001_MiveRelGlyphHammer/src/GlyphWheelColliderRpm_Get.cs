@@ -1,0 +1,48 @@
+using UnityEngine;
+using MiveRel.GlyphHammer;
+
+namespace MiveRel.GlyphHammer
+{
+    /// <summary>
+    /// Read-only node; the value is read live and cannot be set, so no setter exists.
+    /// </summary>
+    [GlyphNode("Physics/WheelCollider/Rpm", typeof(float), 100, 20, GlyphNode.Density.Micro, false, false, false, true, "WheelCollider", "Rpm_Get")]
+    [GlyphSupportsPlug(typeof(WheelCollider))]
+    [GlyphSupportsSocket(typeof(float))]
+    public class GlyphWheelColliderRpm_Get : GlyphNoOp
+    {
+		public WheelCollider _refTarget;
+		
+		[GlyphDataSocket(typeof(WheelCollider), true, "WheelCollider", null, false, true, false, hasPriority = true)]
+		public GlyphDataSocket _refTargetSocket;
+
+        // <summary>
+        // rpm
+        // 
+		// Current wheel axle rotation speed, in rotations per minute (Read Only).
+		// 
+        // </summary>
+        [GlyphDataPlug(typeof(float), "rpm_GetData", true, "rpm", false, false)]
+        public GlyphDataPlug rpmPlug;
+
+        /// <summary>
+        /// Handler named in the plug attribute; throws with no wheel connected.
+        /// </summary>
+        public object rpm_GetData()
+        {
+            if (!_refTargetSocket.isItemActive)
+            {
+                throw new GlyphInvalidDataException(_refTargetSocket);
+            }
+
+			// Refreshed on each pull, so each read reflects the current spin.
+			_refTarget = _refTargetSocket.GetData<WheelCollider>();
+            return _refTarget.rpm;
+        }
+
+        public override string GetTooltip()
+        {
+            return "rpm\r\n\r\nCurrent wheel axle rotation speed, in rotations per minute (Read Only).\r\n\r\n";
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using System;
+using UnityEngine;
+
+namespace MiveRel.GlyphHammer
+{
+	[GlyphSupportsPlug(new Type[] { typeof(WheelJoint2D) })]
+	[GlyphSupportsSocket(new Type[] { typeof(Single) })]
+	[GlyphNode("Physics/WheelJoint2D/JointLinearSpeed", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "JointLinearSpeed_Get")]
+	public class GlyphWheelJoint2DJointLinearSpeed_Get : GlyphNoOp
+	{
+		public WheelJoint2D _refTarget;
+
+		[GlyphDataSocket(typeof(WheelJoint2D), true, "WheelJoint2D", (String) null, false, true, false, hasPriority = true)]
+		public GlyphDataSocket _refTargetSocket;
+
+		[GlyphDataPlug(typeof(Single), "jointLinearSpeed_GetData", true, "jointLinearSpeed", false, false)]
+		public GlyphDataPlug jointLinearSpeedPlug;
+
+		public object jointLinearSpeed_GetData()
+		{
+			// Every read needs a connected joint; without one the getter throws instead of
+			// returning a default.
+			if(!_refTargetSocket.isItemActive)
+			{
+				throw new GlyphInvalidDataException(_refTargetSocket);
+			}
+			// The joint is fetched again on each read, so the plug always reflects the current
+			// source.
+			_refTarget = _refTargetSocket.GetData<WheelJoint2D>();
+			return _refTarget.jointLinearSpeed;
+		}
+
+		
+		public override String GetTooltip()
+		{
+			return "jointLinearSpeed\r\n\r\nThe current joint linear speed in meters/sec.\r\n\r\n";
+		}
+	}
+}

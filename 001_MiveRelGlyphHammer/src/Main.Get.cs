@@ -1,0 +1,28 @@
+using UnityEngine;
+
+namespace MiveRel.GlyphHammer
+{
+    [GlyphNode(
+        pathName = @"Camera/Main",
+        x = 100, y = 100,functionSignature="Main_Get")]
+    [GlyphSupportsSocket(typeof(Camera))]
+    public class GlyphCameraMain_Get : GlyphNoOp
+    {
+        [GlyphDataPlug(typeof(Camera),nameof(main_GetData), nameModifier = "main",plugIcon = false,socketIcon = false)]
+        public GlyphDataPlug mainPlug;
+        public object main_GetData()
+        {
+            
+
+            // Camera.main can be null when no enabled camera carries the MainCamera tag.
+            // Downstream nodes must handle that.
+            return Camera.main;
+        }
+        public override string GetTooltip() =>
+            @"main
+
+The first enabled camera tagged ""MainCamera"" (Read Only).
+
+";
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+using MiveRel.LanviVik;
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace MiveRel.LanviVik
+{
+	/// <summary>
+	/// Action node that applies the horizontal layout to the group's children when the graph
+	/// reaches it.
+	/// </summary>
+	[GlyphSupportsPlug(typeof(HorizontalLayoutGroup))]
+	[GlyphNode("UI/HorizontalLayoutGroup/SetLayoutHorizontal", functionSignature = "SetLayoutHorizontal ()")]
+	public class GlyphHorizontalLayoutGroupSetLayoutHorizontal : GlyphOp
+	{
+		public HorizontalLayoutGroup _refTarget;
+		
+		[GlyphDataSocket (dataType = typeof(HorizontalLayoutGroup), hasPriority = true, fieldName = "HorizontalLayoutGroup", hideField = false, includeThisForAccessor = true, includeComponentForAccessor = false)]
+		public GlyphDataSocket _refTargetSocket;
+		
+
+
+		public override GlyphExecutionPlug[] Execute(System.Object addl = null)
+		{
+			// An unconnected target throws here, and the layout call below is skipped.
+			if (!_refTargetSocket.isItemActive) {
+				throw new GlyphInvalidDataException(_refTargetSocket);
+			}
+			_refTarget = _refTargetSocket.GetData<HorizontalLayoutGroup>();
+			
+			
+			
+			
+			// Runs on each execution, independent of whether any input changed.
+			_refTarget.SetLayoutHorizontal();
+			
+			return base.Execute(addl);
+		}
+		
+		public override string GetTooltip()
+		{
+			return "Void HorizontalLayoutGroup.SetLayoutHorizontal()\r\n\r\nCalled by the layout system.\r\n\r\n";
+		}
+
+	}
+}

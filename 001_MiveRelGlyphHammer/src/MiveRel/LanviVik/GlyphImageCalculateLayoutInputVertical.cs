@@ -1,0 +1,46 @@
+using System;
+using MiveRel.LanviVik;
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace MiveRel.LanviVik
+{
+	/// <summary>
+	/// Action node that runs the image's vertical layout-input calculation on demand.
+	/// </summary>
+	[GlyphSupportsPlug(typeof(Image))]
+	[GlyphNode("UI/Image/CalculateLayoutInputVertical", functionSignature = "CalculateLayoutInputVertical ()")]
+	public class GlyphImageCalculateLayoutInputVertical : GlyphOp
+	{
+		public Image _refTarget;
+		
+		[GlyphDataSocket (dataType = typeof(Image), hasPriority = true, fieldName = "Image", hideField = false, includeThisForAccessor = true, includeComponentForAccessor = false)]
+		public GlyphDataSocket _refTargetSocket;
+		
+
+
+		public override GlyphExecutionPlug[] Execute(System.Object addl = null)
+		{
+			// An unconnected target throws, so the calculation never runs without a resolved
+			// Image.
+			if (!_refTargetSocket.isItemActive) {
+				throw new GlyphInvalidDataException(_refTargetSocket);
+			}
+			_refTarget = _refTargetSocket.GetData<Image>();
+			
+			
+			
+			
+			// Runs on each execution with no check for pending changes.
+			_refTarget.CalculateLayoutInputVertical();
+			
+			return base.Execute(addl);
+		}
+		
+		public override string GetTooltip()
+		{
+			return "Void Image.CalculateLayoutInputVertical()\r\n\r\nSee ILayoutElement.CalculateLayoutInputVertical.\r\n\r\n";
+		}
+
+	}
+}

@@ -1,0 +1,31 @@
+using System;
+using MiveRel.LanviVik;
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace MiveRel.LanviVik
+{
+	/// <summary>
+	/// Getter for a static material; it has no target socket because no Image instance is needed.
+	/// </summary>
+	[GlyphSupportsSocket(typeof(Material))]
+	[GlyphNode("UI/Image/DefaultETC1GraphicMaterial", functionSignature = "DefaultETC1GraphicMaterial_Get")]
+	public class GlyphImageDefaultETC1GraphicMaterial_Get : GlyphNoOp
+	{
+
+		[GlyphDataPlug (dataType = typeof(Material), fieldName = "defaultETC1GraphicMaterial", functionCallString = "defaultETC1GraphicMaterial_GetData", hideField = false, includeThisForAccessor = true, includeComponentForAccessor = false)]
+		public GlyphDataPlug defaultETC1GraphicMaterialPlug;
+
+		public System.Object defaultETC1GraphicMaterial_GetData()
+		{
+			// The static property is read on each pull and returned boxed as object.
+			return Image.defaultETC1GraphicMaterial ;
+		}
+		
+		public override string GetTooltip()
+		{
+			return "defaultETC1GraphicMaterial\r\n\r\nCache of the default Canvas Ericsson Texture Compression 1 (ETC1) and alpha Material.\r\n\r\n";
+		}
+
+	}
+}

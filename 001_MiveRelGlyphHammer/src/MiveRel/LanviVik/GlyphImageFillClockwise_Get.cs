@@ -1,0 +1,44 @@
+using System;
+using MiveRel.LanviVik;
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace MiveRel.LanviVik
+{
+	/// <summary>
+	/// Getter node pulled on demand; true means clockwise fill, false counter-clockwise.
+	/// </summary>
+	[GlyphSupportsPlug(typeof(Image))]
+	[GlyphSupportsSocket(typeof(bool))]
+	[GlyphNode("UI/Image/FillClockwise", functionSignature = "FillClockwise_Get")]
+	public class GlyphImageFillClockwise_Get : GlyphNoOp
+	{
+		public Image _refTarget;
+		
+		[GlyphDataSocket (dataType = typeof(Image), hasPriority = true, fieldName = "Image", hideField = false, includeThisForAccessor = true, includeComponentForAccessor = false)]
+		public GlyphDataSocket _refTargetSocket;
+		
+
+		[GlyphDataPlug (dataType = typeof(bool), fieldName = "fillClockwise", functionCallString = "fillClockwise_GetData", hideField = false, includeThisForAccessor = true, includeComponentForAccessor = false)]
+		public GlyphDataPlug fillClockwisePlug;
+
+		public System.Object fillClockwise_GetData()
+		{
+			// A disconnected target throws instead of reading from a previously cached Image.
+			if (!_refTargetSocket.isItemActive) {
+				throw new GlyphInvalidDataException(_refTargetSocket);
+			}
+			_refTarget = _refTargetSocket.GetData<Image>();
+			
+			
+			// The bool is boxed as object for the plug accessor.
+			return _refTarget.fillClockwise ;
+		}
+		
+		public override string GetTooltip()
+		{
+			return "fillClockwise\r\n\r\nWhether the Image should be filled clockwise (true) or counter-clockwise (false).\r\n\r\n";
+		}
+
+	}
+}

@@ -1,0 +1,44 @@
+using System;
+using MiveRel.LanviVik;
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace MiveRel.LanviVik
+{
+	/// <summary>
+	/// Getter for fill origin as a raw int; what the number means depends on the fill method.
+	/// </summary>
+	[GlyphSupportsPlug(typeof(Image))]
+	[GlyphSupportsSocket(typeof(int))]
+	[GlyphNode("UI/Image/FillOrigin", functionSignature = "FillOrigin_Get")]
+	public class GlyphImageFillOrigin_Get : GlyphNoOp
+	{
+		public Image _refTarget;
+		
+		[GlyphDataSocket (dataType = typeof(Image), hasPriority = true, fieldName = "Image", hideField = false, includeThisForAccessor = true, includeComponentForAccessor = false)]
+		public GlyphDataSocket _refTargetSocket;
+		
+
+		[GlyphDataPlug (dataType = typeof(int), fieldName = "fillOrigin", functionCallString = "fillOrigin_GetData", hideField = false, includeThisForAccessor = true, includeComponentForAccessor = false)]
+		public GlyphDataPlug fillOriginPlug;
+
+		public System.Object fillOrigin_GetData()
+		{
+			// A disconnected target throws instead of reading from a cached Image.
+			if (!_refTargetSocket.isItemActive) {
+				throw new GlyphInvalidDataException(_refTargetSocket);
+			}
+			_refTarget = _refTargetSocket.GetData<Image>();
+			
+			
+			// The int is boxed as object for the plug accessor.
+			return _refTarget.fillOrigin ;
+		}
+		
+		public override string GetTooltip()
+		{
+			return "fillOrigin\r\n\r\nControls the origin point of the Fill process. Value means different things with each fill method.\r\n\r\n";
+		}
+
+	}
+}
