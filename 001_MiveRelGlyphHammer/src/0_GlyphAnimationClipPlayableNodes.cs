@@ -129,7 +129,7 @@ namespace MiveRel.GlyphHammer
 			/// remains after the wire goes inactive.
 			/// </summary>
 			public System.Boolean local_value;
-			[GlyphDataSocket(typeof(Boolean), true, "value", "local_value", requireInspector: true)]
+			[GlyphDataSocket(typeof(Boolean), true, "value", "local_value", connectionRequired: true)]
 			public GlyphDataSocket valueSocket;
 
 			public override GlyphExecutionPlug[] Execute(System.Object addl = null)
@@ -297,7 +297,7 @@ namespace MiveRel.GlyphHammer
 			public GlyphDataSocket _refTargetSocket;
 
 			public System.Single local_floatParameter;
-			[GlyphDataSocket(typeof(System.Single), true, "floatParameter", "local_floatParameter", requireInspector: true)]
+			[GlyphDataSocket(typeof(System.Single), true, "floatParameter", "local_floatParameter", connectionRequired: true)]
 			public GlyphDataSocket floatParameterSocket;
 
 
@@ -368,7 +368,7 @@ namespace MiveRel.GlyphHammer
 			public GlyphDataSocket _refTargetSocket;
 
 			public System.String local_functionName;
-			[GlyphDataSocket(typeof(System.String), true, "functionName", "local_functionName", requireInspector: true)]
+			[GlyphDataSocket(typeof(System.String), true, "functionName", "local_functionName", connectionRequired: true)]
 			public GlyphDataSocket functionNameSocket;
 
 
@@ -438,7 +438,7 @@ namespace MiveRel.GlyphHammer
 			public GlyphDataSocket _refTargetSocket;
 
 			public System.Int32 local_intParameter;
-			[GlyphDataSocket(typeof(System.Int32), true, "intParameter", "local_intParameter", requireInspector: true)]
+			[GlyphDataSocket(typeof(System.Int32), true, "intParameter", "local_intParameter", connectionRequired: true)]
 			public GlyphDataSocket intParameterSocket;
 
 
@@ -568,7 +568,7 @@ namespace MiveRel.GlyphHammer
 			public GlyphDataSocket _refTargetSocket;
 
 			public UnityEngine.SendMessageOptions local_messageOptions;
-			[GlyphDataSocket(typeof(UnityEngine.SendMessageOptions), true, "messageOptions", "local_messageOptions", requireInspector: true)]
+			[GlyphDataSocket(typeof(UnityEngine.SendMessageOptions), true, "messageOptions", "local_messageOptions", connectionRequired: true)]
 			public GlyphDataSocket messageOptionsSocket;
 
 
@@ -635,7 +635,7 @@ namespace MiveRel.GlyphHammer
 			public GlyphDataSocket _refTargetSocket;
 
 			public UnityEngine.Object local_objectReferenceParameter;
-			[GlyphDataSocket(typeof(UnityEngine.Object), true, "objectReferenceParameter", requireInspector: true)]
+			[GlyphDataSocket(typeof(UnityEngine.Object), true, "objectReferenceParameter", connectionRequired: true)]
 			public GlyphDataSocket objectReferenceParameterSocket;
 
 
@@ -705,7 +705,7 @@ namespace MiveRel.GlyphHammer
 			public GlyphDataSocket _refTargetSocket;
 
 			public System.String local_stringParameter;
-			[GlyphDataSocket(typeof(System.String), true, "stringParameter", "local_stringParameter", requireInspector: true)]
+			[GlyphDataSocket(typeof(System.String), true, "stringParameter", "local_stringParameter", connectionRequired: true)]
 			public GlyphDataSocket stringParameterSocket;
 
 

@@ -19,7 +19,7 @@ namespace MiveRel.GlyphHammer {
 		public Animation _refTarget;
 	
 		// [Inputs]
-		[GlyphDataSocket(typeof(Animation),true,"Animation",null,randOnValidateDefault:false,refreshTypesOnValidateDefault:true,exposeFieldOnExecute:false,hasPriority = true)]
+		[GlyphDataSocket(typeof(Animation),true,"Animation",null,false,true,false,hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;		
 		/// <summary>
 		/// This field is the fallback for the name socket. When the socket is inactive, Execute
@@ -27,7 +27,7 @@ namespace MiveRel.GlyphHammer {
 		/// previous run. A null or empty name is passed straight to the component.
 		/// </summary>
 		public string local_name;
-		[GlyphDataSocket(typeof(string),true,"name","local_name",randOnValidateDefault:false,refreshTypesOnValidateDefault:true,exposeFieldOnExecute:false)]
+		[GlyphDataSocket(typeof(string),true,"name","local_name",false,true,false)]
 		public GlyphDataSocket nameSocket;
 	
 		// [Outputs]
@@ -102,7 +102,7 @@ namespace MiveRel.GlyphHammer {
 		public Animation _refTarget;
 	
 		// [Inputs]
-		[GlyphDataSocket(typeof(Animation),true,"Animation",null,randOnValidateDefault:false,refreshTypesOnValidateDefault:true,exposeFieldOnExecute:false,hasPriority = true)]
+		[GlyphDataSocket(typeof(Animation),true,"Animation",null,false,true,false,hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;		
 	
 		// [Outputs]
@@ -153,7 +153,7 @@ namespace MiveRel.GlyphHammer {
 		public Animation _refTarget;
 	
 		// [Inputs]
-		[GlyphDataSocket(typeof(Animation),true,"Animation",null,randOnValidateDefault:false,refreshTypesOnValidateDefault:true,exposeFieldOnExecute:false,hasPriority = true)]
+		[GlyphDataSocket(typeof(Animation),true,"Animation",null,false,true,false,hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;		
 	
 		// [Outputs]
@@ -201,7 +201,7 @@ namespace MiveRel.GlyphHammer {
 		public Animation _refTarget;
 	
 		// [Inputs]
-		[GlyphDataSocket(typeof(Animation),true,"Animation",null,randOnValidateDefault:false,refreshTypesOnValidateDefault:true,exposeFieldOnExecute:false,hasPriority = true)]
+		[GlyphDataSocket(typeof(Animation),true,"Animation",null,false,true,false,hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;		
 		/// <summary>
 		/// The bounds socket gives null where other inputs name their backing field. When it is
@@ -209,7 +209,7 @@ namespace MiveRel.GlyphHammer {
 		/// the default Bounds: a zero center and zero size.
 		/// </summary>
 		public Bounds local_localBounds;
-		[GlyphDataSocket(typeof(Bounds),true,"localBounds",null,randOnValidateDefault:false,refreshTypesOnValidateDefault:true,exposeFieldOnExecute:false)]
+		[GlyphDataSocket(typeof(Bounds),true,"localBounds",null,false,true,false)]
 		public GlyphDataSocket localBoundsSocket;
 	
 		//------------------------------------------------
@@ -262,7 +262,7 @@ namespace MiveRel.GlyphHammer {
 		public Animation _refTarget;
 	
 		// [Inputs]
-		[GlyphDataSocket(typeof(Animation),true,"Animation",null,randOnValidateDefault:false,refreshTypesOnValidateDefault:true,exposeFieldOnExecute:false,hasPriority = true)]
+		[GlyphDataSocket(typeof(Animation),true,"Animation",null,false,true,false,hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;		
 	
 		// [Outputs]
@@ -310,14 +310,14 @@ namespace MiveRel.GlyphHammer {
 		public Animation _refTarget;
 	
 		// [Inputs]
-		[GlyphDataSocket(typeof(Animation),true,"Animation",null,randOnValidateDefault:false,refreshTypesOnValidateDefault:true,exposeFieldOnExecute:false,hasPriority = true)]
+		[GlyphDataSocket(typeof(Animation),true,"Animation",null,false,true,false,hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;		
 		/// <summary>
 		/// If the socket is inactive, this value is written anyway. An unwired node therefore
 		/// forces the flag to the stored value, false by default, and does not leave it as it was.
 		/// </summary>
 		public bool local_playAutomatically;
-		[GlyphDataSocket(typeof(bool),true,"playAutomatically","local_playAutomatically",randOnValidateDefault:false,refreshTypesOnValidateDefault:true,exposeFieldOnExecute:false)]
+		[GlyphDataSocket(typeof(bool),true,"playAutomatically","local_playAutomatically",false,true,false)]
 		public GlyphDataSocket playAutomaticallySocket;
 	
 		//------------------------------------------------
@@ -371,27 +371,27 @@ namespace MiveRel.GlyphHammer {
 		public Animation _refTarget;
 	
 		// [Inputs]
-		[GlyphDataSocket(typeof(Animation),true,"Animation",null,randOnValidateDefault:false,refreshTypesOnValidateDefault:true,exposeFieldOnExecute:false,hasPriority = true)]
+		[GlyphDataSocket(typeof(Animation),true,"Animation",null,false,true,false,hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;		
 		/// <summary>
 		/// This is the clip name to queue. An inactive socket reuses the last stored name.
 		/// </summary>
 		public string local_animation;
-		[GlyphDataSocket(typeof(string),true,"animation","local_animation",randOnValidateDefault:false,refreshTypesOnValidateDefault:true,exposeFieldOnExecute:false)]
+		[GlyphDataSocket(typeof(string),true,"animation","local_animation",false,true,false)]
 		public GlyphDataSocket animationSocket;
 		/// <summary>
 		/// If the queue socket is inactive, the stored enum value is used. Before any input arrives
 		/// that is the first member of QueueMode.
 		/// </summary>
 		public QueueMode local_queue;
-		[GlyphDataSocket(typeof(QueueMode),true,"queue","local_queue",randOnValidateDefault:false,refreshTypesOnValidateDefault:true,exposeFieldOnExecute:false)]
+		[GlyphDataSocket(typeof(QueueMode),true,"queue","local_queue",false,true,false)]
 		public GlyphDataSocket queueSocket;
 		/// <summary>
 		/// If the mode socket is inactive, the stored PlayMode is used. Before any input arrives
 		/// that is the enum's first member.
 		/// </summary>
 		public PlayMode local_mode;
-		[GlyphDataSocket(typeof(PlayMode),true,"mode","local_mode",randOnValidateDefault:false,refreshTypesOnValidateDefault:true,exposeFieldOnExecute:false)]
+		[GlyphDataSocket(typeof(PlayMode),true,"mode","local_mode",false,true,false)]
 		public GlyphDataSocket modeSocket;
 	
 		// [Outputs]
@@ -474,13 +474,13 @@ namespace MiveRel.GlyphHammer {
 		public Animation _refTarget;
 	
 		// [Inputs]
-		[GlyphDataSocket(typeof(Animation),true,"Animation",null,randOnValidateDefault:false,refreshTypesOnValidateDefault:true,exposeFieldOnExecute:false,hasPriority = true)]
+		[GlyphDataSocket(typeof(Animation),true,"Animation",null,false,true,false,hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;		
 		public string local_animation;
-		[GlyphDataSocket(typeof(string),true,"animation","local_animation",randOnValidateDefault:false,refreshTypesOnValidateDefault:true,exposeFieldOnExecute:false)]
+		[GlyphDataSocket(typeof(string),true,"animation","local_animation",false,true,false)]
 		public GlyphDataSocket animationSocket;
 		public QueueMode local_queue;
-		[GlyphDataSocket(typeof(QueueMode),true,"queue","local_queue",randOnValidateDefault:false,refreshTypesOnValidateDefault:true,exposeFieldOnExecute:false)]
+		[GlyphDataSocket(typeof(QueueMode),true,"queue","local_queue",false,true,false)]
 		public GlyphDataSocket queueSocket;
 	
 		// [Outputs]
@@ -552,10 +552,10 @@ namespace MiveRel.GlyphHammer {
 		public Animation _refTarget;
 	
 		// [Inputs]
-		[GlyphDataSocket(typeof(Animation),true,"Animation",null,randOnValidateDefault:false,refreshTypesOnValidateDefault:true,exposeFieldOnExecute:false,hasPriority = true)]
+		[GlyphDataSocket(typeof(Animation),true,"Animation",null,false,true,false,hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;		
 		public string local_animation;
-		[GlyphDataSocket(typeof(string),true,"animation","local_animation",randOnValidateDefault:false,refreshTypesOnValidateDefault:true,exposeFieldOnExecute:false)]
+		[GlyphDataSocket(typeof(string),true,"animation","local_animation",false,true,false)]
 		public GlyphDataSocket animationSocket;
 	
 		// [Outputs]
@@ -623,14 +623,14 @@ namespace MiveRel.GlyphHammer {
 		public Animation _refTarget;
 	
 		// [Inputs]
-		[GlyphDataSocket(typeof(Animation),true,"Animation",null,randOnValidateDefault:false,refreshTypesOnValidateDefault:true,exposeFieldOnExecute:false,hasPriority = true)]
+		[GlyphDataSocket(typeof(Animation),true,"Animation",null,false,true,false,hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;		
 		/// <summary>
 		/// If the mode socket is inactive, the stored PlayMode is passed, and that is the enum's
 		/// first member until a value arrives.
 		/// </summary>
 		public PlayMode local_mode;
-		[GlyphDataSocket(typeof(PlayMode),true,"mode","local_mode",randOnValidateDefault:false,refreshTypesOnValidateDefault:true,exposeFieldOnExecute:false)]
+		[GlyphDataSocket(typeof(PlayMode),true,"mode","local_mode",false,true,false)]
 		public GlyphDataSocket modeSocket;
 	
 		// [Outputs]
@@ -696,17 +696,17 @@ namespace MiveRel.GlyphHammer {
 		public Animation _refTarget;
 	
 		// [Inputs]
-		[GlyphDataSocket(typeof(Animation),true,"Animation",null,randOnValidateDefault:false,refreshTypesOnValidateDefault:true,exposeFieldOnExecute:false,hasPriority = true)]
+		[GlyphDataSocket(typeof(Animation),true,"Animation",null,false,true,false,hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;		
 		/// <summary>
 		/// If this socket is inactive, the previous name is played again. A null name is passed
 		/// unchanged.
 		/// </summary>
 		public string local_animation;
-		[GlyphDataSocket(typeof(string),true,"animation","local_animation",randOnValidateDefault:false,refreshTypesOnValidateDefault:true,exposeFieldOnExecute:false)]
+		[GlyphDataSocket(typeof(string),true,"animation","local_animation",false,true,false)]
 		public GlyphDataSocket animationSocket;
 		public PlayMode local_mode;
-		[GlyphDataSocket(typeof(PlayMode),true,"mode","local_mode",randOnValidateDefault:false,refreshTypesOnValidateDefault:true,exposeFieldOnExecute:false)]
+		[GlyphDataSocket(typeof(PlayMode),true,"mode","local_mode",false,true,false)]
 		public GlyphDataSocket modeSocket;
 	
 		// [Outputs]
@@ -778,10 +778,10 @@ namespace MiveRel.GlyphHammer {
 		public Animation _refTarget;
 	
 		// [Inputs]
-		[GlyphDataSocket(typeof(Animation),true,"Animation",null,randOnValidateDefault:false,refreshTypesOnValidateDefault:true,exposeFieldOnExecute:false,hasPriority = true)]
+		[GlyphDataSocket(typeof(Animation),true,"Animation",null,false,true,false,hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;		
 		public string local_animation;
-		[GlyphDataSocket(typeof(string),true,"animation","local_animation",randOnValidateDefault:false,refreshTypesOnValidateDefault:true,exposeFieldOnExecute:false)]
+		[GlyphDataSocket(typeof(string),true,"animation","local_animation",false,true,false)]
 		public GlyphDataSocket animationSocket;
 	
 		// [Outputs]
@@ -847,14 +847,14 @@ namespace MiveRel.GlyphHammer {
 		public Animation _refTarget;
 	
 		// [Inputs]
-		[GlyphDataSocket(typeof(Animation),true,"Animation",null,randOnValidateDefault:false,refreshTypesOnValidateDefault:true,exposeFieldOnExecute:false,hasPriority = true)]
+		[GlyphDataSocket(typeof(Animation),true,"Animation",null,false,true,false,hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;		
 		/// <summary>
 		/// The clip socket gives no backing field name. When it is inactive, the last clip held
 		/// here is passed, and it is null before any input arrives.
 		/// </summary>
 		public AnimationClip local_clip;
-		[GlyphDataSocket(typeof(AnimationClip),true,"clip",null,randOnValidateDefault:false,refreshTypesOnValidateDefault:true,exposeFieldOnExecute:false)]
+		[GlyphDataSocket(typeof(AnimationClip),true,"clip",null,false,true,false)]
 		public GlyphDataSocket clipSocket;
 	
 		//------------------------------------------------
@@ -907,14 +907,14 @@ namespace MiveRel.GlyphHammer {
 		public Animation _refTarget;
 	
 		// [Inputs]
-		[GlyphDataSocket(typeof(Animation),true,"Animation",null,randOnValidateDefault:false,refreshTypesOnValidateDefault:true,exposeFieldOnExecute:false,hasPriority = true)]
+		[GlyphDataSocket(typeof(Animation),true,"Animation",null,false,true,false,hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;		
 		/// <summary>
 		/// If the socket is inactive, the stored name is reused, so running again repeats the
 		/// removal of the same name.
 		/// </summary>
 		public string local_clipName;
-		[GlyphDataSocket(typeof(string),true,"clipName","local_clipName",randOnValidateDefault:false,refreshTypesOnValidateDefault:true,exposeFieldOnExecute:false)]
+		[GlyphDataSocket(typeof(string),true,"clipName","local_clipName",false,true,false)]
 		public GlyphDataSocket clipNameSocket;
 	
 		//------------------------------------------------
@@ -966,14 +966,14 @@ namespace MiveRel.GlyphHammer {
 		public Animation _refTarget;
 	
 		// [Inputs]
-		[GlyphDataSocket(typeof(Animation),true,"Animation",null,randOnValidateDefault:false,refreshTypesOnValidateDefault:true,exposeFieldOnExecute:false,hasPriority = true)]
+		[GlyphDataSocket(typeof(Animation),true,"Animation",null,false,true,false,hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;		
 		/// <summary>
 		/// If the socket is inactive, the stored name is used, and it is null until a value
 		/// arrives.
 		/// </summary>
 		public string local_name;
-		[GlyphDataSocket(typeof(string),true,"name","local_name",randOnValidateDefault:false,refreshTypesOnValidateDefault:true,exposeFieldOnExecute:false)]
+		[GlyphDataSocket(typeof(string),true,"name","local_name",false,true,false)]
 		public GlyphDataSocket nameSocket;
 	
 		//------------------------------------------------
@@ -1025,7 +1025,7 @@ namespace MiveRel.GlyphHammer {
 		public Animation _refTarget;
 	
 		// [Inputs]
-		[GlyphDataSocket(typeof(Animation),true,"Animation",null,randOnValidateDefault:false,refreshTypesOnValidateDefault:true,exposeFieldOnExecute:false,hasPriority = true)]
+		[GlyphDataSocket(typeof(Animation),true,"Animation",null,false,true,false,hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;		
 	
 		//------------------------------------------------
@@ -1072,7 +1072,7 @@ namespace MiveRel.GlyphHammer {
 		public Animation _refTarget;
 	
 		// [Inputs]
-		[GlyphDataSocket(typeof(Animation),true,"Animation",null,randOnValidateDefault:false,refreshTypesOnValidateDefault:true,exposeFieldOnExecute:false,hasPriority = true)]
+		[GlyphDataSocket(typeof(Animation),true,"Animation",null,false,true,false,hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;		
 	
 		//------------------------------------------------
@@ -1120,7 +1120,7 @@ namespace MiveRel.GlyphHammer {
 		public Animation _refTarget;
 	
 		// [Inputs]
-		[GlyphDataSocket(typeof(Animation),true,"Animation",null,randOnValidateDefault:false,refreshTypesOnValidateDefault:true,exposeFieldOnExecute:false,hasPriority = true)]
+		[GlyphDataSocket(typeof(Animation),true,"Animation",null,false,true,false,hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;		
 	
 		//------------------------------------------------
@@ -1167,13 +1167,13 @@ namespace MiveRel.GlyphHammer {
 		public Animation _refTarget;
 	
 		// [Inputs]
-		[GlyphDataSocket(typeof(Animation),true,"Animation",null,randOnValidateDefault:false,refreshTypesOnValidateDefault:true,exposeFieldOnExecute:false,hasPriority = true)]
+		[GlyphDataSocket(typeof(Animation),true,"Animation",null,false,true,false,hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;		
 		/// <summary>
 		/// If the socket is inactive, the previously stored name is stopped again.
 		/// </summary>
 		public string local_name;
-		[GlyphDataSocket(typeof(string),true,"name","local_name",randOnValidateDefault:false,refreshTypesOnValidateDefault:true,exposeFieldOnExecute:false)]
+		[GlyphDataSocket(typeof(string),true,"name","local_name",false,true,false)]
 		public GlyphDataSocket nameSocket;
 	
 		//------------------------------------------------

@@ -9,7 +9,7 @@ namespace MiveRel.GlyphHammer
     [GlyphSupportsPlug(typeof(AudioClip), typeof(System.Single), typeof(System.Int32))]
     [GlyphSupportsSocket(typeof(System.Boolean))]
     [GlyphNode(
-        name: "Audio/AudioClip/GetData",
+        "Audio/AudioClip/GetData",
         functionSignature = "GetData (data, offsetSamples)"
     )]
     public class GlyphAudioClipGetData : GlyphOp
@@ -100,7 +100,7 @@ namespace MiveRel.GlyphHammer
     [GlyphSupportsPlug(typeof(AudioClip))]
     [GlyphSupportsSocket(typeof(System.Single))]
     [GlyphNode(
-        name: "Audio/AudioClip/Length",
+        "Audio/AudioClip/Length",
         functionSignature = "Length_Get"
     )]
     public class GlyphAudioClipLength_Get : GlyphNoOp
@@ -136,7 +136,7 @@ namespace MiveRel.GlyphHammer
     [GlyphSupportsPlug(typeof(AudioClip))]
     [GlyphSupportsSocket(typeof(System.Boolean))]
     [GlyphNode(
-        name: "Audio/AudioClip/LoadAudioData",
+        "Audio/AudioClip/LoadAudioData",
         functionSignature = "LoadAudioData ()"
     )]
     public class GlyphAudioClipLoadAudioData : GlyphOp
@@ -188,7 +188,7 @@ namespace MiveRel.GlyphHammer
     [GlyphSupportsPlug(typeof(AudioClip))]
     [GlyphSupportsSocket(typeof(System.Boolean))]
     [GlyphNode(
-        name: "Audio/AudioClip/LoadInBackground",
+        "Audio/AudioClip/LoadInBackground",
         functionSignature = "LoadInBackground_Get"
     )]
     public class GlyphAudioClipLoadInBackground_Get : GlyphNoOp
@@ -225,7 +225,7 @@ namespace MiveRel.GlyphHammer
     [GlyphSupportsPlug(typeof(AudioClip))]
     [GlyphSupportsSocket(typeof(AudioDataLoadState))]
     [GlyphNode(
-        name: "Audio/AudioClip/LoadState",
+        "Audio/AudioClip/LoadState",
         functionSignature = "LoadState_Get"
     )]
     public class GlyphAudioClipLoadState_Get : GlyphNoOp
@@ -265,7 +265,7 @@ namespace MiveRel.GlyphHammer
     [GlyphSupportsPlug(typeof(AudioClip))]
     [GlyphSupportsSocket(typeof(AudioClipLoadType))]
     [GlyphNode(
-        name: "Audio/AudioClip/LoadType",
+        "Audio/AudioClip/LoadType",
         functionSignature = "LoadType_Get"
     )]
     public class GlyphAudioClipLoadType_Get : GlyphNoOp
@@ -301,7 +301,7 @@ namespace MiveRel.GlyphHammer
     [GlyphSupportsPlug(typeof(AudioClip))]
     [GlyphSupportsSocket(typeof(System.Boolean))]
     [GlyphNode(
-        name: "Audio/AudioClip/PreloadAudioData",
+        "Audio/AudioClip/PreloadAudioData",
         functionSignature = "PreloadAudioData_Get"
     )]
     public class GlyphAudioClipPreloadAudioData_Get : GlyphNoOp
@@ -338,7 +338,7 @@ namespace MiveRel.GlyphHammer
     [GlyphSupportsPlug(typeof(AudioClip))]
     [GlyphSupportsSocket(typeof(System.Int32))]
     [GlyphNode(
-        name: "Audio/AudioClip/Samples",
+        "Audio/AudioClip/Samples",
         functionSignature = "Samples_Get"
     )]
     public class GlyphAudioClipSamples_Get : GlyphNoOp
@@ -375,7 +375,7 @@ namespace MiveRel.GlyphHammer
     [GlyphSupportsPlug(typeof(AudioClip), typeof(System.Single), typeof(System.Int32))]
     [GlyphSupportsSocket(typeof(System.Boolean))]
     [GlyphNode(
-        name: "Audio/AudioClip/SetData",
+        "Audio/AudioClip/SetData",
         functionSignature = "SetData (data, offsetSamples)"
     )]
     public class GlyphAudioClipSetData : GlyphOp
@@ -460,7 +460,7 @@ namespace MiveRel.GlyphHammer
     [GlyphSupportsPlug(typeof(AudioClip))]
     [GlyphSupportsSocket(typeof(System.Boolean))]
     [GlyphNode(
-        name: "Audio/AudioClip/UnloadAudioData",
+        "Audio/AudioClip/UnloadAudioData",
         functionSignature = "UnloadAudioData ()"
     )]
     public class GlyphAudioClipUnloadAudioData : GlyphOp

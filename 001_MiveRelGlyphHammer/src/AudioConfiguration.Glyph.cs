@@ -9,7 +9,7 @@ namespace MiveRel.GlyphHammer
     [GlyphSupportsPlug(typeof(AudioConfiguration))]
     [GlyphSupportsSocket(typeof(System.Int32))]
     [GlyphNode(
-        name: "Audio/AudioConfiguration/DspBufferSize",
+        "Audio/AudioConfiguration/DspBufferSize",
         functionSignature = "DspBufferSize_Get")]
     public class GlyphAudioConfigurationDspBufferSize_Get : GlyphNoOp
     {
@@ -56,7 +56,7 @@ namespace MiveRel.GlyphHammer
     /// </summary>
     [GlyphSupportsPlug(typeof(AudioConfiguration), typeof(System.Int32))]
     [GlyphNode(
-        name: "Audio/AudioConfiguration/DspBufferSize",
+        "Audio/AudioConfiguration/DspBufferSize",
         functionSignature = "DspBufferSize_Set"
     )]
     public class GlyphAudioConfigurationDspBufferSize : GlyphOp
@@ -117,7 +117,7 @@ namespace MiveRel.GlyphHammer
     [GlyphSupportsPlug(typeof(AudioConfiguration))]
     [GlyphSupportsSocket(typeof(System.Int32))]
     [GlyphNode(
-        name: "Audio/AudioConfiguration/NumRealVoices",
+        "Audio/AudioConfiguration/NumRealVoices",
         functionSignature = "NumRealVoices_Get")]
     public class GlyphAudioConfigurationNumRealVoices_Get : GlyphNoOp
     {
@@ -154,7 +154,7 @@ namespace MiveRel.GlyphHammer
     /// </summary>
     [GlyphSupportsPlug(typeof(AudioConfiguration), typeof(System.Int32))]
     [GlyphNode(
-        name: "Audio/AudioConfiguration/NumRealVoices",
+        "Audio/AudioConfiguration/NumRealVoices",
         functionSignature = "NumRealVoices_Set"
     )]
     public class GlyphAudioConfigurationNumRealVoices : GlyphOp
@@ -204,7 +204,7 @@ namespace MiveRel.GlyphHammer
     [GlyphSupportsPlug(typeof(AudioConfiguration))]
     [GlyphSupportsSocket(typeof(System.Int32))]
     [GlyphNode(
-        name: "Audio/AudioConfiguration/NumVirtualVoices",
+        "Audio/AudioConfiguration/NumVirtualVoices",
         functionSignature = "NumVirtualVoices_Get")]
     public class GlyphAudioConfigurationNumVirtualVoices_Get : GlyphNoOp
     {
@@ -237,7 +237,7 @@ namespace MiveRel.GlyphHammer
     /// </summary>
     [GlyphSupportsPlug(typeof(AudioConfiguration), typeof(System.Int32))]
     [GlyphNode(
-        name: "Audio/AudioConfiguration/NumVirtualVoices",
+        "Audio/AudioConfiguration/NumVirtualVoices",
         functionSignature = "NumVirtualVoices_Set"
     )]
     public class GlyphAudioConfigurationNumVirtualVoices : GlyphOp
@@ -286,7 +286,7 @@ namespace MiveRel.GlyphHammer
     [GlyphSupportsPlug(typeof(AudioConfiguration))]
     [GlyphSupportsSocket(typeof(System.Int32))]
     [GlyphNode(
-        name: "Audio/AudioConfiguration/SampleRate",
+        "Audio/AudioConfiguration/SampleRate",
         functionSignature = "SampleRate_Get")]
     public class GlyphAudioConfigurationSampleRate_Get : GlyphNoOp
     {
@@ -319,7 +319,7 @@ namespace MiveRel.GlyphHammer
     /// </summary>
     [GlyphSupportsPlug(typeof(AudioConfiguration), typeof(System.Int32))]
     [GlyphNode(
-        name: "Audio/AudioConfiguration/SampleRate",
+        "Audio/AudioConfiguration/SampleRate",
         functionSignature = "SampleRate_Set"
     )]
     public class GlyphAudioConfigurationSampleRate : GlyphOp
@@ -370,7 +370,7 @@ namespace MiveRel.GlyphHammer
     [GlyphSupportsPlug(typeof(AudioConfiguration))]
     [GlyphSupportsSocket(typeof(AudioSpeakerMode))]
     [GlyphNode(
-        name: "Audio/AudioConfiguration/SpeakerMode",
+        "Audio/AudioConfiguration/SpeakerMode",
         functionSignature = "SpeakerMode_Get")]
     public class GlyphAudioConfigurationSpeakerMode_Get : GlyphNoOp
     {
@@ -403,7 +403,7 @@ namespace MiveRel.GlyphHammer
     /// </summary>
     [GlyphSupportsPlug(typeof(AudioConfiguration), typeof(AudioSpeakerMode))]
     [GlyphNode(
-        name: "Audio/AudioConfiguration/SpeakerMode",
+        "Audio/AudioConfiguration/SpeakerMode",
         functionSignature = "SpeakerMode_Set"
     )]
     public class GlyphAudioConfigurationSpeakerMode : GlyphOp

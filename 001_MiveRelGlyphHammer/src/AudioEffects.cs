@@ -16,7 +16,7 @@ namespace MiveRel.GlyphHammer
     {
 
         public AudioReverbZone _refTarget;
-        [GlyphDataSocket(typeof(AudioReverbZone), true, refName: "AudioReverbZone", hasPriority: true)]
+        [GlyphDataSocket(typeof(AudioReverbZone), true, "AudioReverbZone", hasPriority: true)]
         public GlyphDataSocket _refTargetSocket;
    
         [GlyphDataPlug(typeof(int), "roomHF_GetData", true, "roomHF")]
@@ -64,7 +64,7 @@ Relative room effect level at high frequencies.
         
 
         public UnityEngine.AudioReverbZone _refTarget;
-        [GlyphDataSocket(typeof(AudioReverbZone), true, refName: "AudioReverbZone", hasPriority: true)]
+        [GlyphDataSocket(typeof(AudioReverbZone), true, "AudioReverbZone", hasPriority: true)]
         public GlyphDataSocket _refTargetSocket;
 
         public int local_roomHF;
@@ -124,7 +124,7 @@ Relative room effect level at high frequencies.
     {
 
         public AudioReverbZone _refTarget;
-        [GlyphDataSocket(typeof(AudioReverbZone), true, refName: "AudioReverbZone", hasPriority: true)]
+        [GlyphDataSocket(typeof(AudioReverbZone), true, "AudioReverbZone", hasPriority: true)]
         public GlyphDataSocket _refTargetSocket;
 
         [GlyphDataPlug(typeof(int), "roomLF_GetData", true, "roomLF")]
@@ -168,7 +168,7 @@ Relative room effect level at low frequencies.
 
 
         public UnityEngine.AudioReverbZone _refTarget;
-        [GlyphDataSocket(typeof(AudioReverbZone), true, refName: "AudioReverbZone", hasPriority: true)]
+        [GlyphDataSocket(typeof(AudioReverbZone), true, "AudioReverbZone", hasPriority: true)]
         public GlyphDataSocket _refTargetSocket;
 
         public int local_roomLF;
@@ -222,7 +222,7 @@ Relative room effect level at low frequencies.
     {
 
         public AudioReverbZone _refTarget;
-        [GlyphDataSocket(typeof(AudioReverbZone), true, refName: "AudioReverbZone", hasPriority: true)]
+        [GlyphDataSocket(typeof(AudioReverbZone), true, "AudioReverbZone", hasPriority: true)]
         public GlyphDataSocket _refTargetSocket;
 
         [GlyphDataPlug(typeof(int), "room_GetData", true, "room")]
@@ -264,7 +264,7 @@ Room effect level (at mid frequencies).
 
 
         public AudioReverbZone _refTarget;
-        [GlyphDataSocket(typeof(AudioReverbZone), true, refName: "AudioReverbZone", hasPriority: true)]
+        [GlyphDataSocket(typeof(AudioReverbZone), true, "AudioReverbZone", hasPriority: true)]
         public GlyphDataSocket _refTargetSocket;
 
         public int local_room;
@@ -767,7 +767,7 @@ Gets the current speaker mode. Default is 2 channel stereo.
     {
 
         public AudioSource _refTarget;
-        [GlyphDataSocket(typeof(AudioSource), true, refName: "AudioSource", hasPriority: true)]
+        [GlyphDataSocket(typeof(AudioSource), true, "AudioSource", hasPriority: true)]
         public GlyphDataSocket _refTargetSocket;
 
         [GlyphDataPlug(typeof(bool), "bypassEffects_GetData", true, "bypassEffects")]
@@ -811,7 +811,7 @@ Bypass effects (Applied from filter components or global listener filters).
 
 
         public UnityEngine.AudioSource _refTarget;
-        [GlyphDataSocket(typeof(AudioSource), true, refName: "AudioSource", hasPriority: true)]
+        [GlyphDataSocket(typeof(AudioSource), true, "AudioSource", hasPriority: true)]
         public GlyphDataSocket _refTargetSocket;
 
         public bool local_bypassEffects;
@@ -865,7 +865,7 @@ Bypass effects (Applied from filter components or global listener filters).
     {
 
         public AudioSource _refTarget;
-        [GlyphDataSocket(typeof(AudioSource), true, refName: "AudioSource", hasPriority: true)]
+        [GlyphDataSocket(typeof(AudioSource), true, "AudioSource", hasPriority: true)]
         public GlyphDataSocket _refTargetSocket;
 
         [GlyphDataPlug(typeof(bool), "bypassListenerEffects_GetData", true, "bypassListenerEffects")]
@@ -907,7 +907,7 @@ When set global effects on the AudioListener will not be applied to the audio si
 
 
         public UnityEngine.AudioSource _refTarget;
-        [GlyphDataSocket(typeof(AudioSource), true, refName: "AudioSource", hasPriority: true)]
+        [GlyphDataSocket(typeof(AudioSource), true, "AudioSource", hasPriority: true)]
         public GlyphDataSocket _refTargetSocket;
 
         public bool local_bypassListenerEffects;
@@ -959,7 +959,7 @@ When set global effects on the AudioListener will not be applied to the audio si
     {
 
         public AudioSource _refTarget;
-        [GlyphDataSocket(typeof(AudioSource), true, refName: "AudioSource", hasPriority: true)]
+        [GlyphDataSocket(typeof(AudioSource), true, "AudioSource", hasPriority: true)]
         public GlyphDataSocket _refTargetSocket;
 
         [GlyphDataPlug(typeof(bool), "bypassReverbZones_GetData", true, "bypassReverbZones")]
@@ -1001,7 +1001,7 @@ When set doesn't route the signal from an AudioSource into the global reverb ass
 
 
         public UnityEngine.AudioSource _refTarget;
-        [GlyphDataSocket(typeof(AudioSource), true, refName: "AudioSource", hasPriority: true)]
+        [GlyphDataSocket(typeof(AudioSource), true, "AudioSource", hasPriority: true)]
         public GlyphDataSocket _refTargetSocket;
 
         public bool local_bypassReverbZones;

@@ -25,7 +25,7 @@ namespace MiveRel.GlyphHammer {
 		public GlyphDataSocket _refTargetSocket;
 
 		public float local_min=default; 
-		[GlyphDataSocket(typeof(float),true,label:"min", dataHolder:"local_min")]
+		[GlyphDataSocket(typeof(float),true,label:"min", dataFieldName: "local_min")]
 		public GlyphDataSocket minSocket;
 
 
@@ -116,7 +116,7 @@ namespace MiveRel.GlyphHammer {
 		public GlyphDataSocket _refTargetSocket;
 
 		public float local_maxMotorTorque=default; 
-		[GlyphDataSocket(typeof(float),true,label:"maxMotorTorque", dataHolder:"local_maxMotorTorque")]
+		[GlyphDataSocket(typeof(float),true,label:"maxMotorTorque", dataFieldName: "local_maxMotorTorque")]
 		public GlyphDataSocket maxMotorTorqueSocket;
 
 
@@ -200,7 +200,7 @@ namespace MiveRel.GlyphHammer {
 		public GlyphDataSocket _refTargetSocket;
 
 		public float local_motorSpeed=default; 
-		[GlyphDataSocket(typeof(float),true,label:"motorSpeed", dataHolder:"local_motorSpeed")]
+		[GlyphDataSocket(typeof(float),true,label:"motorSpeed", dataFieldName: "local_motorSpeed")]
 		public GlyphDataSocket motorSpeedSocket;
 
 
@@ -282,7 +282,7 @@ namespace MiveRel.GlyphHammer {
 		public GlyphDataSocket _refTargetSocket;
 
 		public float local_angle=default; 
-		[GlyphDataSocket(typeof(float),true,label:"angle", dataHolder:"local_angle")]
+		[GlyphDataSocket(typeof(float),true,label:"angle", dataFieldName: "local_angle")]
 		public GlyphDataSocket angleSocket;
 
 
@@ -360,7 +360,7 @@ namespace MiveRel.GlyphHammer {
 		public GlyphDataSocket _refTargetSocket;
 
 		public float local_dampingRatio=default; 
-		[GlyphDataSocket(typeof(float),true,label:"dampingRatio", dataHolder:"local_dampingRatio")]
+		[GlyphDataSocket(typeof(float),true,label:"dampingRatio", dataFieldName: "local_dampingRatio")]
 		public GlyphDataSocket dampingRatioSocket;
 
 
@@ -438,7 +438,7 @@ namespace MiveRel.GlyphHammer {
 		public GlyphDataSocket _refTargetSocket;
 
 		public float local_frequency=default; 
-		[GlyphDataSocket(typeof(float),true,label:"frequency", dataHolder:"local_frequency")]
+		[GlyphDataSocket(typeof(float),true,label:"frequency", dataFieldName: "local_frequency")]
 		public GlyphDataSocket frequencySocket;
 
 
@@ -519,7 +519,7 @@ namespace MiveRel.GlyphHammer {
 		public GlyphDataSocket _refTargetSocket;
 
 		public float local_max=default; 
-		[GlyphDataSocket(typeof(float),true,label:"max", dataHolder:"local_max")]
+		[GlyphDataSocket(typeof(float),true,label:"max", dataFieldName: "local_max")]
 		public GlyphDataSocket maxSocket;
 
 
@@ -596,7 +596,7 @@ namespace MiveRel.GlyphHammer {
 		public GlyphDataSocket _refTargetSocket;
 
 		public float local_min=default; 
-		[GlyphDataSocket(typeof(float),true,label:"min", dataHolder:"local_min")]
+		[GlyphDataSocket(typeof(float),true,label:"min", dataFieldName: "local_min")]
 		public GlyphDataSocket minSocket;
 
 
@@ -686,7 +686,7 @@ namespace MiveRel.GlyphHammer {
 	{
 
 		public bool local_alwaysShowColliders=default; 
-		[GlyphDataSocket(typeof(bool),true,label:"alwaysShowColliders", dataHolder:"local_alwaysShowColliders")]
+		[GlyphDataSocket(typeof(bool),true,label:"alwaysShowColliders", dataFieldName: "local_alwaysShowColliders")]
 		public GlyphDataSocket alwaysShowCollidersSocket;
 
 
@@ -743,7 +743,7 @@ namespace MiveRel.GlyphHammer {
 	{
 
 		public float local_angularSleepTolerance=default; 
-		[GlyphDataSocket(typeof(float),true,label:"angularSleepTolerance", dataHolder:"local_angularSleepTolerance")]
+		[GlyphDataSocket(typeof(float),true,label:"angularSleepTolerance", dataFieldName: "local_angularSleepTolerance")]
 		public GlyphDataSocket angularSleepToleranceSocket;
 
 
@@ -799,7 +799,7 @@ namespace MiveRel.GlyphHammer {
 	{
 
 		public bool local_autoSimulation=default; 
-		[GlyphDataSocket(typeof(bool),true,label:"autoSimulation", dataHolder:"local_autoSimulation")]
+		[GlyphDataSocket(typeof(bool),true,label:"autoSimulation", dataFieldName: "local_autoSimulation")]
 		public GlyphDataSocket autoSimulationSocket;
 
 
@@ -855,7 +855,7 @@ namespace MiveRel.GlyphHammer {
 	{
 
 		public bool local_autoSyncTransforms=default; 
-		[GlyphDataSocket(typeof(bool),true,label:"autoSyncTransforms", dataHolder:"local_autoSyncTransforms")]
+		[GlyphDataSocket(typeof(bool),true,label:"autoSyncTransforms", dataFieldName: "local_autoSyncTransforms")]
 		public GlyphDataSocket autoSyncTransformsSocket;
 
 

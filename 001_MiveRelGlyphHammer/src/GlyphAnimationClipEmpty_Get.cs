@@ -27,7 +27,7 @@ namespace MiveRel.GlyphHammer {
         /// empty
         /// Returns true if the animation clip has no curves and no events.
         /// </summary>
-        [GlyphDataPlugAttribute(typeof(bool), funcType:"empty_GetData", hasPriority:true, label:"empty", isArrayConnector:false, isRequired:false)]
+        [GlyphDataPlugAttribute(typeof(bool), getDataName: "empty_GetData", hasPriority:true, label:"empty", arrayConnector: false)]
         public GlyphDataPlug emptyPlug;
         
         /// <summary>

@@ -27,7 +27,7 @@ namespace MiveRel.GlyphHammer {
         /// frameRate
         /// Frame rate at which keyframes are sampled. (Read Only)
         /// </summary>
-        [GlyphDataPlugAttribute(typeof(float), funcType:"frameRate_GetData", hasPriority:true, label:"frameRate", isArrayConnector:false, isRequired:false)]
+        [GlyphDataPlugAttribute(typeof(float), getDataName: "frameRate_GetData", hasPriority:true, label:"frameRate", arrayConnector: false)]
         public GlyphDataPlug frameRatePlug;
         
         /// <summary>

@@ -27,7 +27,7 @@ namespace MiveRel.GlyphHammer {
         /// humanMotion
         /// Returns true if the animation contains curve that drives a humanoid rig.
         /// </summary>
-        [GlyphDataPlugAttribute(typeof(bool), funcType:"humanMotion_GetData", hasPriority:true, label:"humanMotion", isArrayConnector:false, isRequired:false)]
+        [GlyphDataPlugAttribute(typeof(bool), getDataName: "humanMotion_GetData", hasPriority:true, label:"humanMotion", arrayConnector: false)]
         public GlyphDataPlug humanMotionPlug;
         
         /// <summary>

@@ -27,7 +27,7 @@ namespace MiveRel.GlyphHammer {
         /// legacy
         /// Set to true if the AnimationClip will be used with the Legacy Animation component ( instead of the Animator ).
         /// </summary>
-        [GlyphDataPlugAttribute(typeof(bool), funcType:"legacy_GetData", hasPriority:true, label:"legacy", isArrayConnector:false, isRequired:false)]
+        [GlyphDataPlugAttribute(typeof(bool), getDataName: "legacy_GetData", hasPriority:true, label:"legacy", arrayConnector: false)]
         public GlyphDataPlug legacyPlug;
         
         /// <summary>

@@ -27,7 +27,7 @@ namespace MiveRel.GlyphHammer {
         /// length
         /// Animation length in seconds. (Read Only)
         /// </summary>
-        [GlyphDataPlugAttribute(typeof(float), funcType:"length_GetData", hasPriority:true, label:"length", isArrayConnector:false, isRequired:false)]
+        [GlyphDataPlugAttribute(typeof(float), getDataName: "length_GetData", hasPriority:true, label:"length", arrayConnector: false)]
         public GlyphDataPlug lengthPlug;
         
         /// <summary>

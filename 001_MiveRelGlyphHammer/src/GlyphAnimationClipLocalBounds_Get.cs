@@ -27,7 +27,7 @@ namespace MiveRel.GlyphHammer {
         /// localBounds
         /// AABB of this Animation Clip in local space of Animation component that it is attached too.
         /// </summary>
-        [GlyphDataPlugAttribute(typeof(Bounds), funcType:"localBounds_GetData", hasPriority:true, label:"localBounds", isArrayConnector:false, isRequired:false)]
+        [GlyphDataPlugAttribute(typeof(Bounds), getDataName: "localBounds_GetData", hasPriority:true, label:"localBounds", arrayConnector: false)]
         public GlyphDataPlug localBoundsPlug;
         
         /// <summary>

@@ -42,7 +42,7 @@ namespace MiveRel.GlyphHammer {
         /// default AnimationClipPlayable.
         /// </summary>
         public AnimationClipPlayable retValue = new AnimationClipPlayable();
-        [GlyphDataPlugAttribute(typeof(AnimationClipPlayable), funcType:"ResultGetData", hasPriority:true, label:"AnimationClipPlayable", isArrayConnector:false, isRequired:false)]
+        [GlyphDataPlugAttribute(typeof(AnimationClipPlayable), getDataName: "ResultGetData", hasPriority:true, label:"AnimationClipPlayable", arrayConnector: false)]
         public GlyphDataPlug result;
         
         /// <summary>

@@ -27,7 +27,7 @@ namespace MiveRel.GlyphHammer {
         /// wrapMode
         /// Sets the default wrap mode used in the animation state.
         /// </summary>
-        [GlyphDataPlugAttribute(typeof(WrapMode), funcType:"wrapMode_GetData", hasPriority:true, label:"wrapMode", isArrayConnector:false, isRequired:false)]
+        [GlyphDataPlugAttribute(typeof(WrapMode), getDataName: "wrapMode_GetData", hasPriority:true, label:"wrapMode", arrayConnector: false)]
         public GlyphDataPlug wrapModePlug;
         
         /// <summary>

@@ -21,7 +21,7 @@ namespace MiveRel.GlyphHammer
 		#endregion
 
 		#region Outputs
-		[GlyphDataPlug(typeof(string), absName:"disabledTrigger", callbackName:"disabledTrigger_GetData")]
+		[GlyphDataPlug(typeof(string), label: "disabledTrigger", getDataName: "disabledTrigger_GetData")]
 		public GlyphDataPlug disabledTriggerPlug;
 
 		/// <summary>

@@ -20,7 +20,7 @@ namespace MiveRel.GlyphHammer
 		#endregion
 
 		#region Outputs
-		[GlyphDataPlug(typeof(string), absName:"highlightedTrigger", callbackName:"highlightedTrigger_GetData")]
+		[GlyphDataPlug(typeof(string), label: "highlightedTrigger", getDataName: "highlightedTrigger_GetData")]
 		public GlyphDataPlug highlightedTriggerPlug;
 
 		/// <summary>

@@ -20,7 +20,7 @@ namespace MiveRel.GlyphHammer
 		#endregion
 
 		#region Outputs
-		[GlyphDataPlug(typeof(string), absName:"normalTrigger", callbackName:"normalTrigger_GetData")]
+		[GlyphDataPlug(typeof(string), label: "normalTrigger", getDataName: "normalTrigger_GetData")]
 		public GlyphDataPlug normalTriggerPlug;
 
 		/// <summary>

@@ -28,7 +28,7 @@ namespace MiveRel.GlyphHammer {
         /// wrapMode
         /// How should time beyond the playback range of the clip be treated?
         /// </summary>
-        [GlyphDataPlugAttribute(typeof(WrapMode), funcType:"wrapMode_GetData", hasPriority:true, label:"wrapMode", isArrayConnector:false, isRequired:false)]
+        [GlyphDataPlugAttribute(typeof(WrapMode), getDataName: "wrapMode_GetData", hasPriority:true, label:"wrapMode", arrayConnector: false)]
         public GlyphDataPlug wrapModePlug;
         
         /// <summary>

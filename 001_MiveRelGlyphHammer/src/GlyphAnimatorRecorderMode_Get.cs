@@ -25,7 +25,7 @@ namespace MiveRel.GlyphHammer
 		/// The plug pulls its value by calling the method named in methodInput, so renaming that
 		/// method breaks the link.
 		/// </summary>
-		[GlyphDataPlug(typeof(AnimatorRecorderMode), methodInput: "recorderMode_GetData", allowMulti: true, label: "recorderMode")]
+		[GlyphDataPlug(typeof(AnimatorRecorderMode), getDataName: "recorderMode_GetData", label: "recorderMode")]
 		public GlyphDataPlug recorderModePlug;
 
 		/// <summary>

@@ -25,7 +25,7 @@ namespace MiveRel.GlyphHammer
 		/// methodInput must match the name of the getter below exactly, because the plug looks it
 		/// up by that string.
 		/// </summary>
-		[GlyphDataPlug(typeof(float), methodInput: "recorderStartTime_GetData", allowMulti: true, label: "recorderStartTime")]
+		[GlyphDataPlug(typeof(float), getDataName: "recorderStartTime_GetData", label: "recorderStartTime")]
 		public GlyphDataPlug recorderStartTimePlug;
 
 		/// <summary>

@@ -24,7 +24,7 @@ namespace MiveRel.GlyphHammer
 		/// The string in methodInput has to match the getter's name, because the plug resolves it
 		/// by name.
 		/// </summary>
-		[GlyphDataPlug(typeof(float), methodInput: "recorderStopTime_GetData", allowMulti: true, label: "recorderStopTime")]
+		[GlyphDataPlug(typeof(float), getDataName: "recorderStopTime_GetData", label: "recorderStopTime")]
 		public GlyphDataPlug recorderStopTimePlug;
 
 		/// <summary>

@@ -24,7 +24,7 @@ namespace MiveRel.GlyphHammer
 		/// Plug resolved through the methodInput name, so it must stay in step with the getter
 		/// below.
 		/// </summary>
-		[GlyphDataPlug(typeof(float), methodInput: "rightFeetBottomHeight_GetData", allowMulti: true, label: "rightFeetBottomHeight")]
+		[GlyphDataPlug(typeof(float), getDataName: "rightFeetBottomHeight_GetData", label: "rightFeetBottomHeight")]
 		public GlyphDataPlug rightFeetBottomHeightPlug;
 
 		/// <summary>

@@ -24,7 +24,7 @@ namespace MiveRel.GlyphHammer
 		/// methodInput ties this plug to the getter by name; renaming either side breaks the
 		/// output.
 		/// </summary>
-		[GlyphDataPlug(typeof(Vector3), methodInput: "rootPosition_GetData", allowMulti: true, label: "rootPosition")]
+		[GlyphDataPlug(typeof(Vector3), getDataName: "rootPosition_GetData", label: "rootPosition")]
 		public GlyphDataPlug rootPositionPlug;
 
 		/// <summary>

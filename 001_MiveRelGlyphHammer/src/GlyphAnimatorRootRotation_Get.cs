@@ -24,7 +24,7 @@ namespace MiveRel.GlyphHammer
 		/// The plug calls the method named in methodInput, so that string and the getter name must
 		/// match.
 		/// </summary>
-		[GlyphDataPlug(typeof(Quaternion), methodInput: "rootRotation_GetData", allowMulti: true, label: "rootRotation")]
+		[GlyphDataPlug(typeof(Quaternion), getDataName: "rootRotation_GetData", label: "rootRotation")]
 		public GlyphDataPlug rootRotationPlug;
 
 		/// <summary>

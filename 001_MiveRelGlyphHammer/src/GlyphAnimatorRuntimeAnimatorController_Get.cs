@@ -24,7 +24,7 @@ namespace MiveRel.GlyphHammer
 		/// methodInput names the getter below; the plug finds it by this string, so both must
 		/// change together.
 		/// </summary>
-		[GlyphDataPlug(typeof(RuntimeAnimatorController), methodInput: "runtimeAnimatorController_GetData", allowMulti: true, label: "runtimeAnimatorController")]
+		[GlyphDataPlug(typeof(RuntimeAnimatorController), getDataName: "runtimeAnimatorController_GetData", label: "runtimeAnimatorController")]
 		public GlyphDataPlug runtimeAnimatorControllerPlug;
 
 		/// <summary>

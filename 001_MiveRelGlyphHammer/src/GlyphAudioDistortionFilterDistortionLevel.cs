@@ -12,13 +12,13 @@ namespace MiveRel.GlyphHammer
     public class GlyphAudioDistortionFilterDistortionLevel : GlyphOp
     {
         public AudioDistortionFilter _refTarget;
-        [GlyphDataSocketAttribute(typeof(AudioDistortionFilter), isActive: true, name: "AudioDistortionFilter", displayName: null, isParam: false, isVarBased: true, isMultipleConnectionsAllowed: false, hasPriority = true)]
+        [GlyphDataSocketAttribute(typeof(AudioDistortionFilter), true, "AudioDistortionFilter", null, false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         
         // Holds the last value written, so an unconnected input reapplies the previous or
         // inspector value.
         public float local_distortionLevel;
-        [GlyphDataSocketAttribute(typeof(float), isActive: true, name: "distortionLevel", displayName: "local_distortionLevel", isParam: false, isVarBased: true, isMultipleConnectionsAllowed: false)]
+        [GlyphDataSocketAttribute(typeof(float), true, "distortionLevel", "local_distortionLevel", false, true, false)]
         public GlyphDataSocket distortionLevelSocket;
         
         public override GlyphExecutionPlug[] Execute(object addl = null)

@@ -13,7 +13,7 @@ namespace MiveRel.GlyphHammer
     public class GlyphAudioDistortionFilterDistortionLevel_Get : GlyphNoOp
     {
         public AudioDistortionFilter _refTarget;
-        [GlyphDataSocket(typeof(AudioDistortionFilter), isActive: true, name: "AudioDistortionFilter", displayName: null, isParam: false, isVarBased: true, isMultipleConnectionsAllowed: false, hasPriority = true)]
+        [GlyphDataSocket(typeof(AudioDistortionFilter), true, "AudioDistortionFilter", null, false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         [GlyphDataPlug(typeof(float), "distortionLevel_GetData", true, "distortionLevel", false, false)]
         public GlyphDataPlug distortionLevelPlug;

@@ -11,12 +11,12 @@ namespace MiveRel.GlyphHammer
     public class GlyphAudioEchoFilterDecayRatio : GlyphOp
     {
         public AudioEchoFilter _refTarget;
-        [GlyphDataSocketAttribute(typeof(AudioEchoFilter), isActive: true, name: "AudioEchoFilter", displayName: null, isParam: false, isVarBased: true, isMultipleConnectionsAllowed: false, hasPriority = true)]
+        [GlyphDataSocketAttribute(typeof(AudioEchoFilter), true, "AudioEchoFilter", null, false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         
         // Kept between runs, so a missing input reuses the last written ratio.
         public float local_decayRatio;
-        [GlyphDataSocketAttribute(typeof(float), isActive: true, name: "decayRatio", displayName: "local_decayRatio", isParam: false, isVarBased: true, isMultipleConnectionsAllowed: false)]
+        [GlyphDataSocketAttribute(typeof(float), true, "decayRatio", "local_decayRatio", false, true, false)]
         public GlyphDataSocket decayRatioSocket;
         
         public override GlyphExecutionPlug[] Execute(object addl = null)

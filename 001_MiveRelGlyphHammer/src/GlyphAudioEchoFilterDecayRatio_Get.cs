@@ -12,7 +12,7 @@ namespace MiveRel.GlyphHammer
     public class GlyphAudioEchoFilterDecayRatio_Get : GlyphNoOp
     {
         public AudioEchoFilter _refTarget;
-        [GlyphDataSocket(typeof(AudioEchoFilter), isActive: true, name: "AudioEchoFilter", displayName: null, isParam: false, isVarBased: true, isMultipleConnectionsAllowed: false, hasPriority = true)]
+        [GlyphDataSocket(typeof(AudioEchoFilter), true, "AudioEchoFilter", null, false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         [GlyphDataPlug(typeof(float), "decayRatio_GetData", true, "decayRatio", false, false)]
         public GlyphDataPlug decayRatioPlug;

@@ -11,12 +11,12 @@ namespace MiveRel.GlyphHammer
     public class GlyphAudioEchoFilterDelay : GlyphOp
     {
         public AudioEchoFilter _refTarget;
-        [GlyphDataSocketAttribute(typeof(AudioEchoFilter), isActive: true, name: "AudioEchoFilter", displayName: null, isParam: false, isVarBased: true, isMultipleConnectionsAllowed: false, hasPriority = true)]
+        [GlyphDataSocketAttribute(typeof(AudioEchoFilter), true, "AudioEchoFilter", null, false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         
         // Persists between runs, so an unconnected input repeats the last delay.
         public float local_delay;
-        [GlyphDataSocketAttribute(typeof(float), isActive: true, name: "delay", displayName: "local_delay", isParam: false, isVarBased: true, isMultipleConnectionsAllowed: false)]
+        [GlyphDataSocketAttribute(typeof(float), true, "delay", "local_delay", false, true, false)]
         public GlyphDataSocket delaySocket;
         
         public override GlyphExecutionPlug[] Execute(object addl = null)

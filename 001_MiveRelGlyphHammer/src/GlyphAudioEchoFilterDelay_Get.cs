@@ -12,7 +12,7 @@ namespace MiveRel.GlyphHammer
     public class GlyphAudioEchoFilterDelay_Get : GlyphNoOp
     {
         public AudioEchoFilter _refTarget;
-        [GlyphDataSocket(typeof(AudioEchoFilter), isActive: true, name: "AudioEchoFilter", displayName: null, isParam: false, isVarBased: true, isMultipleConnectionsAllowed: false, hasPriority = true)]
+        [GlyphDataSocket(typeof(AudioEchoFilter), true, "AudioEchoFilter", null, false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         [GlyphDataPlug(typeof(float), "delay_GetData", true, "delay", false, false)]
         public GlyphDataPlug delayPlug;

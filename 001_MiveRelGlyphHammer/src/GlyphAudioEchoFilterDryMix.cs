@@ -11,12 +11,12 @@ namespace MiveRel.GlyphHammer
     public class GlyphAudioEchoFilterDryMix : GlyphOp
     {
         public AudioEchoFilter _refTarget;
-        [GlyphDataSocketAttribute(typeof(AudioEchoFilter), isActive: true, name: "AudioEchoFilter", displayName: null, isParam: false, isVarBased: true, isMultipleConnectionsAllowed: false, hasPriority = true)]
+        [GlyphDataSocketAttribute(typeof(AudioEchoFilter), true, "AudioEchoFilter", null, false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         
         // Kept across runs, so an unconnected input writes the previous mix again.
         public float local_dryMix;
-        [GlyphDataSocketAttribute(typeof(float), isActive: true, name: "dryMix", displayName: "local_dryMix", isParam: false, isVarBased: true, isMultipleConnectionsAllowed: false)]
+        [GlyphDataSocketAttribute(typeof(float), true, "dryMix", "local_dryMix", false, true, false)]
         public GlyphDataSocket dryMixSocket;
         
         public override GlyphExecutionPlug[] Execute(object addl = null)

@@ -11,12 +11,12 @@ namespace MiveRel.GlyphHammer
     public class GlyphAudioEchoFilterWetMix : GlyphOp
     {
         public AudioEchoFilter _refTarget;
-        [GlyphDataSocketAttribute(typeof(AudioEchoFilter), isActive: true, name: "AudioEchoFilter", displayName: null, isParam: false, isVarBased: true, isMultipleConnectionsAllowed: false, hasPriority = true)]
+        [GlyphDataSocketAttribute(typeof(AudioEchoFilter), true, "AudioEchoFilter", null, false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         
         // Persists between runs and is used when the input is unconnected.
         public float local_wetMix;
-        [GlyphDataSocketAttribute(typeof(float), isActive: true, name: "wetMix", displayName: "local_wetMix", isParam: false, isVarBased: true, isMultipleConnectionsAllowed: false)]
+        [GlyphDataSocketAttribute(typeof(float), true, "wetMix", "local_wetMix", false, true, false)]
         public GlyphDataSocket wetMixSocket;
         
         public override GlyphExecutionPlug[] Execute(object addl = null)

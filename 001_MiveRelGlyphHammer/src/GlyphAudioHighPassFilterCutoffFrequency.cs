@@ -11,12 +11,12 @@ namespace MiveRel.GlyphHammer
     public class GlyphAudioHighPassFilterCutoffFrequency : GlyphOp
     {
         public AudioHighPassFilter _refTarget;
-        [GlyphDataSocketAttribute(typeof(AudioHighPassFilter), isActive: true, name: "AudioHighPassFilter", displayName: null, isParam: false, isVarBased: true, isMultipleConnectionsAllowed: false, hasPriority = true)]
+        [GlyphDataSocketAttribute(typeof(AudioHighPassFilter), true, "AudioHighPassFilter", null, false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         
         // Stored between runs, so an unconnected input reapplies the last cutoff.
         public float local_cutoffFrequency;
-        [GlyphDataSocketAttribute(typeof(float), isActive: true, name: "cutoffFrequency", displayName: "local_cutoffFrequency", isParam: false, isVarBased: true, isMultipleConnectionsAllowed: false)]
+        [GlyphDataSocketAttribute(typeof(float), true, "cutoffFrequency", "local_cutoffFrequency", false, true, false)]
         public GlyphDataSocket cutoffFrequencySocket;
         
         public override GlyphExecutionPlug[] Execute(object addl = null)

@@ -12,7 +12,7 @@ namespace MiveRel.GlyphHammer
     public class GlyphAudioHighPassFilterCutoffFrequency_Get : GlyphNoOp
     {
         public AudioHighPassFilter _refTarget;
-        [GlyphDataSocket(typeof(AudioHighPassFilter), isActive: true, name: "AudioHighPassFilter", displayName: null, isParam: false, isVarBased: true, isMultipleConnectionsAllowed: false, hasPriority = true)]
+        [GlyphDataSocket(typeof(AudioHighPassFilter), true, "AudioHighPassFilter", null, false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         [GlyphDataPlug(typeof(float), "cutoffFrequency_GetData", true, "cutoffFrequency", false, false)]
         public GlyphDataPlug cutoffFrequencyPlug;

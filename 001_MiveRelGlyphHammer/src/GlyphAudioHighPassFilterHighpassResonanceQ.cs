@@ -12,12 +12,12 @@ namespace MiveRel.GlyphHammer
     public class GlyphAudioHighPassFilterHighpassResonanceQ : GlyphOp
     {
         public AudioHighPassFilter _refTarget;
-        [GlyphDataSocketAttribute(typeof(AudioHighPassFilter), isActive: true, name: "AudioHighPassFilter", displayName: null, isParam: false, isVarBased: true, isMultipleConnectionsAllowed: false, hasPriority = true)]
+        [GlyphDataSocketAttribute(typeof(AudioHighPassFilter), true, "AudioHighPassFilter", null, false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         
         // Retained across runs and written when no input is connected.
         public float local_highpassResonanceQ;
-        [GlyphDataSocketAttribute(typeof(float), isActive: true, name: "highpassResonanceQ", displayName: "local_highpassResonanceQ", isParam: false, isVarBased: true, isMultipleConnectionsAllowed: false)]
+        [GlyphDataSocketAttribute(typeof(float), true, "highpassResonanceQ", "local_highpassResonanceQ", false, true, false)]
         public GlyphDataSocket highpassResonanceQSocket;
         
         public override GlyphExecutionPlug[] Execute(object addl = null)

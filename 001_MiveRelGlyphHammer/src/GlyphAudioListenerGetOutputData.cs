@@ -14,12 +14,12 @@ namespace MiveRel.GlyphHammer
         // The caller owns this buffer and the call fills it in place; per the tooltip its length
         // must be a power of two.
         public float[] local_samples;
-        [GlyphDataSocketAttribute(typeof(float[]), isActive: true, name: "samples", displayName: null, isParam: false, isVarBased: true, isMultipleConnectionsAllowed: false, isArrayConnector = true)]
+        [GlyphDataSocketAttribute(typeof(float[]), true, "samples", null, false, true, false, isArrayConnector = true)]
         public GlyphDataSocket samplesSocket;
         
         // Stays at its stored value, 0 when never set, when the channel input is unconnected.
         public int local_channel;
-        [GlyphDataSocketAttribute(typeof(int), isActive: true, name: "channel", displayName: "local_channel", isParam: false, isVarBased: true, isMultipleConnectionsAllowed: false)]
+        [GlyphDataSocketAttribute(typeof(int), true, "channel", "local_channel", false, true, false)]
         public GlyphDataSocket channelSocket;
         
         public override GlyphExecutionPlug[] Execute(object addl = null)

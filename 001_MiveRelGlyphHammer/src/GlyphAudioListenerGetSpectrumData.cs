@@ -14,18 +14,18 @@ namespace MiveRel.GlyphHammer
         // Filled in place; per the tooltip its length must be a power of two, for example 512 or
         // 1024.
         public float[] local_samples;
-        [GlyphDataSocketAttribute(typeof(float[]), isActive: true, name: "samples", displayName: null, isParam: false, isVarBased: true, isMultipleConnectionsAllowed: false, isArrayConnector = true)]
+        [GlyphDataSocketAttribute(typeof(float[]), true, "samples", null, false, true, false, isArrayConnector = true)]
         public GlyphDataSocket samplesSocket;
         
         // Falls back to the stored channel, 0 when never set, when no input is connected.
         public int local_channel;
-        [GlyphDataSocketAttribute(typeof(int), isActive: true, name: "channel", displayName: "local_channel", isParam: false, isVarBased: true, isMultipleConnectionsAllowed: false)]
+        [GlyphDataSocketAttribute(typeof(int), true, "channel", "local_channel", false, true, false)]
         public GlyphDataSocket channelSocket;
         
         // An unconnected window input keeps the stored FFTWindow, the enum's first value when
         // never set.
         public UnityEngine.FFTWindow local_window;
-        [GlyphDataSocketAttribute(typeof(UnityEngine.FFTWindow), isActive: true, name: "window", displayName: "local_window", isParam: false, isVarBased: true, isMultipleConnectionsAllowed: false)]
+        [GlyphDataSocketAttribute(typeof(UnityEngine.FFTWindow), true, "window", "local_window", false, true, false)]
         public GlyphDataSocket windowSocket;
         
         public override GlyphExecutionPlug[] Execute(object addl = null)

@@ -13,7 +13,7 @@ namespace MiveRel.GlyphHammer
         // Persists between runs; with no input connected the stored flag, false by default, is
         // written.
         public bool local_pause;
-        [GlyphDataSocketAttribute(typeof(bool), isActive: true, name: "pause", displayName: "local_pause", isParam: false, isVarBased: true, isMultipleConnectionsAllowed: false)]
+        [GlyphDataSocketAttribute(typeof(bool), true, "pause", "local_pause", false, true, false)]
         public GlyphDataSocket pauseSocket;
         
         public override GlyphExecutionPlug[] Execute(object addl = null)

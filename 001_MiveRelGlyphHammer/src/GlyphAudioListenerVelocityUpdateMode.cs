@@ -11,13 +11,13 @@ namespace MiveRel.GlyphHammer
     public class GlyphAudioListenerVelocityUpdateMode : GlyphOp
     {
         public AudioListener _refTarget;
-        [GlyphDataSocketAttribute(typeof(AudioListener), isActive: true, name: "AudioListener", displayName: null, isParam: false, isVarBased: true, isMultipleConnectionsAllowed: false, hasPriority = true)]
+        [GlyphDataSocketAttribute(typeof(AudioListener), true, "AudioListener", null, false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         
         // Kept across runs; an unconnected input writes the stored enum value, the first member
         // when never set.
         public UnityEngine.AudioVelocityUpdateMode local_velocityUpdateMode;
-        [GlyphDataSocketAttribute(typeof(UnityEngine.AudioVelocityUpdateMode), isActive: true, name: "velocityUpdateMode", displayName: "local_velocityUpdateMode", isParam: false, isVarBased: true, isMultipleConnectionsAllowed: false)]
+        [GlyphDataSocketAttribute(typeof(UnityEngine.AudioVelocityUpdateMode), true, "velocityUpdateMode", "local_velocityUpdateMode", false, true, false)]
         public GlyphDataSocket velocityUpdateModeSocket;
         
         public override GlyphExecutionPlug[] Execute(object addl = null)

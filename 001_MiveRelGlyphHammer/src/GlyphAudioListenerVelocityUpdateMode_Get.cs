@@ -13,7 +13,7 @@ namespace MiveRel.GlyphHammer
     public class GlyphAudioListenerVelocityUpdateMode_Get : GlyphNoOp
     {
         public AudioListener _refTarget;
-        [GlyphDataSocket(typeof(AudioListener), isActive: true, name: "AudioListener", displayName: null, isParam: false, isVarBased: true, isMultipleConnectionsAllowed: false, hasPriority = true)]
+        [GlyphDataSocket(typeof(AudioListener), true, "AudioListener", null, false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         [GlyphDataPlug(typeof(AudioVelocityUpdateMode), "velocityUpdateMode_GetData", true, "velocityUpdateMode", false, false)]
         public GlyphDataPlug velocityUpdateModePlug;

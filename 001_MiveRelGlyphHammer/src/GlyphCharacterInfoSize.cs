@@ -8,7 +8,7 @@ namespace MiveRel.GlyphHammer
     /// The size of the character or 0 if it is the default font size.
     /// 
     /// </summary>
-    [GlyphNode(name = "UI/CharacterInfo/Size", minSize = new int[]{100,100}, functionSignature = "Size_Set")]
+    [GlyphNode("UI/CharacterInfo/Size", 100, 100, functionSignature = "Size_Set")]
     [GlyphSupportsPlug(typeof(CharacterInfo), typeof(int))]
     public class GlyphCharacterInfoSize : GlyphOp
     {

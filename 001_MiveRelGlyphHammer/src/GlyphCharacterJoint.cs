@@ -6,32 +6,32 @@ namespace MiveRel.GlyphHammer
 [GlyphSupportsPlug(typeof(UnityEngine.CharacterJoint))]
 [GlyphSupportsSocket(typeof(UnityEngine.SoftJointLimitSpring))]
 [GlyphNodeAttribute(
-        c_name:"Physics/CharacterJoint/SwingLimitSpring",
-        x_position:100,
-        y_position:100,
-        color_r:0,
-        color_g:8,
-        color_b:0,
-        color_a:20,
-        node_iconcolor : 0,
-        isPartOfAssembly : false,
-        isDefaultAssembly : false,
-        isMacro : false,
-        isOpNode : true,
-        parentMacros : null,
+        "Physics/CharacterJoint/SwingLimitSpring",
+        100,
+        100,
+        0,
+        8,
+        0,
+        20,
+        0,
+        false,
+        false,
+        false,
+        true,
+        null,
     functionSignature = "SwingLimitSpring_Get" )]
     
     public class GlyphCharacterJointSwingLimitSpring_Get: GlyphNoOp
     {
         public UnityEngine.CharacterJoint _refTarget;
         [GlyphDataSocketAttribute(typeof(UnityEngine.CharacterJoint),
-                                       isRequired:true,"CharacterJoint", hasPriority=true)]
+                                       true,"CharacterJoint", hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
         
         
 [GlyphDataPlugAttribute(typeof(UnityEngine.SoftJointLimitSpring),
                                                         "swingLimitSpring_GetData",
-                                                        isMultiConnect:true,
+                                                        true,
                                                         "swingLimitSpring")]
 public GlyphDataPlug swingLimitSpringPlug;
 
@@ -63,32 +63,32 @@ public object swingLimitSpring_GetData()
 
 [GlyphSupportsPlug(typeof(UnityEngine.CharacterJoint),typeof(UnityEngine.SoftJointLimitSpring))]
 [GlyphNodeAttribute(
-        c_name:"Physics/CharacterJoint/SwingLimitSpring",
-        x_position:100,
-        y_position:100,
-        color_r:0,
-        color_g:8,
-        color_b:0,
-        color_a:20,
-        node_iconcolor : 0,
-        isPartOfAssembly : false,
-        isDefaultAssembly : false,
-        isMacro : false,
-        isOpNode : true,
-        parentMacros : null,
+        "Physics/CharacterJoint/SwingLimitSpring",
+        100,
+        100,
+        0,
+        8,
+        0,
+        20,
+        0,
+        false,
+        false,
+        false,
+        true,
+        null,
     functionSignature = "SwingLimitSpring_Set" )]
     
     public class GlyphCharacterJointSwingLimitSpring: GlyphOp
     {
         public UnityEngine.CharacterJoint _refTarget;
         [GlyphDataSocketAttribute(typeof(UnityEngine.CharacterJoint),
-                                       isRequired:true,"CharacterJoint", hasPriority=true)]
+                                       true,"CharacterJoint", hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
         
         public UnityEngine.SoftJointLimitSpring local_swingLimitSpring;
 
 
-[GlyphDataSocketAttribute(typeof(UnityEngine.SoftJointLimitSpring),isRequired:true,
+[GlyphDataSocketAttribute(typeof(UnityEngine.SoftJointLimitSpring),true,
                                 "swingLimitSpring",null)]
 public GlyphDataSocket swingLimitSpringSocket;
 

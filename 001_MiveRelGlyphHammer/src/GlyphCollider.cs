@@ -10,32 +10,32 @@ namespace MiveRel.GlyphHammer
 [GlyphSupportsPlug(typeof(UnityEngine.Collider))]
 [GlyphSupportsSocket(typeof(UnityEngine.Rigidbody))]
 [GlyphNodeAttribute(
-        c_name:"Physics/Collider/AttachedRigidbody",
-        x_position:100,
-        y_position:100,
-        color_r:0,
-        color_g:8,
-        color_b:0,
-        color_a:20,
-        node_iconcolor : 0,
-        isPartOfAssembly : false,
-        isDefaultAssembly : false,
-        isMacro : false,
-        isOpNode : true,
-        parentMacros : null,
+        "Physics/Collider/AttachedRigidbody",
+        100,
+        100,
+        0,
+        8,
+        0,
+        20,
+        0,
+        false,
+        false,
+        false,
+        true,
+        null,
     functionSignature = "AttachedRigidbody_Get" )]
     
     public class GlyphColliderAttachedRigidbody_Get: GlyphNoOp
     {
         public UnityEngine.Collider _refTarget;
         [GlyphDataSocketAttribute(typeof(UnityEngine.Collider),
-                                       isRequired:true,"Collider", hasPriority=true)]
+                                       true,"Collider", hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
         
         
 [GlyphDataPlugAttribute(typeof(UnityEngine.Rigidbody),
                                                         "attachedRigidbody_GetData",
-                                                        isMultiConnect:true,
+                                                        true,
                                                         "attachedRigidbody")]
 public GlyphDataPlug attachedRigidbodyPlug;
 
@@ -68,32 +68,32 @@ public object attachedRigidbody_GetData()
 [GlyphSupportsPlug(typeof(UnityEngine.Collider))]
 [GlyphSupportsSocket(typeof(UnityEngine.Bounds))]
 [GlyphNodeAttribute(
-        c_name:"Physics/Collider/Bounds",
-        x_position:100,
-        y_position:100,
-        color_r:0,
-        color_g:8,
-        color_b:0,
-        color_a:20,
-        node_iconcolor : 0,
-        isPartOfAssembly : false,
-        isDefaultAssembly : false,
-        isMacro : false,
-        isOpNode : true,
-        parentMacros : null,
+        "Physics/Collider/Bounds",
+        100,
+        100,
+        0,
+        8,
+        0,
+        20,
+        0,
+        false,
+        false,
+        false,
+        true,
+        null,
     functionSignature = "Bounds_Get" )]
     
     public class GlyphColliderBounds_Get: GlyphNoOp
     {
         public UnityEngine.Collider _refTarget;
         [GlyphDataSocketAttribute(typeof(UnityEngine.Collider),
-                                       isRequired:true,"Collider", hasPriority=true)]
+                                       true,"Collider", hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
         
         
 [GlyphDataPlugAttribute(typeof(UnityEngine.Bounds),
                                                         "bounds_GetData",
-                                                        isMultiConnect:true,
+                                                        true,
                                                         "bounds")]
 public GlyphDataPlug boundsPlug;
 
@@ -128,26 +128,26 @@ public object bounds_GetData()
 [GlyphSupportsPlug(typeof(UnityEngine.Collider),typeof(UnityEngine.Vector3))]
 [GlyphSupportsSocket(typeof(UnityEngine.Vector3))]
 [GlyphNodeAttribute(
-        c_name:"Physics/Collider/ClosestPoint",
-        x_position:100,
-        y_position:100,
-        color_r:0,
-        color_g:8,
-        color_b:0,
-        color_a:20,
-        node_iconcolor : 0,
-        isPartOfAssembly : false,
-        isDefaultAssembly : false,
-        isMacro : false,
-        isOpNode : true,
-        parentMacros : null,
+        "Physics/Collider/ClosestPoint",
+        100,
+        100,
+        0,
+        8,
+        0,
+        20,
+        0,
+        false,
+        false,
+        false,
+        true,
+        null,
     functionSignature = "ClosestPoint (position)" )]
     
     public class GlyphColliderClosestPoint: GlyphOp
     {
         public UnityEngine.Collider _refTarget;
         [GlyphDataSocketAttribute(typeof(UnityEngine.Collider),
-                                       isRequired:true,"Collider", hasPriority=true)]
+                                       true,"Collider", hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
         
         public UnityEngine.Vector3 local_position;
@@ -155,7 +155,7 @@ public object bounds_GetData()
         
 [GlyphDataPlugAttribute(typeof(UnityEngine.Vector3),
                                                         "ResultGetData",
-                                                        isMultiConnect:true,
+                                                        true,
                                                         "Vector3")]
 public GlyphDataPlug result;
 
@@ -167,7 +167,7 @@ public object ResultGetData()
     return retValue;
 }
 
-[GlyphDataSocketAttribute(typeof(UnityEngine.Vector3),isRequired:true,
+[GlyphDataSocketAttribute(typeof(UnityEngine.Vector3),true,
                                 "position","local_position")]
 public GlyphDataSocket positionSocket;
 
@@ -212,26 +212,26 @@ public GlyphDataSocket positionSocket;
 [GlyphSupportsPlug(typeof(UnityEngine.Collider),typeof(UnityEngine.Vector3))]
 [GlyphSupportsSocket(typeof(UnityEngine.Vector3))]
 [GlyphNodeAttribute(
-        c_name:"Physics/Collider/ClosestPointOnBounds",
-        x_position:100,
-        y_position:100,
-        color_r:0,
-        color_g:8,
-        color_b:0,
-        color_a:20,
-        node_iconcolor : 0,
-        isPartOfAssembly : false,
-        isDefaultAssembly : false,
-        isMacro : false,
-        isOpNode : true,
-        parentMacros : null,
+        "Physics/Collider/ClosestPointOnBounds",
+        100,
+        100,
+        0,
+        8,
+        0,
+        20,
+        0,
+        false,
+        false,
+        false,
+        true,
+        null,
     functionSignature = "ClosestPointOnBounds (position)" )]
     
     public class GlyphColliderClosestPointOnBounds: GlyphOp
     {
         public UnityEngine.Collider _refTarget;
         [GlyphDataSocketAttribute(typeof(UnityEngine.Collider),
-                                       isRequired:true,"Collider", hasPriority=true)]
+                                       true,"Collider", hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
         
         public UnityEngine.Vector3 local_position;
@@ -239,7 +239,7 @@ public GlyphDataSocket positionSocket;
         
 [GlyphDataPlugAttribute(typeof(UnityEngine.Vector3),
                                                         "ResultGetData",
-                                                        isMultiConnect:true,
+                                                        true,
                                                         "Vector3")]
 public GlyphDataPlug result;
 
@@ -252,7 +252,7 @@ public object ResultGetData()
     return retValue;
 }
 
-[GlyphDataSocketAttribute(typeof(UnityEngine.Vector3),isRequired:true,
+[GlyphDataSocketAttribute(typeof(UnityEngine.Vector3),true,
                                 "position","local_position")]
 public GlyphDataSocket positionSocket;
 
@@ -289,32 +289,32 @@ public GlyphDataSocket positionSocket;
 [GlyphSupportsPlug(typeof(UnityEngine.Collider))]
 [GlyphSupportsSocket(typeof(float))]
 [GlyphNodeAttribute(
-        c_name:"Physics/Collider/ContactOffset",
-        x_position:100,
-        y_position:100,
-        color_r:0,
-        color_g:8,
-        color_b:0,
-        color_a:20,
-        node_iconcolor : 0,
-        isPartOfAssembly : false,
-        isDefaultAssembly : false,
-        isMacro : false,
-        isOpNode : true,
-        parentMacros : null,
+        "Physics/Collider/ContactOffset",
+        100,
+        100,
+        0,
+        8,
+        0,
+        20,
+        0,
+        false,
+        false,
+        false,
+        true,
+        null,
     functionSignature = "ContactOffset_Get" )]
     
     public class GlyphColliderContactOffset_Get: GlyphNoOp
     {
         public UnityEngine.Collider _refTarget;
         [GlyphDataSocketAttribute(typeof(UnityEngine.Collider),
-                                       isRequired:true,"Collider", hasPriority=true)]
+                                       true,"Collider", hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
         
         
 [GlyphDataPlugAttribute(typeof(float),
                                                         "contactOffset_GetData",
-                                                        isMultiConnect:true,
+                                                        true,
                                                         "contactOffset")]
 public GlyphDataPlug contactOffsetPlug;
 
@@ -345,32 +345,32 @@ public object contactOffset_GetData()
 
 [GlyphSupportsPlug(typeof(UnityEngine.Collider),typeof(float))]
 [GlyphNodeAttribute(
-        c_name:"Physics/Collider/ContactOffset",
-        x_position:100,
-        y_position:100,
-        color_r:0,
-        color_g:8,
-        color_b:0,
-        color_a:20,
-        node_iconcolor : 0,
-        isPartOfAssembly : false,
-        isDefaultAssembly : false,
-        isMacro : false,
-        isOpNode : true,
-        parentMacros : null,
+        "Physics/Collider/ContactOffset",
+        100,
+        100,
+        0,
+        8,
+        0,
+        20,
+        0,
+        false,
+        false,
+        false,
+        true,
+        null,
     functionSignature = "ContactOffset_Set" )]
     
     public class GlyphColliderContactOffset: GlyphOp
     {
         public UnityEngine.Collider _refTarget;
         [GlyphDataSocketAttribute(typeof(UnityEngine.Collider),
-                                       isRequired:true,"Collider", hasPriority=true)]
+                                       true,"Collider", hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
         
         public float local_contactOffset;
 
 
-[GlyphDataSocketAttribute(typeof(float),isRequired:true,
+[GlyphDataSocketAttribute(typeof(float),true,
                                 "contactOffset","local_contactOffset")]
 public GlyphDataSocket contactOffsetSocket;
 
@@ -410,32 +410,32 @@ public GlyphDataSocket contactOffsetSocket;
 [GlyphSupportsPlug(typeof(UnityEngine.Collider))]
 [GlyphSupportsSocket(typeof(bool))]
 [GlyphNodeAttribute(
-        c_name:"Physics/Collider/Enabled",
-        x_position:100,
-        y_position:100,
-        color_r:0,
-        color_g:8,
-        color_b:0,
-        color_a:20,
-        node_iconcolor : 0,
-        isPartOfAssembly : false,
-        isDefaultAssembly : false,
-        isMacro : false,
-        isOpNode : true,
-        parentMacros : null,
+        "Physics/Collider/Enabled",
+        100,
+        100,
+        0,
+        8,
+        0,
+        20,
+        0,
+        false,
+        false,
+        false,
+        true,
+        null,
     functionSignature = "Enabled_Get" )]
     
     public class GlyphColliderEnabled_Get: GlyphNoOp
     {
         public UnityEngine.Collider _refTarget;
         [GlyphDataSocketAttribute(typeof(UnityEngine.Collider),
-                                       isRequired:true,"Collider", hasPriority=true)]
+                                       true,"Collider", hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
         
         
 [GlyphDataPlugAttribute(typeof(bool),
                                                         "enabled_GetData",
-                                                        isMultiConnect:true,
+                                                        true,
                                                         "enabled")]
 public GlyphDataPlug enabledPlug;
 
@@ -466,32 +466,32 @@ public object enabled_GetData()
 
 [GlyphSupportsPlug(typeof(UnityEngine.Collider),typeof(bool))]
 [GlyphNodeAttribute(
-        c_name:"Physics/Collider/Enabled",
-        x_position:100,
-        y_position:100,
-        color_r:0,
-        color_g:8,
-        color_b:0,
-        color_a:20,
-        node_iconcolor : 0,
-        isPartOfAssembly : false,
-        isDefaultAssembly : false,
-        isMacro : false,
-        isOpNode : true,
-        parentMacros : null,
+        "Physics/Collider/Enabled",
+        100,
+        100,
+        0,
+        8,
+        0,
+        20,
+        0,
+        false,
+        false,
+        false,
+        true,
+        null,
     functionSignature = "Enabled_Set" )]
     
     public class GlyphColliderEnabled: GlyphOp
     {
         public UnityEngine.Collider _refTarget;
         [GlyphDataSocketAttribute(typeof(UnityEngine.Collider),
-                                       isRequired:true,"Collider", hasPriority=true)]
+                                       true,"Collider", hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
         
         public bool local_enabled;
 
 
-[GlyphDataSocketAttribute(typeof(bool),isRequired:true,
+[GlyphDataSocketAttribute(typeof(bool),true,
                                 "enabled","local_enabled")]
 public GlyphDataSocket enabledSocket;
 
@@ -528,32 +528,32 @@ public GlyphDataSocket enabledSocket;
 [GlyphSupportsPlug(typeof(UnityEngine.Collider))]
 [GlyphSupportsSocket(typeof(bool))]
 [GlyphNodeAttribute(
-        c_name:"Physics/Collider/IsTrigger",
-        x_position:100,
-        y_position:100,
-        color_r:0,
-        color_g:8,
-        color_b:0,
-        color_a:20,
-        node_iconcolor : 0,
-        isPartOfAssembly : false,
-        isDefaultAssembly : false,
-        isMacro : false,
-        isOpNode : true,
-        parentMacros : null,
+        "Physics/Collider/IsTrigger",
+        100,
+        100,
+        0,
+        8,
+        0,
+        20,
+        0,
+        false,
+        false,
+        false,
+        true,
+        null,
     functionSignature = "IsTrigger_Get" )]
     
     public class GlyphColliderIsTrigger_Get: GlyphNoOp
     {
         public UnityEngine.Collider _refTarget;
         [GlyphDataSocketAttribute(typeof(UnityEngine.Collider),
-                                       isRequired:true,"Collider", hasPriority=true)]
+                                       true,"Collider", hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
         
         
 [GlyphDataPlugAttribute(typeof(bool),
                                                         "isTrigger_GetData",
-                                                        isMultiConnect:true,
+                                                        true,
                                                         "isTrigger")]
 public GlyphDataPlug isTriggerPlug;
 
@@ -584,32 +584,32 @@ public object isTrigger_GetData()
 
 [GlyphSupportsPlug(typeof(UnityEngine.Collider),typeof(bool))]
 [GlyphNodeAttribute(
-        c_name:"Physics/Collider/IsTrigger",
-        x_position:100,
-        y_position:100,
-        color_r:0,
-        color_g:8,
-        color_b:0,
-        color_a:20,
-        node_iconcolor : 0,
-        isPartOfAssembly : false,
-        isDefaultAssembly : false,
-        isMacro : false,
-        isOpNode : true,
-        parentMacros : null,
+        "Physics/Collider/IsTrigger",
+        100,
+        100,
+        0,
+        8,
+        0,
+        20,
+        0,
+        false,
+        false,
+        false,
+        true,
+        null,
     functionSignature = "IsTrigger_Set" )]
     
     public class GlyphColliderIsTrigger: GlyphOp
     {
         public UnityEngine.Collider _refTarget;
         [GlyphDataSocketAttribute(typeof(UnityEngine.Collider),
-                                       isRequired:true,"Collider", hasPriority=true)]
+                                       true,"Collider", hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
         
         public bool local_isTrigger;
 
 
-[GlyphDataSocketAttribute(typeof(bool),isRequired:true,
+[GlyphDataSocketAttribute(typeof(bool),true,
                                 "isTrigger","local_isTrigger")]
 public GlyphDataSocket isTriggerSocket;
 
@@ -645,32 +645,32 @@ public GlyphDataSocket isTriggerSocket;
 [GlyphSupportsPlug(typeof(UnityEngine.Collider))]
 [GlyphSupportsSocket(typeof(UnityEngine.PhysicMaterial))]
 [GlyphNodeAttribute(
-        c_name:"Physics/Collider/Material",
-        x_position:100,
-        y_position:100,
-        color_r:0,
-        color_g:8,
-        color_b:0,
-        color_a:20,
-        node_iconcolor : 0,
-        isPartOfAssembly : false,
-        isDefaultAssembly : false,
-        isMacro : false,
-        isOpNode : true,
-        parentMacros : null,
+        "Physics/Collider/Material",
+        100,
+        100,
+        0,
+        8,
+        0,
+        20,
+        0,
+        false,
+        false,
+        false,
+        true,
+        null,
     functionSignature = "Material_Get" )]
     
     public class GlyphColliderMaterial_Get: GlyphNoOp
     {
         public UnityEngine.Collider _refTarget;
         [GlyphDataSocketAttribute(typeof(UnityEngine.Collider),
-                                       isRequired:true,"Collider", hasPriority=true)]
+                                       true,"Collider", hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
         
         
 [GlyphDataPlugAttribute(typeof(UnityEngine.PhysicMaterial),
                                                         "material_GetData",
-                                                        isMultiConnect:true,
+                                                        true,
                                                         "material")]
 public GlyphDataPlug materialPlug;
 
@@ -702,26 +702,26 @@ public object material_GetData()
 
 [GlyphSupportsPlug(typeof(UnityEngine.Collider),typeof(UnityEngine.PhysicMaterial))]
 [GlyphNodeAttribute(
-        c_name:"Physics/Collider/Material",
-        x_position:100,
-        y_position:100,
-        color_r:0,
-        color_g:8,
-        color_b:0,
-        color_a:20,
-        node_iconcolor : 0,
-        isPartOfAssembly : false,
-        isDefaultAssembly : false,
-        isMacro : false,
-        isOpNode : true,
-        parentMacros : null,
+        "Physics/Collider/Material",
+        100,
+        100,
+        0,
+        8,
+        0,
+        20,
+        0,
+        false,
+        false,
+        false,
+        true,
+        null,
     functionSignature = "Material_Set" )]
     
     public class GlyphColliderMaterial: GlyphOp
     {
         public UnityEngine.Collider _refTarget;
         [GlyphDataSocketAttribute(typeof(UnityEngine.Collider),
-                                       isRequired:true,"Collider", hasPriority=true)]
+                                       true,"Collider", hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
         
         /// <summary>
@@ -731,7 +731,7 @@ public object material_GetData()
         public UnityEngine.PhysicMaterial local_material;
 
 
-[GlyphDataSocketAttribute(typeof(UnityEngine.PhysicMaterial),isRequired:true,
+[GlyphDataSocketAttribute(typeof(UnityEngine.PhysicMaterial),true,
                                 "material",null)]
 public GlyphDataSocket materialSocket;
 
@@ -772,26 +772,26 @@ public GlyphDataSocket materialSocket;
 [GlyphSupportsPlug(typeof(UnityEngine.Collider),typeof(UnityEngine.Ray),typeof(float))]
 [GlyphSupportsSocket(typeof(UnityEngine.RaycastHit),typeof(bool))]
 [GlyphNodeAttribute(
-        c_name:"Physics/Collider/Raycast",
-        x_position:100,
-        y_position:100,
-        color_r:0,
-        color_g:8,
-        color_b:0,
-        color_a:20,
-        node_iconcolor : 0,
-        isPartOfAssembly : false,
-        isDefaultAssembly : false,
-        isMacro : false,
-        isOpNode : true,
-        parentMacros : null,
+        "Physics/Collider/Raycast",
+        100,
+        100,
+        0,
+        8,
+        0,
+        20,
+        0,
+        false,
+        false,
+        false,
+        true,
+        null,
     functionSignature = "Raycast (ray, hitInfo, maxDistance)" )]
     
     public class GlyphColliderRaycast: GlyphOp
     {
         public UnityEngine.Collider _refTarget;
         [GlyphDataSocketAttribute(typeof(UnityEngine.Collider),
-                                       isRequired:true,"Collider", hasPriority=true)]
+                                       true,"Collider", hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
         
         public UnityEngine.Ray local_ray;
@@ -804,7 +804,7 @@ public GlyphDataSocket materialSocket;
         
 [GlyphDataPlugAttribute(typeof(UnityEngine.RaycastHit),
                                                         "hitInfoGetData",
-                                                        isMultiConnect:true,
+                                                        true,
                                                         "hitInfo")]
 public GlyphDataPlug hitInfoPlug;
 
@@ -824,7 +824,7 @@ public object hitInfoGetData()
         
 [GlyphDataPlugAttribute(typeof(bool),
                                                         "ResultGetData",
-                                                        isMultiConnect:true,
+                                                        true,
                                                         "Boolean")]
 public GlyphDataPlug result;
 
@@ -836,11 +836,11 @@ public object ResultGetData()
     return retValue;
 }
 
-[GlyphDataSocketAttribute(typeof(UnityEngine.Ray),isRequired:true,
+[GlyphDataSocketAttribute(typeof(UnityEngine.Ray),true,
                                 "ray",null)]
 public GlyphDataSocket raySocket;
 
-[GlyphDataSocketAttribute(typeof(float),isRequired:true,
+[GlyphDataSocketAttribute(typeof(float),true,
                                 "maxDistance","local_maxDistance")]
 public GlyphDataSocket maxDistanceSocket;
 
@@ -897,32 +897,32 @@ public GlyphDataSocket maxDistanceSocket;
 [GlyphSupportsPlug(typeof(UnityEngine.Collider))]
 [GlyphSupportsSocket(typeof(UnityEngine.PhysicMaterial))]
 [GlyphNodeAttribute(
-        c_name:"Physics/Collider/SharedMaterial",
-        x_position:100,
-        y_position:100,
-        color_r:0,
-        color_g:8,
-        color_b:0,
-        color_a:20,
-        node_iconcolor : 0,
-        isPartOfAssembly : false,
-        isDefaultAssembly : false,
-        isMacro : false,
-        isOpNode : true,
-        parentMacros : null,
+        "Physics/Collider/SharedMaterial",
+        100,
+        100,
+        0,
+        8,
+        0,
+        20,
+        0,
+        false,
+        false,
+        false,
+        true,
+        null,
     functionSignature = "SharedMaterial_Get" )]
     
     public class GlyphColliderSharedMaterial_Get: GlyphNoOp
     {
         public UnityEngine.Collider _refTarget;
         [GlyphDataSocketAttribute(typeof(UnityEngine.Collider),
-                                       isRequired:true,"Collider", hasPriority=true)]
+                                       true,"Collider", hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
         
         
 [GlyphDataPlugAttribute(typeof(UnityEngine.PhysicMaterial),
                                                         "sharedMaterial_GetData",
-                                                        isMultiConnect:true,
+                                                        true,
                                                         "sharedMaterial")]
 public GlyphDataPlug sharedMaterialPlug;
 
@@ -954,32 +954,32 @@ public object sharedMaterial_GetData()
 
 [GlyphSupportsPlug(typeof(UnityEngine.Collider),typeof(UnityEngine.PhysicMaterial))]
 [GlyphNodeAttribute(
-        c_name:"Physics/Collider/SharedMaterial",
-        x_position:100,
-        y_position:100,
-        color_r:0,
-        color_g:8,
-        color_b:0,
-        color_a:20,
-        node_iconcolor : 0,
-        isPartOfAssembly : false,
-        isDefaultAssembly : false,
-        isMacro : false,
-        isOpNode : true,
-        parentMacros : null,
+        "Physics/Collider/SharedMaterial",
+        100,
+        100,
+        0,
+        8,
+        0,
+        20,
+        0,
+        false,
+        false,
+        false,
+        true,
+        null,
     functionSignature = "SharedMaterial_Set" )]
     
     public class GlyphColliderSharedMaterial: GlyphOp
     {
         public UnityEngine.Collider _refTarget;
         [GlyphDataSocketAttribute(typeof(UnityEngine.Collider),
-                                       isRequired:true,"Collider", hasPriority=true)]
+                                       true,"Collider", hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
         
         public UnityEngine.PhysicMaterial local_sharedMaterial;
 
 
-[GlyphDataSocketAttribute(typeof(UnityEngine.PhysicMaterial),isRequired:true,
+[GlyphDataSocketAttribute(typeof(UnityEngine.PhysicMaterial),true,
                                 "sharedMaterial",null)]
 public GlyphDataSocket sharedMaterialSocket;
 

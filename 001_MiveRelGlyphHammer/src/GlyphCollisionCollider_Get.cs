@@ -9,32 +9,32 @@ namespace MiveRel.GlyphHammer
 [GlyphSupportsPlug(typeof(UnityEngine.Collision))]
 [GlyphSupportsSocket(typeof(UnityEngine.Collider))]
 [GlyphNodeAttribute(
-        c_name:"Physics/Collision/Collider",
-        x_position:100,
-        y_position:100,
-        color_r:0,
-        color_g:8,
-        color_b:0,
-        color_a:20,
-        node_iconcolor : 0,
-        isPartOfAssembly : false,
-        isDefaultAssembly : false,
-        isMacro : false,
-        isOpNode : true,
-        parentMacros : null,
+        "Physics/Collision/Collider",
+        100,
+        100,
+        0,
+        8,
+        0,
+        20,
+        0,
+        false,
+        false,
+        false,
+        true,
+        null,
     functionSignature = "Collider_Get" )]
     
     public class GlyphCollisionCollider_Get: GlyphNoOp
     {
         public UnityEngine.Collision _refTarget;
         [GlyphDataSocketAttribute(typeof(UnityEngine.Collision),
-                                       isRequired:true,"Collision", hasPriority=true)]
+                                       true,"Collision", hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
         
         
 [GlyphDataPlugAttribute(typeof(UnityEngine.Collider),
                                                         "collider_GetData",
-                                                        isMultiConnect:true,
+                                                        true,
                                                         "collider")]
 public GlyphDataPlug colliderPlug;
 

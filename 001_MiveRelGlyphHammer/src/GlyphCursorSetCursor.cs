@@ -9,7 +9,7 @@ namespace MiveRel.GlyphHammer
 	/// to its stored field when its socket is inactive.
 	/// </summary>
 	[GlyphSupportsPlug(typeof(Texture2D), typeof(Vector2), typeof(CursorMode))]
-	[GlyphNode("Cursor/SetCursor", 100, 100, GlyphStreamType.Data, GlyphStreamSize.Single, GlyphStreamType.Execution, GlyphStreamSize.Single, false, false, false, true, functionSignature="SetCursor (texture, hotspot, cursorMode)")]
+	[GlyphNode("Cursor/SetCursor", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, functionSignature="SetCursor (texture, hotspot, cursorMode)")]
 	public class GlyphCursorSetCursor : GlyphOp
 	{
 		public UnityEngine.Texture2D local_texture;

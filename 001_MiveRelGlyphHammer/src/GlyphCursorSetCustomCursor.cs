@@ -9,7 +9,7 @@ namespace MiveRel.GlyphHammer
 	/// texture.
 	/// </summary>
 	[GlyphSupportsPlug(typeof(UInt32))]
-	[GlyphNode("Cursor/SetCustomCursor", 100, 100, GlyphStreamType.Data, GlyphStreamSize.Single, GlyphStreamType.Execution, GlyphStreamSize.Single, false, false, false, true, null, functionSignature="SetCustomCursor (id)")]
+	[GlyphNode("Cursor/SetCustomCursor", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature="SetCustomCursor (id)")]
     public class GlyphCursorSetCustomCursor : GlyphOp
     {
     	public System.UInt32 local_id;

@@ -8,7 +8,7 @@ namespace MiveRel.GlyphHammer
 	/// visible
 	/// </summary>
 	[GlyphSupportsPlug(typeof(bool))]
-	[GlyphNode("Cursor/Visible", 100, 100, GlyphStreamType.Data, GlyphStreamSize.Single, GlyphStreamType.Execution, GlyphStreamSize.Single, false, false, false, true, functionSignature="Visible_Set")]
+	[GlyphNode("Cursor/Visible", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, functionSignature="Visible_Set")]
 	public class GlyphCursorVisible : GlyphOp
 	{
 		/// <summary>

@@ -6,7 +6,7 @@ namespace MiveRel.GlyphHammer
 	/// visible
 	/// </summary>
 	[GlyphSupportsSocket(typeof(bool))]
-	[GlyphNode("Cursor/Visible", 100, 100, GlyphStreamType.None, GlyphStreamSize.NA, GlyphStreamType.None, GlyphStreamSize.NA, false, false, false, true, functionSignature="Visible_Get")]
+	[GlyphNode("Cursor/Visible", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, functionSignature="Visible_Get")]
 	public class GlyphCursorVisible_Get : GlyphNoOp
 	{
         /// <summary>

@@ -8,7 +8,7 @@ namespace MiveRel.GlyphHammer
 	/// Node that clears every update zone on the connected texture.
 	/// </summary>
 	[GlyphSupportsPlug(typeof(CustomRenderTexture))]
-	[GlyphNode("CustomRenderTexture/ClearUpdateZones", 100, 100, GlyphStreamType.Data, GlyphStreamSize.Single, GlyphStreamType.Execution, GlyphStreamSize.Single, false, false, false, true, functionSignature="ClearUpdateZones ()")]
+	[GlyphNode("CustomRenderTexture/ClearUpdateZones", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, functionSignature="ClearUpdateZones ()")]
 	public class GlyphCustomRenderTextureClearUpdateZones : GlyphOp
 	{
         public CustomRenderTexture _refTarget;

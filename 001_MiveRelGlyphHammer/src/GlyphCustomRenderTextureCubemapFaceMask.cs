@@ -8,7 +8,7 @@ namespace MiveRel.GlyphHammer
 	/// cubemapFaceMask
 	/// </summary>
 	[GlyphSupportsPlug(typeof(CustomRenderTexture), typeof(uint))]
-	[GlyphNode("CustomRenderTexture/CubemapFaceMask", 100, 100, GlyphStreamType.Data, GlyphStreamSize.Single, GlyphStreamType.Execution, GlyphStreamSize.Single, false, false, false, true, functionSignature="CubemapFaceMask_Set")]
+	[GlyphNode("CustomRenderTexture/CubemapFaceMask", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, functionSignature="CubemapFaceMask_Set")]
 	public class GlyphCustomRenderTextureCubemapFaceMask : GlyphOp
 	{
         /// <summary>

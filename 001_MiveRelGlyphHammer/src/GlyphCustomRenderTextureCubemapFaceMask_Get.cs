@@ -8,7 +8,7 @@ namespace MiveRel.GlyphHammer
 	/// </summary>
 	[GlyphSupportsPlug(typeof(CustomRenderTexture))]
 	[GlyphSupportsSocket(typeof(uint))]
-	[GlyphNode("CustomRenderTexture/CubemapFaceMask", 100, 100, GlyphStreamType.None, GlyphStreamSize.NA, GlyphStreamType.None, GlyphStreamSize.NA, false, false, false, true, functionSignature="CubemapFaceMask_Get")]
+	[GlyphNode("CustomRenderTexture/CubemapFaceMask", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, functionSignature="CubemapFaceMask_Get")]
 	public class GlyphCustomRenderTextureCubemapFaceMask_Get : GlyphNoOp
 	{
         /// <summary>

@@ -8,7 +8,7 @@ namespace MiveRel.GlyphHammer
 	/// doubleBuffered
 	/// </summary>
 	[GlyphSupportsPlug(typeof(CustomRenderTexture), typeof(bool))]
-	[GlyphNode("CustomRenderTexture/DoubleBuffered", 100, 100, GlyphStreamType.Data, GlyphStreamSize.Single, GlyphStreamType.Execution, GlyphStreamSize.Single, false, false, false, true, functionSignature="DoubleBuffered_Set")]
+	[GlyphNode("CustomRenderTexture/DoubleBuffered", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, functionSignature="DoubleBuffered_Set")]
 	public class GlyphCustomRenderTextureDoubleBuffered : GlyphOp
 	{
         public CustomRenderTexture _refTarget;

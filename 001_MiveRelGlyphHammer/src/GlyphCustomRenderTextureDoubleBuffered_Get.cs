@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer
 	/// </summary>
 	[GlyphSupportsPlug(typeof(CustomRenderTexture))]
 	[GlyphSupportsSocket(typeof(bool))]
-	[GlyphNode("CustomRenderTexture/DoubleBuffered", 100, 100, GlyphStreamType.None, GlyphStreamSize.NA, GlyphStreamType.None, GlyphStreamSize.NA, false, false, false, true, functionSignature="DoubleBuffered_Get")]
+	[GlyphNode("CustomRenderTexture/DoubleBuffered", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, functionSignature="DoubleBuffered_Get")]
 	public class GlyphCustomRenderTextureDoubleBuffered_Get : GlyphNoOp
 	{
         /// <summary>

@@ -8,7 +8,7 @@ namespace MiveRel.GlyphHammer
 	/// initializationColor
 	/// </summary>
 	[GlyphSupportsPlug(typeof(CustomRenderTexture), typeof(Color))]
-	[GlyphNode("CustomRenderTexture/InitializationColor", 100, 100, GlyphStreamType.Data, GlyphStreamSize.Single, GlyphStreamType.Execution, GlyphStreamSize.Single, false, false, false, true, functionSignature="InitializationColor_Set")]
+	[GlyphNode("CustomRenderTexture/InitializationColor", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, functionSignature="InitializationColor_Set")]
 	public class GlyphCustomRenderTextureInitializationColor : GlyphOp
 	{
         public CustomRenderTexture _refTarget;

@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer
 	/// </summary>
 	[GlyphSupportsPlug(typeof(CustomRenderTexture))]
 	[GlyphSupportsSocket(typeof(Color))]
-	[GlyphNode("CustomRenderTexture/InitializationColor", 100, 100, GlyphStreamType.None, GlyphStreamSize.NA, GlyphStreamType.None, GlyphStreamSize.NA, false, false, false, true, functionSignature="InitializationColor_Get")]
+	[GlyphNode("CustomRenderTexture/InitializationColor", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, functionSignature="InitializationColor_Get")]
 	public class GlyphCustomRenderTextureInitializationColor_Get : GlyphNoOp
 	{
         /// <summary>

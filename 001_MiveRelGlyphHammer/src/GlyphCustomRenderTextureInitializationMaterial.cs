@@ -8,7 +8,7 @@ namespace MiveRel.GlyphHammer
 	/// initializationMaterial
 	/// </summary>
 	[GlyphSupportsPlug(typeof(CustomRenderTexture), typeof(Material))]
-	[GlyphNode("CustomRenderTexture/InitializationMaterial", 100, 100, GlyphStreamType.Data, GlyphStreamSize.Single, GlyphStreamType.Execution, GlyphStreamSize.Single, false, false, false, true, functionSignature="InitializationMaterial_Set")]
+	[GlyphNode("CustomRenderTexture/InitializationMaterial", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, functionSignature="InitializationMaterial_Set")]
 	public class GlyphCustomRenderTextureInitializationMaterial : GlyphOp
 	{
         public CustomRenderTexture _refTarget;

@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer
 	/// </summary>
 	[GlyphSupportsPlug(typeof(CustomRenderTexture))]
 	[GlyphSupportsSocket(typeof(Material))]
-	[GlyphNode("CustomRenderTexture/InitializationMaterial", 100, 100, GlyphStreamType.None, GlyphStreamSize.NA, GlyphStreamType.None, GlyphStreamSize.NA, false, false, false, true, functionSignature="InitializationMaterial_Get")]
+	[GlyphNode("CustomRenderTexture/InitializationMaterial", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, functionSignature="InitializationMaterial_Get")]
 	public class GlyphCustomRenderTextureInitializationMaterial_Get : GlyphNoOp
 	{
         /// <summary>

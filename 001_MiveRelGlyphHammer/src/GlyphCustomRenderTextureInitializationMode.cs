@@ -8,7 +8,7 @@ namespace MiveRel.GlyphHammer
 	/// initializationMode
 	/// </summary>
 	[GlyphSupportsPlug(typeof(CustomRenderTexture), typeof(CustomRenderTextureUpdateMode))]
-	[GlyphNode("CustomRenderTexture/InitializationMode", 100, 100, GlyphStreamType.Data, GlyphStreamSize.Single, GlyphStreamType.Execution, GlyphStreamSize.Single, false, false, false, true, functionSignature="InitializationMode_Set")]
+	[GlyphNode("CustomRenderTexture/InitializationMode", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, functionSignature="InitializationMode_Set")]
 	public class GlyphCustomRenderTextureInitializationMode : GlyphOp
 	{
         public CustomRenderTexture _refTarget;

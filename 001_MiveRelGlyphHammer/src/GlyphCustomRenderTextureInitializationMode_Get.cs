@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer
 	/// </summary>
 	[GlyphSupportsPlug(typeof(CustomRenderTexture))]
 	[GlyphSupportsSocket(typeof(CustomRenderTextureUpdateMode))]
-	[GlyphNode("CustomRenderTexture/InitializationMode", 100, 100, GlyphStreamType.None, GlyphStreamSize.NA, GlyphStreamType.None, GlyphStreamSize.NA, false, false, false, true, functionSignature="InitializationMode_Get")]
+	[GlyphNode("CustomRenderTexture/InitializationMode", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, functionSignature="InitializationMode_Get")]
 	public class GlyphCustomRenderTextureInitializationMode_Get : GlyphNoOp
 	{
         /// <summary>

@@ -8,7 +8,7 @@ namespace MiveRel.GlyphHammer
 	/// initializationSource
 	/// </summary>
 	[GlyphSupportsPlug(typeof(CustomRenderTexture), typeof(CustomRenderTextureInitializationSource))]
-	[GlyphNode("CustomRenderTexture/InitializationSource", 100, 100, GlyphStreamType.Data, GlyphStreamSize.Single, GlyphStreamType.Execution, GlyphStreamSize.Single, false, false, false, true, functionSignature="InitializationSource_Set")]
+	[GlyphNode("CustomRenderTexture/InitializationSource", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, functionSignature="InitializationSource_Set")]
 	public class GlyphCustomRenderTextureInitializationSource : GlyphOp
 	{
         public CustomRenderTexture _refTarget;

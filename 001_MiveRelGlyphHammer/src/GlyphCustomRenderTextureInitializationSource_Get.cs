@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer
 	/// </summary>
 	[GlyphSupportsPlug(typeof(CustomRenderTexture))]
 	[GlyphSupportsSocket(typeof(CustomRenderTextureInitializationSource))]
-	[GlyphNode("CustomRenderTexture/InitializationSource", 100, 100, GlyphStreamType.None, GlyphStreamSize.NA, GlyphStreamType.None, GlyphStreamSize.NA, false, false, false, true, functionSignature="InitializationSource_Get")]
+	[GlyphNode("CustomRenderTexture/InitializationSource", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, functionSignature="InitializationSource_Get")]
 	public class GlyphCustomRenderTextureInitializationSource_Get : GlyphNoOp
 	{
         /// <summary>

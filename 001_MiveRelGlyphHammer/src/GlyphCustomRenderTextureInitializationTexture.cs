@@ -8,7 +8,7 @@ namespace MiveRel.GlyphHammer
 	/// initializationTexture
 	/// </summary>
 	[GlyphSupportsPlug(typeof(CustomRenderTexture), typeof(Texture))]
-	[GlyphNode("CustomRenderTexture/InitializationTexture", 100, 100, GlyphStreamType.Data, GlyphStreamSize.Single, GlyphStreamType.Execution, GlyphStreamSize.Single, false, false, false, true, functionSignature="InitializationTexture_Set")]
+	[GlyphNode("CustomRenderTexture/InitializationTexture", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, functionSignature="InitializationTexture_Set")]
 	public class GlyphCustomRenderTextureInitializationTexture : GlyphOp
 	{
         public CustomRenderTexture _refTarget;

@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer
 	/// </summary>
 	[GlyphSupportsPlug(typeof(CustomRenderTexture))]
 	[GlyphSupportsSocket(typeof(Texture))]
-	[GlyphNode("CustomRenderTexture/InitializationTexture", 100, 100, GlyphStreamType.None, GlyphStreamSize.NA, GlyphStreamType.None, GlyphStreamSize.NA, false, false, false, true, functionSignature="InitializationTexture_Get")]
+	[GlyphNode("CustomRenderTexture/InitializationTexture", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, functionSignature="InitializationTexture_Get")]
 	public class GlyphCustomRenderTextureInitializationTexture_Get : GlyphNoOp
 	{
         /// <summary>

@@ -9,7 +9,7 @@ namespace MiveRel.GlyphHammer
 	/// settings.
 	/// </summary>
 	[GlyphSupportsPlug(typeof(CustomRenderTexture))]
-	[GlyphNode("CustomRenderTexture/Initialize", 100, 100, GlyphStreamType.Data, GlyphStreamSize.Single, GlyphStreamType.Execution, GlyphStreamSize.Single, false, false, false, true, functionSignature="Initialize ()")]
+	[GlyphNode("CustomRenderTexture/Initialize", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, functionSignature="Initialize ()")]
 	public class GlyphCustomRenderTextureInitialize : GlyphOp
 	{
         public CustomRenderTexture _refTarget;

@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer
 	/// Node that writes updateZoneCenter on the zone supplied through the target socket, then
 	/// continues execution.
 	/// </summary>
-	[GlyphNodeAttribute("CustomRenderTextureUpdateZone/UpdateZoneCenter", 100, 100, 0, Latches.SetBit3, 0, 20, 0, false, false, false, true, null, functionSignature = "UpdateZoneCenter_Set")]
+	[GlyphNodeAttribute("CustomRenderTextureUpdateZone/UpdateZoneCenter", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "UpdateZoneCenter_Set")]
 	[GlyphSupportsPlug(new Type[] {	typeof(UnityEngine.CustomRenderTextureUpdateZone), typeof(UnityEngine.Vector3) })]
 	public class GlyphCustomRenderTextureUpdateZoneUpdateZoneCenter : GlyphOp
 	{

@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer
 	/// Node that writes updateZoneSize on the zone supplied through the target socket, then
 	/// continues execution.
 	/// </summary>
-	[GlyphNodeAttribute("CustomRenderTextureUpdateZone/UpdateZoneSize", 100, 100, 0, Latches.SetBit3, 0, 20, 0, false, false, false, true, null, functionSignature = "UpdateZoneSize_Set")]
+	[GlyphNodeAttribute("CustomRenderTextureUpdateZone/UpdateZoneSize", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "UpdateZoneSize_Set")]
 	[GlyphSupportsPlug(new Type[] {	typeof(UnityEngine.CustomRenderTextureUpdateZone), typeof(UnityEngine.Vector3) })]
 	public class GlyphCustomRenderTextureUpdateZoneUpdateZoneSize : GlyphOp
 	{

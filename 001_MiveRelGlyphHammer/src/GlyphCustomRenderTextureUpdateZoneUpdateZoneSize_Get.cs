@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer
 	/// Read-only node: it exposes updateZoneSize through a data plug and has no execution flow of
 	/// its own.
 	/// </summary>
-	[GlyphNodeAttribute("CustomRenderTextureUpdateZone/UpdateZoneSize", 100, 100, 0, Latches.SetBit3, 0, 20, 0, false, false, false, true, null, functionSignature = "UpdateZoneSize_Get")]
+	[GlyphNodeAttribute("CustomRenderTextureUpdateZone/UpdateZoneSize", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "UpdateZoneSize_Get")]
 	[GlyphSupportsPlug(new Type[] {	typeof(UnityEngine.CustomRenderTextureUpdateZone) })]
 	[GlyphSupportsSocket(new Type[] { typeof(UnityEngine.Vector3) })]
 	public class GlyphCustomRenderTextureUpdateZoneUpdateZoneSize_Get : GlyphNoOp

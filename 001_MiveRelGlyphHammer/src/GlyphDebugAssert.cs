@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer
 	/// Assert node taking only a condition; the condition defaults to false until a socket or
 	/// stored value sets it.
 	/// </summary>
-	[GlyphNodeAttribute("Debug/Assert", 100, 100, 0, Latches.SetBit3, 0, 20, 0, false, false, false, true, null, functionSignature = "Assert (condition)")]
+	[GlyphNodeAttribute("Debug/Assert", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "Assert (condition)")]
 	[GlyphSupportsPlug(new Type[] {	typeof(bool) })]
 	public class GlyphDebugAssert : GlyphOp
 	{

@@ -6,7 +6,7 @@ namespace MiveRel.GlyphHammer
 	/// <summary>
 	/// AssertFormat node with condition, format string and argument array inputs.
 	/// </summary>
-	[GlyphNodeAttribute("Debug/AssertFormat", 100, 100, 0, Latches.SetBit3, 0, 20, 0, false, false, false, true, null, functionSignature = "AssertFormat (condition, format, args)")]
+	[GlyphNodeAttribute("Debug/AssertFormat", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "AssertFormat (condition, format, args)")]
 	[GlyphSupportsPlug(new Type[] {	typeof(bool), typeof(string), typeof(object) })]
 	public class GlyphDebugAssertFormat : GlyphOp
 	{

@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer
 	/// AssertFormat variant that also takes a context object alongside the condition, format and
 	/// arguments.
 	/// </summary>
-	[GlyphNodeAttribute("Debug/AssertFormat", 100, 100, 0, Latches.SetBit3, 0, 20, 0, false, false, false, true, null, functionSignature = "AssertFormat (condition, context, format, args)")]
+	[GlyphNodeAttribute("Debug/AssertFormat", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "AssertFormat (condition, context, format, args)")]
 	[GlyphSupportsPlug(new Type[] {	typeof(bool), typeof(UnityEngine.Object), typeof(string), typeof(object) })]
 	public class GlyphDebugAssertFormat_1 : GlyphOp
 	{

@@ -6,7 +6,7 @@ namespace MiveRel.GlyphHammer
 	/// <summary>
 	/// Assert variant taking a condition and a context object.
 	/// </summary>
-	[GlyphNodeAttribute("Debug/Assert", 100, 100, 0, Latches.SetBit3, 0, 20, 0, false, false, false, true, null, functionSignature = "Assert (condition, context)")]
+	[GlyphNodeAttribute("Debug/Assert", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "Assert (condition, context)")]
 	[GlyphSupportsPlug(new Type[] {	typeof(bool), typeof(UnityEngine.Object) })]
 	public class GlyphDebugAssert_1 : GlyphOp
 	{

@@ -6,7 +6,7 @@ namespace MiveRel.GlyphHammer
 	/// <summary>
 	/// Assert variant taking a condition and a message of any type.
 	/// </summary>
-	[GlyphNodeAttribute("Debug/Assert", 100, 100, 0, Latches.SetBit3, 0, 20, 0, false, false, false, true, null, functionSignature = "Assert (condition, message)")]
+	[GlyphNodeAttribute("Debug/Assert", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "Assert (condition, message)")]
 	[GlyphSupportsPlug(new Type[] {	typeof(bool), typeof(object) })]
 	public class GlyphDebugAssert_2 : GlyphOp
 	{

@@ -6,7 +6,7 @@ namespace MiveRel.GlyphHammer
 	/// <summary>
 	/// Assert variant with condition, message and context, in that signature order.
 	/// </summary>
-	[GlyphNodeAttribute("Debug/Assert", 100, 100, 0, Latches.SetBit3, 0, 20, 0, false, false, false, true, null, functionSignature = "Assert (condition, message, context)")]
+	[GlyphNodeAttribute("Debug/Assert", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "Assert (condition, message, context)")]
 	[GlyphSupportsPlug(new Type[] {	typeof(bool), typeof(object), typeof(UnityEngine.Object) })]
 	public class GlyphDebugAssert_4 : GlyphOp
 	{

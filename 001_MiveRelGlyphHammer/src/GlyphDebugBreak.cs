@@ -6,7 +6,7 @@ namespace MiveRel.GlyphHammer
 	/// <summary>
 	/// Has no inputs; each run pauses the editor and then continues to the next node.
 	/// </summary>
-	[GlyphNodeAttribute("Debug/Break", 100, 100, 0, Latches.SetBit3, 0, 20, 0, false, false, false, true, null, functionSignature = "Break ()")]
+	[GlyphNodeAttribute("Debug/Break", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "Break ()")]
 	public class GlyphDebugBreak : GlyphOp
 	{
 	

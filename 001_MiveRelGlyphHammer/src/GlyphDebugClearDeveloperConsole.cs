@@ -3,7 +3,7 @@ using UnityEngine;
 
 namespace MiveRel.GlyphHammer
 {
-	[GlyphNodeAttribute("Debug/ClearDeveloperConsole", 100, 100, 0, Latches.SetBit3, 0, 20, 0, false, false, false, true, null, functionSignature = "ClearDeveloperConsole ()")]
+	[GlyphNodeAttribute("Debug/ClearDeveloperConsole", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "ClearDeveloperConsole ()")]
 	public class GlyphDebugClearDeveloperConsole : GlyphOp
 	{
 	

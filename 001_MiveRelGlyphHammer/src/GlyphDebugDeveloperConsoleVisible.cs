@@ -6,7 +6,7 @@ namespace MiveRel.GlyphHammer
 	/// <summary>
 	/// Node that sets the developer console visibility flag and then continues execution.
 	/// </summary>
-	[GlyphNodeAttribute("Debug/DeveloperConsoleVisible", 100, 100, 0, Latches.SetBit3, 0, 20, 0, false, false, false, true, null, functionSignature = "DeveloperConsoleVisible_Set")]
+	[GlyphNodeAttribute("Debug/DeveloperConsoleVisible", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "DeveloperConsoleVisible_Set")]
 	[GlyphSupportsPlug(new Type[] {	typeof(bool) })]
 	public class GlyphDebugDeveloperConsoleVisible : GlyphOp
 	{

@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer
 	/// Read-only node exposing the console visibility flag through a data plug, with no execution
 	/// flow.
 	/// </summary>
-	[GlyphNodeAttribute("Debug/DeveloperConsoleVisible", 100, 100, 0, Latches.SetBit3, 0, 20, 0, false, false, false, true, null, functionSignature = "DeveloperConsoleVisible_Get")]
+	[GlyphNodeAttribute("Debug/DeveloperConsoleVisible", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "DeveloperConsoleVisible_Get")]
 	[GlyphSupportsSocket(new Type[] { typeof(bool) })]
 	public class GlyphDebugDeveloperConsoleVisible_Get : GlyphNoOp
 	{

@@ -6,7 +6,7 @@ namespace MiveRel.GlyphHammer
 	/// <summary>
 	/// DrawLine node with all five inputs: start, end, color, duration and depth test.
 	/// </summary>
-	[GlyphNodeAttribute("Debug/DrawLine", 100, 100, 0, Latches.SetBit3, 0, 20, 0, false, false, false, true, null, functionSignature = "DrawLine (start, end, color, duration, depthTest)")]
+	[GlyphNodeAttribute("Debug/DrawLine", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "DrawLine (start, end, color, duration, depthTest)")]
 	[GlyphSupportsPlug(new Type[] {	typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(UnityEngine.Color), typeof(float), typeof(bool) })]
 	public class GlyphDebugDrawLine : GlyphOp
 	{

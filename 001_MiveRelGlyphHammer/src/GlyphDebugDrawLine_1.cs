@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer
 	/// DrawLine variant without the depth test input; the engine's own default applies to that
 	/// argument.
 	/// </summary>
-	[GlyphNodeAttribute("Debug/DrawLine", 100, 100, 0, Latches.SetBit3, 0, 20, 0, false, false, false, true, null, functionSignature = "DrawLine (start, end, color, duration)")]
+	[GlyphNodeAttribute("Debug/DrawLine", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "DrawLine (start, end, color, duration)")]
 	[GlyphSupportsPlug(new Type[] {	typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(UnityEngine.Color), typeof(float) })]
 	public class GlyphDebugDrawLine_1 : GlyphOp
 	{

@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer
 	/// DrawLine variant taking start, end and color; duration and depth test use the engine's
 	/// defaults.
 	/// </summary>
-	[GlyphNodeAttribute("Debug/DrawLine", 100, 100, 0, Latches.SetBit3, 0, 20, 0, false, false, false, true, null, functionSignature = "DrawLine (start, end, color)")]
+	[GlyphNodeAttribute("Debug/DrawLine", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "DrawLine (start, end, color)")]
 	[GlyphSupportsPlug(new Type[] {	typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(UnityEngine.Color) })]
 	public class GlyphDebugDrawLine_2 : GlyphOp
 	{

@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer
 	/// Minimal DrawLine variant taking only the endpoints; color, duration and depth test use
 	/// engine defaults.
 	/// </summary>
-	[GlyphNodeAttribute("Debug/DrawLine", 100, 100, 0, Latches.SetBit3, 0, 20, 0, false, false, false, true, null, functionSignature = "DrawLine (start, end)")]
+	[GlyphNodeAttribute("Debug/DrawLine", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "DrawLine (start, end)")]
 	[GlyphSupportsPlug(new Type[] {	typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3) })]
 	public class GlyphDebugDrawLine_3 : GlyphOp
 	{

@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer
 	/// DrawRay node: the line runs from start to start + dir, so dir carries both direction and
 	/// length.
 	/// </summary>
-	[GlyphNodeAttribute("Debug/DrawRay", 100, 100, 0, Latches.SetBit3, 0, 20, 0, false, false, false, true, null, functionSignature = "DrawRay (start, dir, color, duration)")]
+	[GlyphNodeAttribute("Debug/DrawRay", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "DrawRay (start, dir, color, duration)")]
 	[GlyphSupportsPlug(new Type[] {	typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(UnityEngine.Color), typeof(float) })]
 	public class GlyphDebugDrawRay : GlyphOp
 	{

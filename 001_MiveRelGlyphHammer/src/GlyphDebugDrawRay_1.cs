@@ -6,7 +6,7 @@ namespace MiveRel.GlyphHammer
 	/// <summary>
 	/// DrawRay variant without duration; the engine's default duration applies.
 	/// </summary>
-	[GlyphNodeAttribute("Debug/DrawRay", 100, 100, 0, Latches.SetBit3, 0, 20, 0, false, false, false, true, null, functionSignature = "DrawRay (start, dir, color)")]
+	[GlyphNodeAttribute("Debug/DrawRay", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "DrawRay (start, dir, color)")]
 	[GlyphSupportsPlug(new Type[] {	typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(UnityEngine.Color) })]
 	public class GlyphDebugDrawRay_1 : GlyphOp
 	{

@@ -6,7 +6,7 @@ namespace MiveRel.GlyphHammer {
     /// Node that pushes an emissive color for one renderer into realtime GI. Each input falls back
     /// to the value stored on the node when its socket is inactive.
     /// </summary>
-    [GlyphNodeAttribute("DynamicGI/SetEmissive", 100, 100, 0, (int)GlyphNode.Category.Physics, (int)GlyphNode.CategoryColor.Physics, (int)GlyphNode.IconType.Simulation, 0, false, false, false, true, null, functionSignature="SetEmissive (renderer, color)")]
+    [GlyphNodeAttribute("DynamicGI/SetEmissive", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature="SetEmissive (renderer, color)")]
     [GlyphSupportsPlug(new Type[]{typeof(Renderer), typeof(Color)})]
     public class GlyphDynamicGISetEmissive : GlyphOp {
         public Renderer local_renderer;

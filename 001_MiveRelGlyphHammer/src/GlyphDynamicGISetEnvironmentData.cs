@@ -6,7 +6,7 @@ namespace MiveRel.GlyphHammer {
     /// Node that overrides realtime GI environment lighting with a float array taken from an array
     /// connector.
     /// </summary>
-    [GlyphNodeAttribute("DynamicGI/SetEnvironmentData", 100, 100, 0, (int)GlyphNode.Category.Physics, (int)GlyphNode.CategoryColor.Physics, (int)GlyphNode.IconType.Simulation, 0, false, false, false, true, null, functionSignature="SetEnvironmentData (input)")]
+    [GlyphNodeAttribute("DynamicGI/SetEnvironmentData", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature="SetEnvironmentData (input)")]
     [GlyphSupportsPlug(new Type[]{typeof(float)})]
     public class GlyphDynamicGISetEnvironmentData : GlyphOp {
         // There is no inline default for this array, so it stays at whatever the last connected

@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer {
     /// functionSignature.
     /// </summary>
     [GlyphSupportsPlug(new Type[]{typeof(bool)})]
-    [GlyphNodeAttribute("DynamicGI/SynchronousMode", 100, 100, 0, (int)GlyphNode.Category.Physics, (int)GlyphNode.CategoryColor.Physics, (int)GlyphNode.IconType.Simulation, 0, false, false, false, true, null, functionSignature="SynchronousMode_Set")]
+    [GlyphNodeAttribute("DynamicGI/SynchronousMode", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature="SynchronousMode_Set")]
     public class GlyphDynamicGISynchronousMode : GlyphOp {
         public bool local_synchronousMode;
         [GlyphDataSocketAttribute(typeof(bool), true, "synchronousMode", "local_synchronousMode")]

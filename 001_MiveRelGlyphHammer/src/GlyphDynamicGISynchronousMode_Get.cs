@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer {
     /// answers data requests.
     /// </summary>
     [GlyphSupportsSocket(new Type[]{typeof(bool)})]
-    [GlyphNodeAttribute("DynamicGI/SynchronousMode", 100, 100, 0, (int)GlyphNode.Category.Physics, (int)GlyphNode.CategoryColor.Physics, (int)GlyphNode.IconType.Simulation, 0, false, false, false, true, null, functionSignature="SynchronousMode_Get")]
+    [GlyphNodeAttribute("DynamicGI/SynchronousMode", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature="SynchronousMode_Get")]
     public class GlyphDynamicGISynchronousMode_Get : GlyphNoOp {
         [GlyphDataPlugAttribute(typeof(bool), "synchronousMode_GetData", true, "synchronousMode")]
         public GlyphDataPlug synchronousModePlug;

@@ -6,7 +6,7 @@ namespace MiveRel.GlyphHammer {
     /// Node with no inputs that only asks the engine to refresh the GI environment texture, then
     /// continues the flow.
     /// </summary>
-    [GlyphNodeAttribute("DynamicGI/UpdateEnvironment", 100, 100, 0, (int)GlyphNode.Category.Physics, (int)GlyphNode.CategoryColor.Physics, (int)GlyphNode.IconType.Simulation, 0, false, false, false, true, null, functionSignature="UpdateEnvironment ()")]
+    [GlyphNodeAttribute("DynamicGI/UpdateEnvironment", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature="UpdateEnvironment ()")]
     public class GlyphDynamicGIUpdateEnvironment : GlyphOp {
         public override GlyphExecutionPlug [] Execute(object addl=null) {
             // The update is only scheduled, so the result may not be visible in the same frame.

@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer {
     /// told apart by functionSignature.
     /// </summary>
     [GlyphSupportsPlug(new Type[]{typeof(float)})]
-    [GlyphNodeAttribute("DynamicGI/UpdateThreshold", 100, 100, 0, (int)GlyphNode.Category.Physics, (int)GlyphNode.CategoryColor.Physics, (int)GlyphNode.IconType.Simulation, 0, false, false, false, true, null, functionSignature="UpdateThreshold_Set")]
+    [GlyphNodeAttribute("DynamicGI/UpdateThreshold", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature="UpdateThreshold_Set")]
     public class GlyphDynamicGIUpdateThreshold : GlyphOp {
         public float local_updateThreshold;
         [GlyphDataSocketAttribute(typeof(float), true, "updateThreshold", "local_updateThreshold")]

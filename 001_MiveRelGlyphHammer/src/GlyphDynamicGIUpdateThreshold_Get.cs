@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer {
     /// pulled.
     /// </summary>
     [GlyphSupportsSocket(new Type[]{typeof(float)})]
-    [GlyphNodeAttribute("DynamicGI/UpdateThreshold", 100, 100, 0, (int)GlyphNode.Category.Physics, (int)GlyphNode.CategoryColor.Physics, (int)GlyphNode.IconType.Simulation, 0, false, false, false, true, null, functionSignature="UpdateThreshold_Get")]
+    [GlyphNodeAttribute("DynamicGI/UpdateThreshold", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature="UpdateThreshold_Get")]
     public class GlyphDynamicGIUpdateThreshold_Get : GlyphNoOp {
         [GlyphDataPlugAttribute(typeof(float), "updateThreshold_GetData", true, "updateThreshold")]
         public GlyphDataPlug updateThresholdPlug;

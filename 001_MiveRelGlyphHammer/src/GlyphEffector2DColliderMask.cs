@@ -7,9 +7,9 @@ namespace MiveRel.GlyphHammer
     /// Setter node: on execution it writes the mask to the target effector, then continues the flow
     /// through the base class.
     /// </summary>
-    [GlyphNode("Physics/Effector2D/ColliderMask", width:100, height:100, 
-        toolboxPosX:0, toolboxPosY:8, toolboxSizeX:0, toolboxSizeY:20, toolboxColor:0,
-        hasFnCaching:false, hasFbCaching:false, hasFnMemPooling:false, hasFbMemPooling:true, hideGlyphNode:null, functionSignature = "ColliderMask_Set")]
+    [GlyphNode("Physics/Effector2D/ColliderMask", 100, 100, 
+        0, 8, 0, 20, 0,
+        false, false, false, true, null, functionSignature = "ColliderMask_Set")]
     [GlyphSupportsPlug(typeof(Effector2D), typeof(int))]
     public class GlyphEffector2DColliderMask : GlyphOp 
     {
@@ -20,10 +20,10 @@ namespace MiveRel.GlyphHammer
         /// </summary>
         public Int32 local_colliderMask;
 
-        [GlyphDataSocket(typeof(Effector2D), isArray = true, name = "Effector2D", hasPriority = true)]
+        [GlyphDataSocket(typeof(Effector2D), true, "Effector2D", hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
 
-        [GlyphDataSocket(typeof(Int32), isArray = true, name = "colliderMask", linkedLocalParameterName = "local_colliderMask")]
+        [GlyphDataSocket(typeof(Int32), true, "colliderMask", "local_colliderMask")]
         public GlyphDataSocket colliderMaskSocket;
 
 

@@ -6,18 +6,18 @@ namespace MiveRel.GlyphHammer
     /// Read-only node: the value is pulled on demand through the colliderMask plug, so it has no
     /// execution step of its own.
     /// </summary>
-    [GlyphNode("Physics/Effector2D/ColliderMask", width:100, height:100, 
-        toolboxPosX:0, toolboxPosY:8, toolboxSizeX:0, toolboxSizeY:20, toolboxColor:0,
-        hasFnCaching:false, hasFbCaching:false, hasFnMemPooling:false, hasFbMemPooling:true, hideGlyphNode:null, functionSignature = "ColliderMask_Get")]
+    [GlyphNode("Physics/Effector2D/ColliderMask", 100, 100, 
+        0, 8, 0, 20, 0,
+        false, false, false, true, null, functionSignature = "ColliderMask_Get")]
     [GlyphSupportsPlug(typeof(Effector2D))]
     [GlyphSupportsSocket(typeof(int))]
     public class GlyphEffector2DColliderMask_Get : GlyphNoOp 
     {
         public Effector2D _refTarget;
-        [GlyphDataPlug(typeof(int), "colliderMask_GetData", isArray = true, name = "colliderMask")]
+        [GlyphDataPlug(typeof(int), "colliderMask_GetData", true, "colliderMask")]
         public GlyphDataPlug colliderMaskPlug;
 
-        [GlyphDataSocket(typeof(Effector2D), isArray = true, name = "Effector2D", hasPriority = true)]
+        [GlyphDataSocket(typeof(Effector2D), true, "Effector2D", hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
 
 

@@ -6,9 +6,9 @@ namespace MiveRel.GlyphHammer
     /// Setter node: writes useColliderMask to the target effector, then continues the flow through
     /// the base class.
     /// </summary>
-    [GlyphNode("Physics/Effector2D/UseColliderMask", width:100, height:100, 
-        toolboxPosX:0, toolboxPosY:8, toolboxSizeX:0, toolboxSizeY:20, toolboxColor:0,
-        hasFnCaching:false, hasFbCaching:false, hasFnMemPooling:false, hasFbMemPooling:true, hideGlyphNode:null, functionSignature = "UseColliderMask_Set")]
+    [GlyphNode("Physics/Effector2D/UseColliderMask", 100, 100, 
+        0, 8, 0, 20, 0,
+        false, false, false, true, null, functionSignature = "UseColliderMask_Set")]
     [GlyphSupportsPlug(typeof(Effector2D), typeof(bool))]
     public class GlyphEffector2DUseColliderMask : GlyphOp 
     {
@@ -19,10 +19,10 @@ namespace MiveRel.GlyphHammer
         /// </summary>
         public bool local_useColliderMask;
 
-        [GlyphDataSocket(typeof(Effector2D), isArray = true, name = "Effector2D", hasPriority = true)]
+        [GlyphDataSocket(typeof(Effector2D), true, "Effector2D", hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
 
-        [GlyphDataSocket(typeof(bool), isArray = true, name = "useColliderMask", linkedLocalParameterName = "local_useColliderMask")]
+        [GlyphDataSocket(typeof(bool), true, "useColliderMask", "local_useColliderMask")]
         public GlyphDataSocket useColliderMaskSocket;
 
 

@@ -6,18 +6,18 @@ namespace MiveRel.GlyphHammer
     /// Read-only node: the flag is pulled on demand through the useColliderMask plug, so it has no
     /// execution step of its own.
     /// </summary>
-    [GlyphNode("Physics/Effector2D/UseColliderMask", width:100, height:100, 
-        toolboxPosX:0, toolboxPosY:8, toolboxSizeX:0, toolboxSizeY:20, toolboxColor:0,
-        hasFnCaching:false, hasFbCaching:false, hasFnMemPooling:false, hasFbMemPooling:true, hideGlyphNode:null, functionSignature = "UseColliderMask_Get")]
+    [GlyphNode("Physics/Effector2D/UseColliderMask", 100, 100, 
+        0, 8, 0, 20, 0,
+        false, false, false, true, null, functionSignature = "UseColliderMask_Get")]
     [GlyphSupportsPlug(typeof(Effector2D))]
     [GlyphSupportsSocket(typeof(bool))]
     public class GlyphEffector2DUseColliderMask_Get : GlyphNoOp 
     {
         public Effector2D _refTarget;
-        [GlyphDataPlug(typeof(bool), "useColliderMask_GetData", isArray = true, name = "useColliderMask")]
+        [GlyphDataPlug(typeof(bool), "useColliderMask_GetData", true, "useColliderMask")]
         public GlyphDataPlug useColliderMaskPlug;
 
-        [GlyphDataSocket(typeof(Effector2D), isArray = true, name = "Effector2D", hasPriority = true)]
+        [GlyphDataSocket(typeof(Effector2D), true, "Effector2D", hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
 
 

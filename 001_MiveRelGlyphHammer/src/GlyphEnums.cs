@@ -13,4 +13,14 @@ namespace MiveRel.GlyphHammer
     public enum MouseButton { Left_0, Right_1, Middle_2 }
 
     public enum MouseInputType { GetMouseButton, GetMouseButtonDown, GetMouseButtonUp }
+
+    /// <summary>
+    /// The kind of value a SerializedField holds; Enum values live in its enumValue.
+    /// </summary>
+    public enum SerializedFieldType { NONE, Integer, Boolean, Float, String, Color, LayerMask, Enum, Vector2, Vector3, Vector4, Quaternion, Rect, AnimationCurve, Bounds }
+
+    /// <summary>
+    /// The outline a stub graph draws for a node.
+    /// </summary>
+    public enum StubShapeType { Normal, BigEvent, SmallEvent, SmallCircle, Decision, DataContainer, ConstantContainer }
 }

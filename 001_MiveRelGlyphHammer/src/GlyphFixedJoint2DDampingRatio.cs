@@ -7,9 +7,9 @@ namespace MiveRel.GlyphHammer
     /// Setter node: writes dampingRatio to the target FixedJoint2D, then continues the flow through
     /// the base class.
     /// </summary>
-    [GlyphNode("Physics/FixedJoint2D/DampingRatio", width:100, height:100, 
-        toolboxPosX:0, toolboxPosY:8, toolboxSizeX:0, toolboxSizeY:20, toolboxColor:0,
-        hasFnCaching:false, hasFbCaching:false, hasFnMemPooling:false, hasFbMemPooling:true, hideGlyphNode:null, functionSignature = "DampingRatio_Set")]
+    [GlyphNode("Physics/FixedJoint2D/DampingRatio", 100, 100, 
+        0, 8, 0, 20, 0,
+        false, false, false, true, null, functionSignature = "DampingRatio_Set")]
     [GlyphSupportsPlug(typeof(FixedJoint2D), typeof(float))]
     public class GlyphFixedJoint2DDampingRatio : GlyphOp 
     {
@@ -20,10 +20,10 @@ namespace MiveRel.GlyphHammer
         /// </summary>
         public Single local_dampingRatio;
 
-        [GlyphDataSocket(typeof(FixedJoint2D), isArray = true, name = "FixedJoint2D", hasPriority = true)]
+        [GlyphDataSocket(typeof(FixedJoint2D), true, "FixedJoint2D", hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
 
-        [GlyphDataSocket(typeof(Single), isArray = true, name = "dampingRatio", linkedLocalParameterName = "local_dampingRatio")]
+        [GlyphDataSocket(typeof(Single), true, "dampingRatio", "local_dampingRatio")]
         public GlyphDataSocket dampingRatioSocket;
 
 

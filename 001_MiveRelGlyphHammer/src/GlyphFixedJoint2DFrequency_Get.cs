@@ -6,18 +6,18 @@ namespace MiveRel.GlyphHammer
     /// Read-only node: the spring frequency is pulled on demand through the plug, with no execution
     /// step of its own.
     /// </summary>
-    [GlyphNode("Physics/FixedJoint2D/Frequency", width:100, height:100, 
-        toolboxPosX:0, toolboxPosY:8, toolboxSizeX:0, toolboxSizeY:20, toolboxColor:0,
-        hasFnCaching:false, hasFbCaching:false, hasFnMemPooling:false, hasFbMemPooling:true, hideGlyphNode:null, functionSignature = "Frequency_Get")]
+    [GlyphNode("Physics/FixedJoint2D/Frequency", 100, 100, 
+        0, 8, 0, 20, 0,
+        false, false, false, true, null, functionSignature = "Frequency_Get")]
     [GlyphSupportsPlug(typeof(FixedJoint2D))]
     [GlyphSupportsSocket(typeof(float))]
     public class GlyphFixedJoint2DFrequency_Get : GlyphNoOp 
     {
         public FixedJoint2D _refTarget;
-        [GlyphDataPlug(typeof(float), "frequency_GetData", isArray = true, name = "frequency")]
+        [GlyphDataPlug(typeof(float), "frequency_GetData", true, "frequency")]
         public GlyphDataPlug frequencyPlug;
 
-        [GlyphDataSocket(typeof(FixedJoint2D), isArray = true, name = "FixedJoint2D", hasPriority = true)]
+        [GlyphDataSocket(typeof(FixedJoint2D), true, "FixedJoint2D", hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
 
 

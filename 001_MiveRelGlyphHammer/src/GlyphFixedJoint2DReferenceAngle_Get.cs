@@ -5,18 +5,18 @@ namespace MiveRel.GlyphHammer
     /// <summary>
     /// Read-only node for referenceAngle; no setter node for this property appears here.
     /// </summary>
-    [GlyphNode("Physics/FixedJoint2D/ReferenceAngle", width:100, height:100, 
-        toolboxPosX:0, toolboxPosY:8, toolboxSizeX:0, toolboxSizeY:20, toolboxColor:0,
-        hasFnCaching:false, hasFbCaching:false, hasFnMemPooling:false, hasFbMemPooling:true, hideGlyphNode:null, functionSignature = "ReferenceAngle_Get")]
+    [GlyphNode("Physics/FixedJoint2D/ReferenceAngle", 100, 100, 
+        0, 8, 0, 20, 0,
+        false, false, false, true, null, functionSignature = "ReferenceAngle_Get")]
     [GlyphSupportsPlug(typeof(FixedJoint2D))]
     [GlyphSupportsSocket(typeof(float))]
     public class GlyphFixedJoint2DReferenceAngle_Get : GlyphNoOp 
     {
         public FixedJoint2D _refTarget;
-        [GlyphDataPlug(typeof(float), "referenceAngle_GetData", isArray = true, name = "referenceAngle")]
+        [GlyphDataPlug(typeof(float), "referenceAngle_GetData", true, "referenceAngle")]
         public GlyphDataPlug referenceAnglePlug;
 
-        [GlyphDataSocket(typeof(FixedJoint2D), isArray = true, name = "FixedJoint2D", hasPriority = true)]
+        [GlyphDataSocket(typeof(FixedJoint2D), true, "FixedJoint2D", hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
 
 

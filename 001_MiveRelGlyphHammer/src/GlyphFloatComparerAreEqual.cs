@@ -6,7 +6,7 @@ namespace MiveRel.GlyphHammer {
     /// Absolute-tolerance float comparison. For example, expected 1.0 and actual 1.05 with error
     /// 0.1 gives true, because the difference of 0.05 is within 0.1.
     /// </summary>
-    [GlyphNodeAttribute("FloatComparer/AreEqual", 100, 100, 0, (int)GlyphNode.Category.Physics, (int)GlyphNode.CategoryColor.Physics, (int)GlyphNode.IconType.Simulation, 0, false, false, false, true, null, functionSignature="AreEqual (expected, actual, error)")]
+    [GlyphNodeAttribute("FloatComparer/AreEqual", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature="AreEqual (expected, actual, error)")]
     [GlyphSupportsPlug(new Type[]{typeof(float), typeof(float), typeof(float)})]
     [GlyphSupportsSocket(new Type[]{typeof(bool)})]
     public class GlyphFloatComparerAreEqual : GlyphOp {

@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer {
     /// compared. For example, 1000 and 1001 with error 0.01 is true, while the same gap under an
     /// absolute check would need an error of at least 1.
     /// </summary>
-    [GlyphNodeAttribute("FloatComparer/AreEqualRelative", 100, 100, 0, (int)GlyphNode.Category.Physics, (int)GlyphNode.CategoryColor.Physics, (int)GlyphNode.IconType.Simulation, 0, false, false, false, true, null, functionSignature="AreEqualRelative (expected, actual, error)")]
+    [GlyphNodeAttribute("FloatComparer/AreEqualRelative", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature="AreEqualRelative (expected, actual, error)")]
     [GlyphSupportsPlug(new Type[]{typeof(float), typeof(float), typeof(float)})]
     [GlyphSupportsSocket(new Type[]{typeof(bool)})]
     public class GlyphFloatComparerAreEqualRelative : GlyphOp {

@@ -6,7 +6,7 @@ namespace MiveRel.GlyphHammer {
     /// Read-only node that exposes the comparer's default epsilon constant as a float plug.
     /// </summary>
     [GlyphSupportsSocket(new Type[]{typeof(float)})]
-    [GlyphNodeAttribute("FloatComparer/KEpsilon", 100, 100, 0, (int)GlyphNode.Category.Physics, (int)GlyphNode.CategoryColor.Physics, (int)GlyphNode.IconType.Simulation, 0, false, false, false, true, null, functionSignature="KEpsilon_Get")]
+    [GlyphNodeAttribute("FloatComparer/KEpsilon", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature="KEpsilon_Get")]
     public class GlyphFloatComparerKEpsilon_Get : GlyphNoOp {
         [GlyphDataPlugAttribute(typeof(float), "kEpsilon_GetData", true, "kEpsilon")]
         public GlyphDataPlug kEpsilonPlug;

@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer {
     /// and an absolute check, for nodes that accept a comparer.
     /// </summary>
     [GlyphSupportsSocket(new Type[]{typeof(UnityEngine.Assertions.Comparers.FloatComparer)})]
-    [GlyphNodeAttribute("FloatComparer/S_ComparerWithDefaultTolerance", 100, 100, 0, (int)GlyphNode.Category.Physics, (int)GlyphNode.CategoryColor.Physics, (int)GlyphNode.IconType.Simulation, 0, false, false, false, true, null, functionSignature="S_ComparerWithDefaultTolerance_Get")]
+    [GlyphNodeAttribute("FloatComparer/S_ComparerWithDefaultTolerance", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature="S_ComparerWithDefaultTolerance_Get")]
     public class GlyphFloatComparerS_ComparerWithDefaultTolerance_Get : GlyphNoOp {
         [GlyphDataPlugAttribute(typeof(UnityEngine.Assertions.Comparers.FloatComparer), "s_ComparerWithDefaultTolerance_GetData", true, "s_ComparerWithDefaultTolerance")]
         public GlyphDataPlug s_ComparerWithDefaultTolerancePlug;

@@ -8,7 +8,7 @@ namespace MiveRel.GlyphHammer
     /// The ascent of the font.
     /// 
     ///  </summary>
-    [GlyphNode(name = "UI/Font/Ascent", minSize = new int[]{100,100}, functionSignature = "Ascent_Get")]
+    [GlyphNode("UI/Font/Ascent", 100, 100, functionSignature = "Ascent_Get")]
     [GlyphSupportsPlug(typeof(Font))]
     [GlyphSupportsSocket(typeof(int))]
     public class GlyphFontAscent_Get : GlyphNoOp

@@ -13,7 +13,7 @@ namespace MiveRel.GlyphHammer
     /// The generate Font object.
     /// 
     ///  </summary>
-    [GlyphNode(name = "UI/Font/CreateDynamicFontFromOSFont", minSize = new int[]{100,100}, functionSignature = "CreateDynamicFontFromOSFont (fontname, size)")]
+    [GlyphNode("UI/Font/CreateDynamicFontFromOSFont", 100, 100, functionSignature = "CreateDynamicFontFromOSFont (fontname, size)")]
     [GlyphSupportsPlug(typeof(string), typeof(int))]
     [GlyphSupportsSocket(typeof(Font))]
     public class GlyphFontCreateDynamicFontFromOSFont : GlyphOp

@@ -8,7 +8,7 @@ namespace MiveRel.GlyphHammer
     /// Is the font a dynamic font.
     /// 
     ///  </summary>
-    [GlyphNode(name = "UI/Font/Dynamic", minSize = new int[]{100,100}, functionSignature = "Dynamic_Get")]
+    [GlyphNode("UI/Font/Dynamic", 100, 100, functionSignature = "Dynamic_Get")]
     [GlyphSupportsPlug(typeof(Font))]
     [GlyphSupportsSocket(typeof(bool))]
     public class GlyphFontDynamic_Get : GlyphNoOp

@@ -8,7 +8,7 @@ namespace MiveRel.GlyphHammer
     /// The default size of the font.
     /// 
     ///  </summary>
-    [GlyphNode(name = "UI/Font/FontSize", minSize = new int[]{100,100}, functionSignature = "FontSize_Get")]
+    [GlyphNode("UI/Font/FontSize", 100, 100, functionSignature = "FontSize_Get")]
     [GlyphSupportsPlug(typeof(Font))]
     [GlyphSupportsSocket(typeof(int))]
     public class GlyphFontFontSize_Get : GlyphNoOp

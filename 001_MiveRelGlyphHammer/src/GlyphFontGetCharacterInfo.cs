@@ -12,7 +12,7 @@ namespace MiveRel.GlyphHammer
     /// sizeThe size of the character (default value of zero will use font default size).
     /// styleThe style of the character.
     ///  </summary>
-    [GlyphNode(name = "UI/Font/GetCharacterInfo", minSize = new int[]{100,100}, functionSignature = "GetCharacterInfo (ch, info, size, style)")]
+    [GlyphNode("UI/Font/GetCharacterInfo", 100, 100, functionSignature = "GetCharacterInfo (ch, info, size, style)")]
     [GlyphSupportsPlug(typeof(Font), typeof(char), typeof(int), typeof(FontStyle))]
     [GlyphSupportsSocket(typeof(CharacterInfo), typeof(bool))]
     public class GlyphFontGetCharacterInfo : GlyphOp

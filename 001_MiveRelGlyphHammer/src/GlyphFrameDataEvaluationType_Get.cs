@@ -9,7 +9,7 @@ namespace MiveRel.GlyphHammer {
     /// </summary>
     [GlyphSupportsPlug(new Type[]{typeof(FrameData)})]
     [GlyphSupportsSocket(new Type[]{typeof(FrameData.EvaluationType)})]
-    [GlyphNodeAttribute("FrameData/EvaluationType", 100, 100, 0, (int)GlyphNode.Category.Physics, (int)GlyphNode.CategoryColor.Physics, (int)GlyphNode.IconType.Simulation, 0, false, false, false, true, null, functionSignature="EvaluationType_Get")]
+    [GlyphNodeAttribute("FrameData/EvaluationType", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature="EvaluationType_Get")]
     public class GlyphFrameDataEvaluationType_Get : GlyphNoOp {
         public FrameData _refTarget;
         [GlyphDataSocketAttribute(typeof(FrameData), true, "FrameData", hasPriority=true)]

@@ -9,7 +9,7 @@ namespace MiveRel.GlyphHammer {
     /// </summary>
     [GlyphSupportsPlug(new Type[]{typeof(FrameData)})]
     [GlyphSupportsSocket(new Type[]{typeof(bool)})]
-    [GlyphNodeAttribute("FrameData/TimeHeld", 100, 100, 0, (int)GlyphNode.Category.Physics, (int)GlyphNode.CategoryColor.Physics, (int)GlyphNode.IconType.Simulation, 0, false, false, false, true, null, functionSignature="TimeHeld_Get")]
+    [GlyphNodeAttribute("FrameData/TimeHeld", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature="TimeHeld_Get")]
     public class GlyphFrameDataTimeHeld_Get : GlyphNoOp {
         public FrameData _refTarget;
         [GlyphDataSocketAttribute(typeof(FrameData), true, "FrameData", hasPriority=true)]

@@ -7,9 +7,9 @@ namespace MiveRel.GlyphHammer
     /// Setter node: writes maxForce to the target FrictionJoint2D, then continues the flow through
     /// the base class.
     /// </summary>
-    [GlyphNode("Physics/FrictionJoint2D/MaxForce", width:100, height:100, 
-        toolboxPosX:0, toolboxPosY:8, toolboxSizeX:0, toolboxSizeY:20, toolboxColor:0,
-        hasFnCaching:false, hasFbCaching:false, hasFnMemPooling:false, hasFbMemPooling:true, hideGlyphNode:null, functionSignature = "MaxForce_Set")]
+    [GlyphNode("Physics/FrictionJoint2D/MaxForce", 100, 100, 
+        0, 8, 0, 20, 0,
+        false, false, false, true, null, functionSignature = "MaxForce_Set")]
     [GlyphSupportsPlug(typeof(FrictionJoint2D), typeof(float))]
     public class GlyphFrictionJoint2DMaxForce : GlyphOp 
     {
@@ -20,10 +20,10 @@ namespace MiveRel.GlyphHammer
         /// </summary>
         public Single local_maxForce;
 
-        [GlyphDataSocket(typeof(FrictionJoint2D), isArray = true, name = "FrictionJoint2D", hasPriority = true)]
+        [GlyphDataSocket(typeof(FrictionJoint2D), true, "FrictionJoint2D", hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
 
-        [GlyphDataSocket(typeof(Single), isArray = true, name = "maxForce", linkedLocalParameterName = "local_maxForce")]
+        [GlyphDataSocket(typeof(Single), true, "maxForce", "local_maxForce")]
         public GlyphDataSocket maxForceSocket;
 
 

@@ -6,18 +6,18 @@ namespace MiveRel.GlyphHammer
     /// Read-only node: maxForce is pulled on demand through the plug, with no execution step of its
     /// own.
     /// </summary>
-    [GlyphNode("Physics/FrictionJoint2D/MaxForce", width:100, height:100, 
-        toolboxPosX:0, toolboxPosY:8, toolboxSizeX:0, toolboxSizeY:20, toolboxColor:0,
-        hasFnCaching:false, hasFbCaching:false, hasFnMemPooling:false, hasFbMemPooling:true, hideGlyphNode:null, functionSignature = "MaxForce_Get")]
+    [GlyphNode("Physics/FrictionJoint2D/MaxForce", 100, 100, 
+        0, 8, 0, 20, 0,
+        false, false, false, true, null, functionSignature = "MaxForce_Get")]
     [GlyphSupportsPlug(typeof(FrictionJoint2D))]
     [GlyphSupportsSocket(typeof(float))]
     public class GlyphFrictionJoint2DMaxForce_Get : GlyphNoOp 
     {
         public FrictionJoint2D _refTarget;
-        [GlyphDataPlug(typeof(float), "maxForce_GetData", isArray = true, name = "maxForce")]
+        [GlyphDataPlug(typeof(float), "maxForce_GetData", true, "maxForce")]
         public GlyphDataPlug maxForcePlug;
 
-        [GlyphDataSocket(typeof(FrictionJoint2D), isArray = true, name = "FrictionJoint2D", hasPriority = true)]
+        [GlyphDataSocket(typeof(FrictionJoint2D), true, "FrictionJoint2D", hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
 
 

@@ -7,9 +7,9 @@ namespace MiveRel.GlyphHammer
     /// Setter node: writes maxTorque to the target FrictionJoint2D, then continues the flow through
     /// the base class.
     /// </summary>
-    [GlyphNode("Physics/FrictionJoint2D/MaxTorque", width:100, height:100, 
-        toolboxPosX:0, toolboxPosY:8, toolboxSizeX:0, toolboxSizeY:20, toolboxColor:0,
-        hasFnCaching:false, hasFbCaching:false, hasFnMemPooling:false, hasFbMemPooling:true, hideGlyphNode:null, functionSignature = "MaxTorque_Set")]
+    [GlyphNode("Physics/FrictionJoint2D/MaxTorque", 100, 100, 
+        0, 8, 0, 20, 0,
+        false, false, false, true, null, functionSignature = "MaxTorque_Set")]
     [GlyphSupportsPlug(typeof(FrictionJoint2D), typeof(float))]
     public class GlyphFrictionJoint2DMaxTorque : GlyphOp 
     {
@@ -20,10 +20,10 @@ namespace MiveRel.GlyphHammer
         /// </summary>
         public Single local_maxTorque;
 
-        [GlyphDataSocket(typeof(FrictionJoint2D), isArray = true, name = "FrictionJoint2D", hasPriority = true)]
+        [GlyphDataSocket(typeof(FrictionJoint2D), true, "FrictionJoint2D", hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
 
-        [GlyphDataSocket(typeof(Single), isArray = true, name = "maxTorque", linkedLocalParameterName = "local_maxTorque")]
+        [GlyphDataSocket(typeof(Single), true, "maxTorque", "local_maxTorque")]
         public GlyphDataSocket maxTorqueSocket;
 
 

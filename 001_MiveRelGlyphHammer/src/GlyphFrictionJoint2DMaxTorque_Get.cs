@@ -6,18 +6,18 @@ namespace MiveRel.GlyphHammer
     /// Read-only node: maxTorque is pulled on demand through the plug, with no execution step of
     /// its own.
     /// </summary>
-    [GlyphNode("Physics/FrictionJoint2D/MaxTorque", width:100, height:100, 
-        toolboxPosX:0, toolboxPosY:8, toolboxSizeX:0, toolboxSizeY:20, toolboxColor:0,
-        hasFnCaching:false, hasFbCaching:false, hasFnMemPooling:false, hasFbMemPooling:true, hideGlyphNode:null, functionSignature = "MaxTorque_Get")]
+    [GlyphNode("Physics/FrictionJoint2D/MaxTorque", 100, 100, 
+        0, 8, 0, 20, 0,
+        false, false, false, true, null, functionSignature = "MaxTorque_Get")]
     [GlyphSupportsPlug(typeof(FrictionJoint2D))]
     [GlyphSupportsSocket(typeof(float))]
     public class GlyphFrictionJoint2DMaxTorque_Get : GlyphNoOp 
     {
         public FrictionJoint2D _refTarget;
-        [GlyphDataPlug(typeof(float), "maxTorque_GetData", isArray = true, name = "maxTorque")]
+        [GlyphDataPlug(typeof(float), "maxTorque_GetData", true, "maxTorque")]
         public GlyphDataPlug maxTorquePlug;
 
-        [GlyphDataSocket(typeof(FrictionJoint2D), isArray = true, name = "FrictionJoint2D", hasPriority = true)]
+        [GlyphDataSocket(typeof(FrictionJoint2D), true, "FrictionJoint2D", hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
 
 

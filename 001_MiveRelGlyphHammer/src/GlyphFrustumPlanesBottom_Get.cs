@@ -8,7 +8,7 @@ namespace MiveRel.GlyphHammer {
     /// </summary>
     [GlyphSupportsPlug(new Type[]{typeof(FrustumPlanes)})]
     [GlyphSupportsSocket(new Type[]{typeof(float)})]
-    [GlyphNodeAttribute("FrustumPlanes/Bottom", 100, 100, 0, (int)GlyphNode.Category.Physics, (int)GlyphNode.CategoryColor.Physics, (int)GlyphNode.IconType.Simulation, 0, false, false, false, true, null, functionSignature="Bottom_Get")]
+    [GlyphNodeAttribute("FrustumPlanes/Bottom", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature="Bottom_Get")]
     public class GlyphFrustumPlanesBottom_Get : GlyphNoOp {
         public FrustumPlanes _refTarget;
         [GlyphDataSocketAttribute(typeof(FrustumPlanes), true, "FrustumPlanes", hasPriority=true)]

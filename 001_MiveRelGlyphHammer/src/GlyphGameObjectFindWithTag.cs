@@ -22,7 +22,7 @@ namespace MiveRel.GlyphHammer {
     //---------------------------------------------------------
     public string local_tag;
 
-    [GlyphDataSocket(typeof(string), _internalName = "local_tag", _hasNullValue = false, _socketLabel = "tag", _isDefaultHideSocket = true, lockSocketType = true)]
+    [GlyphDataSocket(typeof(string), dataFieldName: "local_tag", label: "tag")]
     public GlyphDataSocket tagSocket;
 
 
@@ -30,7 +30,7 @@ namespace MiveRel.GlyphHammer {
     //---------------------------------------------------------
     public GameObject retValue;
 
-    [GlyphDataPlug(typeof(GameObject), "ResultGetData", _plugLabel = "GameObject", _plugIsList=false, _hasPriority = false)]
+    [GlyphDataPlug(typeof(GameObject), "ResultGetData", label: "GameObject", arrayConnector: false, hasPriority: false)]
     public GlyphDataPlug result;
 
 

@@ -22,7 +22,7 @@ namespace MiveRel.GlyphHammer {
     //---------------------------------------------------------
     public GameObject _refTarget;
 
-    [GlyphDataSocket(typeof(GameObject), _label = "GameObject", _hasNullValue = false, _isInstancePlug = true, _hasPriority = true, _isDefaultHideSocket = true, lockSocketType = true)]
+    [GlyphDataSocket(typeof(GameObject), label: "GameObject", hasPriority: true)]
     public GlyphDataSocket _refTargetSocket;
 
 
@@ -30,7 +30,7 @@ namespace MiveRel.GlyphHammer {
     //---------------------------------------------------------
     public string local_type;
 
-    [GlyphDataSocket(typeof(string), _internalName = "local_type", _hasNullValue = false, _socketLabel = "type", _isDefaultHideSocket = true, lockSocketType = true)]
+    [GlyphDataSocket(typeof(string), dataFieldName: "local_type", label: "type")]
     public GlyphDataSocket typeSocket;
 
 
@@ -38,7 +38,7 @@ namespace MiveRel.GlyphHammer {
     //---------------------------------------------------------
     public Component retValue;
 
-    [GlyphDataPlug(typeof(Component), "ResultGetData", _plugLabel = "Component", _plugIsList=false, _hasPriority = false)]
+    [GlyphDataPlug(typeof(Component), "ResultGetData", label: "Component", arrayConnector: false, hasPriority: false)]
     public GlyphDataPlug result;
 
 

@@ -22,13 +22,13 @@ namespace MiveRel.GlyphHammer {
     //---------------------------------------------------------
     public GameObject _refTarget;
 
-    [GlyphDataSocket(typeof(GameObject), _label = "GameObject", _hasNullValue = false, _isInstancePlug = true, _hasPriority = true, _isDefaultHideSocket = true, lockSocketType = true)]
+    [GlyphDataSocket(typeof(GameObject), label: "GameObject", hasPriority: true)]
     public GlyphDataSocket _refTargetSocket;
 
 
     // Script Socket Value
     //---------------------------------------------------------
-    [GlyphDataPlug(typeof(bool), "isStatic_GetData", _plugLabel = "isStatic", _plugIsList=false, _hasPriority = false)]
+    [GlyphDataPlug(typeof(bool), "isStatic_GetData", label: "isStatic", arrayConnector: false, hasPriority: false)]
     public GlyphDataPlug isStaticPlug;
 
     // Evaluated on demand each time the plug is read, so the value reflects the object's current

@@ -20,7 +20,7 @@ namespace MiveRel.GlyphHammer {
     //---------------------------------------------------------
     public GameObject _refTarget;
 
-    [GlyphDataSocket(typeof(GameObject), _label = "GameObject", _hasNullValue = false, _isInstancePlug = true, _hasPriority = true, _isDefaultHideSocket = true, lockSocketType = true)]
+    [GlyphDataSocket(typeof(GameObject), label: "GameObject", hasPriority: true)]
     public GlyphDataSocket _refTargetSocket;
 
 
@@ -28,7 +28,7 @@ namespace MiveRel.GlyphHammer {
     //---------------------------------------------------------
     public int local_layer;
 
-    [GlyphDataSocket(typeof(int), _internalName = "local_layer", _hasNullValue = false, _socketLabel = "layer", _isDefaultHideSocket = true, lockSocketType = true)]
+    [GlyphDataSocket(typeof(int), dataFieldName: "local_layer", label: "layer")]
     public GlyphDataSocket layerSocket;
 
 

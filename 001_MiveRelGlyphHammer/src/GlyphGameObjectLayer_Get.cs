@@ -22,13 +22,13 @@ namespace MiveRel.GlyphHammer {
     //---------------------------------------------------------
     public GameObject _refTarget;
 
-    [GlyphDataSocket(typeof(GameObject), _label = "GameObject", _hasNullValue = false, _isInstancePlug = true, _hasPriority = true, _isDefaultHideSocket = true, lockSocketType = true)]
+    [GlyphDataSocket(typeof(GameObject), label: "GameObject", hasPriority: true)]
     public GlyphDataSocket _refTargetSocket;
 
 
     // Script Socket Value
     //---------------------------------------------------------
-    [GlyphDataPlug(typeof(int), "layer_GetData", _plugLabel = "layer", _plugIsList=false, _hasPriority = false)]
+    [GlyphDataPlug(typeof(int), "layer_GetData", label: "layer", arrayConnector: false, hasPriority: false)]
     public GlyphDataPlug layerPlug;
 
     // Recomputed on each plug read. Nothing is cached between reads.

@@ -22,13 +22,13 @@ namespace MiveRel.GlyphHammer {
     //---------------------------------------------------------
     public GameObject _refTarget;
 
-    [GlyphDataSocket(typeof(GameObject), _label = "GameObject", _hasNullValue = false, _isInstancePlug = true, _hasPriority = true, _isDefaultHideSocket = true, lockSocketType = true)]
+    [GlyphDataSocket(typeof(GameObject), label: "GameObject", hasPriority: true)]
     public GlyphDataSocket _refTargetSocket;
 
 
     // Script Socket Value
     //---------------------------------------------------------
-    [GlyphDataPlug(typeof(Scene), "scene_GetData", _plugLabel = "scene", _plugIsList=false, _hasPriority = false)]
+    [GlyphDataPlug(typeof(Scene), "scene_GetData", label: "scene", arrayConnector: false, hasPriority: false)]
     public GlyphDataPlug scenePlug;
 
     // Each plug read re-fetches the target and its scene. Scene is a struct, so the boxed value is

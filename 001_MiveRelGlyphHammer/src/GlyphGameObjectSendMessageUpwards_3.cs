@@ -20,7 +20,7 @@ namespace MiveRel.GlyphHammer {
     //---------------------------------------------------------
     public GameObject _refTarget;
 
-    [GlyphDataSocket(typeof(GameObject), _label = "GameObject", _hasNullValue = false, _isInstancePlug = true, _hasPriority = true, _isDefaultHideSocket = true, lockSocketType = true)]
+    [GlyphDataSocket(typeof(GameObject), label: "GameObject", hasPriority: true)]
     public GlyphDataSocket _refTargetSocket;
 
 
@@ -28,7 +28,7 @@ namespace MiveRel.GlyphHammer {
     //---------------------------------------------------------
     public string local_methodName;
 
-    [GlyphDataSocket(typeof(string), _internalName = "local_methodName", _hasNullValue = false, _socketLabel = "methodName", _isDefaultHideSocket = true, lockSocketType = true)]
+    [GlyphDataSocket(typeof(string), dataFieldName: "local_methodName", label: "methodName")]
     public GlyphDataSocket methodNameSocket;
 
 
@@ -36,7 +36,7 @@ namespace MiveRel.GlyphHammer {
     //---------------------------------------------------------
     public SendMessageOptions local_options;
 
-    [GlyphDataSocket(typeof(SendMessageOptions), _internalName = "local_options", _hasNullValue = false, _socketLabel = "options", _isDefaultHideSocket = true, lockSocketType = true)]
+    [GlyphDataSocket(typeof(SendMessageOptions), dataFieldName: "local_options", label: "options")]
     public GlyphDataSocket optionsSocket;
 
 

@@ -20,7 +20,7 @@ namespace MiveRel.GlyphHammer {
     //---------------------------------------------------------
     public GameObject _refTarget;
 
-    [GlyphDataSocket(typeof(GameObject), _label = "GameObject", _hasNullValue = false, _isInstancePlug = true, _hasPriority = true, _isDefaultHideSocket = true, lockSocketType = true)]
+    [GlyphDataSocket(typeof(GameObject), label: "GameObject", hasPriority: true)]
     public GlyphDataSocket _refTargetSocket;
 
 
@@ -28,7 +28,7 @@ namespace MiveRel.GlyphHammer {
     //---------------------------------------------------------
     public bool local_value;
 
-    [GlyphDataSocket(typeof(bool), _internalName = "local_value", _hasNullValue = false, _socketLabel = "value", _isDefaultHideSocket = true, lockSocketType = true)]
+    [GlyphDataSocket(typeof(bool), dataFieldName: "local_value", label: "value")]
     public GlyphDataSocket valueSocket;
 
 

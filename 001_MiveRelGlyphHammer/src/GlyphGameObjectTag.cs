@@ -20,7 +20,7 @@ namespace MiveRel.GlyphHammer {
     //---------------------------------------------------------
     public GameObject _refTarget;
 
-    [GlyphDataSocket(typeof(GameObject), _label = "GameObject", _hasNullValue = false, _isInstancePlug = true, _hasPriority = true, _isDefaultHideSocket = true, lockSocketType = true)]
+    [GlyphDataSocket(typeof(GameObject), label: "GameObject", hasPriority: true)]
     public GlyphDataSocket _refTargetSocket;
 
 
@@ -28,7 +28,7 @@ namespace MiveRel.GlyphHammer {
     //---------------------------------------------------------
     public string local_tag;
 
-    [GlyphDataSocket(typeof(string), _internalName = "local_tag", _hasNullValue = false, _socketLabel = "tag", _isDefaultHideSocket = true, lockSocketType = true)]
+    [GlyphDataSocket(typeof(string), dataFieldName: "local_tag", label: "tag")]
     public GlyphDataSocket tagSocket;
 
 

@@ -21,13 +21,13 @@ namespace MiveRel.GlyphHammer {
     //---------------------------------------------------------
     public GameObject _refTarget;
 
-    [GlyphDataSocket(typeof(GameObject), _label = "GameObject", _hasNullValue = false, _isInstancePlug = true, _hasPriority = true, _isDefaultHideSocket = true, lockSocketType = true)]
+    [GlyphDataSocket(typeof(GameObject), label: "GameObject", hasPriority: true)]
     public GlyphDataSocket _refTargetSocket;
 
 
     // Script Socket Value
     //---------------------------------------------------------
-    [GlyphDataPlug(typeof(string), "tag_GetData", _plugLabel = "tag", _plugIsList=false, _hasPriority = false)]
+    [GlyphDataPlug(typeof(string), "tag_GetData", label: "tag", arrayConnector: false, hasPriority: false)]
     public GlyphDataPlug tagPlug;
 
     // Re-evaluated on every plug read, so it tracks tag changes made by other nodes.

@@ -27,49 +27,49 @@ namespace MiveRel.GlyphHammer
 		// Stored value for each input. It keeps the last value read or the serialized one and is
 		// used whenever its socket is not active.
 		public  UnityEngine.Rect local_screenRect;
-		[GlyphDataSocketAttribute(typeof(UnityEngine.Rect), true, "screenRect", null, false, true, graphCall : false )]
+		[GlyphDataSocketAttribute(typeof(UnityEngine.Rect), true, "screenRect", null, false, true, false )]
 		public GlyphDataSocket screenRectSocket;
 		
 		public  UnityEngine.Texture local_texture;
-		[GlyphDataSocketAttribute(typeof(UnityEngine.Texture), true, "texture", null, false, true, graphCall : false )]
+		[GlyphDataSocketAttribute(typeof(UnityEngine.Texture), true, "texture", null, false, true, false )]
 		public GlyphDataSocket textureSocket;
 		
 		public  UnityEngine.Rect local_sourceRect;
-		[GlyphDataSocketAttribute(typeof(UnityEngine.Rect), true, "sourceRect", null, false, true, graphCall : false )]
+		[GlyphDataSocketAttribute(typeof(UnityEngine.Rect), true, "sourceRect", null, false, true, false )]
 		public GlyphDataSocket sourceRectSocket;
 		
 		public  int local_leftBorder;
 		// This and the other value-type sockets name their backing field. Reference and Rect
 		// sockets pass null, so for them only the field default applies.
-		[GlyphDataSocketAttribute(typeof(int), true, "leftBorder", "local_leftBorder", false, true, graphCall : false )]
+		[GlyphDataSocketAttribute(typeof(int), true, "leftBorder", "local_leftBorder", false, true, false )]
 		public GlyphDataSocket leftBorderSocket;
 		
 		public  int local_rightBorder;
-		[GlyphDataSocketAttribute(typeof(int), true, "rightBorder", "local_rightBorder", false, true, graphCall : false )]
+		[GlyphDataSocketAttribute(typeof(int), true, "rightBorder", "local_rightBorder", false, true, false )]
 		public GlyphDataSocket rightBorderSocket;
 		
 		public  int local_topBorder;
-		[GlyphDataSocketAttribute(typeof(int), true, "topBorder", "local_topBorder", false, true, graphCall : false )]
+		[GlyphDataSocketAttribute(typeof(int), true, "topBorder", "local_topBorder", false, true, false )]
 		public GlyphDataSocket topBorderSocket;
 		
 		public  int local_bottomBorder;
-		[GlyphDataSocketAttribute(typeof(int), true, "bottomBorder", "local_bottomBorder", false, true, graphCall : false )]
+		[GlyphDataSocketAttribute(typeof(int), true, "bottomBorder", "local_bottomBorder", false, true, false )]
 		public GlyphDataSocket bottomBorderSocket;
 		
 		// An unset Color is (0,0,0,0). The tooltip names (0.5, 0.5, 0.5, 0.5) as neutral, so a
 		// node never given a colour draws with a zero vertex colour.
 		public  UnityEngine.Color local_color;
-		[GlyphDataSocketAttribute(typeof(UnityEngine.Color), true, "color", "local_color", false, true, graphCall : false )]
+		[GlyphDataSocketAttribute(typeof(UnityEngine.Color), true, "color", "local_color", false, true, false )]
 		public GlyphDataSocket colorSocket;
 		
 		public  UnityEngine.Material local_mat;
-		[GlyphDataSocketAttribute(typeof(UnityEngine.Material), true, "mat", null, false, true, graphCall : false )]
+		[GlyphDataSocketAttribute(typeof(UnityEngine.Material), true, "mat", null, false, true, false )]
 		public GlyphDataSocket matSocket;
 		
 		// An int field defaults to 0, so by default only pass 0 is drawn and not all passes. Set
 		// -1 to draw every pass.
 		public  int local_pass;
-		[GlyphDataSocketAttribute(typeof(int), true, "pass", "local_pass", false, true, graphCall : false )]
+		[GlyphDataSocketAttribute(typeof(int), true, "pass", "local_pass", false, true, false )]
 		public GlyphDataSocket passSocket;
 		
 

@@ -26,20 +26,20 @@ namespace MiveRel.GlyphHammer
 		// Fields keep stored values that are used when a socket is not active, and they persist
 		// between runs.
 		public  UnityEngine.Rect local_screenRect;
-		[GlyphDataSocketAttribute(typeof(UnityEngine.Rect), true, "screenRect", null, false, true, graphCall : false )]
+		[GlyphDataSocketAttribute(typeof(UnityEngine.Rect), true, "screenRect", null, false, true, false )]
 		public GlyphDataSocket screenRectSocket;
 		
 		public  UnityEngine.Texture local_texture;
-		[GlyphDataSocketAttribute(typeof(UnityEngine.Texture), true, "texture", null, false, true, graphCall : false )]
+		[GlyphDataSocketAttribute(typeof(UnityEngine.Texture), true, "texture", null, false, true, false )]
 		public GlyphDataSocket textureSocket;
 		
 		public  UnityEngine.Material local_mat;
-		[GlyphDataSocketAttribute(typeof(UnityEngine.Material), true, "mat", null, false, true, graphCall : false )]
+		[GlyphDataSocketAttribute(typeof(UnityEngine.Material), true, "mat", null, false, true, false )]
 		public GlyphDataSocket matSocket;
 		
 		// Defaults to 0. Only pass 0 is drawn unless -1 is supplied to draw all passes.
 		public  int local_pass;
-		[GlyphDataSocketAttribute(typeof(int), true, "pass", "local_pass", false, true, graphCall : false )]
+		[GlyphDataSocketAttribute(typeof(int), true, "pass", "local_pass", false, true, false )]
 		public GlyphDataSocket passSocket;
 		
 

@@ -25,34 +25,34 @@ namespace MiveRel.GlyphHammer
 	{		
 		// Stored values stand in for inactive sockets and keep the last value that was read.
 		public  UnityEngine.Rect local_screenRect;
-		[GlyphDataSocketAttribute(typeof(UnityEngine.Rect), true, "screenRect", null, false, true, graphCall : false )]
+		[GlyphDataSocketAttribute(typeof(UnityEngine.Rect), true, "screenRect", null, false, true, false )]
 		public GlyphDataSocket screenRectSocket;
 		
 		public  UnityEngine.Texture local_texture;
-		[GlyphDataSocketAttribute(typeof(UnityEngine.Texture), true, "texture", null, false, true, graphCall : false )]
+		[GlyphDataSocketAttribute(typeof(UnityEngine.Texture), true, "texture", null, false, true, false )]
 		public GlyphDataSocket textureSocket;
 		
 		// Borders are counts of pixels that are not scaled. With all four at 0, which is the field
 		// default, the whole texture stretches over screenRect.
 		public  int local_leftBorder;
-		[GlyphDataSocketAttribute(typeof(int), true, "leftBorder", "local_leftBorder", false, true, graphCall : false )]
+		[GlyphDataSocketAttribute(typeof(int), true, "leftBorder", "local_leftBorder", false, true, false )]
 		public GlyphDataSocket leftBorderSocket;
 		
 		public  int local_rightBorder;
-		[GlyphDataSocketAttribute(typeof(int), true, "rightBorder", "local_rightBorder", false, true, graphCall : false )]
+		[GlyphDataSocketAttribute(typeof(int), true, "rightBorder", "local_rightBorder", false, true, false )]
 		public GlyphDataSocket rightBorderSocket;
 		
 		public  int local_topBorder;
-		[GlyphDataSocketAttribute(typeof(int), true, "topBorder", "local_topBorder", false, true, graphCall : false )]
+		[GlyphDataSocketAttribute(typeof(int), true, "topBorder", "local_topBorder", false, true, false )]
 		public GlyphDataSocket topBorderSocket;
 		
 		public  int local_bottomBorder;
-		[GlyphDataSocketAttribute(typeof(int), true, "bottomBorder", "local_bottomBorder", false, true, graphCall : false )]
+		[GlyphDataSocketAttribute(typeof(int), true, "bottomBorder", "local_bottomBorder", false, true, false )]
 		public GlyphDataSocket bottomBorderSocket;
 		
 		// When null, Unity uses its default GUI texture material.
 		public  UnityEngine.Material local_mat;
-		[GlyphDataSocketAttribute(typeof(UnityEngine.Material), true, "mat", null, false, true, graphCall : false )]
+		[GlyphDataSocketAttribute(typeof(UnityEngine.Material), true, "mat", null, false, true, false )]
 		public GlyphDataSocket matSocket;
 		
 

@@ -25,38 +25,38 @@ namespace MiveRel.GlyphHammer
 	{		
 		// Stored values are used whenever their socket is inactive and persist across runs.
 		public  UnityEngine.Rect local_screenRect;
-		[GlyphDataSocketAttribute(typeof(UnityEngine.Rect), true, "screenRect", null, false, true, graphCall : false )]
+		[GlyphDataSocketAttribute(typeof(UnityEngine.Rect), true, "screenRect", null, false, true, false )]
 		public GlyphDataSocket screenRectSocket;
 		
 		public  UnityEngine.Texture local_texture;
-		[GlyphDataSocketAttribute(typeof(UnityEngine.Texture), true, "texture", null, false, true, graphCall : false )]
+		[GlyphDataSocketAttribute(typeof(UnityEngine.Texture), true, "texture", null, false, true, false )]
 		public GlyphDataSocket textureSocket;
 		
 		// Pixel borders are kept unscaled. For example, a 10 px left border on a 200 px wide rect
 		// leaves 10 px fixed and stretches the remaining width.
 		public  int local_leftBorder;
-		[GlyphDataSocketAttribute(typeof(int), true, "leftBorder", "local_leftBorder", false, true, graphCall : false )]
+		[GlyphDataSocketAttribute(typeof(int), true, "leftBorder", "local_leftBorder", false, true, false )]
 		public GlyphDataSocket leftBorderSocket;
 		
 		public  int local_rightBorder;
-		[GlyphDataSocketAttribute(typeof(int), true, "rightBorder", "local_rightBorder", false, true, graphCall : false )]
+		[GlyphDataSocketAttribute(typeof(int), true, "rightBorder", "local_rightBorder", false, true, false )]
 		public GlyphDataSocket rightBorderSocket;
 		
 		public  int local_topBorder;
-		[GlyphDataSocketAttribute(typeof(int), true, "topBorder", "local_topBorder", false, true, graphCall : false )]
+		[GlyphDataSocketAttribute(typeof(int), true, "topBorder", "local_topBorder", false, true, false )]
 		public GlyphDataSocket topBorderSocket;
 		
 		public  int local_bottomBorder;
-		[GlyphDataSocketAttribute(typeof(int), true, "bottomBorder", "local_bottomBorder", false, true, graphCall : false )]
+		[GlyphDataSocketAttribute(typeof(int), true, "bottomBorder", "local_bottomBorder", false, true, false )]
 		public GlyphDataSocket bottomBorderSocket;
 		
 		public  UnityEngine.Material local_mat;
-		[GlyphDataSocketAttribute(typeof(UnityEngine.Material), true, "mat", null, false, true, graphCall : false )]
+		[GlyphDataSocketAttribute(typeof(UnityEngine.Material), true, "mat", null, false, true, false )]
 		public GlyphDataSocket matSocket;
 		
 		// A default of 0 draws only the first pass. -1 draws all passes.
 		public  int local_pass;
-		[GlyphDataSocketAttribute(typeof(int), true, "pass", "local_pass", false, true, graphCall : false )]
+		[GlyphDataSocketAttribute(typeof(int), true, "pass", "local_pass", false, true, false )]
 		public GlyphDataSocket passSocket;
 		
 

@@ -24,40 +24,40 @@ namespace MiveRel.GlyphHammer
 	{		
 		// Stored values stand in for inactive sockets and persist between runs.
 		public  UnityEngine.Rect local_screenRect;
-		[GlyphDataSocketAttribute(typeof(UnityEngine.Rect), true, "screenRect", null, false, true, graphCall : false )]
+		[GlyphDataSocketAttribute(typeof(UnityEngine.Rect), true, "screenRect", null, false, true, false )]
 		public GlyphDataSocket screenRectSocket;
 		
 		public  UnityEngine.Texture local_texture;
-		[GlyphDataSocketAttribute(typeof(UnityEngine.Texture), true, "texture", null, false, true, graphCall : false )]
+		[GlyphDataSocketAttribute(typeof(UnityEngine.Texture), true, "texture", null, false, true, false )]
 		public GlyphDataSocket textureSocket;
 		
 		// sourceRect is normalized with its origin at the bottom left. An unset Rect is (0,0,0,0),
 		// which samples an empty region, so connect or set it, for example to (0,0,1,1) to use the
 		// full texture.
 		public  UnityEngine.Rect local_sourceRect;
-		[GlyphDataSocketAttribute(typeof(UnityEngine.Rect), true, "sourceRect", null, false, true, graphCall : false )]
+		[GlyphDataSocketAttribute(typeof(UnityEngine.Rect), true, "sourceRect", null, false, true, false )]
 		public GlyphDataSocket sourceRectSocket;
 		
 		// Border pixels stay unscaled while the middle of the texture stretches. A default of 0
 		// means no border.
 		public  int local_leftBorder;
-		[GlyphDataSocketAttribute(typeof(int), true, "leftBorder", "local_leftBorder", false, true, graphCall : false )]
+		[GlyphDataSocketAttribute(typeof(int), true, "leftBorder", "local_leftBorder", false, true, false )]
 		public GlyphDataSocket leftBorderSocket;
 		
 		public  int local_rightBorder;
-		[GlyphDataSocketAttribute(typeof(int), true, "rightBorder", "local_rightBorder", false, true, graphCall : false )]
+		[GlyphDataSocketAttribute(typeof(int), true, "rightBorder", "local_rightBorder", false, true, false )]
 		public GlyphDataSocket rightBorderSocket;
 		
 		public  int local_topBorder;
-		[GlyphDataSocketAttribute(typeof(int), true, "topBorder", "local_topBorder", false, true, graphCall : false )]
+		[GlyphDataSocketAttribute(typeof(int), true, "topBorder", "local_topBorder", false, true, false )]
 		public GlyphDataSocket topBorderSocket;
 		
 		public  int local_bottomBorder;
-		[GlyphDataSocketAttribute(typeof(int), true, "bottomBorder", "local_bottomBorder", false, true, graphCall : false )]
+		[GlyphDataSocketAttribute(typeof(int), true, "bottomBorder", "local_bottomBorder", false, true, false )]
 		public GlyphDataSocket bottomBorderSocket;
 		
 		public  UnityEngine.Material local_mat;
-		[GlyphDataSocketAttribute(typeof(UnityEngine.Material), true, "mat", null, false, true, graphCall : false )]
+		[GlyphDataSocketAttribute(typeof(UnityEngine.Material), true, "mat", null, false, true, false )]
 		public GlyphDataSocket matSocket;
 		
 

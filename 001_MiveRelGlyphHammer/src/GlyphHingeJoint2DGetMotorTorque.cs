@@ -7,9 +7,9 @@ namespace MiveRel.GlyphHammer
     /// Method-call node: unlike the getters, it computes during execution and caches the result for
     /// the Single plug.
     /// </summary>
-    [GlyphNode("Physics/HingeJoint2D/GetMotorTorque", width: 100, height: 100,
-        toolboxPosX: 0, toolboxPosY: 8, toolboxSizeX: 0, toolboxSizeY: 20, toolboxColor: 0,
-        hasFnCaching: false, hasFbCaching: false, hasFnMemPooling: false, hasFbMemPooling: true, hideGlyphNode: null, functionSignature = "GetMotorTorque (timeStep)")]
+    [GlyphNode("Physics/HingeJoint2D/GetMotorTorque", 100, 100,
+        0, 8, 0, 20, 0,
+        false, false, false, true, null, functionSignature = "GetMotorTorque (timeStep)")]
     [GlyphSupportsPlug(typeof(HingeJoint2D), typeof(float))]
     [GlyphSupportsSocket(typeof(float))]
     public class GlyphHingeJoint2DGetMotorTorque : GlyphOp
@@ -20,17 +20,17 @@ namespace MiveRel.GlyphHammer
         /// </summary>
         public Single local_timeStep;
 
-        [GlyphDataSocket(typeof(HingeJoint2D), isArray = true, name = "HingeJoint2D", hasPriority = true)]
+        [GlyphDataSocket(typeof(HingeJoint2D), true, "HingeJoint2D", hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
 
-        [GlyphDataSocket(typeof(Single), isArray = true, name = "timeStep", linkedLocalParameterName = "local_timeStep")]
+        [GlyphDataSocket(typeof(Single), true, "timeStep", "local_timeStep")]
         public GlyphDataSocket timeStepSocket;
 
         /// <summary>
         /// Holds the last computed torque; it is only refreshed when Execute runs.
         /// </summary>
         public Single retValue;
-        [GlyphDataPlug(typeof(Single), "ResultGetData", isArray = true, name = "Single")]
+        [GlyphDataPlug(typeof(Single), "ResultGetData", true, "Single")]
         public GlyphDataPlug result;
 
 

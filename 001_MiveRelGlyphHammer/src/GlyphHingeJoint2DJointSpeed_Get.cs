@@ -5,18 +5,18 @@ namespace MiveRel.GlyphHammer
     /// <summary>
     /// Read-only node: the current hinge speed is read fresh on every pull.
     /// </summary>
-    [GlyphNode("Physics/HingeJoint2D/JointSpeed", width:100, height:100, 
-        toolboxPosX:0, toolboxPosY:8, toolboxSizeX:0, toolboxSizeY:20, toolboxColor:0,
-        hasFnCaching:false, hasFbCaching:false, hasFnMemPooling:false, hasFbMemPooling:true, hideGlyphNode:null, functionSignature = "JointSpeed_Get")]
+    [GlyphNode("Physics/HingeJoint2D/JointSpeed", 100, 100, 
+        0, 8, 0, 20, 0,
+        false, false, false, true, null, functionSignature = "JointSpeed_Get")]
     [GlyphSupportsPlug(typeof(HingeJoint2D))]
     [GlyphSupportsSocket(typeof(float))]
     public class GlyphHingeJoint2DJointSpeed_Get : GlyphNoOp 
     {
         public HingeJoint2D _refTarget;
-        [GlyphDataPlug(typeof(float), "jointSpeed_GetData", isArray = true, name = "jointSpeed")]
+        [GlyphDataPlug(typeof(float), "jointSpeed_GetData", true, "jointSpeed")]
         public GlyphDataPlug jointSpeedPlug;
 
-        [GlyphDataSocket(typeof(HingeJoint2D), isArray = true, name = "HingeJoint2D", hasPriority = true)]
+        [GlyphDataSocket(typeof(HingeJoint2D), true, "HingeJoint2D", hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
 
 

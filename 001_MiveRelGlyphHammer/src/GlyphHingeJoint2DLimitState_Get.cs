@@ -5,18 +5,18 @@ namespace MiveRel.GlyphHammer
     /// <summary>
     /// Read-only node: the limit state is an enum, read fresh on every pull.
     /// </summary>
-    [GlyphNode("Physics/HingeJoint2D/LimitState", width:100, height:100, 
-        toolboxPosX:0, toolboxPosY:8, toolboxSizeX:0, toolboxSizeY:20, toolboxColor:0,
-        hasFnCaching:false, hasFbCaching:false, hasFnMemPooling:false, hasFbMemPooling:true, hideGlyphNode:null, functionSignature = "LimitState_Get")]
+    [GlyphNode("Physics/HingeJoint2D/LimitState", 100, 100, 
+        0, 8, 0, 20, 0,
+        false, false, false, true, null, functionSignature = "LimitState_Get")]
     [GlyphSupportsPlug(typeof(HingeJoint2D))]
     [GlyphSupportsSocket(typeof(JointLimitState2D))]
     public class GlyphHingeJoint2DLimitState_Get : GlyphNoOp 
     {
         public HingeJoint2D _refTarget;
-        [GlyphDataPlug(typeof(JointLimitState2D), "limitState_GetData", isArray = true, name = "limitState")]
+        [GlyphDataPlug(typeof(JointLimitState2D), "limitState_GetData", true, "limitState")]
         public GlyphDataPlug limitStatePlug;
 
-        [GlyphDataSocket(typeof(HingeJoint2D), isArray = true, name = "HingeJoint2D", hasPriority = true)]
+        [GlyphDataSocket(typeof(HingeJoint2D), true, "HingeJoint2D", hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
 
 

@@ -6,9 +6,9 @@ namespace MiveRel.GlyphHammer
     /// Setter node: replaces the whole limits struct on the target hinge, then continues the flow
     /// through the base class.
     /// </summary>
-    [GlyphNode("Physics/HingeJoint2D/Limits", width:100, height:100, 
-        toolboxPosX:0, toolboxPosY:8, toolboxSizeX:0, toolboxSizeY:20, toolboxColor:0,
-        hasFnCaching:false, hasFbCaching:false, hasFnMemPooling:false, hasFbMemPooling:true, hideGlyphNode:null, functionSignature = "Limits_Set")]
+    [GlyphNode("Physics/HingeJoint2D/Limits", 100, 100, 
+        0, 8, 0, 20, 0,
+        false, false, false, true, null, functionSignature = "Limits_Set")]
     [GlyphSupportsPlug(typeof(HingeJoint2D), typeof(JointAngleLimits2D))]
     public class GlyphHingeJoint2DLimits : GlyphOp 
     {
@@ -18,13 +18,13 @@ namespace MiveRel.GlyphHammer
         /// </summary>
         public JointAngleLimits2D local_limits;
 
-        [GlyphDataSocket(typeof(HingeJoint2D), isArray = true, name = "HingeJoint2D", hasPriority = true)]
+        [GlyphDataSocket(typeof(HingeJoint2D), true, "HingeJoint2D", hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
 
         /// <summary>
         /// Unlike the scalar setters, this socket has no linkedLocalParameterName.
         /// </summary>
-        [GlyphDataSocket(typeof(JointAngleLimits2D), isArray = true, name = "limits")]
+        [GlyphDataSocket(typeof(JointAngleLimits2D), true, "limits")]
         public GlyphDataSocket limitsSocket;
 
 

@@ -6,18 +6,18 @@ namespace MiveRel.GlyphHammer
     /// Read-only node: the whole limits struct is returned; this node does not split it into min
     /// and max.
     /// </summary>
-    [GlyphNode("Physics/HingeJoint2D/Limits", width:100, height:100, 
-        toolboxPosX:0, toolboxPosY:8, toolboxSizeX:0, toolboxSizeY:20, toolboxColor:0,
-        hasFnCaching:false, hasFbCaching:false, hasFnMemPooling:false, hasFbMemPooling:true, hideGlyphNode:null, functionSignature = "Limits_Get")]
+    [GlyphNode("Physics/HingeJoint2D/Limits", 100, 100, 
+        0, 8, 0, 20, 0,
+        false, false, false, true, null, functionSignature = "Limits_Get")]
     [GlyphSupportsPlug(typeof(HingeJoint2D))]
     [GlyphSupportsSocket(typeof(JointAngleLimits2D))]
     public class GlyphHingeJoint2DLimits_Get : GlyphNoOp 
     {
         public HingeJoint2D _refTarget;
-        [GlyphDataPlug(typeof(JointAngleLimits2D), "limits_GetData", isArray = true, name = "limits")]
+        [GlyphDataPlug(typeof(JointAngleLimits2D), "limits_GetData", true, "limits")]
         public GlyphDataPlug limitsPlug;
 
-        [GlyphDataSocket(typeof(HingeJoint2D), isArray = true, name = "HingeJoint2D", hasPriority = true)]
+        [GlyphDataSocket(typeof(HingeJoint2D), true, "HingeJoint2D", hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
 
 

@@ -6,9 +6,9 @@ namespace MiveRel.GlyphHammer
     /// Setter node: replaces the whole motor struct on the target hinge, then continues the flow
     /// through the base class.
     /// </summary>
-    [GlyphNode("Physics/HingeJoint2D/Motor", width:100, height:100, 
-        toolboxPosX:0, toolboxPosY:8, toolboxSizeX:0, toolboxSizeY:20, toolboxColor:0,
-        hasFnCaching:false, hasFbCaching:false, hasFnMemPooling:false, hasFbMemPooling:true, hideGlyphNode:null, functionSignature = "Motor_Set")]
+    [GlyphNode("Physics/HingeJoint2D/Motor", 100, 100, 
+        0, 8, 0, 20, 0,
+        false, false, false, true, null, functionSignature = "Motor_Set")]
     [GlyphSupportsPlug(typeof(HingeJoint2D), typeof(JointMotor2D))]
     public class GlyphHingeJoint2DMotor : GlyphOp 
     {
@@ -18,13 +18,13 @@ namespace MiveRel.GlyphHammer
         /// </summary>
         public JointMotor2D local_motor;
 
-        [GlyphDataSocket(typeof(HingeJoint2D), isArray = true, name = "HingeJoint2D", hasPriority = true)]
+        [GlyphDataSocket(typeof(HingeJoint2D), true, "HingeJoint2D", hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
 
         /// <summary>
         /// This socket has no linkedLocalParameterName, unlike the scalar setters.
         /// </summary>
-        [GlyphDataSocket(typeof(JointMotor2D), isArray = true, name = "motor")]
+        [GlyphDataSocket(typeof(JointMotor2D), true, "motor")]
         public GlyphDataSocket motorSocket;
 
 

@@ -5,18 +5,18 @@ namespace MiveRel.GlyphHammer
     /// <summary>
     /// Read-only node: the whole motor struct is returned.
     /// </summary>
-    [GlyphNode("Physics/HingeJoint2D/Motor", width:100, height:100, 
-        toolboxPosX:0, toolboxPosY:8, toolboxSizeX:0, toolboxSizeY:20, toolboxColor:0,
-        hasFnCaching:false, hasFbCaching:false, hasFnMemPooling:false, hasFbMemPooling:true, hideGlyphNode:null, functionSignature = "Motor_Get")]
+    [GlyphNode("Physics/HingeJoint2D/Motor", 100, 100, 
+        0, 8, 0, 20, 0,
+        false, false, false, true, null, functionSignature = "Motor_Get")]
     [GlyphSupportsPlug(typeof(HingeJoint2D))]
     [GlyphSupportsSocket(typeof(JointMotor2D))]
     public class GlyphHingeJoint2DMotor_Get : GlyphNoOp 
     {
         public HingeJoint2D _refTarget;
-        [GlyphDataPlug(typeof(JointMotor2D), "motor_GetData", isArray = true, name = "motor")]
+        [GlyphDataPlug(typeof(JointMotor2D), "motor_GetData", true, "motor")]
         public GlyphDataPlug motorPlug;
 
-        [GlyphDataSocket(typeof(HingeJoint2D), isArray = true, name = "HingeJoint2D", hasPriority = true)]
+        [GlyphDataSocket(typeof(HingeJoint2D), true, "HingeJoint2D", hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
 
 

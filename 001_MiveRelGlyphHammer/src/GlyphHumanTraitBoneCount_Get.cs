@@ -8,7 +8,7 @@ namespace MiveRel.GlyphHammer
 	/// execution step.
 	/// </summary>
 	[GlyphSupportsSocket(new System.Type[] { typeof(int) })]
-	[GlyphNode("Animation/HumanTrait/BoneCount", functionSignature = "BoneCount_Get", width = 100, funcWidth = 100, socketWidth = 100, socketNameFontSize = 8, settingsLineWidth = 20)]
+	[GlyphNode("Animation/HumanTrait/BoneCount", functionSignature = "BoneCount_Get", width = 100)]
 	public class GlyphHumanTraitBoneCount_Get : GlyphNoOp
 	{
 

@@ -8,7 +8,7 @@ namespace MiveRel.GlyphHammer
 	/// </summary>
 	[GlyphSupportsPlug(new System.Type[] { typeof(int) })]
 	[GlyphSupportsSocket(new System.Type[] { typeof(int) })]
-	[GlyphNode("Animation/HumanTrait/BoneFromMuscle", functionSignature = "BoneFromMuscle (i)", width = 100, funcWidth = 100, socketWidth = 100, socketNameFontSize = 8, settingsLineWidth = 20)]
+	[GlyphNode("Animation/HumanTrait/BoneFromMuscle", functionSignature = "BoneFromMuscle (i)", width = 100)]
 	public class GlyphHumanTraitBoneFromMuscle : GlyphOp
 	{
 		// Holds the inline editor value, which is used whenever the socket has no connection.

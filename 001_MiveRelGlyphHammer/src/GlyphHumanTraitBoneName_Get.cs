@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer
 	/// Node with no inputs whose plug carries the whole array of names rather than a single string.
 	/// </summary>
 	[GlyphSupportsSocket(new System.Type[] { typeof(string) })]
-	[GlyphNode("Animation/HumanTrait/BoneName", functionSignature = "BoneName_Get", width = 100, funcWidth = 100, socketWidth = 100, socketNameFontSize = 8, settingsLineWidth = 20)]
+	[GlyphNode("Animation/HumanTrait/BoneName", functionSignature = "BoneName_Get", width = 100)]
 	public class GlyphHumanTraitBoneName_Get : GlyphNoOp
 	{
 

@@ -8,7 +8,7 @@ namespace MiveRel.GlyphHammer
 	/// </summary>
 	[GlyphSupportsPlug(new System.Type[] { typeof(int) })]
 	[GlyphSupportsSocket(new System.Type[] { typeof(float) })]
-	[GlyphNode("Animation/HumanTrait/GetMuscleDefaultMin", functionSignature = "GetMuscleDefaultMin (i)", width = 100, funcWidth = 100, socketWidth = 100, socketNameFontSize = 8, settingsLineWidth = 20)]
+	[GlyphNode("Animation/HumanTrait/GetMuscleDefaultMin", functionSignature = "GetMuscleDefaultMin (i)", width = 100)]
 	public class GlyphHumanTraitGetMuscleDefaultMin : GlyphOp
 	{
 		// Inline fallback index, used only when nothing is wired into the socket.

@@ -8,7 +8,7 @@ namespace MiveRel.GlyphHammer
 	/// </summary>
 	[GlyphSupportsPlug(new System.Type[] { typeof(int) })]
 	[GlyphSupportsSocket(new System.Type[] { typeof(int) })]
-	[GlyphNode("Animation/HumanTrait/GetParentBone", functionSignature = "GetParentBone (i)", width = 100, funcWidth = 100, socketWidth = 100, socketNameFontSize = 8, settingsLineWidth = 20)]
+	[GlyphNode("Animation/HumanTrait/GetParentBone", functionSignature = "GetParentBone (i)", width = 100)]
 	public class GlyphHumanTraitGetParentBone : GlyphOp
 	{
 		// Inline fallback bone index, used only when the socket is not connected.

@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer
 	/// Node with no inputs that exposes the muscle count as a pull-only data plug.
 	/// </summary>
 	[GlyphSupportsSocket(new System.Type[] { typeof(int) })]
-	[GlyphNode("Animation/HumanTrait/MuscleCount", functionSignature = "MuscleCount_Get", width = 100, funcWidth = 100, socketWidth = 100, socketNameFontSize = 8, settingsLineWidth = 20)]
+	[GlyphNode("Animation/HumanTrait/MuscleCount", functionSignature = "MuscleCount_Get", width = 100)]
 	public class GlyphHumanTraitMuscleCount_Get : GlyphNoOp
 	{
 

@@ -8,7 +8,7 @@ namespace MiveRel.GlyphHammer
 	/// </summary>
 	[GlyphSupportsPlug(new System.Type[] { typeof(int), typeof(int) })]
 	[GlyphSupportsSocket(new System.Type[] { typeof(int) })]
-	[GlyphNode("Animation/HumanTrait/MuscleFromBone", functionSignature = "MuscleFromBone (i, dofIndex)", width = 100, funcWidth = 100, socketWidth = 100, socketNameFontSize = 8, settingsLineWidth = 20)]
+	[GlyphNode("Animation/HumanTrait/MuscleFromBone", functionSignature = "MuscleFromBone (i, dofIndex)", width = 100)]
 	public class GlyphHumanTraitMuscleFromBone : GlyphOp
 	{
 		// Inline bone index, used only when the i socket is not connected.

@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer
 	/// Node with no inputs whose plug carries the full array of muscle names.
 	/// </summary>
 	[GlyphSupportsSocket(new System.Type[] { typeof(string) })]
-	[GlyphNode("Animation/HumanTrait/MuscleName", functionSignature = "MuscleName_Get", width = 100, funcWidth = 100, socketWidth = 100, socketNameFontSize = 8, settingsLineWidth = 20)]
+	[GlyphNode("Animation/HumanTrait/MuscleName", functionSignature = "MuscleName_Get", width = 100)]
 	public class GlyphHumanTraitMuscleName_Get : GlyphNoOp
 	{
 

@@ -8,7 +8,7 @@ namespace MiveRel.GlyphHammer
 	/// </summary>
 	[GlyphSupportsPlug(new System.Type[] { typeof(int) })]
 	[GlyphSupportsSocket(new System.Type[] { typeof(bool) })]
-	[GlyphNode("Animation/HumanTrait/RequiredBone", functionSignature = "RequiredBone (i)", width = 100, funcWidth = 100, socketWidth = 100, socketNameFontSize = 8, settingsLineWidth = 20)]
+	[GlyphNode("Animation/HumanTrait/RequiredBone", functionSignature = "RequiredBone (i)", width = 100)]
 	public class GlyphHumanTraitRequiredBone : GlyphOp
 	{
 		// Inline fallback bone index, used only when the socket is not connected.

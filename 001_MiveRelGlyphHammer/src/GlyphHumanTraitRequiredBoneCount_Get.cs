@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer
 	/// Node with no inputs that exposes the number of required bone types as a pull-only plug.
 	/// </summary>
 	[GlyphSupportsSocket(new System.Type[] { typeof(int) })]
-	[GlyphNode("Animation/HumanTrait/RequiredBoneCount", functionSignature = "RequiredBoneCount_Get", width = 100, funcWidth = 100, socketWidth = 100, socketNameFontSize = 8, settingsLineWidth = 20)]
+	[GlyphNode("Animation/HumanTrait/RequiredBoneCount", functionSignature = "RequiredBoneCount_Get", width = 100)]
 	public class GlyphHumanTraitRequiredBoneCount_Get : GlyphNoOp
 	{
 

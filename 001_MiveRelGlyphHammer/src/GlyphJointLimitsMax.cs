@@ -15,7 +15,7 @@ namespace MiveRel.GlyphHammer
 		public GlyphDataSocket _refTargetSocket;
 		
 		public float local_max;
-		[GlyphDataSocket(typeof(float), true, label: "max", variable: "local_max")]
+		[GlyphDataSocket(typeof(float), true, label: "max", dataFieldName: "local_max")]
 		public GlyphDataSocket maxSocket;
 		
 		// Throws when no JointLimits is supplied. With no max input, local_max keeps its previous

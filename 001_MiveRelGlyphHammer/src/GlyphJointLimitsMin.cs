@@ -15,7 +15,7 @@ namespace MiveRel.GlyphHammer
 		public GlyphDataSocket _refTargetSocket;
 		
 		public float local_min;
-		[GlyphDataSocket(typeof(float), true, label: "min", variable: "local_min")]
+		[GlyphDataSocket(typeof(float), true, label: "min", dataFieldName: "local_min")]
 		public GlyphDataSocket minSocket;
 		
 		// The target is checked before the value is read. A missing JointLimits throws before

@@ -14,7 +14,7 @@ namespace MiveRel.GlyphHammer
 		[GlyphDataSocket(typeof(JointLimits), true, label: "JointLimits", hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
 		
-		[GlyphDataPlug(typeof(float), label: "min", method: "min_GetData")]
+		[GlyphDataPlug(typeof(float), label: "min", getDataName: "min_GetData")]
 		public GlyphDataPlug minPlug;
 		// Throws when the JointLimits socket is inactive, so the plug never returns a default
 		// value.

@@ -15,7 +15,7 @@ namespace MiveRel.GlyphHammer
 		public GlyphDataSocket _refTargetSocket;
 		
 		public float local_force;
-		[GlyphDataSocket(typeof(float), true, label: "force", variable: "local_force")]
+		[GlyphDataSocket(typeof(float), true, label: "force", dataFieldName: "local_force")]
 		public GlyphDataSocket forceSocket;
 		
 		// Without a JointMotor input this throws before the force is read or assigned.

@@ -14,7 +14,7 @@ namespace MiveRel.GlyphHammer
 		[GlyphDataSocket(typeof(JointMotor), true, label: "JointMotor", hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
 		
-		[GlyphDataPlug(typeof(float), label: "force", method: "force_GetData")]
+		[GlyphDataPlug(typeof(float), label: "force", getDataName: "force_GetData")]
 		public GlyphDataPlug forcePlug;
 		// Throws on an inactive JointMotor socket instead of returning a default force.
 		public object force_GetData() {

@@ -15,7 +15,7 @@ namespace MiveRel.GlyphHammer
 		public GlyphDataSocket _refTargetSocket;
 		
 		public bool local_freeSpin;
-		[GlyphDataSocket(typeof(bool), true, label: "freeSpin", variable: "local_freeSpin")]
+		[GlyphDataSocket(typeof(bool), true, label: "freeSpin", dataFieldName: "local_freeSpin")]
 		public GlyphDataSocket freeSpinSocket;
 		
 		// The target is validated first. A skipped freeSpin input does not clear the flag; it

@@ -14,7 +14,7 @@ namespace MiveRel.GlyphHammer
 		[GlyphDataSocket(typeof(JointMotor), true, label: "JointMotor", hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
 		
-		[GlyphDataPlug(typeof(bool), label: "freeSpin", method: "freeSpin_GetData")]
+		[GlyphDataPlug(typeof(bool), label: "freeSpin", getDataName: "freeSpin_GetData")]
 		public GlyphDataPlug freeSpinPlug;
 		// The JointMotor socket must be active, otherwise this throws. The flag is read fresh on
 		// each call.

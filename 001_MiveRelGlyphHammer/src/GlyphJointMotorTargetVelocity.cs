@@ -15,7 +15,7 @@ namespace MiveRel.GlyphHammer
 		public GlyphDataSocket _refTargetSocket;
 		
 		public float local_targetVelocity;
-		[GlyphDataSocket(typeof(float), true, label: "targetVelocity", variable: "local_targetVelocity")]
+		[GlyphDataSocket(typeof(float), true, label: "targetVelocity", dataFieldName: "local_targetVelocity")]
 		public GlyphDataSocket targetVelocitySocket;
 		
 		// Ordering matters: a missing JointMotor throws before any velocity is read. A missing

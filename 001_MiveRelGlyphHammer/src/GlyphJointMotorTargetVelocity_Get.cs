@@ -15,7 +15,7 @@ namespace MiveRel.GlyphHammer
 		[GlyphDataSocket(typeof(JointMotor), true, label: "JointMotor", hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
 		
-		[GlyphDataPlug(typeof(float), label: "targetVelocity", method: "targetVelocity_GetData")]
+		[GlyphDataPlug(typeof(float), label: "targetVelocity", getDataName: "targetVelocity_GetData")]
 		public GlyphDataPlug targetVelocityPlug;
 		// Throws when the JointMotor socket is inactive. No value is returned in that case.
 		public object targetVelocity_GetData() {

@@ -15,7 +15,7 @@ namespace MiveRel.GlyphHammer
 		public GlyphDataSocket _refTargetSocket;
 		
 		public float local_damper;
-		[GlyphDataSocket(typeof(float), true, label: "damper", variable: "local_damper")]
+		[GlyphDataSocket(typeof(float), true, label: "damper", dataFieldName: "local_damper")]
 		public GlyphDataSocket damperSocket;
 		
 		// A missing JointSpring throws first. An absent damper input silently reuses the stored

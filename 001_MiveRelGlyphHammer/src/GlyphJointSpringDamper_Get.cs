@@ -14,7 +14,7 @@ namespace MiveRel.GlyphHammer
 		[GlyphDataSocket(typeof(JointSpring), true, label: "JointSpring", hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
 		
-		[GlyphDataPlug(typeof(float), label: "damper", method: "damper_GetData")]
+		[GlyphDataPlug(typeof(float), label: "damper", getDataName: "damper_GetData")]
 		public GlyphDataPlug damperPlug;
 		// Throws on an inactive JointSpring socket rather than yielding a default damper.
 		public object damper_GetData() {

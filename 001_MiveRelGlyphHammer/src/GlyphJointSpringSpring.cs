@@ -15,7 +15,7 @@ namespace MiveRel.GlyphHammer
 		public GlyphDataSocket _refTargetSocket;
 		
 		public float local_spring;
-		[GlyphDataSocket(typeof(float), true, label: "spring", variable: "local_spring")]
+		[GlyphDataSocket(typeof(float), true, label: "spring", dataFieldName: "local_spring")]
 		public GlyphDataSocket springSocket;
 		
 		// The JointSpring is validated before the value. Only the target's absence throws; the

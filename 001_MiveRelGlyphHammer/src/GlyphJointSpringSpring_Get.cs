@@ -15,7 +15,7 @@ namespace MiveRel.GlyphHammer
 		[GlyphDataSocket(typeof(JointSpring), true, label: "JointSpring", hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
 		
-		[GlyphDataPlug(typeof(float), label: "spring", method: "spring_GetData")]
+		[GlyphDataPlug(typeof(float), label: "spring", getDataName: "spring_GetData")]
 		public GlyphDataPlug springPlug;
 		// Requires an active JointSpring socket, otherwise this throws.
 		public object spring_GetData() {

@@ -15,7 +15,7 @@ namespace MiveRel.GlyphHammer
 		public GlyphDataSocket _refTargetSocket;
 		
 		public float local_targetPosition;
-		[GlyphDataSocket(typeof(float), true, label: "targetPosition", variable: "local_targetPosition")]
+		[GlyphDataSocket(typeof(float), true, label: "targetPosition", dataFieldName: "local_targetPosition")]
 		public GlyphDataSocket targetPositionSocket;
 		
 		// A missing JointSpring throws before any assignment. A missing position input reuses the

@@ -14,7 +14,7 @@ namespace MiveRel.GlyphHammer
 		[GlyphDataSocket(typeof(JointSpring), true, label: "JointSpring", hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
 		
-		[GlyphDataPlug(typeof(float), label: "targetPosition", method: "targetPosition_GetData")]
+		[GlyphDataPlug(typeof(float), label: "targetPosition", getDataName: "targetPosition_GetData")]
 		public GlyphDataPlug targetPositionPlug;
 		// Throws when the JointSpring socket is inactive, so callers never receive a stale or
 		// default position.

@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer
 	/// Execution node that writes positionXYZWeight into the mask taken from its target socket.
 	/// </summary>
 	[GlyphSupportsPlug(new System.Type[] { typeof(MatchTargetWeightMask), typeof(Vector3) })]
-	[GlyphNode("Animation/MatchTargetWeightMask/PositionXYZWeight", functionSignature = "PositionXYZWeight_Set", width = 100, funcWidth = 100, socketWidth = 100, socketNameFontSize = 8, settingsLineWidth = 20)]
+	[GlyphNode("Animation/MatchTargetWeightMask/PositionXYZWeight", functionSignature = "PositionXYZWeight_Set", width = 100)]
 	public class GlyphMatchTargetWeightMaskPositionXYZWeight : GlyphOp
 	{
 		public MatchTargetWeightMask _refTarget;

@@ -9,7 +9,7 @@ namespace MiveRel.GlyphHammer
 	/// </summary>
 	[GlyphSupportsPlug(new System.Type[] { typeof(MatchTargetWeightMask) })]
 	[GlyphSupportsSocket(new System.Type[] { typeof(Vector3) })]
-	[GlyphNode("Animation/MatchTargetWeightMask/PositionXYZWeight", functionSignature = "PositionXYZWeight_Get", width = 100, funcWidth = 100, socketWidth = 100, socketNameFontSize = 8, settingsLineWidth = 20)]
+	[GlyphNode("Animation/MatchTargetWeightMask/PositionXYZWeight", functionSignature = "PositionXYZWeight_Get", width = 100)]
 	public class GlyphMatchTargetWeightMaskPositionXYZWeight_Get : GlyphNoOp
 	{
 		public MatchTargetWeightMask _refTarget;

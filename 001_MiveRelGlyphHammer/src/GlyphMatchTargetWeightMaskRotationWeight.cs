@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer
 	/// Execution node that writes rotationWeight into the mask taken from its target socket.
 	/// </summary>
 	[GlyphSupportsPlug(new System.Type[] { typeof(MatchTargetWeightMask), typeof(float) })]
-	[GlyphNode("Animation/MatchTargetWeightMask/RotationWeight", functionSignature = "RotationWeight_Set", width = 100, funcWidth = 100, socketWidth = 100, socketNameFontSize = 8, settingsLineWidth = 20)]
+	[GlyphNode("Animation/MatchTargetWeightMask/RotationWeight", functionSignature = "RotationWeight_Set", width = 100)]
 	public class GlyphMatchTargetWeightMaskRotationWeight : GlyphOp
 	{
 		public MatchTargetWeightMask _refTarget;

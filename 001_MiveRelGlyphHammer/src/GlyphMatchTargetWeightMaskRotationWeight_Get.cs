@@ -9,7 +9,7 @@ namespace MiveRel.GlyphHammer
 	/// </summary>
 	[GlyphSupportsPlug(new System.Type[] { typeof(MatchTargetWeightMask) })]
 	[GlyphSupportsSocket(new System.Type[] { typeof(float) })]
-	[GlyphNode("Animation/MatchTargetWeightMask/RotationWeight", functionSignature = "RotationWeight_Get", width = 100, funcWidth = 100, socketWidth = 100, socketNameFontSize = 8, settingsLineWidth = 20)]
+	[GlyphNode("Animation/MatchTargetWeightMask/RotationWeight", functionSignature = "RotationWeight_Get", width = 100)]
 	public class GlyphMatchTargetWeightMaskRotationWeight_Get : GlyphNoOp
 	{
 		public MatchTargetWeightMask _refTarget;

@@ -12,7 +12,7 @@ namespace MiveRel.GlyphHammer
     public class GlyphMaterialSetTextureOffset : GlyphOp
     {
         public Material _refTarget;
-        [GlyphDataSocket(typeof(Material), true, "Material", null, false, true, false, null, null, null, null, hasPriority=true)]
+        [GlyphDataSocket(typeof(Material), true, "Material", null, false, true, false, hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
 
         public string local_name;
@@ -65,7 +65,7 @@ namespace MiveRel.GlyphHammer
     public class GlyphMaterialSetTextureOffset_1 : GlyphOp
     {
         public Material _refTarget;
-        [GlyphDataSocket(typeof(Material), true, "Material", null, false, true, false, null, null, null, null, hasPriority=true)]
+        [GlyphDataSocket(typeof(Material), true, "Material", null, false, true, false, hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
 
         public int local_nameID;
@@ -109,7 +109,7 @@ namespace MiveRel.GlyphHammer
     public class GlyphMaterialSetTextureScale : GlyphOp
     {
         public Material _refTarget;
-        [GlyphDataSocket(typeof(Material), true, "Material", null, false, true, false, null, null, null, null, hasPriority=true)]
+        [GlyphDataSocket(typeof(Material), true, "Material", null, false, true, false, hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
 
         public string local_name;
@@ -153,7 +153,7 @@ namespace MiveRel.GlyphHammer
     public class GlyphMaterialSetTextureScale_1 : GlyphOp
     {
         public Material _refTarget;
-        [GlyphDataSocket(typeof(Material), true, "Material", null, false, true, false, null, null, null, null, hasPriority=true)]
+        [GlyphDataSocket(typeof(Material), true, "Material", null, false, true, false, hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
 
         public int local_nameID;
@@ -194,7 +194,7 @@ namespace MiveRel.GlyphHammer
     public class GlyphMaterialSetTexture_1 : GlyphOp
     {
         public Material _refTarget;
-        [GlyphDataSocket(typeof(Material), true, "Material", null, false, true, false, null, null, null, null, hasPriority=true)]
+        [GlyphDataSocket(typeof(Material), true, "Material", null, false, true, false, hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
 
         public int local_nameID;
@@ -239,7 +239,7 @@ namespace MiveRel.GlyphHammer
     public class GlyphMaterialSetVector : GlyphOp
     {
         public Material _refTarget;
-        [GlyphDataSocket(typeof(Material), true, "Material", null, false, true, false, null, null, null, null, hasPriority=true)]
+        [GlyphDataSocket(typeof(Material), true, "Material", null, false, true, false, hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
 
         public string local_name;
@@ -287,7 +287,7 @@ namespace MiveRel.GlyphHammer
     public class GlyphMaterialSetVectorArray_2 : GlyphOp
     {
         public Material _refTarget;
-        [GlyphDataSocket(typeof(Material), true, "Material", null, false, true, false, null, null, null, null, hasPriority=true)]
+        [GlyphDataSocket(typeof(Material), true, "Material", null, false, true, false, hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
 
         public string local_name;
@@ -332,7 +332,7 @@ namespace MiveRel.GlyphHammer
     public class GlyphMaterialSetVectorArray_3 : GlyphOp
     {
         public Material _refTarget;
-        [GlyphDataSocket(typeof(Material), true, "Material", null, false, true, false, null, null, null, null, hasPriority=true)]
+        [GlyphDataSocket(typeof(Material), true, "Material", null, false, true, false, hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
 
         public int local_nameID;
@@ -378,7 +378,7 @@ namespace MiveRel.GlyphHammer
     public class GlyphMaterialSetVector_1 : GlyphOp
     {
         public Material _refTarget;
-        [GlyphDataSocket(typeof(Material), true, "Material", null, false, true, false, null, null, null, null, hasPriority=true)]
+        [GlyphDataSocket(typeof(Material), true, "Material", null, false, true, false, hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
 
         public int local_nameID;
@@ -423,7 +423,7 @@ namespace MiveRel.GlyphHammer
     public class GlyphMaterialShaderKeywords_Get : GlyphNoOp
     {
         public Material _refTarget;
-        [GlyphDataSocket(typeof(Material), true, "Material", null, false, true, false, null, null, null, null, hasPriority=true)]
+        [GlyphDataSocket(typeof(Material), true, "Material", null, false, true, false, hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
 
         #region Data Plugs
@@ -459,7 +459,7 @@ namespace MiveRel.GlyphHammer
     public class GlyphMaterialShaderKeywords : GlyphOp
     {
         public Material _refTarget;
-        [GlyphDataSocket(typeof(Material), true, "Material", null, false, true, false, null, null, null, null, hasPriority=true)]
+        [GlyphDataSocket(typeof(Material), true, "Material", null, false, true, false, hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
 
         public string[] local_shaderKeywords;
@@ -501,7 +501,7 @@ namespace MiveRel.GlyphHammer
     public class GlyphMaterialShader_Get : GlyphNoOp
     {
         public Material _refTarget;
-        [GlyphDataSocket(typeof(Material), true, "Material", null, false, true, false, null, null, null, null, hasPriority=true)]
+        [GlyphDataSocket(typeof(Material), true, "Material", null, false, true, false, hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
 
         #region Data Plugs
@@ -536,7 +536,7 @@ namespace MiveRel.GlyphHammer
     public class GlyphMaterialShader : GlyphOp
     {
         public Material _refTarget;
-        [GlyphDataSocket(typeof(Material), true, "Material", null, false, true, false, null, null, null, null, hasPriority=true)]
+        [GlyphDataSocket(typeof(Material), true, "Material", null, false, true, false, hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
 
         public Shader local_shader;

@@ -11,11 +11,11 @@ namespace MiveRel.GlyphHammer {
 	[GlyphSupportsPlug (typeof(float), typeof(float))]
 	public class GlyphMathfLog : GlyphOp {
 		public			float local_f = default(float);
-		[GlyphDataSocket (typeof (float), true, "f", "local_f", exposable = true)]
+		[GlyphDataSocket (typeof (float), true, "f", "local_f")]
 		public GlyphDataSocket fSocket;
 		
 		public			float local_p = default(float);
-		[GlyphDataSocket (typeof (float), true, "p", "local_p", exposable = true)]
+		[GlyphDataSocket (typeof (float), true, "p", "local_p")]
 		public GlyphDataSocket pSocket;
 		
 		public float retValue = default(float);

@@ -12,7 +12,7 @@ namespace MiveRel.GlyphHammer {
 	[GlyphSupportsPlug (typeof(float))]
 	public class GlyphMathfLog_1 : GlyphOp {
 		public			float local_f = default(float);
-		[GlyphDataSocket (typeof (float), true, "f", "local_f", exposable = true)]
+		[GlyphDataSocket (typeof (float), true, "f", "local_f")]
 		public GlyphDataSocket fSocket;
 		
 		public float retValue = default(float);

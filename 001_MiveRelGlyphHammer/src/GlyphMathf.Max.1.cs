@@ -15,7 +15,7 @@ namespace MiveRel.GlyphHammer {
 		/// passes null to Mathf.Max.
 		/// </summary>
 		public			float[] local_values = null;
-		[GlyphDataSocket (typeof (float[]), true, "values", isArrayConnector = true, exposable = true)]
+		[GlyphDataSocket (typeof (float[]), true, "values", isArrayConnector = true)]
 		public GlyphDataSocket valuesSocket;
 		
 		public float retValue = default(float);

@@ -11,11 +11,11 @@ namespace MiveRel.GlyphHammer {
 	[GlyphSupportsPlug (typeof(float), typeof(float))]
 	public class GlyphMathfMax : GlyphOp {
 		public			float local_a = default(float);
-		[GlyphDataSocket (typeof (float), true, "a", "local_a", exposable = true)]
+		[GlyphDataSocket (typeof (float), true, "a", "local_a")]
 		public GlyphDataSocket aSocket;
 		
 		public			float local_b = default(float);
-		[GlyphDataSocket (typeof (float), true, "b", "local_b", exposable = true)]
+		[GlyphDataSocket (typeof (float), true, "b", "local_b")]
 		public GlyphDataSocket bSocket;
 		
 		public float retValue = default(float);

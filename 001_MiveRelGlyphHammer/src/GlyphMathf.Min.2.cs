@@ -12,11 +12,11 @@ namespace MiveRel.GlyphHammer {
 	[GlyphSupportsPlug (typeof(int), typeof(int))]
 	public class GlyphMathfMin_2 : GlyphOp {
 		public			int local_a = default(int);
-		[GlyphDataSocket (typeof (int), true, "a", "local_a", exposable = true)]
+		[GlyphDataSocket (typeof (int), true, "a", "local_a")]
 		public GlyphDataSocket aSocket;
 		
 		public			int local_b = default(int);
-		[GlyphDataSocket (typeof (int), true, "b", "local_b", exposable = true)]
+		[GlyphDataSocket (typeof (int), true, "b", "local_b")]
 		public GlyphDataSocket bSocket;
 		
 		public int retValue = default(int);

@@ -15,7 +15,7 @@ namespace MiveRel.GlyphHammer {
 		/// null to Mathf.Min.
 		/// </summary>
 		public			int[] local_values = null;
-		[GlyphDataSocket (typeof (int[]), true, "values", isArrayConnector = true, exposable = true)]
+		[GlyphDataSocket (typeof (int[]), true, "values", isArrayConnector = true)]
 		public GlyphDataSocket valuesSocket;
 		
 		public int retValue = default(int);

@@ -12,15 +12,15 @@ namespace MiveRel.GlyphHammer {
 	[GlyphSupportsPlug (typeof(float), typeof(float), typeof(float))]
 	public class GlyphMathfMoveTowards : GlyphOp {
 		public			float local_current = default(float);
-		[GlyphDataSocket (typeof (float), true, "current", "local_current", exposable = true)]
+		[GlyphDataSocket (typeof (float), true, "current", "local_current")]
 		public GlyphDataSocket currentSocket;
 		
 		public			float local_target = default(float);
-		[GlyphDataSocket (typeof (float), true, "target", "local_target", exposable = true)]
+		[GlyphDataSocket (typeof (float), true, "target", "local_target")]
 		public GlyphDataSocket targetSocket;
 		
 		public			float local_maxDelta = default(float);
-		[GlyphDataSocket (typeof (float), true, "maxDelta", "local_maxDelta", exposable = true)]
+		[GlyphDataSocket (typeof (float), true, "maxDelta", "local_maxDelta")]
 		public GlyphDataSocket maxDeltaSocket;
 		
 		public float retValue = default(float);

@@ -11,7 +11,7 @@ namespace MiveRel.GlyphHammer {
 	[GlyphSupportsPlug (typeof(int))]
 	public class GlyphMathfNextPowerOfTwo : GlyphOp {
 		public			int local_value = default(int);
-		[GlyphDataSocket (typeof (int), true, "value", "local_value", exposable = true)]
+		[GlyphDataSocket (typeof (int), true, "value", "local_value")]
 		public GlyphDataSocket valueSocket;
 		
 		public int retValue = default(int);

@@ -12,11 +12,11 @@ namespace MiveRel.GlyphHammer {
 	[GlyphSupportsPlug (typeof(float), typeof(float))]
 	public class GlyphMathfPerlinNoise : GlyphOp {
 		public			float local_x = default(float);
-		[GlyphDataSocket (typeof (float), true, "x", "local_x", exposable = true)]
+		[GlyphDataSocket (typeof (float), true, "x", "local_x")]
 		public GlyphDataSocket xSocket;
 		
 		public			float local_y = default(float);
-		[GlyphDataSocket (typeof (float), true, "y", "local_y", exposable = true)]
+		[GlyphDataSocket (typeof (float), true, "y", "local_y")]
 		public GlyphDataSocket ySocket;
 		
 		public float retValue = default(float);

@@ -12,11 +12,11 @@ namespace MiveRel.GlyphHammer {
 	[GlyphSupportsPlug (typeof(float), typeof(float))]
 	public class GlyphMathfPingPong : GlyphOp {
 		public			float local_t = default(float);
-		[GlyphDataSocket (typeof (float), true, "t", "local_t", exposable = true)]
+		[GlyphDataSocket (typeof (float), true, "t", "local_t")]
 		public GlyphDataSocket tSocket;
 		
 		public			float local_length = default(float);
-		[GlyphDataSocket (typeof (float), true, "length", "local_length", exposable = true)]
+		[GlyphDataSocket (typeof (float), true, "length", "local_length")]
 		public GlyphDataSocket lengthSocket;
 		
 		public float retValue = default(float);

@@ -12,7 +12,7 @@ namespace MiveRel.GlyphHammer {
 	[GlyphSupportsPlug (typeof(float))]
 	public class GlyphMathfLinearToGammaSpace : GlyphOp {
 		public			float local_value = default(float);
-		[GlyphDataSocket (typeof (float), true, "value", "local_value", exposable = true)]
+		[GlyphDataSocket (typeof (float), true, "value", "local_value")]
 		public GlyphDataSocket valueSocket;
 		
 		public float retValue = default(float);

@@ -15,7 +15,7 @@ namespace MiveRel.GlyphHammer
 		public GlyphDataSocket _refTargetSocket;
 		
 		public bool local_convex;
-		[GlyphDataSocket(typeof(bool), true, label: "convex", variable: "local_convex")]
+		[GlyphDataSocket(typeof(bool), true, label: "convex", dataFieldName: "local_convex")]
 		public GlyphDataSocket convexSocket;
 		
 		// The MeshCollider is checked first. The collider is a reference type, so the assignment

@@ -14,7 +14,7 @@ namespace MiveRel.GlyphHammer
 		[GlyphDataSocket(typeof(MeshCollider), true, label: "MeshCollider", hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
 		
-		[GlyphDataPlug(typeof(bool), label: "convex", method: "convex_GetData")]
+		[GlyphDataPlug(typeof(bool), label: "convex", getDataName: "convex_GetData")]
 		public GlyphDataPlug convexPlug;
 		// Throws on an inactive MeshCollider socket instead of returning false.
 		public object convex_GetData() {

@@ -15,7 +15,7 @@ namespace MiveRel.GlyphHammer
 		public GlyphDataSocket _refTargetSocket;
 		
 		public MeshColliderCookingOptions local_cookingOptions;
-		[GlyphDataSocket(typeof(MeshColliderCookingOptions), true, label: "cookingOptions", variable: "local_cookingOptions")]
+		[GlyphDataSocket(typeof(MeshColliderCookingOptions), true, label: "cookingOptions", dataFieldName: "local_cookingOptions")]
 		public GlyphDataSocket cookingOptionsSocket;
 		
 		// The target is validated before the options are read. Only a missing MeshCollider throws.

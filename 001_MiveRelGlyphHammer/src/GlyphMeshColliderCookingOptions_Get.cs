@@ -15,7 +15,7 @@ namespace MiveRel.GlyphHammer
 		[GlyphDataSocket(typeof(MeshCollider), true, label: "MeshCollider", hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
 		
-		[GlyphDataPlug(typeof(MeshColliderCookingOptions), label: "cookingOptions", method: "cookingOptions_GetData")]
+		[GlyphDataPlug(typeof(MeshColliderCookingOptions), label: "cookingOptions", getDataName: "cookingOptions_GetData")]
 		public GlyphDataPlug cookingOptionsPlug;
 		// Requires an active MeshCollider socket, otherwise this throws. The flags are returned
 		// exactly as the collider holds them.

@@ -15,7 +15,7 @@ namespace MiveRel.GlyphHammer
 		public GlyphDataSocket _refTargetSocket;
 		
 		public bool local_inflateMesh;
-		[GlyphDataSocket(typeof(bool), true, label: "inflateMesh", variable: "local_inflateMesh")]
+		[GlyphDataSocket(typeof(bool), true, label: "inflateMesh", dataFieldName: "local_inflateMesh")]
 		public GlyphDataSocket inflateMeshSocket;
 		
 		// A missing MeshCollider throws before anything is assigned. A missing value falls back to

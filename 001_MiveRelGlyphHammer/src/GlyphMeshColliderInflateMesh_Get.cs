@@ -14,7 +14,7 @@ namespace MiveRel.GlyphHammer
 		[GlyphDataSocket(typeof(MeshCollider), true, label: "MeshCollider", hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
 		
-		[GlyphDataPlug(typeof(bool), label: "inflateMesh", method: "inflateMesh_GetData")]
+		[GlyphDataPlug(typeof(bool), label: "inflateMesh", getDataName: "inflateMesh_GetData")]
 		public GlyphDataPlug inflateMeshPlug;
 		// Throws when the MeshCollider socket is inactive rather than yielding false.
 		public object inflateMesh_GetData() {

@@ -15,7 +15,7 @@ namespace MiveRel.GlyphHammer
 		[GlyphDataSocket(typeof(MeshCollider), true, label: "MeshCollider", hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
 		
-		[GlyphDataPlug(typeof(Mesh), label: "sharedMesh", method: "sharedMesh_GetData")]
+		[GlyphDataPlug(typeof(Mesh), label: "sharedMesh", getDataName: "sharedMesh_GetData")]
 		public GlyphDataPlug sharedMeshPlug;
 		// Throws on an inactive MeshCollider socket. Whatever reference the collider holds is
 		// returned unchanged.

@@ -12,7 +12,7 @@ namespace MiveRel.GlyphHammer {
     /// continues along the execution flow after the write.
     /// </summary>
     [GlyphSupportsPlug(typeof (UnityEngine.AI.NavMeshBuildSettings), typeof (bool))] //gens/GlyphOutputTemplates.Type/GenType.Action.AutoTypes.scriban
-    [GlyphNode(nodePath:"Navigation/NavMeshBuildSettings/OverrideTileSize", x:100, y:100, functionSignature = "OverrideTileSize_Set")]
+    [GlyphNode("Navigation/NavMeshBuildSettings/OverrideTileSize", 100, 100, functionSignature = "OverrideTileSize_Set")]
     public class GlyphNavMeshBuildSettingsOverrideTileSize: GlyphOp { //self.object_type.type -> scriban type name
 
         //(bool, NavMeshBuildSettings)

@@ -12,7 +12,7 @@ namespace MiveRel.GlyphHammer {
     /// continues the execution flow.
     /// </summary>
     [GlyphSupportsPlug(typeof (UnityEngine.AI.NavMeshBuildSettings), typeof (bool))] //gens/GlyphOutputTemplates.Type/GenType.Action.AutoTypes.scriban
-    [GlyphNode(nodePath:"Navigation/NavMeshBuildSettings/OverrideVoxelSize", x:100, y:100, functionSignature = "OverrideVoxelSize_Set")]
+    [GlyphNode("Navigation/NavMeshBuildSettings/OverrideVoxelSize", 100, 100, functionSignature = "OverrideVoxelSize_Set")]
     public class GlyphNavMeshBuildSettingsOverrideVoxelSize: GlyphOp { //self.object_type.type -> scriban type name
 
         //(bool, NavMeshBuildSettings)

@@ -13,7 +13,7 @@ namespace MiveRel.GlyphHammer {
     /// </summary>
     [GlyphSupportsSocket(typeof (bool))] //gens/GlyphOutputTemplates.Type/GenType.PlugAutoType.scriban
     [GlyphSupportsPlug(typeof (UnityEngine.AI.NavMeshBuildSettings))] //gens/GlyphOutputTemplates.Type/GenType.Action.AutoTypes.scriban
-    [GlyphNode(nodePath:"Navigation/NavMeshBuildSettings/OverrideVoxelSize", x:100, y:100, functionSignature = "OverrideVoxelSize_Get")]
+    [GlyphNode("Navigation/NavMeshBuildSettings/OverrideVoxelSize", 100, 100, functionSignature = "OverrideVoxelSize_Get")]
     public class GlyphNavMeshBuildSettingsOverrideVoxelSize_Get: GlyphNoOp { //self.object_type.type -> scriban type name
 
         //(bool, NavMeshBuildSettings)

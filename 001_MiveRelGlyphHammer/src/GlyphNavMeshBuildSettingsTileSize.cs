@@ -12,7 +12,7 @@ namespace MiveRel.GlyphHammer {
     /// flow after writing.
     /// </summary>
     [GlyphSupportsPlug(typeof (UnityEngine.AI.NavMeshBuildSettings), typeof (int))] //gens/GlyphOutputTemplates.Type/GenType.Action.AutoTypes.scriban
-    [GlyphNode(nodePath:"Navigation/NavMeshBuildSettings/TileSize", x:100, y:100, functionSignature = "TileSize_Set")]
+    [GlyphNode("Navigation/NavMeshBuildSettings/TileSize", 100, 100, functionSignature = "TileSize_Set")]
     public class GlyphNavMeshBuildSettingsTileSize: GlyphOp { //self.object_type.type -> scriban type name
 
         //(int, NavMeshBuildSettings)

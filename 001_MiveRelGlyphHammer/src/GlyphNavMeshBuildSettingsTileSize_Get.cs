@@ -13,7 +13,7 @@ namespace MiveRel.GlyphHammer {
     /// </summary>
     [GlyphSupportsSocket(typeof (int))] //gens/GlyphOutputTemplates.Type/GenType.PlugAutoType.scriban
     [GlyphSupportsPlug(typeof (UnityEngine.AI.NavMeshBuildSettings))] //gens/GlyphOutputTemplates.Type/GenType.Action.AutoTypes.scriban
-    [GlyphNode(nodePath:"Navigation/NavMeshBuildSettings/TileSize", x:100, y:100, functionSignature = "TileSize_Get")]
+    [GlyphNode("Navigation/NavMeshBuildSettings/TileSize", 100, 100, functionSignature = "TileSize_Get")]
     public class GlyphNavMeshBuildSettingsTileSize_Get: GlyphNoOp { //self.object_type.type -> scriban type name
 
         //(int, NavMeshBuildSettings)

@@ -13,7 +13,7 @@ namespace MiveRel.GlyphHammer {
     /// </summary>
     [GlyphSupportsSocket(typeof (string))] //gens/GlyphOutputTemplates.Type/GenType.PlugAutoType.scriban
     [GlyphSupportsPlug(typeof (UnityEngine.AI.NavMeshBuildSettings), typeof (UnityEngine.Bounds))] //gens/GlyphOutputTemplates.Type/GenType.Action.AutoTypes.scriban
-    [GlyphNode(nodePath:"Navigation/NavMeshBuildSettings/ValidationReport", x:100, y:100, functionSignature = "ValidationReport (buildBounds)")]
+    [GlyphNode("Navigation/NavMeshBuildSettings/ValidationReport", 100, 100, functionSignature = "ValidationReport (buildBounds)")]
     public class GlyphNavMeshBuildSettingsValidationReport: GlyphOp { //self.object_type.type -> scriban type name
 
         //(string[], (NavMeshBuildSettings, Bounds))

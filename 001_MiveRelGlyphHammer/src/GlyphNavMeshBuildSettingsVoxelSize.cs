@@ -12,7 +12,7 @@ namespace MiveRel.GlyphHammer {
     /// the flow after the write.
     /// </summary>
     [GlyphSupportsPlug(typeof (UnityEngine.AI.NavMeshBuildSettings), typeof (float))] //gens/GlyphOutputTemplates.Type/GenType.Action.AutoTypes.scriban
-    [GlyphNode(nodePath:"Navigation/NavMeshBuildSettings/VoxelSize", x:100, y:100, functionSignature = "VoxelSize_Set")]
+    [GlyphNode("Navigation/NavMeshBuildSettings/VoxelSize", 100, 100, functionSignature = "VoxelSize_Set")]
     public class GlyphNavMeshBuildSettingsVoxelSize: GlyphOp { //self.object_type.type -> scriban type name
 
         //(float, NavMeshBuildSettings)

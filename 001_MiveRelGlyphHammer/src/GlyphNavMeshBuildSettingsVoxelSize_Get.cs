@@ -12,7 +12,7 @@ namespace MiveRel.GlyphHammer {
     /// </summary>
     [GlyphSupportsSocket(typeof (float))] //gens/GlyphOutputTemplates.Type/GenType.PlugAutoType.scriban
     [GlyphSupportsPlug(typeof (UnityEngine.AI.NavMeshBuildSettings))] //gens/GlyphOutputTemplates.Type/GenType.Action.AutoTypes.scriban
-    [GlyphNode(nodePath:"Navigation/NavMeshBuildSettings/VoxelSize", x:100, y:100, functionSignature = "VoxelSize_Get")]
+    [GlyphNode("Navigation/NavMeshBuildSettings/VoxelSize", 100, 100, functionSignature = "VoxelSize_Get")]
     public class GlyphNavMeshBuildSettingsVoxelSize_Get: GlyphNoOp { //self.object_type.type -> scriban type name
 
         //(float, NavMeshBuildSettings)

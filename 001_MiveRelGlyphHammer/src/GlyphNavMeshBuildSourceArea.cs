@@ -12,7 +12,7 @@ namespace MiveRel.GlyphHammer {
     /// execution flow.
     /// </summary>
     [GlyphSupportsPlug(typeof (UnityEngine.AI.NavMeshBuildSource), typeof (int))] //gens/GlyphOutputTemplates.Type/GenType.Action.AutoTypes.scriban
-    [GlyphNode(nodePath:"Navigation/NavMeshBuildSource/Area", x:100, y:100, functionSignature = "Area_Set")]
+    [GlyphNode("Navigation/NavMeshBuildSource/Area", 100, 100, functionSignature = "Area_Set")]
     public class GlyphNavMeshBuildSourceArea: GlyphOp { //self.object_type.type -> scriban type name
 
         //(int, NavMeshBuildSource)

@@ -13,7 +13,7 @@ namespace MiveRel.GlyphHammer {
     /// </summary>
     [GlyphSupportsSocket(typeof (int))] //gens/GlyphOutputTemplates.Type/GenType.PlugAutoType.scriban
     [GlyphSupportsPlug(typeof (UnityEngine.AI.NavMeshBuildSource))] //gens/GlyphOutputTemplates.Type/GenType.Action.AutoTypes.scriban
-    [GlyphNode(nodePath:"Navigation/NavMeshBuildSource/Area", x:100, y:100, functionSignature = "Area_Get")]
+    [GlyphNode("Navigation/NavMeshBuildSource/Area", 100, 100, functionSignature = "Area_Get")]
     public class GlyphNavMeshBuildSourceArea_Get: GlyphNoOp { //self.object_type.type -> scriban type name
 
         //(int, NavMeshBuildSource)

@@ -11,7 +11,7 @@ namespace MiveRel.GlyphHammer {
     /// Setter node for component. It takes a build source and an optional Component reference.
     /// </summary>
     [GlyphSupportsPlug(typeof (UnityEngine.AI.NavMeshBuildSource), typeof (UnityEngine.Component))] //gens/GlyphOutputTemplates.Type/GenType.Action.AutoTypes.scriban
-    [GlyphNode(nodePath:"Navigation/NavMeshBuildSource/Component", x:100, y:100, functionSignature = "Component_Set")]
+    [GlyphNode("Navigation/NavMeshBuildSource/Component", 100, 100, functionSignature = "Component_Set")]
     public class GlyphNavMeshBuildSourceComponent: GlyphOp { //self.object_type.type -> scriban type name
 
         //(Component, NavMeshBuildSource)

@@ -12,7 +12,7 @@ namespace MiveRel.GlyphHammer {
     /// </summary>
     [GlyphSupportsSocket(typeof (UnityEngine.Component))] //gens/GlyphOutputTemplates.Type/GenType.PlugAutoType.scriban
     [GlyphSupportsPlug(typeof (UnityEngine.AI.NavMeshBuildSource))] //gens/GlyphOutputTemplates.Type/GenType.Action.AutoTypes.scriban
-    [GlyphNode(nodePath:"Navigation/NavMeshBuildSource/Component", x:100, y:100, functionSignature = "Component_Get")]
+    [GlyphNode("Navigation/NavMeshBuildSource/Component", 100, 100, functionSignature = "Component_Get")]
     public class GlyphNavMeshBuildSourceComponent_Get: GlyphNoOp { //self.object_type.type -> scriban type name
 
         //(Component, NavMeshBuildSource)

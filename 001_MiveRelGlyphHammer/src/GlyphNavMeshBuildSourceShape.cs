@@ -12,7 +12,7 @@ namespace MiveRel.GlyphHammer {
     /// the flow.
     /// </summary>
     [GlyphSupportsPlug(typeof (UnityEngine.AI.NavMeshBuildSource), typeof (UnityEngine.AI.NavMeshBuildSourceShape))] //gens/GlyphOutputTemplates.Type/GenType.Action.AutoTypes.scriban
-    [GlyphNode(nodePath:"Navigation/NavMeshBuildSource/Shape", x:100, y:100, functionSignature = "Shape_Set")]
+    [GlyphNode("Navigation/NavMeshBuildSource/Shape", 100, 100, functionSignature = "Shape_Set")]
     public class GlyphNavMeshBuildSourceShape: GlyphOp { //self.object_type.type -> scriban type name
 
         //(NavMeshBuildSourceShape, NavMeshBuildSource)

@@ -12,7 +12,7 @@ namespace MiveRel.GlyphHammer {
     /// </summary>
     [GlyphSupportsSocket(typeof (UnityEngine.AI.NavMeshBuildSourceShape))] //gens/GlyphOutputTemplates.Type/GenType.PlugAutoType.scriban
     [GlyphSupportsPlug(typeof (UnityEngine.AI.NavMeshBuildSource))] //gens/GlyphOutputTemplates.Type/GenType.Action.AutoTypes.scriban
-    [GlyphNode(nodePath:"Navigation/NavMeshBuildSource/Shape", x:100, y:100, functionSignature = "Shape_Get")]
+    [GlyphNode("Navigation/NavMeshBuildSource/Shape", 100, 100, functionSignature = "Shape_Get")]
     public class GlyphNavMeshBuildSourceShape_Get: GlyphNoOp { //self.object_type.type -> scriban type name
 
         //(NavMeshBuildSourceShape, NavMeshBuildSource)

@@ -12,7 +12,7 @@ namespace MiveRel.GlyphHammer {
     /// flow.
     /// </summary>
     [GlyphSupportsPlug(typeof (UnityEngine.AI.NavMeshBuildSource), typeof (UnityEngine.Vector3))] //gens/GlyphOutputTemplates.Type/GenType.Action.AutoTypes.scriban
-    [GlyphNode(nodePath:"Navigation/NavMeshBuildSource/Size", x:100, y:100, functionSignature = "Size_Set")]
+    [GlyphNode("Navigation/NavMeshBuildSource/Size", 100, 100, functionSignature = "Size_Set")]
     public class GlyphNavMeshBuildSourceSize: GlyphOp { //self.object_type.type -> scriban type name
 
         //(Vector3, NavMeshBuildSource)

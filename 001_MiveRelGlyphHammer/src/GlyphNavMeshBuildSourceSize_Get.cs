@@ -12,7 +12,7 @@ namespace MiveRel.GlyphHammer {
     /// </summary>
     [GlyphSupportsSocket(typeof (UnityEngine.Vector3))] //gens/GlyphOutputTemplates.Type/GenType.PlugAutoType.scriban
     [GlyphSupportsPlug(typeof (UnityEngine.AI.NavMeshBuildSource))] //gens/GlyphOutputTemplates.Type/GenType.Action.AutoTypes.scriban
-    [GlyphNode(nodePath:"Navigation/NavMeshBuildSource/Size", x:100, y:100, functionSignature = "Size_Get")]
+    [GlyphNode("Navigation/NavMeshBuildSource/Size", 100, 100, functionSignature = "Size_Get")]
     public class GlyphNavMeshBuildSourceSize_Get: GlyphNoOp { //self.object_type.type -> scriban type name
 
         //(Vector3, NavMeshBuildSource)

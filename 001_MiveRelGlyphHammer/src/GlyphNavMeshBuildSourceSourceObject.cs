@@ -11,7 +11,7 @@ namespace MiveRel.GlyphHammer {
     /// Setter node for sourceObject. It takes a build source and an optional Object reference.
     /// </summary>
     [GlyphSupportsPlug(typeof (UnityEngine.AI.NavMeshBuildSource), typeof (UnityEngine.Object))] //gens/GlyphOutputTemplates.Type/GenType.Action.AutoTypes.scriban
-    [GlyphNode(nodePath:"Navigation/NavMeshBuildSource/SourceObject", x:100, y:100, functionSignature = "SourceObject_Set")]
+    [GlyphNode("Navigation/NavMeshBuildSource/SourceObject", 100, 100, functionSignature = "SourceObject_Set")]
     public class GlyphNavMeshBuildSourceSourceObject: GlyphOp { //self.object_type.type -> scriban type name
 
         //(Object, NavMeshBuildSource)

@@ -12,7 +12,7 @@ namespace MiveRel.GlyphHammer {
     /// </summary>
     [GlyphSupportsSocket(typeof (UnityEngine.Object))] //gens/GlyphOutputTemplates.Type/GenType.PlugAutoType.scriban
     [GlyphSupportsPlug(typeof (UnityEngine.AI.NavMeshBuildSource))] //gens/GlyphOutputTemplates.Type/GenType.Action.AutoTypes.scriban
-    [GlyphNode(nodePath:"Navigation/NavMeshBuildSource/SourceObject", x:100, y:100, functionSignature = "SourceObject_Get")]
+    [GlyphNode("Navigation/NavMeshBuildSource/SourceObject", 100, 100, functionSignature = "SourceObject_Get")]
     public class GlyphNavMeshBuildSourceSourceObject_Get: GlyphNoOp { //self.object_type.type -> scriban type name
 
         //(Object, NavMeshBuildSource)

@@ -12,7 +12,7 @@ namespace MiveRel.GlyphHammer {
     /// </summary>
     [GlyphSupportsSocket(typeof (UnityEngine.Matrix4x4))] //gens/GlyphOutputTemplates.Type/GenType.PlugAutoType.scriban
     [GlyphSupportsPlug(typeof (UnityEngine.AI.NavMeshBuildSource))] //gens/GlyphOutputTemplates.Type/GenType.Action.AutoTypes.scriban
-    [GlyphNode(nodePath:"Navigation/NavMeshBuildSource/Transform", x:100, y:100, functionSignature = "Transform_Get")]
+    [GlyphNode("Navigation/NavMeshBuildSource/Transform", 100, 100, functionSignature = "Transform_Get")]
     public class GlyphNavMeshBuildSourceTransform_Get: GlyphNoOp { //self.object_type.type -> scriban type name
 
         //(Matrix4x4, NavMeshBuildSource)

@@ -12,7 +12,7 @@ namespace MiveRel.GlyphHammer
         "UI/Navigation/SelectOnRight",
         100,
         100,
-        Glyph.StateRequirement.Standard,
+        0,
         8,
         0,
         20,

@@ -7,20 +7,20 @@ namespace MiveRel.GlyphHammer{
 	 /// Setter node for BuoyancyEffector2D.angularDrag; it shares no state with any getter node, so
 	 /// each reads its own target socket.
 	 /// </summary>
-	 [GlyphSupportsPlug( new System.Type[] {typeof(BuoyancyEffector2D), typeof(Single)}, false )]
-	[GlyphNode(path = "Physics/BuoyancyEffector2D/AngularDrag", inPlugs = 100, outPlugs = 100, sizeX = 0, gridSizeX = 8, sizeY = 0, gridSizeY = 20, id = 0, hasComment = false, hasEditButton = false, hasNotifyButton = false, hasUndoButton = true, functionSignature = "AngularDrag_Set")]
+	 [GlyphSupportsPlug( new System.Type[] {typeof(BuoyancyEffector2D), typeof(Single)})]
+	[GlyphNode("Physics/BuoyancyEffector2D/AngularDrag", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, functionSignature = "AngularDrag_Set")]
 	public class GlyphBuoyancyEffector2DAngularDrag : GlyphOp
 	{
 		public BuoyancyEffector2D _refTarget = null;
 		//"The BuoyancyEffector2D instance to access."
-		[GlyphDataSocket(type = typeof(BuoyancyEffector2D), required = true, label = "BuoyancyEffector2D", isReference = true, sourceSocket = null, hasPriority = true)] public GlyphDataSocket _refTargetSocket;
+		[GlyphDataSocket(typeof(BuoyancyEffector2D), required = true, label = "BuoyancyEffector2D", hasPriority = true)] public GlyphDataSocket _refTargetSocket;
 
 		// Holds the value written on execution; it persists between runs and serves as the
 		// fallback when angularDragSocket is inactive.
 		public float local_angularDrag = default(float);
 		//"angularDrag"
 		//"angularDrag"
-		[GlyphDataSocket(type = typeof(Single), required = true, label = "angularDrag", isReference = false, sourceSocket = "local_angularDrag")]public GlyphDataSocket angularDragSocket;
+		[GlyphDataSocket(typeof(Single), required = true, label = "angularDrag", localDataFieldName = "local_angularDrag")]public GlyphDataSocket angularDragSocket;
 
 		public override GlyphExecutionPlug[] Execute(object addl=null)
 		{
@@ -56,17 +56,17 @@ namespace MiveRel.GlyphHammer{
 	 /// Getter node for density; its path matches the setter node below, and functionSignature
 	 /// tells the two apart.
 	 /// </summary>
-	 [GlyphSupportsPlug( new System.Type[] {typeof(BuoyancyEffector2D)}, false )]
-	 [GlyphSupportsSocket( new System.Type[] {typeof(Single)}, false )]
-	[GlyphNode(path = "Physics/BuoyancyEffector2D/Density", inPlugs = 100, outPlugs = 100, sizeX = 0, gridSizeX = 8, sizeY = 0, gridSizeY = 20, id = 0, hasComment = false, hasEditButton = false, hasNotifyButton = false, hasUndoButton = true, functionSignature = "Density_Get")]
+	 [GlyphSupportsPlug( new System.Type[] {typeof(BuoyancyEffector2D)})]
+	 [GlyphSupportsSocket( new System.Type[] {typeof(Single)})]
+	[GlyphNode("Physics/BuoyancyEffector2D/Density", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, functionSignature = "Density_Get")]
 	public class GlyphBuoyancyEffector2DDensity_Get : GlyphNoOp
 	{
 		public BuoyancyEffector2D _refTarget = null;
 		//"The BuoyancyEffector2D instance to access."
-		[GlyphDataSocket(type = typeof(BuoyancyEffector2D), required = true, label = "BuoyancyEffector2D", isReference = true, sourceSocket = null, hasPriority = true)] public GlyphDataSocket _refTargetSocket;
+		[GlyphDataSocket(typeof(BuoyancyEffector2D), required = true, label = "BuoyancyEffector2D", hasPriority = true)] public GlyphDataSocket _refTargetSocket;
 		//"density"
 		//"density"
-		[GlyphDataPlug(type = typeof(Single), accessor = "density_GetData", isReturn = true, label = "density", isPrimaryPlug = false, hideSelf = false, isSerialPlug = true)]public GlyphDataPlug densityPlug;
+		[GlyphDataPlug(typeof(Single), "density_GetData", label = "density")]public GlyphDataPlug densityPlug;
 		// Called through the accessor name given on densityPlug, so renaming this method requires
 		// changing that attribute string too. The target is fetched again on every call, so a
 		// rewired socket is picked up at once.
@@ -91,18 +91,18 @@ namespace MiveRel.GlyphHammer{
 	 /// Setter node for density; shares the path with the getter above and differs by
 	 /// functionSignature.
 	 /// </summary>
-	 [GlyphSupportsPlug( new System.Type[] {typeof(BuoyancyEffector2D), typeof(Single)}, false )]
-	[GlyphNode(path = "Physics/BuoyancyEffector2D/Density", inPlugs = 100, outPlugs = 100, sizeX = 0, gridSizeX = 8, sizeY = 0, gridSizeY = 20, id = 0, hasComment = false, hasEditButton = false, hasNotifyButton = false, hasUndoButton = true, functionSignature = "Density_Set")]
+	 [GlyphSupportsPlug( new System.Type[] {typeof(BuoyancyEffector2D), typeof(Single)})]
+	[GlyphNode("Physics/BuoyancyEffector2D/Density", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, functionSignature = "Density_Set")]
 	public class GlyphBuoyancyEffector2DDensity : GlyphOp
 	{
 		public BuoyancyEffector2D _refTarget = null;
 		//"The BuoyancyEffector2D instance to access."
-		[GlyphDataSocket(type = typeof(BuoyancyEffector2D), required = true, label = "BuoyancyEffector2D", isReference = true, sourceSocket = null, hasPriority = true)] public GlyphDataSocket _refTargetSocket;
+		[GlyphDataSocket(typeof(BuoyancyEffector2D), required = true, label = "BuoyancyEffector2D", hasPriority = true)] public GlyphDataSocket _refTargetSocket;
 
 		public float local_density = default(float);
 		//"density"
 		//"density"
-		[GlyphDataSocket(type = typeof(Single), required = true, label = "density", isReference = false, sourceSocket = "local_density")]public GlyphDataSocket densitySocket;
+		[GlyphDataSocket(typeof(Single), required = true, label = "density", localDataFieldName = "local_density")]public GlyphDataSocket densitySocket;
 
 		public override GlyphExecutionPlug[] Execute(object addl=null)
 		{
@@ -125,17 +125,17 @@ namespace MiveRel.GlyphHammer{
 	 /// <summary>
 	 /// Getter node for flowAngle, paired with the setter below by path.
 	 /// </summary>
-	 [GlyphSupportsPlug( new System.Type[] {typeof(BuoyancyEffector2D)}, false )]
-	 [GlyphSupportsSocket( new System.Type[] {typeof(Single)}, false )]
-	[GlyphNode(path = "Physics/BuoyancyEffector2D/FlowAngle", inPlugs = 100, outPlugs = 100, sizeX = 0, gridSizeX = 8, sizeY = 0, gridSizeY = 20, id = 0, hasComment = false, hasEditButton = false, hasNotifyButton = false, hasUndoButton = true, functionSignature = "FlowAngle_Get")]
+	 [GlyphSupportsPlug( new System.Type[] {typeof(BuoyancyEffector2D)})]
+	 [GlyphSupportsSocket( new System.Type[] {typeof(Single)})]
+	[GlyphNode("Physics/BuoyancyEffector2D/FlowAngle", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, functionSignature = "FlowAngle_Get")]
 	public class GlyphBuoyancyEffector2DFlowAngle_Get : GlyphNoOp
 	{
 		public BuoyancyEffector2D _refTarget = null;
 		//"The BuoyancyEffector2D instance to access."
-		[GlyphDataSocket(type = typeof(BuoyancyEffector2D), required = true, label = "BuoyancyEffector2D", isReference = true, sourceSocket = null, hasPriority = true)] public GlyphDataSocket _refTargetSocket;
+		[GlyphDataSocket(typeof(BuoyancyEffector2D), required = true, label = "BuoyancyEffector2D", hasPriority = true)] public GlyphDataSocket _refTargetSocket;
 		//"flowAngle"
 		//"flowAngle"
-		[GlyphDataPlug(type = typeof(Single), accessor = "flowAngle_GetData", isReturn = true, label = "flowAngle", isPrimaryPlug = false, hideSelf = false, isSerialPlug = true)]public GlyphDataPlug flowAnglePlug;
+		[GlyphDataPlug(typeof(Single), "flowAngle_GetData", label = "flowAngle")]public GlyphDataPlug flowAnglePlug;
 		// Called through the accessor name on flowAnglePlug; keep the two names in step.
 		public object flowAngle_GetData()
 		{
@@ -154,18 +154,18 @@ namespace MiveRel.GlyphHammer{
 	 /// <summary>
 	 /// Setter node for flowAngle, paired with the getter above by path.
 	 /// </summary>
-	 [GlyphSupportsPlug( new System.Type[] {typeof(BuoyancyEffector2D), typeof(Single)}, false )]
-	[GlyphNode(path = "Physics/BuoyancyEffector2D/FlowAngle", inPlugs = 100, outPlugs = 100, sizeX = 0, gridSizeX = 8, sizeY = 0, gridSizeY = 20, id = 0, hasComment = false, hasEditButton = false, hasNotifyButton = false, hasUndoButton = true, functionSignature = "FlowAngle_Set")]
+	 [GlyphSupportsPlug( new System.Type[] {typeof(BuoyancyEffector2D), typeof(Single)})]
+	[GlyphNode("Physics/BuoyancyEffector2D/FlowAngle", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, functionSignature = "FlowAngle_Set")]
 	public class GlyphBuoyancyEffector2DFlowAngle : GlyphOp
 	{
 		public BuoyancyEffector2D _refTarget = null;
 		//"The BuoyancyEffector2D instance to access."
-		[GlyphDataSocket(type = typeof(BuoyancyEffector2D), required = true, label = "BuoyancyEffector2D", isReference = true, sourceSocket = null, hasPriority = true)] public GlyphDataSocket _refTargetSocket;
+		[GlyphDataSocket(typeof(BuoyancyEffector2D), required = true, label = "BuoyancyEffector2D", hasPriority = true)] public GlyphDataSocket _refTargetSocket;
 
 		public float local_flowAngle = default(float);
 		//"flowAngle"
 		//"flowAngle"
-		[GlyphDataSocket(type = typeof(Single), required = true, label = "flowAngle", isReference = false, sourceSocket = "local_flowAngle")]public GlyphDataSocket flowAngleSocket;
+		[GlyphDataSocket(typeof(Single), required = true, label = "flowAngle", localDataFieldName = "local_flowAngle")]public GlyphDataSocket flowAngleSocket;
 
 		public override GlyphExecutionPlug[] Execute(object addl=null)
 		{
@@ -188,17 +188,17 @@ namespace MiveRel.GlyphHammer{
 	 /// <summary>
 	 /// Getter node for flowMagnitude, paired with the setter below by path.
 	 /// </summary>
-	 [GlyphSupportsPlug( new System.Type[] {typeof(BuoyancyEffector2D)}, false )]
-	 [GlyphSupportsSocket( new System.Type[] {typeof(Single)}, false )]
-	[GlyphNode(path = "Physics/BuoyancyEffector2D/FlowMagnitude", inPlugs = 100, outPlugs = 100, sizeX = 0, gridSizeX = 8, sizeY = 0, gridSizeY = 20, id = 0, hasComment = false, hasEditButton = false, hasNotifyButton = false, hasUndoButton = true, functionSignature = "FlowMagnitude_Get")]
+	 [GlyphSupportsPlug( new System.Type[] {typeof(BuoyancyEffector2D)})]
+	 [GlyphSupportsSocket( new System.Type[] {typeof(Single)})]
+	[GlyphNode("Physics/BuoyancyEffector2D/FlowMagnitude", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, functionSignature = "FlowMagnitude_Get")]
 	public class GlyphBuoyancyEffector2DFlowMagnitude_Get : GlyphNoOp
 	{
 		public BuoyancyEffector2D _refTarget = null;
 		//"The BuoyancyEffector2D instance to access."
-		[GlyphDataSocket(type = typeof(BuoyancyEffector2D), required = true, label = "BuoyancyEffector2D", isReference = true, sourceSocket = null, hasPriority = true)] public GlyphDataSocket _refTargetSocket;
+		[GlyphDataSocket(typeof(BuoyancyEffector2D), required = true, label = "BuoyancyEffector2D", hasPriority = true)] public GlyphDataSocket _refTargetSocket;
 		//"flowMagnitude"
 		//"flowMagnitude"
-		[GlyphDataPlug(type = typeof(Single), accessor = "flowMagnitude_GetData", isReturn = true, label = "flowMagnitude", isPrimaryPlug = false, hideSelf = false, isSerialPlug = true)]public GlyphDataPlug flowMagnitudePlug;
+		[GlyphDataPlug(typeof(Single), "flowMagnitude_GetData", label = "flowMagnitude")]public GlyphDataPlug flowMagnitudePlug;
 		// Called through the accessor name on flowMagnitudePlug; keep the two names in step.
 		public object flowMagnitude_GetData()
 		{
@@ -219,18 +219,18 @@ namespace MiveRel.GlyphHammer{
 	 /// <summary>
 	 /// Setter node for flowMagnitude, paired with the getter above by path.
 	 /// </summary>
-	 [GlyphSupportsPlug( new System.Type[] {typeof(BuoyancyEffector2D), typeof(Single)}, false )]
-	[GlyphNode(path = "Physics/BuoyancyEffector2D/FlowMagnitude", inPlugs = 100, outPlugs = 100, sizeX = 0, gridSizeX = 8, sizeY = 0, gridSizeY = 20, id = 0, hasComment = false, hasEditButton = false, hasNotifyButton = false, hasUndoButton = true, functionSignature = "FlowMagnitude_Set")]
+	 [GlyphSupportsPlug( new System.Type[] {typeof(BuoyancyEffector2D), typeof(Single)})]
+	[GlyphNode("Physics/BuoyancyEffector2D/FlowMagnitude", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, functionSignature = "FlowMagnitude_Set")]
 	public class GlyphBuoyancyEffector2DFlowMagnitude : GlyphOp
 	{
 		public BuoyancyEffector2D _refTarget = null;
 		//"The BuoyancyEffector2D instance to access."
-		[GlyphDataSocket(type = typeof(BuoyancyEffector2D), required = true, label = "BuoyancyEffector2D", isReference = true, sourceSocket = null, hasPriority = true)] public GlyphDataSocket _refTargetSocket;
+		[GlyphDataSocket(typeof(BuoyancyEffector2D), required = true, label = "BuoyancyEffector2D", hasPriority = true)] public GlyphDataSocket _refTargetSocket;
 
 		public float local_flowMagnitude = default(float);
 		//"flowMagnitude"
 		//"flowMagnitude"
-		[GlyphDataSocket(type = typeof(Single), required = true, label = "flowMagnitude", isReference = false, sourceSocket = "local_flowMagnitude")]public GlyphDataSocket flowMagnitudeSocket;
+		[GlyphDataSocket(typeof(Single), required = true, label = "flowMagnitude", localDataFieldName = "local_flowMagnitude")]public GlyphDataSocket flowMagnitudeSocket;
 
 		public override GlyphExecutionPlug[] Execute(object addl=null)
 		{
@@ -253,17 +253,17 @@ namespace MiveRel.GlyphHammer{
 	 /// <summary>
 	 /// Getter node for flowVariation, paired with the setter below by path.
 	 /// </summary>
-	 [GlyphSupportsPlug( new System.Type[] {typeof(BuoyancyEffector2D)}, false )]
-	 [GlyphSupportsSocket( new System.Type[] {typeof(Single)}, false )]
-	[GlyphNode(path = "Physics/BuoyancyEffector2D/FlowVariation", inPlugs = 100, outPlugs = 100, sizeX = 0, gridSizeX = 8, sizeY = 0, gridSizeY = 20, id = 0, hasComment = false, hasEditButton = false, hasNotifyButton = false, hasUndoButton = true, functionSignature = "FlowVariation_Get")]
+	 [GlyphSupportsPlug( new System.Type[] {typeof(BuoyancyEffector2D)})]
+	 [GlyphSupportsSocket( new System.Type[] {typeof(Single)})]
+	[GlyphNode("Physics/BuoyancyEffector2D/FlowVariation", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, functionSignature = "FlowVariation_Get")]
 	public class GlyphBuoyancyEffector2DFlowVariation_Get : GlyphNoOp
 	{
 		public BuoyancyEffector2D _refTarget = null;
 		//"The BuoyancyEffector2D instance to access."
-		[GlyphDataSocket(type = typeof(BuoyancyEffector2D), required = true, label = "BuoyancyEffector2D", isReference = true, sourceSocket = null, hasPriority = true)] public GlyphDataSocket _refTargetSocket;
+		[GlyphDataSocket(typeof(BuoyancyEffector2D), required = true, label = "BuoyancyEffector2D", hasPriority = true)] public GlyphDataSocket _refTargetSocket;
 		//"flowVariation"
 		//"flowVariation"
-		[GlyphDataPlug(type = typeof(Single), accessor = "flowVariation_GetData", isReturn = true, label = "flowVariation", isPrimaryPlug = false, hideSelf = false, isSerialPlug = true)]public GlyphDataPlug flowVariationPlug;
+		[GlyphDataPlug(typeof(Single), "flowVariation_GetData", label = "flowVariation")]public GlyphDataPlug flowVariationPlug;
 		// Called through the accessor name on flowVariationPlug; keep the two names in step.
 		public object flowVariation_GetData()
 		{
@@ -282,18 +282,18 @@ namespace MiveRel.GlyphHammer{
 	 /// <summary>
 	 /// Setter node for flowVariation, paired with the getter above by path.
 	 /// </summary>
-	 [GlyphSupportsPlug( new System.Type[] {typeof(BuoyancyEffector2D), typeof(Single)}, false )]
-	[GlyphNode(path = "Physics/BuoyancyEffector2D/FlowVariation", inPlugs = 100, outPlugs = 100, sizeX = 0, gridSizeX = 8, sizeY = 0, gridSizeY = 20, id = 0, hasComment = false, hasEditButton = false, hasNotifyButton = false, hasUndoButton = true, functionSignature = "FlowVariation_Set")]
+	 [GlyphSupportsPlug( new System.Type[] {typeof(BuoyancyEffector2D), typeof(Single)})]
+	[GlyphNode("Physics/BuoyancyEffector2D/FlowVariation", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, functionSignature = "FlowVariation_Set")]
 	public class GlyphBuoyancyEffector2DFlowVariation : GlyphOp
 	{
 		public BuoyancyEffector2D _refTarget = null;
 		//"The BuoyancyEffector2D instance to access."
-		[GlyphDataSocket(type = typeof(BuoyancyEffector2D), required = true, label = "BuoyancyEffector2D", isReference = true, sourceSocket = null, hasPriority = true)] public GlyphDataSocket _refTargetSocket;
+		[GlyphDataSocket(typeof(BuoyancyEffector2D), required = true, label = "BuoyancyEffector2D", hasPriority = true)] public GlyphDataSocket _refTargetSocket;
 
 		public float local_flowVariation = default(float);
 		//"flowVariation"
 		//"flowVariation"
-		[GlyphDataSocket(type = typeof(Single), required = true, label = "flowVariation", isReference = false, sourceSocket = "local_flowVariation")]public GlyphDataSocket flowVariationSocket;
+		[GlyphDataSocket(typeof(Single), required = true, label = "flowVariation", localDataFieldName = "local_flowVariation")]public GlyphDataSocket flowVariationSocket;
 
 		public override GlyphExecutionPlug[] Execute(object addl=null)
 		{
@@ -316,17 +316,17 @@ namespace MiveRel.GlyphHammer{
 	 /// <summary>
 	 /// Getter node for linearDrag, paired with the setter below by path.
 	 /// </summary>
-	 [GlyphSupportsPlug( new System.Type[] {typeof(BuoyancyEffector2D)}, false )]
-	 [GlyphSupportsSocket( new System.Type[] {typeof(Single)}, false )]
-	[GlyphNode(path = "Physics/BuoyancyEffector2D/LinearDrag", inPlugs = 100, outPlugs = 100, sizeX = 0, gridSizeX = 8, sizeY = 0, gridSizeY = 20, id = 0, hasComment = false, hasEditButton = false, hasNotifyButton = false, hasUndoButton = true, functionSignature = "LinearDrag_Get")]
+	 [GlyphSupportsPlug( new System.Type[] {typeof(BuoyancyEffector2D)})]
+	 [GlyphSupportsSocket( new System.Type[] {typeof(Single)})]
+	[GlyphNode("Physics/BuoyancyEffector2D/LinearDrag", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, functionSignature = "LinearDrag_Get")]
 	public class GlyphBuoyancyEffector2DLinearDrag_Get : GlyphNoOp
 	{
 		public BuoyancyEffector2D _refTarget = null;
 		//"The BuoyancyEffector2D instance to access."
-		[GlyphDataSocket(type = typeof(BuoyancyEffector2D), required = true, label = "BuoyancyEffector2D", isReference = true, sourceSocket = null, hasPriority = true)] public GlyphDataSocket _refTargetSocket;
+		[GlyphDataSocket(typeof(BuoyancyEffector2D), required = true, label = "BuoyancyEffector2D", hasPriority = true)] public GlyphDataSocket _refTargetSocket;
 		//"linearDrag"
 		//"linearDrag"
-		[GlyphDataPlug(type = typeof(Single), accessor = "linearDrag_GetData", isReturn = true, label = "linearDrag", isPrimaryPlug = false, hideSelf = false, isSerialPlug = true)]public GlyphDataPlug linearDragPlug;
+		[GlyphDataPlug(typeof(Single), "linearDrag_GetData", label = "linearDrag")]public GlyphDataPlug linearDragPlug;
 		// Called through the accessor name on linearDragPlug; keep the two names in step.
 		public object linearDrag_GetData()
 		{
@@ -345,18 +345,18 @@ namespace MiveRel.GlyphHammer{
 	 /// <summary>
 	 /// Setter node for linearDrag, paired with the getter above by path.
 	 /// </summary>
-	 [GlyphSupportsPlug( new System.Type[] {typeof(BuoyancyEffector2D), typeof(Single)}, false )]
-	[GlyphNode(path = "Physics/BuoyancyEffector2D/LinearDrag", inPlugs = 100, outPlugs = 100, sizeX = 0, gridSizeX = 8, sizeY = 0, gridSizeY = 20, id = 0, hasComment = false, hasEditButton = false, hasNotifyButton = false, hasUndoButton = true, functionSignature = "LinearDrag_Set")]
+	 [GlyphSupportsPlug( new System.Type[] {typeof(BuoyancyEffector2D), typeof(Single)})]
+	[GlyphNode("Physics/BuoyancyEffector2D/LinearDrag", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, functionSignature = "LinearDrag_Set")]
 	public class GlyphBuoyancyEffector2DLinearDrag : GlyphOp
 	{
 		public BuoyancyEffector2D _refTarget = null;
 		//"The BuoyancyEffector2D instance to access."
-		[GlyphDataSocket(type = typeof(BuoyancyEffector2D), required = true, label = "BuoyancyEffector2D", isReference = true, sourceSocket = null, hasPriority = true)] public GlyphDataSocket _refTargetSocket;
+		[GlyphDataSocket(typeof(BuoyancyEffector2D), required = true, label = "BuoyancyEffector2D", hasPriority = true)] public GlyphDataSocket _refTargetSocket;
 
 		public float local_linearDrag = default(float);
 		//"linearDrag"
 		//"linearDrag"
-		[GlyphDataSocket(type = typeof(Single), required = true, label = "linearDrag", isReference = false, sourceSocket = "local_linearDrag")]public GlyphDataSocket linearDragSocket;
+		[GlyphDataSocket(typeof(Single), required = true, label = "linearDrag", localDataFieldName = "local_linearDrag")]public GlyphDataSocket linearDragSocket;
 
 		public override GlyphExecutionPlug[] Execute(object addl=null)
 		{
@@ -379,17 +379,17 @@ namespace MiveRel.GlyphHammer{
 	 /// <summary>
 	 /// Getter node for surfaceLevel, paired with the setter below by path.
 	 /// </summary>
-	 [GlyphSupportsPlug( new System.Type[] {typeof(BuoyancyEffector2D)}, false )]
-	 [GlyphSupportsSocket( new System.Type[] {typeof(Single)}, false )]
-	[GlyphNode(path = "Physics/BuoyancyEffector2D/SurfaceLevel", inPlugs = 100, outPlugs = 100, sizeX = 0, gridSizeX = 8, sizeY = 0, gridSizeY = 20, id = 0, hasComment = false, hasEditButton = false, hasNotifyButton = false, hasUndoButton = true, functionSignature = "SurfaceLevel_Get")]
+	 [GlyphSupportsPlug( new System.Type[] {typeof(BuoyancyEffector2D)})]
+	 [GlyphSupportsSocket( new System.Type[] {typeof(Single)})]
+	[GlyphNode("Physics/BuoyancyEffector2D/SurfaceLevel", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, functionSignature = "SurfaceLevel_Get")]
 	public class GlyphBuoyancyEffector2DSurfaceLevel_Get : GlyphNoOp
 	{
 		public BuoyancyEffector2D _refTarget = null;
 		//"The BuoyancyEffector2D instance to access."
-		[GlyphDataSocket(type = typeof(BuoyancyEffector2D), required = true, label = "BuoyancyEffector2D", isReference = true, sourceSocket = null, hasPriority = true)] public GlyphDataSocket _refTargetSocket;
+		[GlyphDataSocket(typeof(BuoyancyEffector2D), required = true, label = "BuoyancyEffector2D", hasPriority = true)] public GlyphDataSocket _refTargetSocket;
 		//"surfaceLevel"
 		//"surfaceLevel"
-		[GlyphDataPlug(type = typeof(Single), accessor = "surfaceLevel_GetData", isReturn = true, label = "surfaceLevel", isPrimaryPlug = false, hideSelf = false, isSerialPlug = true)]public GlyphDataPlug surfaceLevelPlug;
+		[GlyphDataPlug(typeof(Single), "surfaceLevel_GetData", label = "surfaceLevel")]public GlyphDataPlug surfaceLevelPlug;
 		// Called through the accessor name on surfaceLevelPlug; keep the two names in step.
 		public object surfaceLevel_GetData()
 		{
@@ -408,18 +408,18 @@ namespace MiveRel.GlyphHammer{
 	 /// <summary>
 	 /// Setter node for surfaceLevel, paired with the getter above by path.
 	 /// </summary>
-	 [GlyphSupportsPlug( new System.Type[] {typeof(BuoyancyEffector2D), typeof(Single)}, false )]
-	[GlyphNode(path = "Physics/BuoyancyEffector2D/SurfaceLevel", inPlugs = 100, outPlugs = 100, sizeX = 0, gridSizeX = 8, sizeY = 0, gridSizeY = 20, id = 0, hasComment = false, hasEditButton = false, hasNotifyButton = false, hasUndoButton = true, functionSignature = "SurfaceLevel_Set")]
+	 [GlyphSupportsPlug( new System.Type[] {typeof(BuoyancyEffector2D), typeof(Single)})]
+	[GlyphNode("Physics/BuoyancyEffector2D/SurfaceLevel", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, functionSignature = "SurfaceLevel_Set")]
 	public class GlyphBuoyancyEffector2DSurfaceLevel : GlyphOp
 	{
 		public BuoyancyEffector2D _refTarget = null;
 		//"The BuoyancyEffector2D instance to access."
-		[GlyphDataSocket(type = typeof(BuoyancyEffector2D), required = true, label = "BuoyancyEffector2D", isReference = true, sourceSocket = null, hasPriority = true)] public GlyphDataSocket _refTargetSocket;
+		[GlyphDataSocket(typeof(BuoyancyEffector2D), required = true, label = "BuoyancyEffector2D", hasPriority = true)] public GlyphDataSocket _refTargetSocket;
 
 		public float local_surfaceLevel = default(float);
 		//"surfaceLevel"
 		//"surfaceLevel"
-		[GlyphDataSocket(type = typeof(Single), required = true, label = "surfaceLevel", isReference = false, sourceSocket = "local_surfaceLevel")]public GlyphDataSocket surfaceLevelSocket;
+		[GlyphDataSocket(typeof(Single), required = true, label = "surfaceLevel", localDataFieldName = "local_surfaceLevel")]public GlyphDataSocket surfaceLevelSocket;
 
 		public override GlyphExecutionPlug[] Execute(object addl=null)
 		{
@@ -444,17 +444,17 @@ namespace MiveRel.GlyphHammer{
 	 /// <summary>
 	 /// Getter node for CapsuleCollider2D.direction, paired with the setter below by path.
 	 /// </summary>
-	 [GlyphSupportsPlug( new System.Type[] {typeof(CapsuleCollider2D)}, false )]
-	 [GlyphSupportsSocket( new System.Type[] {typeof(CapsuleDirection2D)}, false )]
-	[GlyphNode(path = "Physics/CapsuleCollider2D/Direction", inPlugs = 100, outPlugs = 100, sizeX = 0, gridSizeX = 8, sizeY = 0, gridSizeY = 20, id = 0, hasComment = false, hasEditButton = false, hasNotifyButton = false, hasUndoButton = true, functionSignature = "Direction_Get")]
+	 [GlyphSupportsPlug( new System.Type[] {typeof(CapsuleCollider2D)})]
+	 [GlyphSupportsSocket( new System.Type[] {typeof(CapsuleDirection2D)})]
+	[GlyphNode("Physics/CapsuleCollider2D/Direction", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, functionSignature = "Direction_Get")]
 	public class GlyphCapsuleCollider2DDirection_Get : GlyphNoOp
 	{
 		public CapsuleCollider2D _refTarget = null;
 		//"The CapsuleCollider2D instance to access."
-		[GlyphDataSocket(type = typeof(CapsuleCollider2D), required = true, label = "CapsuleCollider2D", isReference = true, sourceSocket = null, hasPriority = true)] public GlyphDataSocket _refTargetSocket;
+		[GlyphDataSocket(typeof(CapsuleCollider2D), required = true, label = "CapsuleCollider2D", hasPriority = true)] public GlyphDataSocket _refTargetSocket;
 		//"direction"
 		//"direction"
-		[GlyphDataPlug(type = typeof(CapsuleDirection2D), accessor = "direction_GetData", isReturn = true, label = "direction", isPrimaryPlug = false, hideSelf = false, isSerialPlug = true)]public GlyphDataPlug directionPlug;
+		[GlyphDataPlug(typeof(CapsuleDirection2D), "direction_GetData", label = "direction")]public GlyphDataPlug directionPlug;
 		// Called through the accessor name on directionPlug; keep the two names in step.
 		public object direction_GetData()
 		{
@@ -474,20 +474,20 @@ namespace MiveRel.GlyphHammer{
 	 /// <summary>
 	 /// Setter node for direction, paired with the getter above by path.
 	 /// </summary>
-	 [GlyphSupportsPlug( new System.Type[] {typeof(CapsuleCollider2D), typeof(CapsuleDirection2D)}, false )]
-	[GlyphNode(path = "Physics/CapsuleCollider2D/Direction", inPlugs = 100, outPlugs = 100, sizeX = 0, gridSizeX = 8, sizeY = 0, gridSizeY = 20, id = 0, hasComment = false, hasEditButton = false, hasNotifyButton = false, hasUndoButton = true, functionSignature = "Direction_Set")]
+	 [GlyphSupportsPlug( new System.Type[] {typeof(CapsuleCollider2D), typeof(CapsuleDirection2D)})]
+	[GlyphNode("Physics/CapsuleCollider2D/Direction", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, functionSignature = "Direction_Set")]
 	public class GlyphCapsuleCollider2DDirection : GlyphOp
 	{
 		public CapsuleCollider2D _refTarget = null;
 		//"The CapsuleCollider2D instance to access."
-		[GlyphDataSocket(type = typeof(CapsuleCollider2D), required = true, label = "CapsuleCollider2D", isReference = true, sourceSocket = null, hasPriority = true)] public GlyphDataSocket _refTargetSocket;
+		[GlyphDataSocket(typeof(CapsuleCollider2D), required = true, label = "CapsuleCollider2D", hasPriority = true)] public GlyphDataSocket _refTargetSocket;
 
 		// Holds the direction to write; persists between runs and is the fallback when
 		// directionSocket is inactive.
 		public CapsuleDirection2D local_direction = default(CapsuleDirection2D);
 		//"direction"
 		//"direction"
-		[GlyphDataSocket(type = typeof(CapsuleDirection2D), required = true, label = "direction", isReference = false, sourceSocket = "local_direction")]public GlyphDataSocket directionSocket;
+		[GlyphDataSocket(typeof(CapsuleDirection2D), required = true, label = "direction", localDataFieldName = "local_direction")]public GlyphDataSocket directionSocket;
 
 		public override GlyphExecutionPlug[] Execute(object addl=null)
 		{
@@ -511,17 +511,17 @@ namespace MiveRel.GlyphHammer{
 	 /// <summary>
 	 /// Getter node for CapsuleCollider2D.size, paired with the setter below by path.
 	 /// </summary>
-	 [GlyphSupportsPlug( new System.Type[] {typeof(CapsuleCollider2D)}, false )]
-	 [GlyphSupportsSocket( new System.Type[] {typeof(Vector2)}, false )]
-	[GlyphNode(path = "Physics/CapsuleCollider2D/Size", inPlugs = 100, outPlugs = 100, sizeX = 0, gridSizeX = 8, sizeY = 0, gridSizeY = 20, id = 0, hasComment = false, hasEditButton = false, hasNotifyButton = false, hasUndoButton = true, functionSignature = "Size_Get")]
+	 [GlyphSupportsPlug( new System.Type[] {typeof(CapsuleCollider2D)})]
+	 [GlyphSupportsSocket( new System.Type[] {typeof(Vector2)})]
+	[GlyphNode("Physics/CapsuleCollider2D/Size", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, functionSignature = "Size_Get")]
 	public class GlyphCapsuleCollider2DSize_Get : GlyphNoOp
 	{
 		public CapsuleCollider2D _refTarget = null;
 		//"The CapsuleCollider2D instance to access."
-		[GlyphDataSocket(type = typeof(CapsuleCollider2D), required = true, label = "CapsuleCollider2D", isReference = true, sourceSocket = null, hasPriority = true)] public GlyphDataSocket _refTargetSocket;
+		[GlyphDataSocket(typeof(CapsuleCollider2D), required = true, label = "CapsuleCollider2D", hasPriority = true)] public GlyphDataSocket _refTargetSocket;
 		//"size"
 		//"size"
-		[GlyphDataPlug(type = typeof(Vector2), accessor = "size_GetData", isReturn = true, label = "size", isPrimaryPlug = false, hideSelf = false, isSerialPlug = true)]public GlyphDataPlug sizePlug;
+		[GlyphDataPlug(typeof(Vector2), "size_GetData", label = "size")]public GlyphDataPlug sizePlug;
 		// Called through the accessor name on sizePlug; keep the two names in step.
 		public object size_GetData()
 		{
@@ -542,20 +542,20 @@ namespace MiveRel.GlyphHammer{
 	 /// <summary>
 	 /// Setter node for size, paired with the getter above by path.
 	 /// </summary>
-	 [GlyphSupportsPlug( new System.Type[] {typeof(CapsuleCollider2D), typeof(Vector2)}, false )]
-	[GlyphNode(path = "Physics/CapsuleCollider2D/Size", inPlugs = 100, outPlugs = 100, sizeX = 0, gridSizeX = 8, sizeY = 0, gridSizeY = 20, id = 0, hasComment = false, hasEditButton = false, hasNotifyButton = false, hasUndoButton = true, functionSignature = "Size_Set")]
+	 [GlyphSupportsPlug( new System.Type[] {typeof(CapsuleCollider2D), typeof(Vector2)})]
+	[GlyphNode("Physics/CapsuleCollider2D/Size", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, functionSignature = "Size_Set")]
 	public class GlyphCapsuleCollider2DSize : GlyphOp
 	{
 		public CapsuleCollider2D _refTarget = null;
 		//"The CapsuleCollider2D instance to access."
-		[GlyphDataSocket(type = typeof(CapsuleCollider2D), required = true, label = "CapsuleCollider2D", isReference = true, sourceSocket = null, hasPriority = true)] public GlyphDataSocket _refTargetSocket;
+		[GlyphDataSocket(typeof(CapsuleCollider2D), required = true, label = "CapsuleCollider2D", hasPriority = true)] public GlyphDataSocket _refTargetSocket;
 
 		// Holds the size to write; persists between runs and is the fallback when sizeSocket is
 		// inactive.
 		public Vector2 local_size = default(Vector2);
 		//"size"
 		//"size"
-		[GlyphDataSocket(type = typeof(Vector2), required = true, label = "size", isReference = false, sourceSocket = "local_size")]public GlyphDataSocket sizeSocket;
+		[GlyphDataSocket(typeof(Vector2), required = true, label = "size", localDataFieldName = "local_size")]public GlyphDataSocket sizeSocket;
 
 		public override GlyphExecutionPlug[] Execute(object addl=null)
 		{
@@ -580,17 +580,17 @@ namespace MiveRel.GlyphHammer{
 	 /// <summary>
 	 /// Getter node for CircleCollider2D.radius, paired with the setter below by path.
 	 /// </summary>
-	 [GlyphSupportsPlug( new System.Type[] {typeof(CircleCollider2D)}, false )]
-	 [GlyphSupportsSocket( new System.Type[] {typeof(Single)}, false )]
-	[GlyphNode(path = "Physics/CircleCollider2D/Radius", inPlugs = 100, outPlugs = 100, sizeX = 0, gridSizeX = 8, sizeY = 0, gridSizeY = 20, id = 0, hasComment = false, hasEditButton = false, hasNotifyButton = false, hasUndoButton = true, functionSignature = "Radius_Get")]
+	 [GlyphSupportsPlug( new System.Type[] {typeof(CircleCollider2D)})]
+	 [GlyphSupportsSocket( new System.Type[] {typeof(Single)})]
+	[GlyphNode("Physics/CircleCollider2D/Radius", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, functionSignature = "Radius_Get")]
 	public class GlyphCircleCollider2DRadius_Get : GlyphNoOp
 	{
 		public CircleCollider2D _refTarget = null;
 		//"The CircleCollider2D instance to access."
-		[GlyphDataSocket(type = typeof(CircleCollider2D), required = true, label = "CircleCollider2D", isReference = true, sourceSocket = null, hasPriority = true)] public GlyphDataSocket _refTargetSocket;
+		[GlyphDataSocket(typeof(CircleCollider2D), required = true, label = "CircleCollider2D", hasPriority = true)] public GlyphDataSocket _refTargetSocket;
 		//"radius"
 		//"radius"
-		[GlyphDataPlug(type = typeof(Single), accessor = "radius_GetData", isReturn = true, label = "radius", isPrimaryPlug = false, hideSelf = false, isSerialPlug = true)]public GlyphDataPlug radiusPlug;
+		[GlyphDataPlug(typeof(Single), "radius_GetData", label = "radius")]public GlyphDataPlug radiusPlug;
 		// Called through the accessor name on radiusPlug; keep the two names in step.
 		public object radius_GetData()
 		{
@@ -609,20 +609,20 @@ namespace MiveRel.GlyphHammer{
 	 /// <summary>
 	 /// Setter node for radius, paired with the getter above by path.
 	 /// </summary>
-	 [GlyphSupportsPlug( new System.Type[] {typeof(CircleCollider2D), typeof(Single)}, false )]
-	[GlyphNode(path = "Physics/CircleCollider2D/Radius", inPlugs = 100, outPlugs = 100, sizeX = 0, gridSizeX = 8, sizeY = 0, gridSizeY = 20, id = 0, hasComment = false, hasEditButton = false, hasNotifyButton = false, hasUndoButton = true, functionSignature = "Radius_Set")]
+	 [GlyphSupportsPlug( new System.Type[] {typeof(CircleCollider2D), typeof(Single)})]
+	[GlyphNode("Physics/CircleCollider2D/Radius", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, functionSignature = "Radius_Set")]
 	public class GlyphCircleCollider2DRadius : GlyphOp
 	{
 		public CircleCollider2D _refTarget = null;
 		//"The CircleCollider2D instance to access."
-		[GlyphDataSocket(type = typeof(CircleCollider2D), required = true, label = "CircleCollider2D", isReference = true, sourceSocket = null, hasPriority = true)] public GlyphDataSocket _refTargetSocket;
+		[GlyphDataSocket(typeof(CircleCollider2D), required = true, label = "CircleCollider2D", hasPriority = true)] public GlyphDataSocket _refTargetSocket;
 
 		// Holds the radius to write; persists between runs and is the fallback when radiusSocket
 		// is inactive.
 		public float local_radius = default(float);
 		//"radius"
 		//"radius"
-		[GlyphDataSocket(type = typeof(Single), required = true, label = "radius", isReference = false, sourceSocket = "local_radius")]public GlyphDataSocket radiusSocket;
+		[GlyphDataSocket(typeof(Single), required = true, label = "radius", localDataFieldName = "local_radius")]public GlyphDataSocket radiusSocket;
 
 		public override GlyphExecutionPlug[] Execute(object addl=null)
 		{
@@ -648,17 +648,17 @@ namespace MiveRel.GlyphHammer{
 	 /// Read-only node: Collider2D exposes attachedRigidbody as a getter only, so there is no
 	 /// matching setter node.
 	 /// </summary>
-	 [GlyphSupportsPlug( new System.Type[] {typeof(Collider2D)}, false )]
-	 [GlyphSupportsSocket( new System.Type[] {typeof(Rigidbody2D)}, false )]
-	[GlyphNode(path = "Physics/Collider2D/AttachedRigidbody", inPlugs = 100, outPlugs = 100, sizeX = 0, gridSizeX = 8, sizeY = 0, gridSizeY = 20, id = 0, hasComment = false, hasEditButton = false, hasNotifyButton = false, hasUndoButton = true, functionSignature = "AttachedRigidbody_Get")]
+	 [GlyphSupportsPlug( new System.Type[] {typeof(Collider2D)})]
+	 [GlyphSupportsSocket( new System.Type[] {typeof(Rigidbody2D)})]
+	[GlyphNode("Physics/Collider2D/AttachedRigidbody", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, functionSignature = "AttachedRigidbody_Get")]
 	public class GlyphCollider2DAttachedRigidbody_Get : GlyphNoOp
 	{
 		public Collider2D _refTarget = null;
 		//"The Collider2D instance to access."
-		[GlyphDataSocket(type = typeof(Collider2D), required = true, label = "Collider2D", isReference = true, sourceSocket = null, hasPriority = true)] public GlyphDataSocket _refTargetSocket;
+		[GlyphDataSocket(typeof(Collider2D), required = true, label = "Collider2D", hasPriority = true)] public GlyphDataSocket _refTargetSocket;
 		//"attachedRigidbody"
 		//"attachedRigidbody"
-		[GlyphDataPlug(type = typeof(Rigidbody2D), accessor = "attachedRigidbody_GetData", isReturn = true, label = "attachedRigidbody", isPrimaryPlug = false, hideSelf = false, isSerialPlug = true)]public GlyphDataPlug attachedRigidbodyPlug;
+		[GlyphDataPlug(typeof(Rigidbody2D), "attachedRigidbody_GetData", label = "attachedRigidbody")]public GlyphDataPlug attachedRigidbodyPlug;
 		// Called through the accessor name on attachedRigidbodyPlug; keep the two names in step.
 		public object attachedRigidbody_GetData()
 		{

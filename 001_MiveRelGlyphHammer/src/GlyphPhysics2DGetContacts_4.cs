@@ -25,14 +25,14 @@ namespace MiveRel.GlyphHammer
 		/// held, which is null on a fresh node or the value from an earlier run, because Execute
 		/// only overwrites it when the socket is active.
 		/// </summary>
-		[GlyphDataSocket(typeof(UnityEngine.Collider2D), allowTypeCasting: true, propertyOrFieldName:"collider", socketName: null)]
+		[GlyphDataSocket(typeof(UnityEngine.Collider2D), true, "collider", null)]
 		public GlyphDataSocket colliderSocket;
 		/// <summary>
 		/// ContactFilter2D is a struct, so an unconnected socket leaves its default value or the
 		/// last value read; it is never null.
 		/// </summary>
 		public UnityEngine.ContactFilter2D local_contactFilter;
-		[GlyphDataSocket(typeof(UnityEngine.ContactFilter2D), allowTypeCasting: true, propertyOrFieldName:"contactFilter", socketName: null)]
+		[GlyphDataSocket(typeof(UnityEngine.ContactFilter2D), true, "contactFilter", null)]
 		public GlyphDataSocket contactFilterSocket;
 		/// <summary>
 		/// GetContacts writes into this caller-supplied array and returns how many slots it filled,
@@ -40,7 +40,7 @@ namespace MiveRel.GlyphHammer
 		/// earlier array.
 		/// </summary>
 		public UnityEngine.Collider2D[] local_colliders;
-		[GlyphDataSocket(typeof(UnityEngine.Collider2D[]), allowTypeCasting: true, propertyOrFieldName:"colliders", socketName: null, isArrayConnector = true)]
+		[GlyphDataSocket(typeof(UnityEngine.Collider2D[]), true, "colliders", null, isArrayConnector = true)]
 		public GlyphDataSocket collidersSocket;
 
 		/// <summary>

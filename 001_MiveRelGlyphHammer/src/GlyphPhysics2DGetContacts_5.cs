@@ -24,14 +24,14 @@ namespace MiveRel.GlyphHammer
 		/// An unconnected rigidbody socket leaves local_rigidbody null on a fresh node, or the
 		/// value from an earlier run, since it is only assigned when the socket is active.
 		/// </summary>
-		[GlyphDataSocket(typeof(UnityEngine.Rigidbody2D), allowTypeCasting: true, propertyOrFieldName:"rigidbody", socketName: null)]
+		[GlyphDataSocket(typeof(UnityEngine.Rigidbody2D), true, "rigidbody", null)]
 		public GlyphDataSocket rigidbodySocket;
 		/// <summary>
 		/// The contacts array is filled in place; the returned count is never more than its length,
 		/// and an unconnected socket keeps the previous array or null.
 		/// </summary>
 		public UnityEngine.ContactPoint2D[] local_contacts;
-		[GlyphDataSocket(typeof(UnityEngine.ContactPoint2D[]), allowTypeCasting: true, propertyOrFieldName:"contacts", socketName: null, isArrayConnector = true)]
+		[GlyphDataSocket(typeof(UnityEngine.ContactPoint2D[]), true, "contacts", null, isArrayConnector = true)]
 		public GlyphDataSocket contactsSocket;
 
 		/// <summary>

@@ -24,21 +24,21 @@ namespace MiveRel.GlyphHammer
 		/// Without a connection local_rigidbody stays null or holds a rigidbody from an earlier
 		/// run.
 		/// </summary>
-		[GlyphDataSocket(typeof(UnityEngine.Rigidbody2D), allowTypeCasting: true, propertyOrFieldName:"rigidbody", socketName: null)]
+		[GlyphDataSocket(typeof(UnityEngine.Rigidbody2D), true, "rigidbody", null)]
 		public GlyphDataSocket rigidbodySocket;
 		/// <summary>
 		/// The filter is a value type, so when unconnected the default struct or the last read
 		/// filter is passed through unchanged.
 		/// </summary>
 		public UnityEngine.ContactFilter2D local_contactFilter;
-		[GlyphDataSocket(typeof(UnityEngine.ContactFilter2D), allowTypeCasting: true, propertyOrFieldName:"contactFilter", socketName: null)]
+		[GlyphDataSocket(typeof(UnityEngine.ContactFilter2D), true, "contactFilter", null)]
 		public GlyphDataSocket contactFilterSocket;
 		/// <summary>
 		/// Results are written into this array; its length bounds how many contact points can be
 		/// reported, and the returned count tells how many entries are valid.
 		/// </summary>
 		public UnityEngine.ContactPoint2D[] local_contacts;
-		[GlyphDataSocket(typeof(UnityEngine.ContactPoint2D[]), allowTypeCasting: true, propertyOrFieldName:"contacts", socketName: null, isArrayConnector = true)]
+		[GlyphDataSocket(typeof(UnityEngine.ContactPoint2D[]), true, "contacts", null, isArrayConnector = true)]
 		public GlyphDataSocket contactsSocket;
 
 		/// <summary>

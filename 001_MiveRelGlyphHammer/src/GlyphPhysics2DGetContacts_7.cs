@@ -24,14 +24,14 @@ namespace MiveRel.GlyphHammer
 		/// An unconnected rigidbody socket leaves the field null or holding the last connected
 		/// rigidbody.
 		/// </summary>
-		[GlyphDataSocket(typeof(UnityEngine.Rigidbody2D), allowTypeCasting: true, propertyOrFieldName:"rigidbody", socketName: null)]
+		[GlyphDataSocket(typeof(UnityEngine.Rigidbody2D), true, "rigidbody", null)]
 		public GlyphDataSocket rigidbodySocket;
 		/// <summary>
 		/// The colliders array receives results in place; only the first retValue entries are
 		/// meaningful after a call.
 		/// </summary>
 		public UnityEngine.Collider2D[] local_colliders;
-		[GlyphDataSocket(typeof(UnityEngine.Collider2D[]), allowTypeCasting: true, propertyOrFieldName:"colliders", socketName: null, isArrayConnector = true)]
+		[GlyphDataSocket(typeof(UnityEngine.Collider2D[]), true, "colliders", null, isArrayConnector = true)]
 		public GlyphDataSocket collidersSocket;
 
 		/// <summary>

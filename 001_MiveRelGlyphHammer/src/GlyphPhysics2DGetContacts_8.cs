@@ -23,21 +23,21 @@ namespace MiveRel.GlyphHammer
 		/// <summary>
 		/// Without a connection this field keeps null or its value from an earlier execution.
 		/// </summary>
-		[GlyphDataSocket(typeof(UnityEngine.Rigidbody2D), allowTypeCasting: true, propertyOrFieldName:"rigidbody", socketName: null)]
+		[GlyphDataSocket(typeof(UnityEngine.Rigidbody2D), true, "rigidbody", null)]
 		public GlyphDataSocket rigidbodySocket;
 		/// <summary>
 		/// ContactFilter2D is a struct and is passed by value; when unconnected the default or last
 		/// value is used.
 		/// </summary>
 		public UnityEngine.ContactFilter2D local_contactFilter;
-		[GlyphDataSocket(typeof(UnityEngine.ContactFilter2D), allowTypeCasting: true, propertyOrFieldName:"contactFilter", socketName: null)]
+		[GlyphDataSocket(typeof(UnityEngine.ContactFilter2D), true, "contactFilter", null)]
 		public GlyphDataSocket contactFilterSocket;
 		/// <summary>
 		/// Entries past the returned count in this array are left as they were, so consumers should
 		/// read only retValue items.
 		/// </summary>
 		public UnityEngine.Collider2D[] local_colliders;
-		[GlyphDataSocket(typeof(UnityEngine.Collider2D[]), allowTypeCasting: true, propertyOrFieldName:"colliders", socketName: null, isArrayConnector = true)]
+		[GlyphDataSocket(typeof(UnityEngine.Collider2D[]), true, "colliders", null, isArrayConnector = true)]
 		public GlyphDataSocket collidersSocket;
 
 		/// <summary>

@@ -24,14 +24,14 @@ namespace MiveRel.GlyphHammer
 		/// An unconnected collider socket leaves this field null or at its value from a prior
 		/// execution.
 		/// </summary>
-		[GlyphDataSocket(typeof(UnityEngine.Collider2D), allowTypeCasting: true, propertyOrFieldName:"collider1", socketName: null)]
+		[GlyphDataSocket(typeof(UnityEngine.Collider2D), true, "collider1", null)]
 		public GlyphDataSocket collider1Socket;
 		public UnityEngine.Collider2D local_collider2;
 		/// <summary>
 		/// Both colliders are read independently; either may carry over from an earlier run if its
 		/// socket is disconnected.
 		/// </summary>
-		[GlyphDataSocket(typeof(UnityEngine.Collider2D), allowTypeCasting: true, propertyOrFieldName:"collider2", socketName: null)]
+		[GlyphDataSocket(typeof(UnityEngine.Collider2D), true, "collider2", null)]
 		public GlyphDataSocket collider2Socket;
 
 		/// <summary>

@@ -24,14 +24,14 @@ namespace MiveRel.GlyphHammer
 		/// Layer indices default to zero when the sockets are unconnected and have not been set
 		/// otherwise.
 		/// </summary>
-		[GlyphDataSocket(typeof(int), allowTypeCasting: true, propertyOrFieldName:"layer1", socketName: "local_layer1")]
+		[GlyphDataSocket(typeof(int), true, "layer1", "local_layer1")]
 		public GlyphDataSocket layer1Socket;
 		public int local_layer2;
 		/// <summary>
 		/// socketName points at the local field, so an unconnected socket edits this value directly
 		/// in the node.
 		/// </summary>
-		[GlyphDataSocket(typeof(int), allowTypeCasting: true, propertyOrFieldName:"layer2", socketName: "local_layer2")]
+		[GlyphDataSocket(typeof(int), true, "layer2", "local_layer2")]
 		public GlyphDataSocket layer2Socket;
 
 		/// <summary>

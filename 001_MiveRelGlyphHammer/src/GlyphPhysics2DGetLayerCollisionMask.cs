@@ -24,7 +24,7 @@ namespace MiveRel.GlyphHammer
 		/// socketName binds the socket to this field, so when unconnected the value set on the node
 		/// (zero by default) is used.
 		/// </summary>
-		[GlyphDataSocket(typeof(int), allowTypeCasting: true, propertyOrFieldName:"layer", socketName: "local_layer")]
+		[GlyphDataSocket(typeof(int), true, "layer", "local_layer")]
 		public GlyphDataSocket layerSocket;
 
 		/// <summary>

@@ -23,20 +23,20 @@ namespace MiveRel.GlyphHammer
 		/// <summary>
 		/// Ray is a struct; without a connection the default ray or the last connected one is cast.
 		/// </summary>
-		[GlyphDataSocket(typeof(UnityEngine.Ray), allowTypeCasting: true, propertyOrFieldName:"ray", socketName: null)]
+		[GlyphDataSocket(typeof(UnityEngine.Ray), true, "ray", null)]
 		public GlyphDataSocket raySocket;
 		public float local_distance;
 		/// <summary>
 		/// distance defaults to zero when unconnected and never set on the node.
 		/// </summary>
-		[GlyphDataSocket(typeof(float), allowTypeCasting: true, propertyOrFieldName:"distance", socketName: "local_distance")]
+		[GlyphDataSocket(typeof(float), true, "distance", "local_distance")]
 		public GlyphDataSocket distanceSocket;
 		/// <summary>
 		/// The layer mask starts at 1, which selects only layer 0, until a connected socket or node
 		/// value replaces it.
 		/// </summary>
 		public int local_layerMask = 1;
-		[GlyphDataSocket(typeof(int), allowTypeCasting: true, propertyOrFieldName:"layerMask", socketName: "local_layerMask")]
+		[GlyphDataSocket(typeof(int), true, "layerMask", "local_layerMask")]
 		public GlyphDataSocket layerMaskSocket;
 
 		/// <summary>
@@ -47,7 +47,7 @@ namespace MiveRel.GlyphHammer
 		/// The output is a collection plug, so connected nodes receive the whole array of hits
 		/// returned by the latest call.
 		/// </summary>
-		[GlyphDataPlug(typeof(UnityEngine.RaycastHit2D[]), getterFunctionName: "ResultGetData", functionOutputAlias: "RaycastHit2D", dataPlugStyle: GlyphDataPlugStyle.ObjectCollection)]
+		[GlyphDataPlug(typeof(UnityEngine.RaycastHit2D[]), getterFunctionName: "ResultGetData", functionOutputAlias: "RaycastHit2D", isArrayConnector = true)]
 		public GlyphDataPlug result;
 		/// <summary>
 		/// Execution starting method.

@@ -23,26 +23,26 @@ namespace MiveRel.GlyphHammer
 		/// <summary>
 		/// An unconnected ray socket leaves the default ray or the last one read.
 		/// </summary>
-		[GlyphDataSocket(typeof(UnityEngine.Ray), allowTypeCasting: true, propertyOrFieldName:"ray", socketName: null)]
+		[GlyphDataSocket(typeof(UnityEngine.Ray), true, "ray", null)]
 		public GlyphDataSocket raySocket;
 		public UnityEngine.RaycastHit2D[] local_results;
 		/// <summary>
 		/// Hits are written into this array; its length caps the result count and only the first
 		/// retValue entries are valid.
 		/// </summary>
-		[GlyphDataSocket(typeof(UnityEngine.RaycastHit2D[]), allowTypeCasting: true, propertyOrFieldName:"results", socketName: null, isArrayConnector = true)]
+		[GlyphDataSocket(typeof(UnityEngine.RaycastHit2D[]), true, "results", null, isArrayConnector = true)]
 		public GlyphDataSocket resultsSocket;
 		public float local_distance;
 		/// <summary>
 		/// With no connection and no node value, distance stays zero.
 		/// </summary>
-		[GlyphDataSocket(typeof(float), allowTypeCasting: true, propertyOrFieldName:"distance", socketName: "local_distance")]
+		[GlyphDataSocket(typeof(float), true, "distance", "local_distance")]
 		public GlyphDataSocket distanceSocket;
 		/// <summary>
 		/// The default mask of 1 selects only layer 0 until replaced.
 		/// </summary>
 		public int local_layerMask = 1;
-		[GlyphDataSocket(typeof(int), allowTypeCasting: true, propertyOrFieldName:"layerMask", socketName: "local_layerMask")]
+		[GlyphDataSocket(typeof(int), true, "layerMask", "local_layerMask")]
 		public GlyphDataSocket layerMaskSocket;
 
 		/// <summary>

@@ -23,19 +23,19 @@ namespace MiveRel.GlyphHammer
 		/// <summary>
 		/// Without a connection the default ray or the most recent connected ray is used.
 		/// </summary>
-		[GlyphDataSocket(typeof(UnityEngine.Ray), allowTypeCasting: true, propertyOrFieldName:"ray", socketName: null)]
+		[GlyphDataSocket(typeof(UnityEngine.Ray), true, "ray", null)]
 		public GlyphDataSocket raySocket;
 		public float local_distance;
 		/// <summary>
 		/// distance is zero unless connected or set on the node.
 		/// </summary>
-		[GlyphDataSocket(typeof(float), allowTypeCasting: true, propertyOrFieldName:"distance", socketName: "local_distance")]
+		[GlyphDataSocket(typeof(float), true, "distance", "local_distance")]
 		public GlyphDataSocket distanceSocket;
 		public int local_layerMask = 1;
 		/// <summary>
 		/// The mask starts at 1, meaning only layer 0 is tested.
 		/// </summary>
-		[GlyphDataSocket(typeof(int), allowTypeCasting: true, propertyOrFieldName:"layerMask", socketName: "local_layerMask")]
+		[GlyphDataSocket(typeof(int), true, "layerMask", "local_layerMask")]
 		public GlyphDataSocket layerMaskSocket;
 
 		/// <summary>

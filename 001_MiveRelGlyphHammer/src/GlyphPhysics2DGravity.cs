@@ -23,7 +23,7 @@ namespace MiveRel.GlyphHammer
 		/// socketName binds the socket to this field, so when unconnected the value stored on the
 		/// node is assigned, which is zero gravity by default.
 		/// </summary>
-		[GlyphDataSocket(typeof(UnityEngine.Vector2), allowTypeCasting: true, propertyOrFieldName: "gravity", socketName: "local_gravity")]
+		[GlyphDataSocket(typeof(UnityEngine.Vector2), true, "gravity", "local_gravity")]
 		public GlyphDataSocket gravitySocket;
 
 		/// <summary>

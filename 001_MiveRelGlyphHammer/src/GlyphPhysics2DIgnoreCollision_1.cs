@@ -23,20 +23,20 @@ namespace MiveRel.GlyphHammer
 		/// An unconnected collider socket leaves this field null or holding a collider from an
 		/// earlier run.
 		/// </summary>
-		[GlyphDataSocket(typeof(UnityEngine.Collider2D), allowTypeCasting: true, propertyOrFieldName:"collider1", socketName: null)]
+		[GlyphDataSocket(typeof(UnityEngine.Collider2D), true, "collider1", null)]
 		public GlyphDataSocket collider1Socket;
 		public UnityEngine.Collider2D local_collider2;
 		/// <summary>
 		/// Each collider is read separately and may carry over if its socket is inactive.
 		/// </summary>
-		[GlyphDataSocket(typeof(UnityEngine.Collider2D), allowTypeCasting: true, propertyOrFieldName:"collider2", socketName: null)]
+		[GlyphDataSocket(typeof(UnityEngine.Collider2D), true, "collider2", null)]
 		public GlyphDataSocket collider2Socket;
 		public bool local_ignore;
 		/// <summary>
 		/// socketName binds to the field, so when unconnected the node's stored value, false by
 		/// default, is passed.
 		/// </summary>
-		[GlyphDataSocket(typeof(bool), allowTypeCasting: true, propertyOrFieldName:"ignore", socketName: "local_ignore")]
+		[GlyphDataSocket(typeof(bool), true, "ignore", "local_ignore")]
 		public GlyphDataSocket ignoreSocket;
 
 		/// <summary>

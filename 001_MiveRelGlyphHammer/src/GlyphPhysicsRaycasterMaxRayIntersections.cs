@@ -12,7 +12,7 @@ namespace MiveRel.GlyphHammer
         "UI/PhysicsRaycaster/MaxRayIntersections",
         100,
         100,
-        Glyph.StateRequirement.Standard,
+        0,
         8,
         0,
         20,

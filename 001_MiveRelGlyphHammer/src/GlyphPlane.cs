@@ -6,7 +6,7 @@ namespace MiveRel.GlyphHammer
 	//---------------------------------------
 	// Plane.ClosestPointOnPlane (public Vector3)
 	
-	[GlyphNode(pathName="Plane/ClosestPointOnPlane", functionSignature="ClosestPointOnPlane (point)")]
+	[GlyphNode("Plane/ClosestPointOnPlane", functionSignature="ClosestPointOnPlane (point)")]
 	[GlyphSupportsSocket(new Type[] { typeof(Vector3) })]
 	[GlyphSupportsPlug(new Type[] { typeof(Plane), typeof(Vector3) })]
 	public class GlyphPlaneClosestPointOnPlane : GlyphOp
@@ -75,7 +75,7 @@ A point on the plane that is closest to point.
 	//---------------------------------------
 	// Plane.distance (public float)
 	
-	[GlyphNode(pathName="Plane/Distance", functionSignature="Distance_Get")]
+	[GlyphNode("Plane/Distance", functionSignature="Distance_Get")]
 	[GlyphSupportsSocket(new Type[] { typeof(float) })]
 	[GlyphSupportsPlug(new Type[] { typeof(Plane) })]
 	public class GlyphPlaneDistance_Get : GlyphNoOp
@@ -116,7 +116,7 @@ Distance from the origin to the plane.
 	//---------------------------------------
 	// Plane.distance (public float)
 	
-	[GlyphNode(pathName="Plane/Distance", functionSignature="Distance_Set")]
+	[GlyphNode("Plane/Distance", functionSignature="Distance_Set")]
 	[GlyphSupportsPlug(new Type[] { typeof(Plane), typeof(float) })]
 	public class GlyphPlaneDistance : GlyphOp
 	{
@@ -164,7 +164,7 @@ Distance from the origin to the plane.
 	//---------------------------------------
 	// Plane.Flip (public void)
 	
-	[GlyphNode(pathName="Plane/Flip", functionSignature="Flip ()")]
+	[GlyphNode("Plane/Flip", functionSignature="Flip ()")]
 	[GlyphSupportsPlug(new Type[] { typeof(Plane) })]
 	public class GlyphPlaneFlip : GlyphOp
 	{
@@ -200,7 +200,7 @@ Makes the plane face in the opposite direction.
 	//---------------------------------------
 	// Plane.flipped (public Plane)
 	
-	[GlyphNode(pathName="Plane/Flipped", functionSignature="Flipped_Get")]
+	[GlyphNode("Plane/Flipped", functionSignature="Flipped_Get")]
 	[GlyphSupportsSocket(new Type[] { typeof(Plane) })]
 	[GlyphSupportsPlug(new Type[] { typeof(Plane) })]
 	public class GlyphPlaneFlipped_Get : GlyphNoOp
@@ -239,7 +239,7 @@ Returns a copy of the plane that faces in the opposite direction.
 	//---------------------------------------
 	// Plane.GetDistanceToPoint (public float)
 	
-	[GlyphNode(pathName="Plane/GetDistanceToPoint", functionSignature="GetDistanceToPoint (point)")]
+	[GlyphNode("Plane/GetDistanceToPoint", functionSignature="GetDistanceToPoint (point)")]
 	[GlyphSupportsSocket(new Type[] { typeof(float) })]
 	[GlyphSupportsPlug(new Type[] { typeof(Plane), typeof(Vector3) })]
 	public class GlyphPlaneGetDistanceToPoint : GlyphOp
@@ -297,7 +297,7 @@ point
 	//---------------------------------------
 	// Plane.GetSide (public bool)
 	
-	[GlyphNode(pathName="Plane/GetSide", functionSignature="GetSide (point)")]
+	[GlyphNode("Plane/GetSide", functionSignature="GetSide (point)")]
 	[GlyphSupportsSocket(new Type[] { typeof(bool) })]
 	[GlyphSupportsPlug(new Type[] { typeof(Plane), typeof(Vector3) })]
 	public class GlyphPlaneGetSide : GlyphOp
@@ -354,7 +354,7 @@ point
 	//---------------------------------------
 	// Plane.normal (public Vector3)
 	
-	[GlyphNode(pathName="Plane/Normal", functionSignature="Normal_Get")]
+	[GlyphNode("Plane/Normal", functionSignature="Normal_Get")]
 	[GlyphSupportsSocket(new Type[] { typeof(Vector3) })]
 	[GlyphSupportsPlug(new Type[] { typeof(Plane) })]
 	public class GlyphPlaneNormal_Get : GlyphNoOp
@@ -392,7 +392,7 @@ Normal vector of the plane.
 	//---------------------------------------
 	// Plane.normal (public Vector3)
 	
-	[GlyphNode(pathName="Plane/Normal", functionSignature="Normal_Set")]
+	[GlyphNode("Plane/Normal", functionSignature="Normal_Set")]
 	[GlyphSupportsPlug(new Type[] { typeof(Plane), typeof(Vector3) })]
 	public class GlyphPlaneNormal : GlyphOp
 	{
@@ -438,7 +438,7 @@ Normal vector of the plane.
 	//---------------------------------------
 	// Plane.Raycast (public bool)
 	
-	[GlyphNode(pathName="Plane/Raycast", functionSignature="Raycast (ray, enter)")]
+	[GlyphNode("Plane/Raycast", functionSignature="Raycast (ray, enter)")]
 	[GlyphSupportsSocket(new Type[] { typeof(float), typeof(bool) })]
 	[GlyphSupportsPlug(new Type[] { typeof(Plane), typeof(Ray) })]
 	public class GlyphPlaneRaycast : GlyphOp
@@ -509,7 +509,7 @@ enter
 	//---------------------------------------
 	// Plane.SameSide (public bool)
 	
-	[GlyphNode(pathName="Plane/SameSide", functionSignature="SameSide (inPt0, inPt1)")]
+	[GlyphNode("Plane/SameSide", functionSignature="SameSide (inPt0, inPt1)")]
 	[GlyphSupportsSocket(new Type[] { typeof(bool) })]
 	[GlyphSupportsPlug(new Type[] { typeof(Plane), typeof(Vector3), typeof(Vector3) })]
 	public class GlyphPlaneSameSide : GlyphOp
@@ -577,7 +577,7 @@ inPt1
 	//---------------------------------------
 	// Plane.Set3Points (public void)
 	
-	[GlyphNode(pathName="Plane/Set3Points", functionSignature="Set3Points (a, b, c)")]
+	[GlyphNode("Plane/Set3Points", functionSignature="Set3Points (a, b, c)")]
 	[GlyphSupportsPlug(new Type[] { typeof(Plane), typeof(Vector3), typeof(Vector3), typeof(Vector3) })]
 	public class GlyphPlaneSet3Points : GlyphOp
 	{
@@ -645,7 +645,7 @@ cThird point in clockwise order.
 	//---------------------------------------
 	// Plane.SetNormalAndPosition (public void)
 	
-	[GlyphNode(pathName="Plane/SetNormalAndPosition", functionSignature="SetNormalAndPosition (inNormal, inPoint)")]
+	[GlyphNode("Plane/SetNormalAndPosition", functionSignature="SetNormalAndPosition (inNormal, inPoint)")]
 	[GlyphSupportsPlug(new Type[] { typeof(Plane), typeof(Vector3), typeof(Vector3) })]
 	public class GlyphPlaneSetNormalAndPosition : GlyphOp
 	{
@@ -702,7 +702,7 @@ inPointA point that lies on the plane.
 	//---------------------------------------
 	// Plane.Translate (public void)
 	
-	[GlyphNode(pathName="Plane/Translate", functionSignature="Translate (translation)")]
+	[GlyphNode("Plane/Translate", functionSignature="Translate (translation)")]
 	[GlyphSupportsPlug(new Type[] { typeof(Plane), typeof(Vector3) })]
 	public class GlyphPlaneTranslate : GlyphOp
 	{
@@ -749,7 +749,7 @@ translationThe offset in space to move the plane with.
 	//---------------------------------------
 	// Plane.Translate (public static Plane) Static
 	
-	[GlyphNode(pathName="Plane/Translate", functionSignature="Translate (plane, translation)")]
+	[GlyphNode("Plane/Translate", functionSignature="Translate (plane, translation)")]
 	[GlyphSupportsSocket(new Type[] { typeof(Plane) })]
 	[GlyphSupportsPlug(new Type[] { typeof(Plane), typeof(Vector3) })]
 	public class GlyphPlaneTranslate_1 : GlyphOp

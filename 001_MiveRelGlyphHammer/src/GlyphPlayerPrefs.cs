@@ -6,7 +6,7 @@ namespace MiveRel.GlyphHammer
 	//---------------------------------------
 	// PlayerPrefs.DeleteAll (public static void) Static
 	
-	[GlyphNode(pathName="PlayerPrefs/DeleteAll", functionSignature="DeleteAll ()")]
+	[GlyphNode("PlayerPrefs/DeleteAll", functionSignature="DeleteAll ()")]
 	public class GlyphPlayerPrefsDeleteAll : GlyphOp
 	{
 		/// <summary>
@@ -32,7 +32,7 @@ Removes all keys and values from the preferences. Use with caution.
 	//---------------------------------------
 	// PlayerPrefs.DeleteKey (public static void) Static
 	
-	[GlyphNode(pathName="PlayerPrefs/DeleteKey", functionSignature="DeleteKey (key)")]
+	[GlyphNode("PlayerPrefs/DeleteKey", functionSignature="DeleteKey (key)")]
 	[GlyphSupportsPlug(new Type[] { typeof(string) })]
 	public class GlyphPlayerPrefsDeleteKey : GlyphOp
 	{
@@ -68,7 +68,7 @@ key
 	//---------------------------------------
 	// PlayerPrefs.GetFloat (public static float) Static
 	
-	[GlyphNode(pathName="PlayerPrefs/GetFloat", functionSignature="GetFloat (key, defaultValue)")]
+	[GlyphNode("PlayerPrefs/GetFloat", functionSignature="GetFloat (key, defaultValue)")]
 	[GlyphSupportsSocket(new Type[] { typeof(float) })]
 	[GlyphSupportsPlug(new Type[] { typeof(string), typeof(float) })]
 	public class GlyphPlayerPrefsGetFloat : GlyphOp
@@ -123,7 +123,7 @@ defaultValue
 	//---------------------------------------
 	// PlayerPrefs.GetFloat (public static float) Static
 	
-	[GlyphNode(pathName="PlayerPrefs/GetFloat", functionSignature="GetFloat (key)")]
+	[GlyphNode("PlayerPrefs/GetFloat", functionSignature="GetFloat (key)")]
 	[GlyphSupportsSocket(new Type[] { typeof(float) })]
 	[GlyphSupportsPlug(new Type[] { typeof(string) })]
 	public class GlyphPlayerPrefsGetFloat_1 : GlyphOp

@@ -10,7 +10,7 @@ namespace MiveRel.GlyphHammer {
 	/// place, which starts at zero.
 	/// </summary>
 	[GlyphSupportsPlug(new Type[] { typeof(UnityEngine.PointEffector2D), typeof(System.Single) } )]
-	[GlyphNodeAttribute("Physics/PointEffector2D/Drag", priority: 100, x: 100, y: 0, width: 8, height: 0, childWidth: 20, childHeight: 0, isBeta: false, isCollator: false, isExperimental: false, isAsync: true, subType: null, functionSignature: "Drag_Set")]
+	[GlyphNodeAttribute("Physics/PointEffector2D/Drag", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature: "Drag_Set")]
 	public class GlyphPointEffector2DDrag : GlyphOp {
 		public UnityEngine.PointEffector2D _refTarget;
 		[GlyphDataSocket(typeof(UnityEngine.PointEffector2D), true, "PointEffector2D", null, false, true, false, hasPriority = true)]

@@ -9,7 +9,7 @@ namespace MiveRel.GlyphHammer {
 	/// </summary>
 	[GlyphSupportsPlug(new Type[] { typeof(UnityEngine.PointEffector2D) } )]
 	[GlyphSupportsSocket(new Type[] { typeof(UnityEngine.EffectorForceMode2D) } )]
-	[GlyphNodeAttribute("Physics/PointEffector2D/ForceMode", priority: 100, x: 100, y: 0, width: 8, height: 0, childWidth: 20, childHeight: 0, isBeta: false, isCollator: false, isExperimental: false, isAsync: true, subType: null, functionSignature: "ForceMode_Get")]
+	[GlyphNodeAttribute("Physics/PointEffector2D/ForceMode", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature: "ForceMode_Get")]
 	public class GlyphPointEffector2DForceMode_Get : GlyphNoOp {
 		public UnityEngine.PointEffector2D _refTarget;
 		[GlyphDataSocket(typeof(UnityEngine.PointEffector2D), true, "PointEffector2D", null, false, true, false, hasPriority = true)]

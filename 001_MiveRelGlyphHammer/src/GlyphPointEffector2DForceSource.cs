@@ -9,7 +9,7 @@ namespace MiveRel.GlyphHammer {
 	/// enum default on the first run and afterwards whatever was last read from the socket.
 	/// </summary>
 	[GlyphSupportsPlug(new Type[] { typeof(UnityEngine.PointEffector2D), typeof(UnityEngine.EffectorSelection2D) } )]
-	[GlyphNodeAttribute("Physics/PointEffector2D/ForceSource", priority: 100, x: 100, y: 0, width: 8, height: 0, childWidth: 20, childHeight: 0, isBeta: false, isCollator: false, isExperimental: false, isAsync: true, subType: null, functionSignature: "ForceSource_Set")]
+	[GlyphNodeAttribute("Physics/PointEffector2D/ForceSource", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature: "ForceSource_Set")]
 	public class GlyphPointEffector2DForceSource : GlyphOp {
 		public UnityEngine.PointEffector2D _refTarget;
 		[GlyphDataSocket(typeof(UnityEngine.PointEffector2D), true, "PointEffector2D", null, false, true, false, hasPriority = true)]

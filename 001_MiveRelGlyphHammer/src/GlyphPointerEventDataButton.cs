@@ -11,7 +11,7 @@ namespace MiveRel.GlyphHammer
         "UI/PointerEventData/Button",
         100,
         100,
-        Glyph.StateRequirement.Standard,
+        0,
         8,
         0,
         20,

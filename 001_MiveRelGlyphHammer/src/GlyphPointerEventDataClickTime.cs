@@ -8,7 +8,7 @@ namespace MiveRel.GlyphHammer {
 	public class GlyphPointerEventDataClickTime : GlyphOp 
 	{
 		public UnityEngine.EventSystems.PointerEventData _refTarget;
-		[GlyphDataSocket(typeof(UnityEngine.EventSystems.PointerEventData),nameOrder=0, isPrimary=true,tooltip="PointerEventData", hasPriority=true)]
+		[GlyphDataSocket(typeof(UnityEngine.EventSystems.PointerEventData),label: "PointerEventData", hasPriority=true)]
 		public GlyphDataSocket _refTargetSocket;
 		
 		
@@ -17,7 +17,7 @@ namespace MiveRel.GlyphHammer {
 		/// keeps the last value read from the socket.
 		/// </summary>
 		public float local_clickTime;
-		[GlyphDataSocket(typeof(float),local_value_field="local_clickTime",nameOrder=1, tooltip="clickTime")]
+		[GlyphDataSocket(typeof(float),dataFieldName: "local_clickTime", label: "clickTime")]
 		public GlyphDataSocket clickTimeSocket;
 		
 		

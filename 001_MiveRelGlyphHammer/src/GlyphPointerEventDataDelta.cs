@@ -12,7 +12,7 @@ namespace MiveRel.GlyphHammer {
 	public class GlyphPointerEventDataDelta : GlyphOp 
 	{
 		public UnityEngine.EventSystems.PointerEventData _refTarget;
-		[GlyphDataSocket(typeof(UnityEngine.EventSystems.PointerEventData),nameOrder=0, isPrimary=true,tooltip="PointerEventData", hasPriority=true)]
+		[GlyphDataSocket(typeof(UnityEngine.EventSystems.PointerEventData),label: "PointerEventData", hasPriority=true)]
 		public GlyphDataSocket _refTargetSocket;
 		
 		
@@ -21,7 +21,7 @@ namespace MiveRel.GlyphHammer {
 		/// read once a connection supplies one.
 		/// </summary>
 		public UnityEngine.Vector2 local_delta;
-		[GlyphDataSocket(typeof(UnityEngine.Vector2),local_value_field="local_delta",nameOrder=1, tooltip="delta")]
+		[GlyphDataSocket(typeof(UnityEngine.Vector2),dataFieldName: "local_delta", label: "delta")]
 		public GlyphDataSocket deltaSocket;
 		
 		

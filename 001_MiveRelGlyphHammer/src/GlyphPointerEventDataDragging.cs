@@ -12,7 +12,7 @@ namespace MiveRel.GlyphHammer {
 	public class GlyphPointerEventDataDragging : GlyphOp 
 	{
 		public UnityEngine.EventSystems.PointerEventData _refTarget;
-		[GlyphDataSocket(typeof(UnityEngine.EventSystems.PointerEventData),nameOrder=0, isPrimary=true,tooltip="PointerEventData", hasPriority=true)]
+		[GlyphDataSocket(typeof(UnityEngine.EventSystems.PointerEventData),label: "PointerEventData", hasPriority=true)]
 		public GlyphDataSocket _refTargetSocket;
 		
 		
@@ -20,7 +20,7 @@ namespace MiveRel.GlyphHammer {
 		/// Inline default used while the dragging socket is inactive. A fresh node writes false.
 		/// </summary>
 		public bool local_dragging;
-		[GlyphDataSocket(typeof(bool),local_value_field="local_dragging",nameOrder=1, tooltip="dragging")]
+		[GlyphDataSocket(typeof(bool),dataFieldName: "local_dragging", label: "dragging")]
 		public GlyphDataSocket draggingSocket;
 		
 		

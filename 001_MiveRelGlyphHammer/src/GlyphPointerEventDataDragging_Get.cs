@@ -13,10 +13,10 @@ namespace MiveRel.GlyphHammer {
 	public class GlyphPointerEventDataDragging_Get : GlyphNoOp 
 	{
 		public UnityEngine.EventSystems.PointerEventData _refTarget;
-		[GlyphDataSocket(typeof(UnityEngine.EventSystems.PointerEventData),nameOrder=0, isPrimary=true,tooltip="PointerEventData", hasPriority=true)]
+		[GlyphDataSocket(typeof(UnityEngine.EventSystems.PointerEventData),label: "PointerEventData", hasPriority=true)]
 		public GlyphDataSocket _refTargetSocket;
 		
-		[GlyphDataPlug(typeof(bool),"dragging_GetData",nameOrder=1,tooltip="dragging")]
+		[GlyphDataPlug(typeof(bool),"dragging_GetData",label: "dragging")]
 		public GlyphDataPlug draggingPlug;
 		
 		/// <summary>

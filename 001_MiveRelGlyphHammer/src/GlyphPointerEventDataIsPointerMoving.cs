@@ -14,7 +14,7 @@ namespace MiveRel.GlyphHammer {
 	public class GlyphPointerEventDataIsPointerMoving : GlyphOp 
 	{
 		public UnityEngine.EventSystems.PointerEventData _refTarget;
-		[GlyphDataSocket(typeof(UnityEngine.EventSystems.PointerEventData),nameOrder=0, isPrimary=true,tooltip="PointerEventData", hasPriority=true)]
+		[GlyphDataSocket(typeof(UnityEngine.EventSystems.PointerEventData),label: "PointerEventData", hasPriority=true)]
 		public GlyphDataSocket _refTargetSocket;
 		
 		/// <summary>
@@ -22,7 +22,7 @@ namespace MiveRel.GlyphHammer {
 		/// until the node has run.
 		/// </summary>
 		public bool retValue;
-		[GlyphDataPlug(typeof(bool),"ResultGetData", nameOrder=1, tooltip="Boolean")]
+		[GlyphDataPlug(typeof(bool),"ResultGetData", label: "Boolean")]
 		public GlyphDataPlug result;
 		
 		/// <summary>

@@ -14,14 +14,14 @@ namespace MiveRel.GlyphHammer {
 	public class GlyphPointerEventDataIsScrolling : GlyphOp 
 	{
 		public UnityEngine.EventSystems.PointerEventData _refTarget;
-		[GlyphDataSocket(typeof(UnityEngine.EventSystems.PointerEventData),nameOrder=0, isPrimary=true,tooltip="PointerEventData", hasPriority=true)]
+		[GlyphDataSocket(typeof(UnityEngine.EventSystems.PointerEventData),label: "PointerEventData", hasPriority=true)]
 		public GlyphDataSocket _refTargetSocket;
 		
 		/// <summary>
 		/// Last IsScrolling result. It defaults to false until Execute runs once.
 		/// </summary>
 		public bool retValue;
-		[GlyphDataPlug(typeof(bool),"ResultGetData", nameOrder=1, tooltip="Boolean")]
+		[GlyphDataPlug(typeof(bool),"ResultGetData", label: "Boolean")]
 		public GlyphDataPlug result;
 		
 		/// <summary>

@@ -13,10 +13,10 @@ namespace MiveRel.GlyphHammer {
 	public class GlyphPointerEventDataLastPress_Get : GlyphNoOp 
 	{
 		public UnityEngine.EventSystems.PointerEventData _refTarget;
-		[GlyphDataSocket(typeof(UnityEngine.EventSystems.PointerEventData),nameOrder=0, isPrimary=true,tooltip="PointerEventData", hasPriority=true)]
+		[GlyphDataSocket(typeof(UnityEngine.EventSystems.PointerEventData),label: "PointerEventData", hasPriority=true)]
 		public GlyphDataSocket _refTargetSocket;
 		
-		[GlyphDataPlug(typeof(UnityEngine.GameObject),"lastPress_GetData",nameOrder=1,tooltip="lastPress")]
+		[GlyphDataPlug(typeof(UnityEngine.GameObject),"lastPress_GetData",label: "lastPress")]
 		public GlyphDataPlug lastPressPlug;
 		
 		/// <summary>

@@ -12,7 +12,7 @@ namespace MiveRel.GlyphHammer {
 	public class GlyphPointerEventDataPointerCurrentRaycast : GlyphOp 
 	{
 		public UnityEngine.EventSystems.PointerEventData _refTarget;
-		[GlyphDataSocket(typeof(UnityEngine.EventSystems.PointerEventData),nameOrder=0, isPrimary=true,tooltip="PointerEventData", hasPriority=true)]
+		[GlyphDataSocket(typeof(UnityEngine.EventSystems.PointerEventData),label: "PointerEventData", hasPriority=true)]
 		public GlyphDataSocket _refTargetSocket;
 		
 		
@@ -22,7 +22,7 @@ namespace MiveRel.GlyphHammer {
 		/// socket supplies a value.
 		/// </summary>
 		public UnityEngine.EventSystems.RaycastResult local_pointerCurrentRaycast;
-		[GlyphDataSocket(typeof(UnityEngine.EventSystems.RaycastResult),nameOrder=1, tooltip="pointerCurrentRaycast")]
+		[GlyphDataSocket(typeof(UnityEngine.EventSystems.RaycastResult), label: "pointerCurrentRaycast")]
 		public GlyphDataSocket pointerCurrentRaycastSocket;
 		
 		

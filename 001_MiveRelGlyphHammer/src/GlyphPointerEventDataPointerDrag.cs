@@ -12,7 +12,7 @@ namespace MiveRel.GlyphHammer {
 	public class GlyphPointerEventDataPointerDrag : GlyphOp 
 	{
 		public UnityEngine.EventSystems.PointerEventData _refTarget;
-		[GlyphDataSocket(typeof(UnityEngine.EventSystems.PointerEventData),nameOrder=0, isPrimary=true,tooltip="PointerEventData", hasPriority=true)]
+		[GlyphDataSocket(typeof(UnityEngine.EventSystems.PointerEventData),label: "PointerEventData", hasPriority=true)]
 		public GlyphDataSocket _refTargetSocket;
 		
 		
@@ -21,7 +21,7 @@ namespace MiveRel.GlyphHammer {
 		/// read from the socket.
 		/// </summary>
 		public UnityEngine.GameObject local_pointerDrag;
-		[GlyphDataSocket(typeof(UnityEngine.GameObject),nameOrder=1, tooltip="pointerDrag")]
+		[GlyphDataSocket(typeof(UnityEngine.GameObject), label: "pointerDrag")]
 		public GlyphDataSocket pointerDragSocket;
 		
 		

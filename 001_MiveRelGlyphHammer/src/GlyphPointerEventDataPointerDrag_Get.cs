@@ -13,10 +13,10 @@ namespace MiveRel.GlyphHammer {
 	public class GlyphPointerEventDataPointerDrag_Get : GlyphNoOp 
 	{
 		public UnityEngine.EventSystems.PointerEventData _refTarget;
-		[GlyphDataSocket(typeof(UnityEngine.EventSystems.PointerEventData),nameOrder=0, isPrimary=true,tooltip="PointerEventData", hasPriority=true)]
+		[GlyphDataSocket(typeof(UnityEngine.EventSystems.PointerEventData),label: "PointerEventData", hasPriority=true)]
 		public GlyphDataSocket _refTargetSocket;
 		
-		[GlyphDataPlug(typeof(UnityEngine.GameObject),"pointerDrag_GetData",nameOrder=1,tooltip="pointerDrag")]
+		[GlyphDataPlug(typeof(UnityEngine.GameObject),"pointerDrag_GetData",label: "pointerDrag")]
 		public GlyphDataPlug pointerDragPlug;
 		
 		/// <summary>

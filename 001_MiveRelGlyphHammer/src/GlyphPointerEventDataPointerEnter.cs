@@ -12,7 +12,7 @@ namespace MiveRel.GlyphHammer {
 	public class GlyphPointerEventDataPointerEnter : GlyphOp 
 	{
 		public UnityEngine.EventSystems.PointerEventData _refTarget;
-		[GlyphDataSocket(typeof(UnityEngine.EventSystems.PointerEventData),nameOrder=0, isPrimary=true,tooltip="PointerEventData", hasPriority=true)]
+		[GlyphDataSocket(typeof(UnityEngine.EventSystems.PointerEventData),label: "PointerEventData", hasPriority=true)]
 		public GlyphDataSocket _refTargetSocket;
 		
 		
@@ -21,7 +21,7 @@ namespace MiveRel.GlyphHammer {
 		/// and after that it keeps the last one.
 		/// </summary>
 		public UnityEngine.GameObject local_pointerEnter;
-		[GlyphDataSocket(typeof(UnityEngine.GameObject),nameOrder=1, tooltip="pointerEnter")]
+		[GlyphDataSocket(typeof(UnityEngine.GameObject), label: "pointerEnter")]
 		public GlyphDataSocket pointerEnterSocket;
 		
 		

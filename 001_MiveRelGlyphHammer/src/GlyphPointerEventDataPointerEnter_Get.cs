@@ -12,10 +12,10 @@ namespace MiveRel.GlyphHammer {
 	public class GlyphPointerEventDataPointerEnter_Get : GlyphNoOp 
 	{
 		public UnityEngine.EventSystems.PointerEventData _refTarget;
-		[GlyphDataSocket(typeof(UnityEngine.EventSystems.PointerEventData),nameOrder=0, isPrimary=true,tooltip="PointerEventData", hasPriority=true)]
+		[GlyphDataSocket(typeof(UnityEngine.EventSystems.PointerEventData),label: "PointerEventData", hasPriority=true)]
 		public GlyphDataSocket _refTargetSocket;
 		
-		[GlyphDataPlug(typeof(UnityEngine.GameObject),"pointerEnter_GetData",nameOrder=1,tooltip="pointerEnter")]
+		[GlyphDataPlug(typeof(UnityEngine.GameObject),"pointerEnter_GetData",label: "pointerEnter")]
 		public GlyphDataPlug pointerEnterPlug;
 		
 		/// <summary>

@@ -12,7 +12,7 @@ namespace MiveRel.GlyphHammer {
 	public class GlyphPointerEventDataPointerId : GlyphOp 
 	{
 		public UnityEngine.EventSystems.PointerEventData _refTarget;
-		[GlyphDataSocket(typeof(UnityEngine.EventSystems.PointerEventData),nameOrder=0, isPrimary=true,tooltip="PointerEventData", hasPriority=true)]
+		[GlyphDataSocket(typeof(UnityEngine.EventSystems.PointerEventData),label: "PointerEventData", hasPriority=true)]
 		public GlyphDataSocket _refTargetSocket;
 		
 		
@@ -20,7 +20,7 @@ namespace MiveRel.GlyphHammer {
 		/// Inline default used while the pointerId socket is inactive. A fresh node writes 0.
 		/// </summary>
 		public int local_pointerId;
-		[GlyphDataSocket(typeof(int),local_value_field="local_pointerId",nameOrder=1, tooltip="pointerId")]
+		[GlyphDataSocket(typeof(int),dataFieldName: "local_pointerId", label: "pointerId")]
 		public GlyphDataSocket pointerIdSocket;
 		
 		

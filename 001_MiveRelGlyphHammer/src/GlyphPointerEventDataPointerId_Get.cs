@@ -12,10 +12,10 @@ namespace MiveRel.GlyphHammer {
 	public class GlyphPointerEventDataPointerId_Get : GlyphNoOp 
 	{
 		public UnityEngine.EventSystems.PointerEventData _refTarget;
-		[GlyphDataSocket(typeof(UnityEngine.EventSystems.PointerEventData),nameOrder=0, isPrimary=true,tooltip="PointerEventData", hasPriority=true)]
+		[GlyphDataSocket(typeof(UnityEngine.EventSystems.PointerEventData),label: "PointerEventData", hasPriority=true)]
 		public GlyphDataSocket _refTargetSocket;
 		
-		[GlyphDataPlug(typeof(int),"pointerId_GetData",nameOrder=1,tooltip="pointerId")]
+		[GlyphDataPlug(typeof(int),"pointerId_GetData",label: "pointerId")]
 		public GlyphDataPlug pointerIdPlug;
 		
 		/// <summary>

@@ -8,7 +8,7 @@ namespace MiveRel.GlyphHammer {
 /// through the target socket.
 /// </summary>
 [GlyphSupportsPlug(typeof(PointerEventData),typeof(GameObject))]
-[GlyphNode(Path="UI/PointerEventData/PointerPress",SortWeight=100,Width=100,Height=0,HeaderHeight=8,EditorHeight=0,MarginBottom=20,MarginTop=0,blocking=false,requireActivation=false,useNameForTags=false,visible=true,cacheIcon=null,functionSignature="PointerPress_Set")]
+[GlyphNode("UI/PointerEventData/PointerPress",100,100,0,8,0,20,0,false,false,false,true,null,functionSignature="PointerPress_Set")]
 public class GlyphPointerEventDataPointerPress : GlyphOp {
 
 

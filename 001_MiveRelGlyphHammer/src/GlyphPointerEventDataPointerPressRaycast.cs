@@ -12,7 +12,7 @@ namespace MiveRel.GlyphHammer {
 	public class GlyphPointerEventDataPointerPressRaycast : GlyphOp 
 	{
 		public UnityEngine.EventSystems.PointerEventData _refTarget;
-		[GlyphDataSocket(typeof(UnityEngine.EventSystems.PointerEventData),nameOrder=0, isPrimary=true,tooltip="PointerEventData", hasPriority=true)]
+		[GlyphDataSocket(typeof(UnityEngine.EventSystems.PointerEventData),label: "PointerEventData", hasPriority=true)]
 		public GlyphDataSocket _refTargetSocket;
 		
 		
@@ -21,7 +21,7 @@ namespace MiveRel.GlyphHammer {
 		/// the socket supplies one, then keeps the last value.
 		/// </summary>
 		public UnityEngine.EventSystems.RaycastResult local_pointerPressRaycast;
-		[GlyphDataSocket(typeof(UnityEngine.EventSystems.RaycastResult),nameOrder=1, tooltip="pointerPressRaycast")]
+		[GlyphDataSocket(typeof(UnityEngine.EventSystems.RaycastResult), label: "pointerPressRaycast")]
 		public GlyphDataSocket pointerPressRaycastSocket;
 		
 		

@@ -13,10 +13,10 @@ namespace MiveRel.GlyphHammer {
 	public class GlyphPointerEventDataPointerPressRaycast_Get : GlyphNoOp 
 	{
 		public UnityEngine.EventSystems.PointerEventData _refTarget;
-		[GlyphDataSocket(typeof(UnityEngine.EventSystems.PointerEventData),nameOrder=0, isPrimary=true,tooltip="PointerEventData", hasPriority=true)]
+		[GlyphDataSocket(typeof(UnityEngine.EventSystems.PointerEventData),label: "PointerEventData", hasPriority=true)]
 		public GlyphDataSocket _refTargetSocket;
 		
-		[GlyphDataPlug(typeof(UnityEngine.EventSystems.RaycastResult),"pointerPressRaycast_GetData",nameOrder=1,tooltip="pointerPressRaycast")]
+		[GlyphDataPlug(typeof(UnityEngine.EventSystems.RaycastResult),"pointerPressRaycast_GetData",label: "pointerPressRaycast")]
 		public GlyphDataPlug pointerPressRaycastPlug;
 		
 		/// <summary>

@@ -8,7 +8,7 @@ namespace MiveRel.GlyphHammer {
 /// socket.
 /// </summary>
 [GlyphSupportsPlug(typeof(PointerEventData),typeof(Vector2))]
-[GlyphNode(Path="UI/PointerEventData/Position",SortWeight=100,Width=100,Height=0,HeaderHeight=8,EditorHeight=0,MarginBottom=20,MarginTop=0,blocking=false,requireActivation=false,useNameForTags=false,visible=true,cacheIcon=null,functionSignature="Position_Set")]
+[GlyphNode("UI/PointerEventData/Position",100,100,0,8,0,20,0,false,false,false,true,null,functionSignature="Position_Set")]
 public class GlyphPointerEventDataPosition : GlyphOp {
 
 

@@ -9,7 +9,7 @@ namespace MiveRel.GlyphHammer {
 /// </summary>
 [GlyphSupportsPlug(typeof(PointerEventData))]
 [GlyphSupportsSocket(typeof(Camera))]
-[GlyphNode(Path="UI/PointerEventData/PressEventCamera",SortWeight=100,Width=100,Height=0,HeaderHeight=8,EditorHeight=0,MarginBottom=20,MarginTop=0,blocking=false,requireActivation=false,useNameForTags=false,visible=true,cacheIcon=null,functionSignature="PressEventCamera_Get")]
+[GlyphNode("UI/PointerEventData/PressEventCamera",100,100,0,8,0,20,0,false,false,false,true,null,functionSignature="PressEventCamera_Get")]
 public class GlyphPointerEventDataPressEventCamera_Get : GlyphNoOp {
 
 

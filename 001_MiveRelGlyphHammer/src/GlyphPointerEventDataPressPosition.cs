@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer {
 /// Node that writes a Vector2 into pressPosition of the PointerEventData on the target socket.
 /// </summary>
 [GlyphSupportsPlug(typeof(PointerEventData),typeof(Vector2))]
-[GlyphNode(Path="UI/PointerEventData/PressPosition",SortWeight=100,Width=100,Height=0,HeaderHeight=8,EditorHeight=0,MarginBottom=20,MarginTop=0,blocking=false,requireActivation=false,useNameForTags=false,visible=true,cacheIcon=null,functionSignature="PressPosition_Set")]
+[GlyphNode("UI/PointerEventData/PressPosition",100,100,0,8,0,20,0,false,false,false,true,null,functionSignature="PressPosition_Set")]
 public class GlyphPointerEventDataPressPosition : GlyphOp {
 
 

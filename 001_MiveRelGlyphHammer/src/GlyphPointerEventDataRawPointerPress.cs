@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer {
 /// Node that writes a GameObject into rawPointerPress of the PointerEventData on the target socket.
 /// </summary>
 [GlyphSupportsPlug(typeof(PointerEventData),typeof(GameObject))]
-[GlyphNode(Path="UI/PointerEventData/RawPointerPress",SortWeight=100,Width=100,Height=0,HeaderHeight=8,EditorHeight=0,MarginBottom=20,MarginTop=0,blocking=false,requireActivation=false,useNameForTags=false,visible=true,cacheIcon=null,functionSignature="RawPointerPress_Set")]
+[GlyphNode("UI/PointerEventData/RawPointerPress",100,100,0,8,0,20,0,false,false,false,true,null,functionSignature="RawPointerPress_Set")]
 public class GlyphPointerEventDataRawPointerPress : GlyphOp {
 
 

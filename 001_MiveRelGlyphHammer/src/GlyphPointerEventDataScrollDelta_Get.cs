@@ -8,7 +8,7 @@ namespace MiveRel.GlyphHammer {
 /// </summary>
 [GlyphSupportsPlug(typeof(PointerEventData))]
 [GlyphSupportsSocket(typeof(Vector2))]
-[GlyphNode(Path="UI/PointerEventData/ScrollDelta",SortWeight=100,Width=100,Height=0,HeaderHeight=8,EditorHeight=0,MarginBottom=20,MarginTop=0,blocking=false,requireActivation=false,useNameForTags=false,visible=true,cacheIcon=null,functionSignature="ScrollDelta_Get")]
+[GlyphNode("UI/PointerEventData/ScrollDelta",100,100,0,8,0,20,0,false,false,false,true,null,functionSignature="ScrollDelta_Get")]
 public class GlyphPointerEventDataScrollDelta_Get : GlyphNoOp {
 
 

@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer {
 /// Node that writes a bool into useDragThreshold of the PointerEventData on the target socket.
 /// </summary>
 [GlyphSupportsPlug(typeof(PointerEventData),typeof(bool))]
-[GlyphNode(Path="UI/PointerEventData/UseDragThreshold",SortWeight=100,Width=100,Height=0,HeaderHeight=8,EditorHeight=0,MarginBottom=20,MarginTop=0,blocking=false,requireActivation=false,useNameForTags=false,visible=true,cacheIcon=null,functionSignature="UseDragThreshold_Set")]
+[GlyphNode("UI/PointerEventData/UseDragThreshold",100,100,0,8,0,20,0,false,false,false,true,null,functionSignature="UseDragThreshold_Set")]
 public class GlyphPointerEventDataUseDragThreshold : GlyphOp {
 
 

@@ -8,7 +8,7 @@ namespace MiveRel.GlyphHammer {
 /// </summary>
 [GlyphSupportsPlug(typeof(PointerEventData))]
 [GlyphSupportsSocket(typeof(bool))]
-[GlyphNode(Path="UI/PointerEventData/UseDragThreshold",SortWeight=100,Width=100,Height=0,HeaderHeight=8,EditorHeight=0,MarginBottom=20,MarginTop=0,blocking=false,requireActivation=false,useNameForTags=false,visible=true,cacheIcon=null,functionSignature="UseDragThreshold_Get")]
+[GlyphNode("UI/PointerEventData/UseDragThreshold",100,100,0,8,0,20,0,false,false,false,true,null,functionSignature="UseDragThreshold_Get")]
 public class GlyphPointerEventDataUseDragThreshold_Get : GlyphNoOp {
 
 

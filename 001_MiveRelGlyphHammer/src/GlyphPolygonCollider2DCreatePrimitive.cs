@@ -9,7 +9,7 @@ namespace MiveRel.GlyphHammer {
 	/// which start at zero and fail those limits.
 	/// </summary>
 	[GlyphSupportsPlug(new Type[] { typeof(UnityEngine.PolygonCollider2D), typeof(System.Int32), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2) } )]
-	[GlyphNodeAttribute("Physics/PolygonCollider2D/CreatePrimitive", priority: 100, x: 100, y: 0, width: 8, height: 0, childWidth: 20, childHeight: 0, isBeta: false, isCollator: false, isExperimental: false, isAsync: true, subType: null, functionSignature: "CreatePrimitive (sides, scale, offset)")]
+	[GlyphNodeAttribute("Physics/PolygonCollider2D/CreatePrimitive", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature: "CreatePrimitive (sides, scale, offset)")]
 	public class GlyphPolygonCollider2DCreatePrimitive : GlyphOp {
 		public UnityEngine.PolygonCollider2D _refTarget;
 		[GlyphDataSocket(typeof(UnityEngine.PolygonCollider2D), true, "PolygonCollider2D", null, false, true, false, hasPriority = true)]

@@ -10,7 +10,7 @@ namespace MiveRel.GlyphHammer {
 	/// </summary>
 	[GlyphSupportsPlug(new Type[] { typeof(UnityEngine.PolygonCollider2D), typeof(System.Int32) } )]
 	[GlyphSupportsSocket(new Type[] { typeof(UnityEngine.Vector2) } )]
-	[GlyphNodeAttribute("Physics/PolygonCollider2D/GetPath", priority: 100, x: 100, y: 0, width: 8, height: 0, childWidth: 20, childHeight: 0, isBeta: false, isCollator: false, isExperimental: false, isAsync: true, subType: null, functionSignature: "GetPath (index)")]
+	[GlyphNodeAttribute("Physics/PolygonCollider2D/GetPath", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature: "GetPath (index)")]
 	public class GlyphPolygonCollider2DGetPath : GlyphOp {
 		public UnityEngine.PolygonCollider2D _refTarget;
 		[GlyphDataSocket(typeof(UnityEngine.PolygonCollider2D), true, "PolygonCollider2D", null, false, true, false, hasPriority = true)]

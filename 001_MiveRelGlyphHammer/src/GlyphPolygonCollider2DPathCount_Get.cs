@@ -9,7 +9,7 @@ namespace MiveRel.GlyphHammer {
 	/// </summary>
 	[GlyphSupportsPlug(new Type[] { typeof(UnityEngine.PolygonCollider2D) } )]
 	[GlyphSupportsSocket(new Type[] { typeof(System.Int32) } )]
-	[GlyphNodeAttribute("Physics/PolygonCollider2D/PathCount", priority: 100, x: 100, y: 0, width: 8, height: 0, childWidth: 20, childHeight: 0, isBeta: false, isCollator: false, isExperimental: false, isAsync: true, subType: null, functionSignature: "PathCount_Get")]
+	[GlyphNodeAttribute("Physics/PolygonCollider2D/PathCount", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature: "PathCount_Get")]
 	public class GlyphPolygonCollider2DPathCount_Get : GlyphNoOp {
 		public UnityEngine.PolygonCollider2D _refTarget;
 		[GlyphDataSocket(typeof(UnityEngine.PolygonCollider2D), true, "PolygonCollider2D", null, false, true, false, hasPriority = true)]

@@ -17,14 +17,14 @@ namespace MiveRel.GlyphHammer {
         public PolygonCollider2D _refTarget;
 
        // socket defintions
-        [GlyphDataSocket(type: typeof(PolygonCollider2D),isRequired: true,name: "PolygonCollider2D",hasPriority = true)]
+        [GlyphDataSocket(typeof(PolygonCollider2D),true,"PolygonCollider2D",hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         /// <summary>
         /// Holds the last points read from the socket; when the socket is inactive the previous
         /// value, or null on first run, is written to the collider.
         /// </summary>
         public Vector2[] local_points;
-        [GlyphDataSocket(type: typeof(Vector2[]), isRequired: true, name: "points",isArrayConnector = true)]
+        [GlyphDataSocket(typeof(Vector2[]), true, "points",isArrayConnector = true)]
         public GlyphDataSocket pointsSocket;
 
 

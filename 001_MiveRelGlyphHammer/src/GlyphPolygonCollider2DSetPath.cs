@@ -17,20 +17,20 @@ namespace MiveRel.GlyphHammer {
         public PolygonCollider2D _refTarget;
 
        // socket defintions
-        [GlyphDataSocket(type: typeof(PolygonCollider2D),isRequired: true,name: "PolygonCollider2D",hasPriority = true)]
+        [GlyphDataSocket(typeof(PolygonCollider2D),true,"PolygonCollider2D",hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         /// <summary>
         /// Defaults to 0, so without a connected index the first path is the one replaced.
         /// </summary>
         public int local_index;
-        [GlyphDataSocket(type: typeof(int), isRequired: true, name: "index", boundVariable: nameof(local_index))]
+        [GlyphDataSocket(typeof(int), true, "index", nameof(local_index))]
         public GlyphDataSocket indexSocket;
         /// <summary>
         /// Keeps the previous array between runs; null until the points socket has supplied data
         /// once.
         /// </summary>
         public Vector2[] local_points;
-        [GlyphDataSocket(type: typeof(Vector2[]), isRequired: true, name: "points",isArrayConnector = true)]
+        [GlyphDataSocket(typeof(Vector2[]), true, "points",isArrayConnector = true)]
         public GlyphDataSocket pointsSocket;
 
 

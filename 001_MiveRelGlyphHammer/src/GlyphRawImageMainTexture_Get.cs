@@ -8,7 +8,7 @@ namespace MiveRel.GlyphHammer {
 /// </summary>
 [GlyphSupportsPlug(typeof(RawImage))]
 [GlyphSupportsSocket(typeof(Texture))]
-[GlyphNode(Path="UI/RawImage/MainTexture",SortWeight=100,Width=100,Height=0,HeaderHeight=8,EditorHeight=0,MarginBottom=20,MarginTop=0,blocking=false,requireActivation=false,useNameForTags=false,visible=true,cacheIcon=null,functionSignature="MainTexture_Get")]
+[GlyphNode("UI/RawImage/MainTexture",100,100,0,8,0,20,0,false,false,false,true,null,functionSignature="MainTexture_Get")]
 public class GlyphRawImageMainTexture_Get : GlyphNoOp {
 
 

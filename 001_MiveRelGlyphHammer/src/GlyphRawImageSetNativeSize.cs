@@ -8,7 +8,7 @@ namespace MiveRel.GlyphHammer {
 /// Node that calls SetNativeSize on the RawImage from the target socket. It needs no value socket.
 /// </summary>
 [GlyphSupportsPlug(typeof(RawImage))]
-[GlyphNode(Path="UI/RawImage/SetNativeSize",SortWeight=100,Width=100,Height=0,HeaderHeight=8,EditorHeight=0,MarginBottom=20,MarginTop=0,blocking=false,requireActivation=false,useNameForTags=false,visible=true,cacheIcon=null,functionSignature="SetNativeSize ()")]
+[GlyphNode("UI/RawImage/SetNativeSize",100,100,0,8,0,20,0,false,false,false,true,null,functionSignature="SetNativeSize ()")]
 public class GlyphRawImageSetNativeSize : GlyphOp {
 
 

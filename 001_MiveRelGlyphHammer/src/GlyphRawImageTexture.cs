@@ -6,7 +6,7 @@ namespace MiveRel.GlyphHammer {
 /// Node that writes a Texture into the texture property of the RawImage on the target socket.
 /// </summary>
 [GlyphSupportsPlug(typeof(RawImage),typeof(Texture))]
-[GlyphNode(Path="UI/RawImage/Texture",SortWeight=100,Width=100,Height=0,HeaderHeight=8,EditorHeight=0,MarginBottom=20,MarginTop=0,blocking=false,requireActivation=false,useNameForTags=false,visible=true,cacheIcon=null,functionSignature="Texture_Set")]
+[GlyphNode("UI/RawImage/Texture",100,100,0,8,0,20,0,false,false,false,true,null,functionSignature="Texture_Set")]
 public class GlyphRawImageTexture : GlyphOp {
 
 

@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer {
 /// </summary>
 [GlyphSupportsPlug(typeof(RawImage))]
 [GlyphSupportsSocket(typeof(Texture))]
-[GlyphNode(Path="UI/RawImage/Texture",SortWeight=100,Width=100,Height=0,HeaderHeight=8,EditorHeight=0,MarginBottom=20,MarginTop=0,blocking=false,requireActivation=false,useNameForTags=false,visible=true,cacheIcon=null,functionSignature="Texture_Get")]
+[GlyphNode("UI/RawImage/Texture",100,100,0,8,0,20,0,false,false,false,true,null,functionSignature="Texture_Get")]
 public class GlyphRawImageTexture_Get : GlyphNoOp {
 
 

@@ -24,14 +24,14 @@ namespace MiveRel.GlyphHammer {
         public RaycastHit2D _refTarget;
 
        // socket defintions
-        [GlyphDataSocket(type: typeof(RaycastHit2D),isRequired: true,name: "RaycastHit2D",hasPriority = true)]
+        [GlyphDataSocket(typeof(RaycastHit2D),true,"RaycastHit2D",hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         /// <summary>
         /// Starts at Vector2.zero, so an unconnected centroid socket writes the origin on the first
         /// run.
         /// </summary>
         public Vector2 local_centroid;
-        [GlyphDataSocket(type: typeof(Vector2), isRequired: true, name: "centroid", boundVariable: nameof(local_centroid))]
+        [GlyphDataSocket(typeof(Vector2), true, "centroid", nameof(local_centroid))]
         public GlyphDataSocket centroidSocket;
 
 

@@ -25,13 +25,13 @@ namespace MiveRel.GlyphHammer {
         public RaycastHit2D _refTarget;
 
        // socket defintions
-        [GlyphDataSocket(type: typeof(RaycastHit2D),isRequired: true,name: "RaycastHit2D",hasPriority = true)]
+        [GlyphDataSocket(typeof(RaycastHit2D),true,"RaycastHit2D",hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         /// <summary>
         /// The output is produced lazily by centroid_GetData whenever a downstream node pulls this
         /// plug.
         /// </summary>
-        [GlyphDataPlug(type: typeof(Vector2),name: "centroid",outputFunction: nameof(centroid_GetData))]
+        [GlyphDataPlug(t: typeof(Vector2),label: "centroid",getDataName: nameof(centroid_GetData))]
         public GlyphDataPlug centroidPlug;
 
 

@@ -25,12 +25,12 @@ namespace MiveRel.GlyphHammer {
         public RaycastHit2D _refTarget;
 
        // socket defintions
-        [GlyphDataSocket(type: typeof(RaycastHit2D),isRequired: true,name: "RaycastHit2D",hasPriority = true)]
+        [GlyphDataSocket(typeof(RaycastHit2D),true,"RaycastHit2D",hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         /// <summary>
         /// Output is computed by collider_GetData on each pull from a connected node.
         /// </summary>
-        [GlyphDataPlug(type: typeof(Collider2D),name: "collider",outputFunction: nameof(collider_GetData))]
+        [GlyphDataPlug(t: typeof(Collider2D),label: "collider",getDataName: nameof(collider_GetData))]
         public GlyphDataPlug colliderPlug;
 
 

@@ -24,13 +24,13 @@ namespace MiveRel.GlyphHammer {
         public RaycastHit2D _refTarget;
 
        // socket defintions
-        [GlyphDataSocket(type: typeof(RaycastHit2D),isRequired: true,name: "RaycastHit2D",hasPriority = true)]
+        [GlyphDataSocket(typeof(RaycastHit2D),true,"RaycastHit2D",hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         /// <summary>
         /// Defaults to 0, which is what an unconnected socket writes on the first run.
         /// </summary>
         public float local_distance;
-        [GlyphDataSocket(type: typeof(float), isRequired: true, name: "distance", boundVariable: nameof(local_distance))]
+        [GlyphDataSocket(typeof(float), true, "distance", nameof(local_distance))]
         public GlyphDataSocket distanceSocket;
 
 

@@ -25,12 +25,12 @@ namespace MiveRel.GlyphHammer {
         public RaycastHit2D _refTarget;
 
        // socket defintions
-        [GlyphDataSocket(type: typeof(RaycastHit2D),isRequired: true,name: "RaycastHit2D",hasPriority = true)]
+        [GlyphDataSocket(typeof(RaycastHit2D),true,"RaycastHit2D",hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         /// <summary>
         /// Output is computed by distance_GetData each time the plug is read.
         /// </summary>
-        [GlyphDataPlug(type: typeof(float),name: "distance",outputFunction: nameof(distance_GetData))]
+        [GlyphDataPlug(t: typeof(float),label: "distance",getDataName: nameof(distance_GetData))]
         public GlyphDataPlug distancePlug;
 
 

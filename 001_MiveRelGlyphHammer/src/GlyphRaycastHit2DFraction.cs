@@ -24,13 +24,13 @@ namespace MiveRel.GlyphHammer {
         public RaycastHit2D _refTarget;
 
        // socket defintions
-        [GlyphDataSocket(type: typeof(RaycastHit2D),isRequired: true,name: "RaycastHit2D",hasPriority = true)]
+        [GlyphDataSocket(typeof(RaycastHit2D),true,"RaycastHit2D",hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         /// <summary>
         /// Defaults to 0, written on the first run if the socket never supplies a value.
         /// </summary>
         public float local_fraction;
-        [GlyphDataSocket(type: typeof(float), isRequired: true, name: "fraction", boundVariable: nameof(local_fraction))]
+        [GlyphDataSocket(typeof(float), true, "fraction", nameof(local_fraction))]
         public GlyphDataSocket fractionSocket;
 
 

@@ -25,12 +25,12 @@ namespace MiveRel.GlyphHammer {
         public RaycastHit2D _refTarget;
 
        // socket defintions
-        [GlyphDataSocket(type: typeof(RaycastHit2D),isRequired: true,name: "RaycastHit2D",hasPriority = true)]
+        [GlyphDataSocket(typeof(RaycastHit2D),true,"RaycastHit2D",hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         /// <summary>
         /// Output is computed by fraction_GetData whenever a downstream node pulls it.
         /// </summary>
-        [GlyphDataPlug(type: typeof(float),name: "fraction",outputFunction: nameof(fraction_GetData))]
+        [GlyphDataPlug(t: typeof(float),label: "fraction",getDataName: nameof(fraction_GetData))]
         public GlyphDataPlug fractionPlug;
 
 

@@ -24,13 +24,13 @@ namespace MiveRel.GlyphHammer {
         public RaycastHit2D _refTarget;
 
        // socket defintions
-        [GlyphDataSocket(type: typeof(RaycastHit2D),isRequired: true,name: "RaycastHit2D",hasPriority = true)]
+        [GlyphDataSocket(typeof(RaycastHit2D),true,"RaycastHit2D",hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         /// <summary>
         /// Starts at Vector2.zero, the value written if the socket is never active.
         /// </summary>
         public Vector2 local_normal;
-        [GlyphDataSocket(type: typeof(Vector2), isRequired: true, name: "normal", boundVariable: nameof(local_normal))]
+        [GlyphDataSocket(typeof(Vector2), true, "normal", nameof(local_normal))]
         public GlyphDataSocket normalSocket;
 
 

@@ -24,13 +24,13 @@ namespace MiveRel.GlyphHammer {
         public RaycastHit2D _refTarget;
 
        // socket defintions
-        [GlyphDataSocket(type: typeof(RaycastHit2D),isRequired: true,name: "RaycastHit2D",hasPriority = true)]
+        [GlyphDataSocket(typeof(RaycastHit2D),true,"RaycastHit2D",hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         /// <summary>
         /// Starts at Vector2.zero, written on the first run if the socket is inactive.
         /// </summary>
         public Vector2 local_point;
-        [GlyphDataSocket(type: typeof(Vector2), isRequired: true, name: "point", boundVariable: nameof(local_point))]
+        [GlyphDataSocket(typeof(Vector2), true, "point", nameof(local_point))]
         public GlyphDataSocket pointSocket;
 
 

@@ -25,12 +25,12 @@ namespace MiveRel.GlyphHammer {
         public RaycastHit2D _refTarget;
 
        // socket defintions
-        [GlyphDataSocket(type: typeof(RaycastHit2D),isRequired: true,name: "RaycastHit2D",hasPriority = true)]
+        [GlyphDataSocket(typeof(RaycastHit2D),true,"RaycastHit2D",hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         /// <summary>
         /// Output is computed by point_GetData on each pull.
         /// </summary>
-        [GlyphDataPlug(type: typeof(Vector2),name: "point",outputFunction: nameof(point_GetData))]
+        [GlyphDataPlug(t: typeof(Vector2),label: "point",getDataName: nameof(point_GetData))]
         public GlyphDataPlug pointPlug;
 
 

@@ -25,12 +25,12 @@ namespace MiveRel.GlyphHammer {
         public RaycastHit2D _refTarget;
 
        // socket defintions
-        [GlyphDataSocket(type: typeof(RaycastHit2D),isRequired: true,name: "RaycastHit2D",hasPriority = true)]
+        [GlyphDataSocket(typeof(RaycastHit2D),true,"RaycastHit2D",hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         /// <summary>
         /// Output is computed by rigidbody_GetData on each pull.
         /// </summary>
-        [GlyphDataPlug(type: typeof(Rigidbody2D),name: "rigidbody",outputFunction: nameof(rigidbody_GetData))]
+        [GlyphDataPlug(t: typeof(Rigidbody2D),label: "rigidbody",getDataName: nameof(rigidbody_GetData))]
         public GlyphDataPlug rigidbodyPlug;
 
 

@@ -25,12 +25,12 @@ namespace MiveRel.GlyphHammer {
         public RaycastHit2D _refTarget;
 
        // socket defintions
-        [GlyphDataSocket(type: typeof(RaycastHit2D),isRequired: true,name: "RaycastHit2D",hasPriority = true)]
+        [GlyphDataSocket(typeof(RaycastHit2D),true,"RaycastHit2D",hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         /// <summary>
         /// Output is computed by transform_GetData on each pull.
         /// </summary>
-        [GlyphDataPlug(type: typeof(Transform),name: "transform",outputFunction: nameof(transform_GetData))]
+        [GlyphDataPlug(t: typeof(Transform),label: "transform",getDataName: nameof(transform_GetData))]
         public GlyphDataPlug transformPlug;
 
 

@@ -5,7 +5,7 @@ namespace MiveRel.GlyphHammer
 {
   [GlyphSupportsPlug(typeof(RaycastHit))]
   [GlyphSupportsSocket(typeof(Rigidbody))]
-  [GlyphNode("Physics/RaycastHit/Rigidbody", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, (Type) null, functionSignature = "Rigidbody_Get")]
+  [GlyphNode("Physics/RaycastHit/Rigidbody", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "Rigidbody_Get")]
   public class GlyphRaycastHitRigidbody_Get : GlyphNoOp
   {
     public RaycastHit _refTarget;

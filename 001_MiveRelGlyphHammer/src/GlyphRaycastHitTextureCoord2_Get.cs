@@ -3,7 +3,7 @@ using UnityEngine;
 
 namespace MiveRel.GlyphHammer
 {
-  [GlyphNode("Physics/RaycastHit/TextureCoord2", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, (Type) null, functionSignature = "TextureCoord2_Get")]
+  [GlyphNode("Physics/RaycastHit/TextureCoord2", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "TextureCoord2_Get")]
   [GlyphSupportsSocket(typeof(Vector2))]
   [GlyphSupportsPlug(typeof(RaycastHit))]
   public class GlyphRaycastHitTextureCoord2_Get : GlyphNoOp

@@ -3,7 +3,7 @@ using UnityEngine;
 
 namespace MiveRel.GlyphHammer
 {
-  [GlyphNode("Physics/RaycastHit/TextureCoord", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, (Type) null, functionSignature = "TextureCoord_Get")]
+  [GlyphNode("Physics/RaycastHit/TextureCoord", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "TextureCoord_Get")]
   [GlyphSupportsPlug(typeof(RaycastHit))]
   [GlyphSupportsSocket(typeof(Vector2))]
   public class GlyphRaycastHitTextureCoord_Get : GlyphNoOp

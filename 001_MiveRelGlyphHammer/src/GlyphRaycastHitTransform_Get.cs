@@ -5,7 +5,7 @@ namespace MiveRel.GlyphHammer
 {
   [GlyphSupportsSocket(typeof(Transform))]
   [GlyphSupportsPlug(typeof(RaycastHit))]
-  [GlyphNode("Physics/RaycastHit/Transform", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, (Type) null, functionSignature = "Transform_Get")]
+  [GlyphNode("Physics/RaycastHit/Transform", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "Transform_Get")]
   public class GlyphRaycastHitTransform_Get : GlyphNoOp
   {
     public RaycastHit _refTarget;

@@ -5,7 +5,7 @@ namespace MiveRel.GlyphHammer
 {
   [GlyphSupportsPlug(typeof(RaycastHit))]
   [GlyphSupportsSocket(typeof(int))]
-  [GlyphNode("Physics/RaycastHit/TriangleIndex", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, (Type) null, functionSignature = "TriangleIndex_Get")]
+  [GlyphNode("Physics/RaycastHit/TriangleIndex", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "TriangleIndex_Get")]
   public class GlyphRaycastHitTriangleIndex_Get : GlyphNoOp
   {
     public RaycastHit _refTarget;

@@ -8,7 +8,7 @@ namespace MiveRel.GlyphHammer {
 /// Node that calls Clear on the RaycastResult from the target socket. It takes no value socket.
 /// </summary>
 [GlyphSupportsPlug(typeof(RaycastResult))]
-[GlyphNode(Path="UI/RaycastResult/Clear",SortWeight=100,Width=100,Height=0,HeaderHeight=8,EditorHeight=0,MarginBottom=20,MarginTop=0,blocking=false,requireActivation=false,useNameForTags=false,visible=true,cacheIcon=null,functionSignature="Clear ()")]
+[GlyphNode("UI/RaycastResult/Clear",100,100,0,8,0,20,0,false,false,false,true,null,functionSignature="Clear ()")]
 public class GlyphRaycastResultClear : GlyphOp {
 
 

@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer {
 /// Node that writes an int into depth of the RaycastResult on the target socket.
 /// </summary>
 [GlyphSupportsPlug(typeof(RaycastResult),typeof(int))]
-[GlyphNode(Path="UI/RaycastResult/Depth",SortWeight=100,Width=100,Height=0,HeaderHeight=8,EditorHeight=0,MarginBottom=20,MarginTop=0,blocking=false,requireActivation=false,useNameForTags=false,visible=true,cacheIcon=null,functionSignature="Depth_Set")]
+[GlyphNode("UI/RaycastResult/Depth",100,100,0,8,0,20,0,false,false,false,true,null,functionSignature="Depth_Set")]
 public class GlyphRaycastResultDepth : GlyphOp {
 
 

@@ -8,7 +8,7 @@ namespace MiveRel.GlyphHammer {
 /// </summary>
 [GlyphSupportsPlug(typeof(RaycastResult))]
 [GlyphSupportsSocket(typeof(int))]
-[GlyphNode(Path="UI/RaycastResult/Depth",SortWeight=100,Width=100,Height=0,HeaderHeight=8,EditorHeight=0,MarginBottom=20,MarginTop=0,blocking=false,requireActivation=false,useNameForTags=false,visible=true,cacheIcon=null,functionSignature="Depth_Get")]
+[GlyphNode("UI/RaycastResult/Depth",100,100,0,8,0,20,0,false,false,false,true,null,functionSignature="Depth_Get")]
 public class GlyphRaycastResultDepth_Get : GlyphNoOp {
 
 

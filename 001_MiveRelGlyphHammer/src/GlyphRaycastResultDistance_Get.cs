@@ -31,10 +31,10 @@ namespace MiveRel.GlyphHammer
         /// </para>
         /// </summary>
         [GlyphDataPlug(
-            type: typeof(float),
-            retrieveDataFunction: "distance_GetData",
-            description: "distance",
-            hasAddPanel: true)]
+            t: typeof(float),
+            getDataName: "distance_GetData",
+            label: "distance",
+            showLabel: true)]
         public GlyphDataPlug distancePlug;
         // Called when something pulls the distance plug. It reads the input again on every pull,
         // so the value follows the current upstream data.

@@ -30,10 +30,10 @@ namespace MiveRel.GlyphHammer
         /// </para>
         /// </summary>
         [GlyphDataPlug(
-            type: typeof(GameObject),
-            retrieveDataFunction: "gameObject_GetData",
-            description: "gameObject",
-            hasAddPanel: true)]
+            t: typeof(GameObject),
+            getDataName: "gameObject_GetData",
+            label: "gameObject",
+            showLabel: true)]
         public GlyphDataPlug gameObjectPlug;
         // Called on each pull of the gameObject plug. It refetches the RaycastResult every time
         // rather than caching it.

@@ -30,10 +30,10 @@ namespace MiveRel.GlyphHammer
         /// </para>
         /// </summary>
         [GlyphDataPlug(
-            type: typeof(float),
-            retrieveDataFunction: "index_GetData",
-            description: "index",
-            hasAddPanel: true)]
+            t: typeof(float),
+            getDataName: "index_GetData",
+            label: "index",
+            showLabel: true)]
         public GlyphDataPlug indexPlug;
         // Runs on each pull of the index plug, reading the current RaycastResult from the socket.
         public object index_GetData()

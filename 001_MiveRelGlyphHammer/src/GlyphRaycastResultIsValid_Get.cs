@@ -31,10 +31,10 @@ namespace MiveRel.GlyphHammer
         /// </para>
         /// </summary>
         [GlyphDataPlug(
-            type: typeof(bool),
-            retrieveDataFunction: "isValid_GetData",
-            description: "isValid",
-            hasAddPanel: true)]
+            t: typeof(bool),
+            getDataName: "isValid_GetData",
+            label: "isValid",
+            showLabel: true)]
         public GlyphDataPlug isValidPlug;
         // Runs on each pull and reads isValid from the current input struct.
         public object isValid_GetData()

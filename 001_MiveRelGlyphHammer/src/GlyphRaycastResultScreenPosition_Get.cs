@@ -30,10 +30,10 @@ namespace MiveRel.GlyphHammer
         /// </para>
         /// </summary>
         [GlyphDataPlug(
-            type: typeof(Vector2),
-            retrieveDataFunction: "screenPosition_GetData",
-            description: "screenPosition",
-            hasAddPanel: true)]
+            t: typeof(Vector2),
+            getDataName: "screenPosition_GetData",
+            label: "screenPosition",
+            showLabel: true)]
         public GlyphDataPlug screenPositionPlug;
         // Runs on each pull of the screenPosition plug and refetches the RaycastResult from its
         // socket.

@@ -30,10 +30,10 @@ namespace MiveRel.GlyphHammer
         /// </para>
         /// </summary>
         [GlyphDataPlug(
-            type: typeof(int),
-            retrieveDataFunction: "sortingLayer_GetData",
-            description: "sortingLayer",
-            hasAddPanel: true)]
+            t: typeof(int),
+            getDataName: "sortingLayer_GetData",
+            label: "sortingLayer",
+            showLabel: true)]
         public GlyphDataPlug sortingLayerPlug;
         // Runs whenever the sortingLayer plug is pulled, reading the current input each time.
         public object sortingLayer_GetData()

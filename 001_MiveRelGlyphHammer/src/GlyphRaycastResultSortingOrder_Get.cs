@@ -30,10 +30,10 @@ namespace MiveRel.GlyphHammer
         /// </para>
         /// </summary>
         [GlyphDataPlug(
-            type: typeof(int),
-            retrieveDataFunction: "sortingOrder_GetData",
-            description: "sortingOrder",
-            hasAddPanel: true)]
+            t: typeof(int),
+            getDataName: "sortingOrder_GetData",
+            label: "sortingOrder",
+            showLabel: true)]
         public GlyphDataPlug sortingOrderPlug;
         // Runs on each pull of sortingOrder and refetches the struct from the socket.
         public object sortingOrder_GetData()

@@ -31,10 +31,10 @@ namespace MiveRel.GlyphHammer
         /// </para>
         /// </summary>
         [GlyphDataPlug(
-            type: typeof(Vector3),
-            retrieveDataFunction: "worldNormal_GetData",
-            description: "worldNormal",
-            hasAddPanel: true)]
+            t: typeof(Vector3),
+            getDataName: "worldNormal_GetData",
+            label: "worldNormal",
+            showLabel: true)]
         public GlyphDataPlug worldNormalPlug;
         // Runs whenever the worldNormal plug is pulled, reading the current upstream struct each
         // time.

@@ -31,10 +31,10 @@ namespace MiveRel.GlyphHammer
         /// </para>
         /// </summary>
         [GlyphDataPlug(
-            type: typeof(Vector3),
-            retrieveDataFunction: "worldPosition_GetData",
-            description: "worldPosition",
-            hasAddPanel: true)]
+            t: typeof(Vector3),
+            getDataName: "worldPosition_GetData",
+            label: "worldPosition",
+            showLabel: true)]
         public GlyphDataPlug worldPositionPlug;
         // Runs on each pull of the worldPosition plug and fetches the struct from its socket every
         // time.

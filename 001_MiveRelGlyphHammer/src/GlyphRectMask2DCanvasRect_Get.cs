@@ -31,10 +31,10 @@ namespace MiveRel.GlyphHammer
         /// </para>
         /// </summary>
         [GlyphDataPlug(
-            type: typeof(Rect),
-            retrieveDataFunction: "canvasRect_GetData",
-            description: "canvasRect",
-            hasAddPanel: true)]
+            t: typeof(Rect),
+            getDataName: "canvasRect_GetData",
+            label: "canvasRect",
+            showLabel: true)]
         public GlyphDataPlug canvasRectPlug;
         // Runs on each pull of canvasRect and fetches the mask component from the socket every
         // time.

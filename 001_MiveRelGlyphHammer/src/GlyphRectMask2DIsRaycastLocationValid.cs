@@ -60,9 +60,9 @@ namespace MiveRel.GlyphHammer
         
 
         [GlyphDataPlug(
-            type: typeof(bool),
-            retrieveDataFunction: "ResultGetData",
-            description: "Boolean")]
+            t: typeof(bool),
+            getDataName: "ResultGetData",
+            label: "Boolean")]
         public GlyphDataPlug result;
         
 

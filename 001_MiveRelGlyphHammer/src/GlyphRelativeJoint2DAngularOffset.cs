@@ -24,13 +24,13 @@ namespace MiveRel.GlyphHammer {
         public RelativeJoint2D _refTarget;
 
        // socket defintions
-        [GlyphDataSocket(type: typeof(RelativeJoint2D),isRequired: true,name: "RelativeJoint2D",hasPriority = true)]
+        [GlyphDataSocket(typeof(RelativeJoint2D),true,"RelativeJoint2D",hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         /// <summary>
         /// Defaults to 0, so an unconnected socket sets a zero angular offset on the first run.
         /// </summary>
         public float local_angularOffset;
-        [GlyphDataSocket(type: typeof(float), isRequired: true, name: "angularOffset", boundVariable: nameof(local_angularOffset))]
+        [GlyphDataSocket(typeof(float), true, "angularOffset", nameof(local_angularOffset))]
         public GlyphDataSocket angularOffsetSocket;
 
 

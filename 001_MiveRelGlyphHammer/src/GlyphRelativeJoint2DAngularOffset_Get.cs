@@ -25,12 +25,12 @@ namespace MiveRel.GlyphHammer {
         public RelativeJoint2D _refTarget;
 
        // socket defintions
-        [GlyphDataSocket(type: typeof(RelativeJoint2D),isRequired: true,name: "RelativeJoint2D",hasPriority = true)]
+        [GlyphDataSocket(typeof(RelativeJoint2D),true,"RelativeJoint2D",hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         /// <summary>
         /// Output is computed by angularOffset_GetData whenever a connected node reads the plug.
         /// </summary>
-        [GlyphDataPlug(type: typeof(float),name: "angularOffset",outputFunction: nameof(angularOffset_GetData))]
+        [GlyphDataPlug(t: typeof(float),label: "angularOffset",getDataName: nameof(angularOffset_GetData))]
         public GlyphDataPlug angularOffsetPlug;
 
 

@@ -24,7 +24,7 @@ namespace MiveRel.GlyphHammer {
         public RelativeJoint2D _refTarget;
 
        // socket defintions
-        [GlyphDataSocket(type: typeof(RelativeJoint2D),isRequired: true,name: "RelativeJoint2D",hasPriority = true)]
+        [GlyphDataSocket(typeof(RelativeJoint2D),true,"RelativeJoint2D",hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         /// <summary>
         /// Defaults to false, so an unconnected socket turns automatic offset configuration off on
@@ -35,7 +35,7 @@ namespace MiveRel.GlyphHammer {
         /// Bound to local_autoConfigureOffset, which holds the value written when no connection
         /// supplies one.
         /// </summary>
-        [GlyphDataSocket(type: typeof(bool), isRequired: true, name: "autoConfigureOffset", boundVariable: nameof(local_autoConfigureOffset))]
+        [GlyphDataSocket(typeof(bool), true, "autoConfigureOffset", nameof(local_autoConfigureOffset))]
         public GlyphDataSocket autoConfigureOffsetSocket;
 
 

@@ -25,12 +25,12 @@ namespace MiveRel.GlyphHammer {
         public RelativeJoint2D _refTarget;
 
        // socket defintions
-        [GlyphDataSocket(type: typeof(RelativeJoint2D),isRequired: true,name: "RelativeJoint2D",hasPriority = true)]
+        [GlyphDataSocket(typeof(RelativeJoint2D),true,"RelativeJoint2D",hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         /// <summary>
         /// Output is computed by autoConfigureOffset_GetData on each pull.
         /// </summary>
-        [GlyphDataPlug(type: typeof(bool),name: "autoConfigureOffset",outputFunction: nameof(autoConfigureOffset_GetData))]
+        [GlyphDataPlug(t: typeof(bool),label: "autoConfigureOffset",getDataName: nameof(autoConfigureOffset_GetData))]
         public GlyphDataPlug autoConfigureOffsetPlug;
 
 

@@ -24,7 +24,7 @@ namespace MiveRel.GlyphHammer {
         public RelativeJoint2D _refTarget;
 
        // socket defintions
-        [GlyphDataSocket(type: typeof(RelativeJoint2D),isRequired: true,name: "RelativeJoint2D",hasPriority = true)]
+        [GlyphDataSocket(typeof(RelativeJoint2D),true,"RelativeJoint2D",hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         /// <summary>
         /// Defaults to 0, which a never-connected socket writes on the first run.
@@ -34,7 +34,7 @@ namespace MiveRel.GlyphHammer {
         /// Bound to local_correctionScale, which holds the value written when the socket is
         /// unconnected.
         /// </summary>
-        [GlyphDataSocket(type: typeof(float), isRequired: true, name: "correctionScale", boundVariable: nameof(local_correctionScale))]
+        [GlyphDataSocket(typeof(float), true, "correctionScale", nameof(local_correctionScale))]
         public GlyphDataSocket correctionScaleSocket;
 
 

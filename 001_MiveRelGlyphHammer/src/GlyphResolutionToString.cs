@@ -16,7 +16,7 @@ namespace MiveRel.GlyphHammer
         [GlyphDataSocket(typeof(UnityEngine.Resolution), true, "Resolution", sourceName = (string)null, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         public string retValue  = default(string);
-        [GlyphDataPlug((Type)typeof(System.String), "ResultGetData", (bool)true, "String")]
+        [GlyphDataPlug(typeof(System.String), "ResultGetData", (bool)true, "String")]
         public GlyphDataPlug result;
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace MiveRel.GlyphHammer
 	/// </summary>
 	[GlyphSupportsPlug(new System.Type[] { typeof(RuntimeAnimatorController) })]
 	[GlyphSupportsSocket(new System.Type[] { typeof(AnimationClip) })]
-	[GlyphNode("Animation/RuntimeAnimatorController/AnimationClips", functionSignature = "AnimationClips_Get", width = 100, funcWidth = 100, socketWidth = 100, socketNameFontSize = 8, settingsLineWidth = 20)]
+	[GlyphNode("Animation/RuntimeAnimatorController/AnimationClips", functionSignature = "AnimationClips_Get", width = 100)]
 	public class GlyphRuntimeAnimatorControllerAnimationClips_Get : GlyphNoOp
 	{
 		public RuntimeAnimatorController _refTarget;

@@ -16,11 +16,11 @@ namespace MiveRel.GlyphHammer {
         public ScriptableCullingParameters _refTarget;
         // The target socket is required, and hasPriority marks it ahead of the value sockets. It
         // is hidden in the inspector, so it can only be supplied by a connection.
-        [GlyphDataSocket(typeof(ScriptableCullingParameters), hideInInspector: true, displayName: "ScriptableCullingParameters", hasPriority = true)]
+        [GlyphDataSocket(typeof(ScriptableCullingParameters), connectionRequired: true, label: "ScriptableCullingParameters", hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         // Local Properties.
         public System.Int64 local_sceneMask;
-        [GlyphDataSocket(typeof(System.Int64), hideLocalsInInspector: false, parameterName: "local_sceneMask", displayName: "sceneMask")]
+        [GlyphDataSocket(typeof(System.Int64), dataFieldName: "local_sceneMask", label: "sceneMask")]
         public GlyphDataSocket sceneMaskSocket;
         // The target check runs first, so a missing target throws before any value is read or
         // written.

@@ -19,15 +19,15 @@ namespace MiveRel.GlyphHammer {
         // Reference Target.
         public ScriptableCullingParameters _refTarget;
         // Required input. It is checked before either argument is read.
-        [GlyphDataSocket(typeof(ScriptableCullingParameters), hideInInspector: true, displayName: "ScriptableCullingParameters", hasPriority = true)]
+        [GlyphDataSocket(typeof(ScriptableCullingParameters), connectionRequired: true, label: "ScriptableCullingParameters", hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         // Local Properties.
         public System.Int32 local_index;
-        [GlyphDataSocket(typeof(System.Int32), hideLocalsInInspector: false, parameterName: "local_index", displayName: "index")]
+        [GlyphDataSocket(typeof(System.Int32), dataFieldName: "local_index", label: "index")]
         public GlyphDataSocket indexSocket;
         public UnityEngine.Plane local_plane;
         // Unlike the other value sockets, this one has no parameterName.
-        [GlyphDataSocket(typeof(UnityEngine.Plane), hideLocalsInInspector: false, displayName: "plane")]
+        [GlyphDataSocket(typeof(UnityEngine.Plane), label: "plane")]
         public GlyphDataSocket planeSocket;
         // index and plane are each optional. An inactive socket falls back to the stored local
         // value, which defaults to 0 and the default Plane.

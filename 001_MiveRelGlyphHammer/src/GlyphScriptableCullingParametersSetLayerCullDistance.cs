@@ -19,14 +19,14 @@ namespace MiveRel.GlyphHammer {
         // Reference Target.
         public ScriptableCullingParameters _refTarget;
         // Required input. Execute throws when it is inactive.
-        [GlyphDataSocket(typeof(ScriptableCullingParameters), hideInInspector: true, displayName: "ScriptableCullingParameters", hasPriority = true)]
+        [GlyphDataSocket(typeof(ScriptableCullingParameters), connectionRequired: true, label: "ScriptableCullingParameters", hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         // Local Properties.
         public System.Int32 local_layerIndex;
-        [GlyphDataSocket(typeof(System.Int32), hideLocalsInInspector: false, parameterName: "local_layerIndex", displayName: "layerIndex")]
+        [GlyphDataSocket(typeof(System.Int32), dataFieldName: "local_layerIndex", label: "layerIndex")]
         public GlyphDataSocket layerIndexSocket;
         public System.Single local_distance;
-        [GlyphDataSocket(typeof(System.Single), hideLocalsInInspector: false, parameterName: "local_distance", displayName: "distance")]
+        [GlyphDataSocket(typeof(System.Single), dataFieldName: "local_distance", label: "distance")]
         public GlyphDataSocket distanceSocket;
         // Each argument falls back independently to its stored local value. If only distance is
         // connected, the call uses the stored local_layerIndex, which is 0 unless set.

@@ -15,10 +15,10 @@ namespace MiveRel.GlyphHammer {
         // Reference Target.
         public ScriptableCullingParameters _refTarget;
         // Required input. The getter below throws when it is not connected.
-        [GlyphDataSocket(typeof(ScriptableCullingParameters), hideInInspector: true, displayName: "ScriptableCullingParameters", hasPriority = true)]
+        [GlyphDataSocket(typeof(ScriptableCullingParameters), connectionRequired: true, label: "ScriptableCullingParameters", hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         // Result Plugs.
-        [GlyphDataPlug(typeof(System.Single), "shadowDistance_GetData", hideLocalsInInspector: false, displayName: "shadowDistance" )]
+        [GlyphDataPlug(typeof(System.Single), "shadowDistance_GetData", label: "shadowDistance" )]
         public GlyphDataPlug shadowDistancePlug;
         // This is evaluated when the plug is read, not in Execute, so each read fetches the target
         // again from the socket. This node has no execution step of its own because it derives
@@ -49,11 +49,11 @@ namespace MiveRel.GlyphHammer {
         // Reference Target.
         public ScriptableCullingParameters _refTarget;
         // Required input. Execute throws before writing anything if it is missing.
-        [GlyphDataSocket(typeof(ScriptableCullingParameters), hideInInspector: true, displayName: "ScriptableCullingParameters", hasPriority = true)]
+        [GlyphDataSocket(typeof(ScriptableCullingParameters), connectionRequired: true, label: "ScriptableCullingParameters", hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         // Local Properties.
         public System.Single local_shadowDistance;
-        [GlyphDataSocket(typeof(System.Single), hideLocalsInInspector: false, parameterName: "local_shadowDistance", displayName: "shadowDistance")]
+        [GlyphDataSocket(typeof(System.Single), dataFieldName: "local_shadowDistance", label: "shadowDistance")]
         public GlyphDataSocket shadowDistanceSocket;
         // The order is: check the target, read the target, then read the optional value. No setter
         // runs unless the target is present.

@@ -19,11 +19,11 @@ namespace MiveRel.GlyphHammer {
         // Local Properties.
         public System.String local_className;
         // This node has no target socket; the only input is the class name.
-        [GlyphDataSocket(typeof(System.String), hideLocalsInInspector: false, parameterName: "local_className", displayName: "className")]
+        [GlyphDataSocket(typeof(System.String), dataFieldName: "local_className", label: "className")]
         public GlyphDataSocket classNameSocket;
         // Result Plugs.
         public ScriptableObject retValue;
-        [GlyphDataPlug(typeof(ScriptableObject), "ResultGetData", hideLocalsInInspector: false, displayName: "ScriptableObject" )]
+        [GlyphDataPlug(typeof(ScriptableObject), "ResultGetData", label: "ScriptableObject" )]
         public GlyphDataPlug result;
         // Execution does not check the name first. An inactive socket reuses the stored
         // local_className, which may be null if it was never set.

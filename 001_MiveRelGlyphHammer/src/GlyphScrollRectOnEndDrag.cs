@@ -10,7 +10,7 @@ namespace MiveRel.GlyphHammer
     /// Graph node that forwards an end-of-drag event to a ScrollRect. It has no control input, so
     /// it runs only when the graph invokes it, and it continues through its single control output.
     /// </summary>
-    [GlyphNode("UI/ScrollRect/OnEndDrag",100,100, functionSignature = "OnEndDrag (eventData)", controlIn = false, controlOut = true, isPlastic = false)]
+    [GlyphNode("UI/ScrollRect/OnEndDrag",100,100, functionSignature = "OnEndDrag (eventData)")]
     [GlyphSupportsPlug(typeof(ScrollRect), typeof(PointerEventData))]
     public class GlyphScrollRectOnEndDrag : GlyphOp
     {

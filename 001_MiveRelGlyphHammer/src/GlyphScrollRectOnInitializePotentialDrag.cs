@@ -10,7 +10,7 @@ namespace MiveRel.GlyphHammer
     /// Graph node that forwards a potential-drag event to a ScrollRect. It has no control input and
     /// continues through its single control output.
     /// </summary>
-    [GlyphNode("UI/ScrollRect/OnInitializePotentialDrag",100,100, functionSignature = "OnInitializePotentialDrag (eventData)", controlIn = false, controlOut = true, isPlastic = false)]
+    [GlyphNode("UI/ScrollRect/OnInitializePotentialDrag",100,100, functionSignature = "OnInitializePotentialDrag (eventData)")]
     [GlyphSupportsPlug(typeof(ScrollRect), typeof(PointerEventData))]
     public class GlyphScrollRectOnInitializePotentialDrag : GlyphOp
     {

@@ -10,7 +10,7 @@ namespace MiveRel.GlyphHammer
     /// Graph node that forwards a scroll event to a ScrollRect's OnScroll handler and then
     /// continues through its control output.
     /// </summary>
-    [GlyphNode("UI/ScrollRect/OnScroll",100,100, functionSignature = "OnScroll (data)", controlIn = false, controlOut = true, isPlastic = false)]
+    [GlyphNode("UI/ScrollRect/OnScroll",100,100, functionSignature = "OnScroll (data)")]
     [GlyphSupportsPlug(typeof(ScrollRect), typeof(PointerEventData))]
     public class GlyphScrollRectOnScroll : GlyphOp
     {

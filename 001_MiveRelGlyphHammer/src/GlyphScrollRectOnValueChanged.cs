@@ -9,7 +9,7 @@ namespace MiveRel.GlyphHammer
     /// Graph node that replaces a ScrollRect's onValueChanged event object, together with every
     /// listener on it, with the value from the socket.
     /// </summary>
-    [GlyphNode("UI/ScrollRect/OnValueChanged",100,100, functionSignature = "OnValueChanged_Set", controlIn = false, controlOut = true, isPlastic = false)]
+    [GlyphNode("UI/ScrollRect/OnValueChanged",100,100, functionSignature = "OnValueChanged_Set")]
     [GlyphSupportsPlug(typeof(ScrollRect), typeof(ScrollRect.ScrollRectEvent))]
     public class GlyphScrollRectOnValueChanged : GlyphOp
     {

@@ -16,7 +16,7 @@ namespace MiveRel.GlyphHammer
     {
         public ScrollRect _refTarget;
         [GlyphDataSocket(typeof(ScrollRect), label: "ScrollRect", hasPriority = true)] public GlyphDataSocket _refTargetSocket;
-        [GlyphDataPlug(typeof(ScrollRect.ScrollRectEvent), getterMethodName: "onValueChanged_GetData", label: "onValueChanged")]
+        [GlyphDataPlug(typeof(ScrollRect.ScrollRectEvent), getDataName: "onValueChanged_GetData", label: "onValueChanged")]
         public GlyphDataPlug onValueChangedPlug;
         /// <summary>
         /// Getter named by the plug attribute, so renaming it breaks the binding. It throws when no

@@ -16,7 +16,7 @@ namespace MiveRel.GlyphHammer
     {
         public ScrollRect _refTarget;
         [GlyphDataSocket(typeof(ScrollRect), label: "ScrollRect", hasPriority = true)] public GlyphDataSocket _refTargetSocket;
-        [GlyphDataPlug(typeof(float), getterMethodName: "preferredHeight_GetData", label: "preferredHeight")]
+        [GlyphDataPlug(typeof(float), getDataName: "preferredHeight_GetData", label: "preferredHeight")]
         public GlyphDataPlug preferredHeightPlug;
         /// <summary>
         /// The plug attribute refers to this getter by name. It throws when the ScrollRect socket

@@ -16,7 +16,7 @@ namespace MiveRel.GlyphHammer
     {
         public ScrollRect _refTarget;
         [GlyphDataSocket(typeof(ScrollRect), label: "ScrollRect", hasPriority = true)] public GlyphDataSocket _refTargetSocket;
-        [GlyphDataPlug(typeof(float), getterMethodName: "preferredWidth_GetData", label: "preferredWidth")]
+        [GlyphDataPlug(typeof(float), getDataName: "preferredWidth_GetData", label: "preferredWidth")]
         public GlyphDataPlug preferredWidthPlug;
         /// <summary>
         /// The plug attribute refers to this getter by name. It throws when the ScrollRect socket

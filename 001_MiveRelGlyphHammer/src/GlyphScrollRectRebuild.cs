@@ -10,7 +10,7 @@ namespace MiveRel.GlyphHammer
     /// Graph node that asks a ScrollRect to rebuild for a given CanvasUpdate stage, then continues
     /// through its control output.
     /// </summary>
-    [GlyphNode("UI/ScrollRect/Rebuild",100,100, functionSignature = "Rebuild (executing)", controlIn = false, controlOut = true, isPlastic = false)]
+    [GlyphNode("UI/ScrollRect/Rebuild",100,100, functionSignature = "Rebuild (executing)")]
     [GlyphSupportsPlug(typeof(ScrollRect), typeof(CanvasUpdate))]
     public class GlyphScrollRectRebuild : GlyphOp
     {
@@ -21,7 +21,7 @@ namespace MiveRel.GlyphHammer
         /// When nothing is connected, the socket's default comes from the field local_executing, so
         /// that field name must stay in step with the attribute.
         /// </summary>
-        [GlyphDataSocket(typeof(CanvasUpdate), label: "executing", defaultValue: "local_executing")] public GlyphDataSocket executingSocket;
+        [GlyphDataSocket(typeof(CanvasUpdate), label: "executing", dataFieldName: "local_executing")] public GlyphDataSocket executingSocket;
         public override GlyphExecutionPlug[] Execute(object addl = null)
         {
             if(!_refTargetSocket.isItemActive) {

@@ -9,7 +9,7 @@ namespace MiveRel.GlyphHammer
     /// Graph node that writes a ScrollRect's scrollSensitivity, then continues through its control
     /// output.
     /// </summary>
-    [GlyphNode("UI/ScrollRect/ScrollSensitivity",100,100, functionSignature = "ScrollSensitivity_Set", controlIn = false, controlOut = true, isPlastic = false)]
+    [GlyphNode("UI/ScrollRect/ScrollSensitivity",100,100, functionSignature = "ScrollSensitivity_Set")]
     [GlyphSupportsPlug(typeof(ScrollRect), typeof(float))]
     public class GlyphScrollRectScrollSensitivity : GlyphOp
     {
@@ -20,7 +20,7 @@ namespace MiveRel.GlyphHammer
         /// The default value binds to the field local_scrollSensitivity by name, so renaming either
         /// one breaks the default.
         /// </summary>
-        [GlyphDataSocket(typeof(float), label: "scrollSensitivity", defaultValue: "local_scrollSensitivity")] public GlyphDataSocket scrollSensitivitySocket;
+        [GlyphDataSocket(typeof(float), label: "scrollSensitivity", dataFieldName: "local_scrollSensitivity")] public GlyphDataSocket scrollSensitivitySocket;
         public override GlyphExecutionPlug[] Execute(object addl = null)
         {
             if(!_refTargetSocket.isItemActive) {

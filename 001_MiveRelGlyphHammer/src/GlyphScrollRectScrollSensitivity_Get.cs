@@ -15,7 +15,7 @@ namespace MiveRel.GlyphHammer
     {
         public ScrollRect _refTarget;
         [GlyphDataSocket(typeof(ScrollRect), label: "ScrollRect", hasPriority = true)] public GlyphDataSocket _refTargetSocket;
-        [GlyphDataPlug(typeof(float), getterMethodName: "scrollSensitivity_GetData", label: "scrollSensitivity")]
+        [GlyphDataPlug(typeof(float), getDataName: "scrollSensitivity_GetData", label: "scrollSensitivity")]
         public GlyphDataPlug scrollSensitivityPlug;
         /// <summary>
         /// The plug attribute refers to this getter by name. It throws when no ScrollRect is

@@ -10,7 +10,7 @@ namespace MiveRel.GlyphHammer
     /// Graph node that calls the ScrollRect's horizontal layout step directly, outside the normal
     /// layout pass.
     /// </summary>
-    [GlyphNode("UI/ScrollRect/SetLayoutHorizontal",100,100, functionSignature = "SetLayoutHorizontal ()", controlIn = false, controlOut = true, isPlastic = false)]
+    [GlyphNode("UI/ScrollRect/SetLayoutHorizontal",100,100, functionSignature = "SetLayoutHorizontal ()")]
     [GlyphSupportsPlug(typeof(ScrollRect))]
     public class GlyphScrollRectSetLayoutHorizontal : GlyphOp
     {

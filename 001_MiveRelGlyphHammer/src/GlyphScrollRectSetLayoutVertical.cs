@@ -10,7 +10,7 @@ namespace MiveRel.GlyphHammer
     /// Graph node that calls the ScrollRect's vertical layout step directly, outside the normal
     /// layout pass.
     /// </summary>
-    [GlyphNode("UI/ScrollRect/SetLayoutVertical",100,100, functionSignature = "SetLayoutVertical ()", controlIn = false, controlOut = true, isPlastic = false)]
+    [GlyphNode("UI/ScrollRect/SetLayoutVertical",100,100, functionSignature = "SetLayoutVertical ()")]
     [GlyphSupportsPlug(typeof(ScrollRect))]
     public class GlyphScrollRectSetLayoutVertical : GlyphOp
     {

@@ -10,7 +10,7 @@ namespace MiveRel.GlyphHammer
     /// Graph node that stops the ScrollRect's content from moving by zeroing its velocity on both
     /// axes.
     /// </summary>
-    [GlyphNode("UI/ScrollRect/StopMovement",100,100, functionSignature = "StopMovement ()", controlIn = false, controlOut = true, isPlastic = false)]
+    [GlyphNode("UI/ScrollRect/StopMovement",100,100, functionSignature = "StopMovement ()")]
     [GlyphSupportsPlug(typeof(ScrollRect))]
     public class GlyphScrollRectStopMovement : GlyphOp
     {

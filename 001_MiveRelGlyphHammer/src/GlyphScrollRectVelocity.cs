@@ -9,7 +9,7 @@ namespace MiveRel.GlyphHammer
     /// Graph node that writes the velocity of the ScrollRect's content, then continues through its
     /// control output.
     /// </summary>
-    [GlyphNode("UI/ScrollRect/Velocity",100,100, functionSignature = "Velocity_Set", controlIn = false, controlOut = true, isPlastic = false)]
+    [GlyphNode("UI/ScrollRect/Velocity",100,100, functionSignature = "Velocity_Set")]
     [GlyphSupportsPlug(typeof(ScrollRect), typeof(Vector2))]
     public class GlyphScrollRectVelocity : GlyphOp
     {
@@ -19,7 +19,7 @@ namespace MiveRel.GlyphHammer
         /// <summary>
         /// The default value is bound to the field local_velocity by name.
         /// </summary>
-        [GlyphDataSocket(typeof(Vector2), label: "velocity", defaultValue: "local_velocity")] public GlyphDataSocket velocitySocket;
+        [GlyphDataSocket(typeof(Vector2), label: "velocity", dataFieldName: "local_velocity")] public GlyphDataSocket velocitySocket;
         public override GlyphExecutionPlug[] Execute(object addl = null)
         {
             if(!_refTargetSocket.isItemActive) {

@@ -15,7 +15,7 @@ namespace MiveRel.GlyphHammer
     {
         public ScrollRect _refTarget;
         [GlyphDataSocket(typeof(ScrollRect), label: "ScrollRect", hasPriority = true)] public GlyphDataSocket _refTargetSocket;
-        [GlyphDataPlug(typeof(Vector2), getterMethodName: "velocity_GetData", label: "velocity")]
+        [GlyphDataPlug(typeof(Vector2), getDataName: "velocity_GetData", label: "velocity")]
         public GlyphDataPlug velocityPlug;
         /// <summary>
         /// The plug attribute refers to this getter by name. The Vector2 is returned boxed as an

@@ -9,7 +9,7 @@ namespace MiveRel.GlyphHammer
     /// Graph node that sets the vertical normalized scroll position. For example, 0.5 asks for the
     /// middle of the scrollable range.
     /// </summary>
-    [GlyphNode("UI/ScrollRect/VerticalNormalizedPosition",100,100, functionSignature = "VerticalNormalizedPosition_Set", controlIn = false, controlOut = true, isPlastic = false)]
+    [GlyphNode("UI/ScrollRect/VerticalNormalizedPosition",100,100, functionSignature = "VerticalNormalizedPosition_Set")]
     [GlyphSupportsPlug(typeof(ScrollRect), typeof(float))]
     public class GlyphScrollRectVerticalNormalizedPosition : GlyphOp
     {
@@ -19,7 +19,7 @@ namespace MiveRel.GlyphHammer
         /// <summary>
         /// The default value is bound by name to local_verticalNormalizedPosition.
         /// </summary>
-        [GlyphDataSocket(typeof(float), label: "verticalNormalizedPosition", defaultValue: "local_verticalNormalizedPosition")] public GlyphDataSocket verticalNormalizedPositionSocket;
+        [GlyphDataSocket(typeof(float), label: "verticalNormalizedPosition", dataFieldName: "local_verticalNormalizedPosition")] public GlyphDataSocket verticalNormalizedPositionSocket;
         public override GlyphExecutionPlug[] Execute(object addl = null)
         {
             if(!_refTargetSocket.isItemActive) {

@@ -16,7 +16,7 @@ namespace MiveRel.GlyphHammer
     {
         public ScrollRect _refTarget;
         [GlyphDataSocket(typeof(ScrollRect), label: "ScrollRect", hasPriority = true)] public GlyphDataSocket _refTargetSocket;
-        [GlyphDataPlug(typeof(float), getterMethodName: "verticalNormalizedPosition_GetData", label: "verticalNormalizedPosition")]
+        [GlyphDataPlug(typeof(float), getDataName: "verticalNormalizedPosition_GetData", label: "verticalNormalizedPosition")]
         public GlyphDataPlug verticalNormalizedPositionPlug;
         /// <summary>
         /// The plug attribute refers to this getter by name. It throws when no ScrollRect is

@@ -9,7 +9,7 @@ namespace MiveRel.GlyphHammer
     /// Graph node that sets the gap between the vertical scrollbar and the viewport, then continues
     /// through its control output.
     /// </summary>
-    [GlyphNode("UI/ScrollRect/VerticalScrollbarSpacing",100,100, functionSignature = "VerticalScrollbarSpacing_Set", controlIn = false, controlOut = true, isPlastic = false)]
+    [GlyphNode("UI/ScrollRect/VerticalScrollbarSpacing",100,100, functionSignature = "VerticalScrollbarSpacing_Set")]
     [GlyphSupportsPlug(typeof(ScrollRect), typeof(float))]
     public class GlyphScrollRectVerticalScrollbarSpacing : GlyphOp
     {
@@ -19,7 +19,7 @@ namespace MiveRel.GlyphHammer
         /// <summary>
         /// The default value is bound by name to local_verticalScrollbarSpacing.
         /// </summary>
-        [GlyphDataSocket(typeof(float), label: "verticalScrollbarSpacing", defaultValue: "local_verticalScrollbarSpacing")] public GlyphDataSocket verticalScrollbarSpacingSocket;
+        [GlyphDataSocket(typeof(float), label: "verticalScrollbarSpacing", dataFieldName: "local_verticalScrollbarSpacing")] public GlyphDataSocket verticalScrollbarSpacingSocket;
         public override GlyphExecutionPlug[] Execute(object addl = null)
         {
             if(!_refTargetSocket.isItemActive) {

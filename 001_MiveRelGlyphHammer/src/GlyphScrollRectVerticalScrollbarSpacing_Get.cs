@@ -15,7 +15,7 @@ namespace MiveRel.GlyphHammer
     {
         public ScrollRect _refTarget;
         [GlyphDataSocket(typeof(ScrollRect), label: "ScrollRect", hasPriority = true)] public GlyphDataSocket _refTargetSocket;
-        [GlyphDataPlug(typeof(float), getterMethodName: "verticalScrollbarSpacing_GetData", label: "verticalScrollbarSpacing")]
+        [GlyphDataPlug(typeof(float), getDataName: "verticalScrollbarSpacing_GetData", label: "verticalScrollbarSpacing")]
         public GlyphDataPlug verticalScrollbarSpacingPlug;
         /// <summary>
         /// The plug attribute refers to this getter by name. It throws when no ScrollRect is

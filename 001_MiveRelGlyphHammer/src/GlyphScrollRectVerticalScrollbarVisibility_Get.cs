@@ -16,7 +16,7 @@ namespace MiveRel.GlyphHammer
     {
         public ScrollRect _refTarget;
         [GlyphDataSocket(typeof(ScrollRect), label: "ScrollRect", hasPriority = true)] public GlyphDataSocket _refTargetSocket;
-        [GlyphDataPlug(typeof(ScrollRect.ScrollbarVisibility), getterMethodName: "verticalScrollbarVisibility_GetData", label: "verticalScrollbarVisibility")]
+        [GlyphDataPlug(typeof(ScrollRect.ScrollbarVisibility), getDataName: "verticalScrollbarVisibility_GetData", label: "verticalScrollbarVisibility")]
         public GlyphDataPlug verticalScrollbarVisibilityPlug;
         /// <summary>
         /// The plug attribute refers to this getter by name. The enum is returned boxed, and the

@@ -16,10 +16,10 @@ namespace MiveRel.GlyphHammer {
         // Reference Target.
         public SemanticMeaning _refTarget;
         // Required input. Reading the key throws if it is not connected.
-        [GlyphDataSocket(typeof(SemanticMeaning), hideInInspector: true, displayName: "SemanticMeaning", hasPriority = true)]
+        [GlyphDataSocket(typeof(SemanticMeaning), connectionRequired: true, label: "SemanticMeaning", hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         // Result Plugs.
-        [GlyphDataPlug(typeof(System.String), "key_GetData", hideLocalsInInspector: false, displayName: "key" )]
+        [GlyphDataPlug(typeof(System.String), "key_GetData", label: "key" )]
         public GlyphDataPlug keyPlug;
         // This is evaluated lazily on each plug read, so it reflects the target currently supplied
         // by the socket.
@@ -47,11 +47,11 @@ namespace MiveRel.GlyphHammer {
         // Reference Target.
         public SemanticMeaning _refTarget;
         // Required input. It is checked before the key socket is read.
-        [GlyphDataSocket(typeof(SemanticMeaning), hideInInspector: true, displayName: "SemanticMeaning", hasPriority = true)]
+        [GlyphDataSocket(typeof(SemanticMeaning), connectionRequired: true, label: "SemanticMeaning", hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         // Local Properties.
         public System.String local_key;
-        [GlyphDataSocket(typeof(System.String), hideLocalsInInspector: false, parameterName: "local_key", displayName: "key")]
+        [GlyphDataSocket(typeof(System.String), dataFieldName: "local_key", label: "key")]
         public GlyphDataSocket keySocket;
         // The order is: validate the target, fetch it, then take the key from the socket or from
         // the stored local_key.

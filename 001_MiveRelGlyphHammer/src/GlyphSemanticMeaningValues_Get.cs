@@ -16,10 +16,10 @@ namespace MiveRel.GlyphHammer {
         // Reference Target.
         public SemanticMeaning _refTarget;
         // Required input. The getter throws when it is inactive.
-        [GlyphDataSocket(typeof(SemanticMeaning), hideInInspector: true, displayName: "SemanticMeaning", hasPriority = true)]
+        [GlyphDataSocket(typeof(SemanticMeaning), connectionRequired: true, label: "SemanticMeaning", hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         // Result Plugs.
-        [GlyphDataPlug(typeof(System.String), "values_GetData", hideLocalsInInspector: false, displayName: "values", isArrayConnector = true )]
+        [GlyphDataPlug(typeof(System.String), "values_GetData", label: "values", isArrayConnector = true )]
         public GlyphDataPlug valuesPlug;
         // This is evaluated on each plug read and fetches the target again every time.
         public object values_GetData() {
@@ -46,13 +46,13 @@ namespace MiveRel.GlyphHammer {
         // Reference Target.
         public SemanticMeaning _refTarget;
         // Required input. Execute throws before anything is assigned if it is inactive.
-        [GlyphDataSocket(typeof(SemanticMeaning), hideInInspector: true, displayName: "SemanticMeaning", hasPriority = true)]
+        [GlyphDataSocket(typeof(SemanticMeaning), connectionRequired: true, label: "SemanticMeaning", hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
         // Local Properties.
         public System.String[] local_values;
         // This socket has no parameterName, unlike the scalar sockets. isArrayConnector matches
         // its string[] type.
-        [GlyphDataSocket(typeof(System.String[]), hideLocalsInInspector: false, displayName: "values", isArrayConnector = true)]
+        [GlyphDataSocket(typeof(System.String[]), label: "values", isArrayConnector = true)]
         public GlyphDataSocket valuesSocket;
         // The values come from the socket when it is active, otherwise from the stored
         // local_values array.

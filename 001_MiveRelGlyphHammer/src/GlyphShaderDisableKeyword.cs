@@ -16,7 +16,7 @@ namespace MiveRel.GlyphHammer {
         // Local Properties.
         public System.String local_keyword;
         // This is the only input; there is no target because the call is static and global.
-        [GlyphDataSocket(typeof(System.String), hideLocalsInInspector: false, parameterName: "local_keyword", displayName: "keyword")]
+        [GlyphDataSocket(typeof(System.String), dataFieldName: "local_keyword", label: "keyword")]
         public GlyphDataSocket keywordSocket;
         // An inactive socket reuses the stored local_keyword from the inspector or an earlier run.
         public override GlyphExecutionPlug[] Execute( object addl = null ) {

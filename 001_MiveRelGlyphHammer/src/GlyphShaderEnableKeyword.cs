@@ -16,7 +16,7 @@ namespace MiveRel.GlyphHammer {
         // Local Properties.
         public System.String local_keyword;
         // This is the only input; the static call needs no target.
-        [GlyphDataSocket(typeof(System.String), hideLocalsInInspector: false, parameterName: "local_keyword", displayName: "keyword")]
+        [GlyphDataSocket(typeof(System.String), dataFieldName: "local_keyword", label: "keyword")]
         public GlyphDataSocket keywordSocket;
         // The keyword comes from the socket when it is active, otherwise from the stored
         // local_keyword.

@@ -17,11 +17,11 @@ namespace MiveRel.GlyphHammer {
         // Local Properties.
         public System.String local_name;
         // This is the only input, the shader name.
-        [GlyphDataSocket(typeof(System.String), hideLocalsInInspector: false, parameterName: "local_name", displayName: "name")]
+        [GlyphDataSocket(typeof(System.String), dataFieldName: "local_name", label: "name")]
         public GlyphDataSocket nameSocket;
         // Result Plugs.
         public Shader retValue;
-        [GlyphDataPlug(typeof(Shader), "ResultGetData", hideLocalsInInspector: false, displayName: "Shader" )]
+        [GlyphDataPlug(typeof(Shader), "ResultGetData", label: "Shader" )]
         public GlyphDataPlug result;
         // If the socket is inactive, the stored local_name is reused.
         public override GlyphExecutionPlug[] Execute( object addl = null ) {

@@ -18,11 +18,11 @@ namespace MiveRel.GlyphHammer {
         // Local Properties.
         public System.String local_name;
         // The string-name overload. The nameID overload is the class below.
-        [GlyphDataSocket(typeof(System.String), hideLocalsInInspector: false, parameterName: "local_name", displayName: "name")]
+        [GlyphDataSocket(typeof(System.String), dataFieldName: "local_name", label: "name")]
         public GlyphDataSocket nameSocket;
         // Result Plugs.
         public Color retValue;
-        [GlyphDataPlug(typeof(Color), "ResultGetData", hideLocalsInInspector: false, displayName: "Color" )]
+        [GlyphDataPlug(typeof(Color), "ResultGetData", label: "Color" )]
         public GlyphDataPlug result;
         // An inactive socket leaves local_name at its stored value.
         public override GlyphExecutionPlug[] Execute( object addl = null ) {
@@ -57,11 +57,11 @@ namespace MiveRel.GlyphHammer {
         // Local Properties.
         public System.Int32 local_nameID;
         // The integer-ID overload sits under the same node path as the name version.
-        [GlyphDataSocket(typeof(System.Int32), hideLocalsInInspector: false, parameterName: "local_nameID", displayName: "nameID")]
+        [GlyphDataSocket(typeof(System.Int32), dataFieldName: "local_nameID", label: "nameID")]
         public GlyphDataSocket nameIDSocket;
         // Result Plugs.
         public Color retValue;
-        [GlyphDataPlug(typeof(Color), "ResultGetData", hideLocalsInInspector: false, displayName: "Color" )]
+        [GlyphDataPlug(typeof(Color), "ResultGetData", label: "Color" )]
         public GlyphDataPlug result;
         // An inactive socket leaves local_nameID at its stored value, which is 0 by default.
         public override GlyphExecutionPlug[] Execute( object addl = null ) {

@@ -18,13 +18,13 @@ namespace MiveRel.GlyphHammer {
         // Local Properties.
         public System.String local_name;
         // The string-name overload, which shares the node path with the nameID variant.
-        [GlyphDataSocket(typeof(System.String), hideLocalsInInspector: false, parameterName: "local_name", displayName: "name")]
+        [GlyphDataSocket(typeof(System.String), dataFieldName: "local_name", label: "name")]
         public GlyphDataSocket nameSocket;
         // Result Plugs.
         public System.Single[] retValue;
         // This plug is an array connector because the result is Single[], although the supported
         // socket type is listed as Single.
-        [GlyphDataPlug(typeof(System.Single[]), "ResultGetData", hideLocalsInInspector: false, displayName: "Single", isArrayConnector: true )]
+        [GlyphDataPlug(typeof(System.Single[]), "ResultGetData", label: "Single", arrayConnector: true )]
         public GlyphDataPlug result;
         // An inactive socket reuses the stored local_name.
         public override GlyphExecutionPlug[] Execute( object addl = null ) {
@@ -58,12 +58,12 @@ namespace MiveRel.GlyphHammer {
         // Local Properties.
         public System.Int32 local_nameID;
         // The integer-ID overload.
-        [GlyphDataSocket(typeof(System.Int32), hideLocalsInInspector: false, parameterName: "local_nameID", displayName: "nameID")]
+        [GlyphDataSocket(typeof(System.Int32), dataFieldName: "local_nameID", label: "nameID")]
         public GlyphDataSocket nameIDSocket;
         // Result Plugs.
         public System.Single[] retValue;
         // This plug is an array connector to match the Single[] result.
-        [GlyphDataPlug(typeof(System.Single[]), "ResultGetData", hideLocalsInInspector: false, displayName: "Single", isArrayConnector: true )]
+        [GlyphDataPlug(typeof(System.Single[]), "ResultGetData", label: "Single", arrayConnector: true )]
         public GlyphDataPlug result;
         // An inactive socket leaves local_nameID at its stored value, 0 by default.
         public override GlyphExecutionPlug[] Execute( object addl = null ) {

@@ -18,11 +18,11 @@ namespace MiveRel.GlyphHammer {
         // Local Properties.
         public System.String local_name;
         // The string-name overload, which shares the node path with the nameID class below.
-        [GlyphDataSocket(typeof(System.String), hideLocalsInInspector: false, parameterName: "local_name", displayName: "name")]
+        [GlyphDataSocket(typeof(System.String), dataFieldName: "local_name", label: "name")]
         public GlyphDataSocket nameSocket;
         // Result Plugs.
         public System.Int32 retValue;
-        [GlyphDataPlug(typeof(System.Int32), "ResultGetData", hideLocalsInInspector: false, displayName: "Int32" )]
+        [GlyphDataPlug(typeof(System.Int32), "ResultGetData", label: "Int32" )]
         public GlyphDataPlug result;
         // If the socket is inactive, the stored local_name is used.
         public override GlyphExecutionPlug[] Execute( object addl = null ) {
@@ -56,11 +56,11 @@ namespace MiveRel.GlyphHammer {
         // Local Properties.
         public System.Int32 local_nameID;
         // The integer-ID overload.
-        [GlyphDataSocket(typeof(System.Int32), hideLocalsInInspector: false, parameterName: "local_nameID", displayName: "nameID")]
+        [GlyphDataSocket(typeof(System.Int32), dataFieldName: "local_nameID", label: "nameID")]
         public GlyphDataSocket nameIDSocket;
         // Result Plugs.
         public System.Int32 retValue;
-        [GlyphDataPlug(typeof(System.Int32), "ResultGetData", hideLocalsInInspector: false, displayName: "Int32" )]
+        [GlyphDataPlug(typeof(System.Int32), "ResultGetData", label: "Int32" )]
         public GlyphDataPlug result;
         // An inactive socket leaves local_nameID at its stored value, which defaults to 0.
         public override GlyphExecutionPlug[] Execute( object addl = null ) {

@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer
 	/// Execution node that writes a name into the bone taken from its target socket.
 	/// </summary>
 	[GlyphSupportsPlug(new System.Type[] { typeof(SkeletonBone), typeof(string) })]
-	[GlyphNode("Animation/SkeletonBone/Name", functionSignature = "Name_Set", width = 100, funcWidth = 100, socketWidth = 100, socketNameFontSize = 8, settingsLineWidth = 20)]
+	[GlyphNode("Animation/SkeletonBone/Name", functionSignature = "Name_Set", width = 100)]
 	public class GlyphSkeletonBoneName : GlyphOp
 	{
 		public SkeletonBone _refTarget;

@@ -8,7 +8,7 @@ namespace MiveRel.GlyphHammer
 	/// socket.
 	/// </summary>
 	[GlyphSupportsPlug(new System.Type[] { typeof(SkeletonBone), typeof(Quaternion) })]
-	[GlyphNode("Animation/SkeletonBone/Rotation", functionSignature = "Rotation_Set", width = 100, funcWidth = 100, socketWidth = 100, socketNameFontSize = 8, settingsLineWidth = 20)]
+	[GlyphNode("Animation/SkeletonBone/Rotation", functionSignature = "Rotation_Set", width = 100)]
 	public class GlyphSkeletonBoneRotation : GlyphOp
 	{
 		public SkeletonBone _refTarget;

@@ -8,7 +8,7 @@ namespace MiveRel.GlyphHammer
 	/// </summary>
 	[GlyphSupportsPlug(new System.Type[] { typeof(SkeletonBone) })]
 	[GlyphSupportsSocket(new System.Type[] { typeof(Vector3) })]
-	[GlyphNode("Animation/SkeletonBone/Scale", functionSignature = "Scale_Get", width = 100, funcWidth = 100, socketWidth = 100, socketNameFontSize = 8, settingsLineWidth = 20)]
+	[GlyphNode("Animation/SkeletonBone/Scale", functionSignature = "Scale_Get", width = 100)]
 	public class GlyphSkeletonBoneScale_Get : GlyphNoOp
 	{
 		public SkeletonBone _refTarget;

@@ -14,22 +14,22 @@ namespace MiveRel.GlyphHammer
 	{
 		public string _refTarget;
 
-		[GlyphDataSocket(typeof(string), true, overrideTitle: "String", hasPriority = true)]
+		[GlyphDataSocket(typeof(string), true, "String", hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
 
 		public string local_value;
 
-		[GlyphDataSocket (typeof(string), true, overrideTitle: "value", overrideFieldName: "local_value")]
+		[GlyphDataSocket (typeof(string), true, "value", "local_value")]
 		public GlyphDataSocket valueSocket;
 
 		public int local_startIndex;
 
-		[GlyphDataSocket (typeof(int), true, overrideTitle: "startIndex", overrideFieldName: "local_startIndex")]
+		[GlyphDataSocket (typeof(int), true, "startIndex", "local_startIndex")]
 		public GlyphDataSocket startIndexSocket;
 
 		public int retValue;
 
-		[GlyphDataPlug(typeof(int), "ResultGetData", true, overrideTitle: "Int32")]
+		[GlyphDataPlug(typeof(int), "ResultGetData", true, "Int32")]
 		public GlyphDataPlug result;
 
 		public override GlyphExecutionPlug[] Execute(object addl = null)

@@ -13,10 +13,10 @@ namespace MiveRel.GlyphHammer
 	{
 		public string _refTarget;
 
-		[GlyphDataSocket(typeof(string), true, overrideTitle: "String", hasPriority = true)]
+		[GlyphDataSocket(typeof(string), true, "String", hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
 
-		[GlyphDataPlug(typeof(int), "Length_GetData", true, overrideTitle: "Length")]
+		[GlyphDataPlug(typeof(int), "Length_GetData", true, "Length")]
 		public GlyphDataPlug LengthPlug;
 
 		public object Length_GetData()

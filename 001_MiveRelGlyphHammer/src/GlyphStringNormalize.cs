@@ -13,12 +13,12 @@ namespace MiveRel.GlyphHammer
 	{
 		public string _refTarget;
 
-		[GlyphDataSocket(typeof(string), true, overrideTitle: "String", hasPriority = true)]
+		[GlyphDataSocket(typeof(string), true, "String", hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
 
 		public string retValue;
 
-		[GlyphDataPlug(typeof(string), "ResultGetData", true, overrideTitle: "String")]
+		[GlyphDataPlug(typeof(string), "ResultGetData", true, "String")]
 		public GlyphDataPlug result;
 
 		public override GlyphExecutionPlug[] Execute(object addl = null)

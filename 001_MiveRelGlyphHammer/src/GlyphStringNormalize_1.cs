@@ -13,17 +13,17 @@ namespace MiveRel.GlyphHammer
 	{
 		public string _refTarget;
 
-		[GlyphDataSocket(typeof(string), true, overrideTitle: "String", hasPriority = true)]
+		[GlyphDataSocket(typeof(string), true, "String", hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
 
 		public System.Text.NormalizationForm local_normalizationForm;
 
-		[GlyphDataSocket (typeof(System.Text.NormalizationForm), true, overrideTitle: "normalizationForm", overrideFieldName: "local_normalizationForm")]
+		[GlyphDataSocket (typeof(System.Text.NormalizationForm), true, "normalizationForm", "local_normalizationForm")]
 		public GlyphDataSocket normalizationFormSocket;
 
 		public string retValue;
 
-		[GlyphDataPlug(typeof(string), "ResultGetData", true, overrideTitle: "String")]
+		[GlyphDataPlug(typeof(string), "ResultGetData", true, "String")]
 		public GlyphDataPlug result;
 
 		public override GlyphExecutionPlug[] Execute(object addl = null)

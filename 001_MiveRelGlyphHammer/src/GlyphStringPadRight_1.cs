@@ -13,22 +13,22 @@ namespace MiveRel.GlyphHammer
 	{
 		public string _refTarget;
 
-		[GlyphDataSocket(typeof(string), true, overrideTitle: "String", hasPriority = true)]
+		[GlyphDataSocket(typeof(string), true, "String", hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
 
 		public int local_totalWidth;
 
-		[GlyphDataSocket (typeof(int), true, overrideTitle: "totalWidth", overrideFieldName: "local_totalWidth")]
+		[GlyphDataSocket (typeof(int), true, "totalWidth", "local_totalWidth")]
 		public GlyphDataSocket totalWidthSocket;
 
 		public char local_paddingChar;
 
-		[GlyphDataSocket (typeof(char), true, overrideTitle: "paddingChar", overrideFieldName: "local_paddingChar")]
+		[GlyphDataSocket (typeof(char), true, "paddingChar", "local_paddingChar")]
 		public GlyphDataSocket paddingCharSocket;
 
 		public string retValue;
 
-		[GlyphDataPlug(typeof(string), "ResultGetData", true, overrideTitle: "String")]
+		[GlyphDataPlug(typeof(string), "ResultGetData", true, "String")]
 		public GlyphDataPlug result;
 
 		public override GlyphExecutionPlug[] Execute(object addl = null)

@@ -13,17 +13,17 @@ namespace MiveRel.GlyphHammer
 	{
 		public string _refTarget;
 
-		[GlyphDataSocket(typeof(string), true, overrideTitle: "String", hasPriority = true)]
+		[GlyphDataSocket(typeof(string), true, "String", hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
 
 		public int local_startIndex;
 
-		[GlyphDataSocket (typeof(int), true, overrideTitle: "startIndex", overrideFieldName: "local_startIndex")]
+		[GlyphDataSocket (typeof(int), true, "startIndex", "local_startIndex")]
 		public GlyphDataSocket startIndexSocket;
 
 		public string retValue;
 
-		[GlyphDataPlug(typeof(string), "ResultGetData", true, overrideTitle: "String")]
+		[GlyphDataPlug(typeof(string), "ResultGetData", true, "String")]
 		public GlyphDataPlug result;
 
 		public override GlyphExecutionPlug[] Execute(object addl = null)

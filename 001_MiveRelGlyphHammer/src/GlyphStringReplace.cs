@@ -13,22 +13,22 @@ namespace MiveRel.GlyphHammer
 	{
 		public string _refTarget;
 
-		[GlyphDataSocket(typeof(string), true, overrideTitle: "String", hasPriority = true)]
+		[GlyphDataSocket(typeof(string), true, "String", hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
 
 		public char local_oldChar;
 
-		[GlyphDataSocket (typeof(char), true, overrideTitle: "oldChar", overrideFieldName: "local_oldChar")]
+		[GlyphDataSocket (typeof(char), true, "oldChar", "local_oldChar")]
 		public GlyphDataSocket oldCharSocket;
 
 		public char local_newChar;
 
-		[GlyphDataSocket (typeof(char), true, overrideTitle: "newChar", overrideFieldName: "local_newChar")]
+		[GlyphDataSocket (typeof(char), true, "newChar", "local_newChar")]
 		public GlyphDataSocket newCharSocket;
 
 		public string retValue;
 
-		[GlyphDataPlug(typeof(string), "ResultGetData", true, overrideTitle: "String")]
+		[GlyphDataPlug(typeof(string), "ResultGetData", true, "String")]
 		public GlyphDataPlug result;
 
 		public override GlyphExecutionPlug[] Execute(object addl = null)

@@ -13,22 +13,22 @@ namespace MiveRel.GlyphHammer
 	{
 		public string _refTarget;
 
-		[GlyphDataSocket(typeof(string), true, overrideTitle: "String", hasPriority = true)]
+		[GlyphDataSocket(typeof(string), true, "String", hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
 
 		public string local_oldValue;
 
-		[GlyphDataSocket (typeof(string), true, overrideTitle: "oldValue", overrideFieldName: "local_oldValue")]
+		[GlyphDataSocket (typeof(string), true, "oldValue", "local_oldValue")]
 		public GlyphDataSocket oldValueSocket;
 
 		public string local_newValue;
 
-		[GlyphDataSocket (typeof(string), true, overrideTitle: "newValue", overrideFieldName: "local_newValue")]
+		[GlyphDataSocket (typeof(string), true, "newValue", "local_newValue")]
 		public GlyphDataSocket newValueSocket;
 
 		public string retValue;
 
-		[GlyphDataPlug(typeof(string), "ResultGetData", true, overrideTitle: "String")]
+		[GlyphDataPlug(typeof(string), "ResultGetData", true, "String")]
 		public GlyphDataPlug result;
 
 		public override GlyphExecutionPlug[] Execute(object addl = null)

@@ -14,12 +14,12 @@ namespace MiveRel.GlyphHammer
 	{
 		public string _refTarget;
 
-		[GlyphDataSocket(typeof(string), true, overrideTitle: "String", hasPriority = true)]
+		[GlyphDataSocket(typeof(string), true, "String", hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
 
 		public char[] local_separator;
 
-		[GlyphDataSocket (typeof(char[]), true, overrideTitle: "separator", isArrayConnector = true)]
+		[GlyphDataSocket (typeof(char[]), true, "separator", isArrayConnector = true)]
 		public GlyphDataSocket separatorSocket;
 
 		public string[] retValue;

@@ -13,17 +13,17 @@ namespace MiveRel.GlyphHammer
 	{
 		public string _refTarget;
 
-		[GlyphDataSocket(typeof(string), true, overrideTitle: "String", hasPriority = true)]
+		[GlyphDataSocket(typeof(string), true, "String", hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
 
 		public char[] local_separator;
 
-		[GlyphDataSocket (typeof(char[]), true, overrideTitle: "separator", isArrayConnector = true)]
+		[GlyphDataSocket (typeof(char[]), true, "separator", isArrayConnector = true)]
 		public GlyphDataSocket separatorSocket;
 
 		public int local_count;
 
-		[GlyphDataSocket (typeof(int), true, overrideTitle: "count", overrideFieldName: "local_count")]
+		[GlyphDataSocket (typeof(int), true, "count", "local_count")]
 		public GlyphDataSocket countSocket;
 
 		public string[] retValue;

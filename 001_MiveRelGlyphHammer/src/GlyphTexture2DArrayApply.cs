@@ -10,7 +10,7 @@ namespace MiveRel.GlyphHammer
     ///	Texture2DArray Apply
     /// </summary>
     [GlyphSupportsPlug(new Type[] { typeof(Texture2DArray), typeof(bool), typeof(bool), })]
-    [GlyphNode("Texture2DArray/Apply",100, 100, 0, (int)GlyphOpFlags.MemberMethod, 0, 20,0,false, false, false,true,null,functionSignature="Apply (updateMipmaps, makeNoLongerReadable)")]
+    [GlyphNode("Texture2DArray/Apply",100, 100, 0, 8, 0, 20,0,false, false, false,true,null,functionSignature="Apply (updateMipmaps, makeNoLongerReadable)")]
     public class GlyphTexture2DArrayApply : GlyphOp
     {
         // Texture array whose pending pixel changes are uploaded.

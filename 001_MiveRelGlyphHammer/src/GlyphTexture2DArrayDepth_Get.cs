@@ -11,7 +11,7 @@ namespace MiveRel.GlyphHammer
     /// </summary>
     [GlyphSupportsPlug(new Type[] { typeof(Texture2DArray), })]
     [GlyphSupportsSocket(new Type[] { typeof(int), })]
-    [GlyphNode("Texture2DArray/Depth",100, 100, 0, (int)GlyphOpFlags.MemberMethod, 0, 20,0,false, false, false,true,null,functionSignature="Depth_Get")]
+    [GlyphNode("Texture2DArray/Depth",100, 100, 0, 8, 0, 20,0,false, false, false,true,null,functionSignature="Depth_Get")]
     public class GlyphTexture2DArrayDepth_Get : GlyphNoOp
     {
         // Getter node: the target is read only when the depth plug is queried, not through

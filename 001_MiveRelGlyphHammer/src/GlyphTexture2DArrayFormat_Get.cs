@@ -11,7 +11,7 @@ namespace MiveRel.GlyphHammer
     /// </summary>
     [GlyphSupportsPlug(new Type[] { typeof(Texture2DArray), })]
     [GlyphSupportsSocket(new Type[] { typeof(TextureFormat), })]
-    [GlyphNode("Texture2DArray/Format",100, 100, 0, (int)GlyphOpFlags.MemberMethod, 0, 20,0,false, false, false,true,null,functionSignature="Format_Get")]
+    [GlyphNode("Texture2DArray/Format",100, 100, 0, 8, 0, 20,0,false, false, false,true,null,functionSignature="Format_Get")]
     public class GlyphTexture2DArrayFormat_Get : GlyphNoOp
     {
         // Getter node: the target is read only when the format plug is queried.

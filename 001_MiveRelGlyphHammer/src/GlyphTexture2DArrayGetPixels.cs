@@ -11,7 +11,7 @@ namespace MiveRel.GlyphHammer
     /// </summary>
     [GlyphSupportsPlug(new Type[] { typeof(Texture2DArray), typeof(int), typeof(int), })]
     [GlyphSupportsSocket(new Type[] { typeof(Color), })]
-    [GlyphNode("Texture2DArray/GetPixels",100, 100, 0, (int)GlyphOpFlags.MemberMethod, 0, 20,0,false, false, false,true,null,functionSignature="GetPixels (arrayElement, miplevel)")]
+    [GlyphNode("Texture2DArray/GetPixels",100, 100, 0, 8, 0, 20,0,false, false, false,true,null,functionSignature="GetPixels (arrayElement, miplevel)")]
     public class GlyphTexture2DArrayGetPixels : GlyphOp
     {
         // Texture array whose slice pixels are read.

@@ -10,7 +10,7 @@ namespace MiveRel.GlyphHammer
     ///	Texture2D ReadPixels
     /// </summary>
     [GlyphSupportsPlug(new Type[] { typeof(Texture2D), typeof(Rect), typeof(int), typeof(int), typeof(bool), })]
-    [GlyphNode("Texture2D/ReadPixels",100, 100, 0, (int)GlyphOpFlags.MemberMethod, 0, 20,0,false, false, false,true,null,functionSignature="ReadPixels (source, destX, destY, recalculateMipMaps)")]
+    [GlyphNode("Texture2D/ReadPixels",100, 100, 0, 8, 0, 20,0,false, false, false,true,null,functionSignature="ReadPixels (source, destX, destY, recalculateMipMaps)")]
     public class GlyphTexture2DReadPixels : GlyphOp
     {
         // The texture that ReadPixels writes into, taken from the priority socket on every run;

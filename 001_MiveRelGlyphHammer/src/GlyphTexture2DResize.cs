@@ -11,7 +11,7 @@ namespace MiveRel.GlyphHammer
     /// </summary>
     [GlyphSupportsPlug(new Type[] { typeof(Texture2D), typeof(int), typeof(int), typeof(TextureFormat), typeof(bool), })]
     [GlyphSupportsSocket(new Type[] { typeof(bool), })]
-    [GlyphNode("Texture2D/Resize",100, 100, 0, (int)GlyphOpFlags.MemberMethod, 0, 20,0,false, false, false,true,null,functionSignature="Resize (width, height, format, hasMipMap)")]
+    [GlyphNode("Texture2D/Resize",100, 100, 0, 8, 0, 20,0,false, false, false,true,null,functionSignature="Resize (width, height, format, hasMipMap)")]
     public class GlyphTexture2DResize : GlyphOp
     {
         // Same contract as the other Texture2D nodes: the target is required and re-read from its
@@ -90,7 +90,7 @@ hasMipMap
     /// </summary>
     [GlyphSupportsPlug(new Type[] { typeof(Texture2D), typeof(int), typeof(int), })]
     [GlyphSupportsSocket(new Type[] { typeof(bool), })]
-    [GlyphNode("Texture2D/Resize",100, 100, 0, (int)GlyphOpFlags.MemberMethod, 0, 20,0,false, false, false,true,null,functionSignature="Resize (width, height)")]
+    [GlyphNode("Texture2D/Resize",100, 100, 0, 8, 0, 20,0,false, false, false,true,null,functionSignature="Resize (width, height)")]
     public class GlyphTexture2DResize_1 : GlyphOp
     {
         // The two-argument overload of Resize; the texture keeps its format and mipmap setting.

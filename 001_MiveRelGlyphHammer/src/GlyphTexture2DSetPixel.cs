@@ -10,7 +10,7 @@ namespace MiveRel.GlyphHammer
     ///	Texture2D SetPixel
     /// </summary>
     [GlyphSupportsPlug(new Type[] { typeof(Texture2D), typeof(int), typeof(int), typeof(Color), })]
-    [GlyphNode("Texture2D/SetPixel",100, 100, 0, (int)GlyphOpFlags.MemberMethod, 0, 20,0,false, false, false,true,null,functionSignature="SetPixel (x, y, color)")]
+    [GlyphNode("Texture2D/SetPixel",100, 100, 0, 8, 0, 20,0,false, false, false,true,null,functionSignature="SetPixel (x, y, color)")]
     public class GlyphTexture2DSetPixel : GlyphOp
     {
         // Target texture, required on every run.

@@ -10,7 +10,7 @@ namespace MiveRel.GlyphHammer
     ///	Texture2D SetPixels
     /// </summary>
     [GlyphSupportsPlug(new Type[] { typeof(Texture2D), typeof(Color), typeof(int), })]
-    [GlyphNode("Texture2D/SetPixels",100, 100, 0, (int)GlyphOpFlags.MemberMethod, 0, 20,0,false, false, false,true,null,functionSignature="SetPixels (colors, miplevel)")]
+    [GlyphNode("Texture2D/SetPixels",100, 100, 0, 8, 0, 20,0,false, false, false,true,null,functionSignature="SetPixels (colors, miplevel)")]
     public class GlyphTexture2DSetPixels_1 : GlyphOp
     {
         // Float Color counterpart of the SetPixels32 node above, writing a whole mip level.
@@ -60,7 +60,7 @@ miplevelThe mip level of the texture to write to.
     ///	Texture2D SetPixels
     /// </summary>
     [GlyphSupportsPlug(new Type[] { typeof(Texture2D), typeof(int), typeof(int), typeof(int), typeof(int), typeof(Color), typeof(int), })]
-    [GlyphNode("Texture2D/SetPixels",100, 100, 0, (int)GlyphOpFlags.MemberMethod, 0, 20,0,false, false, false,true,null,functionSignature="SetPixels (x, y, blockWidth, blockHeight, colors, miplevel)")]
+    [GlyphNode("Texture2D/SetPixels",100, 100, 0, 8, 0, 20,0,false, false, false,true,null,functionSignature="SetPixels (x, y, blockWidth, blockHeight, colors, miplevel)")]
     public class GlyphTexture2DSetPixels_2 : GlyphOp
     {
         // Block variant writing blockWidth by blockHeight Color values starting at (x, y).

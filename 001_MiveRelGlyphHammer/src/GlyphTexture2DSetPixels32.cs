@@ -10,7 +10,7 @@ namespace MiveRel.GlyphHammer
     ///	Texture2D SetPixels32
     /// </summary>
     [GlyphSupportsPlug(new Type[] { typeof(Texture2D), typeof(Color32), typeof(int), })]
-    [GlyphNode("Texture2D/SetPixels32",100, 100, 0, (int)GlyphOpFlags.MemberMethod, 0, 20,0,false, false, false,true,null,functionSignature="SetPixels32 (colors, miplevel)")]
+    [GlyphNode("Texture2D/SetPixels32",100, 100, 0, 8, 0, 20,0,false, false, false,true,null,functionSignature="SetPixels32 (colors, miplevel)")]
     public class GlyphTexture2DSetPixels32_1 : GlyphOp
     {
         // Writes a whole mip level from one flat array of Color32 values.
@@ -62,7 +62,7 @@ miplevel
     ///	Texture2D SetPixels32
     /// </summary>
     [GlyphSupportsPlug(new Type[] { typeof(Texture2D), typeof(int), typeof(int), typeof(int), typeof(int), typeof(Color32), typeof(int), })]
-    [GlyphNode("Texture2D/SetPixels32",100, 100, 0, (int)GlyphOpFlags.MemberMethod, 0, 20,0,false, false, false,true,null,functionSignature="SetPixels32 (x, y, blockWidth, blockHeight, colors, miplevel)")]
+    [GlyphNode("Texture2D/SetPixels32",100, 100, 0, 8, 0, 20,0,false, false, false,true,null,functionSignature="SetPixels32 (x, y, blockWidth, blockHeight, colors, miplevel)")]
     public class GlyphTexture2DSetPixels32_3 : GlyphOp
     {
         // Block variant: writes a rectangle of blockWidth by blockHeight pixels at (x, y).

@@ -10,7 +10,7 @@ namespace MiveRel.GlyphHammer
     ///	Texture2D UpdateExternalTexture
     /// </summary>
     [GlyphSupportsPlug(new Type[] { typeof(Texture2D), typeof(System.IntPtr), })]
-    [GlyphNode("Texture2D/UpdateExternalTexture",100, 100, 0, (int)GlyphOpFlags.MemberMethod, 0, 20,0,false, false, false,true,null,functionSignature="UpdateExternalTexture (nativeTex)")]
+    [GlyphNode("Texture2D/UpdateExternalTexture",100, 100, 0, 8, 0, 20,0,false, false, false,true,null,functionSignature="UpdateExternalTexture (nativeTex)")]
     public class GlyphTexture2DUpdateExternalTexture : GlyphOp
     {
         // The Texture2D whose native object is replaced.

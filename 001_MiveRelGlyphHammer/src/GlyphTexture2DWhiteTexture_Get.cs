@@ -10,7 +10,7 @@ namespace MiveRel.GlyphHammer
     ///	Texture2D whiteTexture get
     /// </summary>
     [GlyphSupportsSocket(new Type[] { typeof(Texture2D), })]
-    [GlyphNode("Texture2D/WhiteTexture",100, 100, 0, (int)GlyphOpFlags.MemberMethod, 0, 20,0,false, false, false,true,null,functionSignature="WhiteTexture_Get")]
+    [GlyphNode("Texture2D/WhiteTexture",100, 100, 0, 8, 0, 20,0,false, false, false,true,null,functionSignature="WhiteTexture_Get")]
     public class GlyphTexture2DWhiteTexture_Get : GlyphNoOp
     {
         // Output-only node: no target socket, the value comes from the static property each time

@@ -39,12 +39,12 @@ namespace MiveRel.GlyphHammer {
                                   hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
 
-        [GlyphDataPlugAttribute(dataType: typeof(UnityEngine.Rendering.TextureDimension),
-                                supply: "dimension_GetData",
-                                useDataName: true,
-                                plugName: "dimension",
-                                reverseSupply: false,
-                                isMulti: false)
+        [GlyphDataPlugAttribute(typeof(UnityEngine.Rendering.TextureDimension),
+                                "dimension_GetData",
+                                true,
+                                "dimension",
+                                false,
+                                false)
         ]
         public GlyphDataPlug dimensionPlug;
 

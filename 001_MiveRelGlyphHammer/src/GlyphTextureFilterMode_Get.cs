@@ -37,12 +37,12 @@ namespace MiveRel.GlyphHammer {
                                   hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
 
-        [GlyphDataPlugAttribute(dataType: typeof(UnityEngine.FilterMode),
-                                supply: "filterMode_GetData",
-                                useDataName: true,
-                                plugName: "filterMode",
-                                reverseSupply: false,
-                                isMulti: false)
+        [GlyphDataPlugAttribute(typeof(UnityEngine.FilterMode),
+                                "filterMode_GetData",
+                                true,
+                                "filterMode",
+                                false,
+                                false)
         ]
         public GlyphDataPlug filterModePlug;
 

@@ -38,12 +38,12 @@ namespace MiveRel.GlyphHammer {
                                   hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
 
-        [GlyphDataPlugAttribute(dataType: typeof(System.IntPtr),
-                                supply: "ResultGetData",
-                                useDataName: true,
-                                plugName: "IntPtr",
-                                reverseSupply: false,
-                                isMulti: false)
+        [GlyphDataPlugAttribute(typeof(System.IntPtr),
+                                "ResultGetData",
+                                true,
+                                "IntPtr",
+                                false,
+                                false)
         ]
         public GlyphDataPlug result;
 

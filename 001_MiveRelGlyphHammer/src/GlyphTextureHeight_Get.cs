@@ -36,12 +36,12 @@ namespace MiveRel.GlyphHammer {
                                   hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
 
-        [GlyphDataPlugAttribute(dataType: typeof(int),
-                                supply: "height_GetData",
-                                useDataName: true,
-                                plugName: "height",
-                                reverseSupply: false,
-                                isMulti: false)
+        [GlyphDataPlugAttribute(typeof(int),
+                                "height_GetData",
+                                true,
+                                "height",
+                                false,
+                                false)
         ]
         public GlyphDataPlug heightPlug;
 

@@ -36,12 +36,12 @@ namespace MiveRel.GlyphHammer {
                                   hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
 
-        [GlyphDataPlugAttribute(dataType: typeof(UnityEngine.Hash128),
-                                supply: "imageContentsHash_GetData",
-                                useDataName: true,
-                                plugName: "imageContentsHash",
-                                reverseSupply: false,
-                                isMulti: false)
+        [GlyphDataPlugAttribute(typeof(UnityEngine.Hash128),
+                                "imageContentsHash_GetData",
+                                true,
+                                "imageContentsHash",
+                                false,
+                                false)
         ]
         public GlyphDataPlug imageContentsHashPlug;
 

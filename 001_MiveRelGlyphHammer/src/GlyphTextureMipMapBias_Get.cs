@@ -36,12 +36,12 @@ namespace MiveRel.GlyphHammer {
                                   hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
 
-        [GlyphDataPlugAttribute(dataType: typeof(float),
-                                supply: "mipMapBias_GetData",
-                                useDataName: true,
-                                plugName: "mipMapBias",
-                                reverseSupply: false,
-                                isMulti: false)
+        [GlyphDataPlugAttribute(typeof(float),
+                                "mipMapBias_GetData",
+                                true,
+                                "mipMapBias",
+                                false,
+                                false)
         ]
         public GlyphDataPlug mipMapBiasPlug;
 

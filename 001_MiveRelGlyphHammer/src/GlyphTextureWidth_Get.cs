@@ -36,12 +36,12 @@ namespace MiveRel.GlyphHammer {
                                   hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
 
-        [GlyphDataPlugAttribute(dataType: typeof(int),
-                                supply: "width_GetData",
-                                useDataName: true,
-                                plugName: "width",
-                                reverseSupply: false,
-                                isMulti: false)
+        [GlyphDataPlugAttribute(typeof(int),
+                                "width_GetData",
+                                true,
+                                "width",
+                                false,
+                                false)
         ]
         public GlyphDataPlug widthPlug;
 

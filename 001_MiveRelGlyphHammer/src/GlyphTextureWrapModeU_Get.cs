@@ -36,12 +36,12 @@ namespace MiveRel.GlyphHammer {
                                   hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
 
-        [GlyphDataPlugAttribute(dataType: typeof(UnityEngine.TextureWrapMode),
-                                supply: "wrapModeU_GetData",
-                                useDataName: true,
-                                plugName: "wrapModeU",
-                                reverseSupply: false,
-                                isMulti: false)
+        [GlyphDataPlugAttribute(typeof(UnityEngine.TextureWrapMode),
+                                "wrapModeU_GetData",
+                                true,
+                                "wrapModeU",
+                                false,
+                                false)
         ]
         public GlyphDataPlug wrapModeUPlug;
 

@@ -36,12 +36,12 @@ namespace MiveRel.GlyphHammer {
                                   hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
 
-        [GlyphDataPlugAttribute(dataType: typeof(UnityEngine.TextureWrapMode),
-                                supply: "wrapModeV_GetData",
-                                useDataName: true,
-                                plugName: "wrapModeV",
-                                reverseSupply: false,
-                                isMulti: false)
+        [GlyphDataPlugAttribute(typeof(UnityEngine.TextureWrapMode),
+                                "wrapModeV_GetData",
+                                true,
+                                "wrapModeV",
+                                false,
+                                false)
         ]
         public GlyphDataPlug wrapModeVPlug;
 

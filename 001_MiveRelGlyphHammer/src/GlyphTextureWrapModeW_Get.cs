@@ -36,12 +36,12 @@ namespace MiveRel.GlyphHammer {
                                   hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
 
-        [GlyphDataPlugAttribute(dataType: typeof(UnityEngine.TextureWrapMode),
-                                supply: "wrapModeW_GetData",
-                                useDataName: true,
-                                plugName: "wrapModeW",
-                                reverseSupply: false,
-                                isMulti: false)
+        [GlyphDataPlugAttribute(typeof(UnityEngine.TextureWrapMode),
+                                "wrapModeW_GetData",
+                                true,
+                                "wrapModeW",
+                                false,
+                                false)
         ]
         public GlyphDataPlug wrapModeWPlug;
 

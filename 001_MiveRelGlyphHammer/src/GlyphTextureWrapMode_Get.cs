@@ -36,12 +36,12 @@ namespace MiveRel.GlyphHammer {
                                   hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
 
-        [GlyphDataPlugAttribute(dataType: typeof(UnityEngine.TextureWrapMode),
-                                supply: "wrapMode_GetData",
-                                useDataName: true,
-                                plugName: "wrapMode",
-                                reverseSupply: false,
-                                isMulti: false)
+        [GlyphDataPlugAttribute(typeof(UnityEngine.TextureWrapMode),
+                                "wrapMode_GetData",
+                                true,
+                                "wrapMode",
+                                false,
+                                false)
         ]
         public GlyphDataPlug wrapModePlug;
 

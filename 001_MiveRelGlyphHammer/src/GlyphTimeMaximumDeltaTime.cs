@@ -10,12 +10,12 @@ namespace MiveRel.GlyphHammer
     /// the new value is never read back through this node.
     /// </summary>
     [GlyphSupportsPlug(new Type[] { typeof(float)})]
-    [GlyphNode("Time/MaximumDeltaTime", nodeX:100, nodeY:100, xMargin:0, yMargin:8, xSize:0, ySize:20, extraInt:0, repeatedSizing:false, useLocking:false, useOffsetGeometry:false, useCache:true, tooltip:null, functionSignature = "MaximumDeltaTime_Set")]
+    [GlyphNode("Time/MaximumDeltaTime", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "MaximumDeltaTime_Set")]
     public class GlyphTimeMaximumDeltaTime  : GlyphOp
     {
         
         public float local_maximumDeltaTime;
-		[GlyphDataSocket(typeof(float), hasPriority: true,  itemName: "maximumDeltaTime", variableName: "local_maximumDeltaTime")]
+		[GlyphDataSocket(typeof(float), hasPriority: true,  label: "maximumDeltaTime", dataFieldName: "local_maximumDeltaTime")]
 		public GlyphDataSocket maximumDeltaTimeSocket;
 
         public override GlyphExecutionPlug[] Execute(object addl = null)

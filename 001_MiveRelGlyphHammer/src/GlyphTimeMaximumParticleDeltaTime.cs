@@ -10,12 +10,12 @@ namespace MiveRel.GlyphHammer
     /// functionSignature is what tells the two apart.
     /// </summary>
     [GlyphSupportsPlug(new Type[] { typeof(float)})]
-    [GlyphNode("Time/MaximumParticleDeltaTime", nodeX:100, nodeY:100, xMargin:0, yMargin:8, xSize:0, ySize:20, extraInt:0, repeatedSizing:false, useLocking:false, useOffsetGeometry:false, useCache:true, tooltip:null, functionSignature = "MaximumParticleDeltaTime_Set")]
+    [GlyphNode("Time/MaximumParticleDeltaTime", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "MaximumParticleDeltaTime_Set")]
     public class GlyphTimeMaximumParticleDeltaTime  : GlyphOp
     {
         
         public float local_maximumParticleDeltaTime;
-		[GlyphDataSocket(typeof(float), hasPriority: true,  itemName: "maximumParticleDeltaTime", variableName: "local_maximumParticleDeltaTime")]
+		[GlyphDataSocket(typeof(float), hasPriority: true,  label: "maximumParticleDeltaTime", dataFieldName: "local_maximumParticleDeltaTime")]
 		public GlyphDataSocket maximumParticleDeltaTimeSocket;
 
         public override GlyphExecutionPlug[] Execute(object addl = null)

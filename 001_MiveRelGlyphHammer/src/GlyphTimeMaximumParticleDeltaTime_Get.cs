@@ -9,12 +9,12 @@ namespace MiveRel.GlyphHammer
     /// Read-only node with no input socket. The float is fetched only when the plug asks for it.
     /// </summary>
     [GlyphSupportsSocket(new Type[] { typeof(float)})]
-    [GlyphNode("Time/MaximumParticleDeltaTime", nodeX:100, nodeY:100, xMargin:0, yMargin:8, xSize:0, ySize:20, extraInt:0, repeatedSizing:false, useLocking:false, useOffsetGeometry:false, useCache:true, tooltip:null, functionSignature = "MaximumParticleDeltaTime_Get")]
+    [GlyphNode("Time/MaximumParticleDeltaTime", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "MaximumParticleDeltaTime_Get")]
     public class GlyphTimeMaximumParticleDeltaTime_Get  : GlyphNoOp
     {
 		// deferToMethod names the getter by string, so renaming the method breaks the plug
 		// binding.
-		[GlyphDataPlug(typeof(float), deferToMethod: "maximumParticleDeltaTime_GetData", hasPriority: true, itemName: "maximumParticleDeltaTime")]
+		[GlyphDataPlug(typeof(float), getDataName: "maximumParticleDeltaTime_GetData", hasPriority: true, label: "maximumParticleDeltaTime")]
 		public GlyphDataPlug maximumParticleDeltaTimePlug;
 		// Returns the boxed float as it is at the moment of the pull, not at graph start.
 		public object maximumParticleDeltaTime_GetData()

@@ -10,10 +10,10 @@ namespace MiveRel.GlyphHammer
     /// is paused with timeScale 0.
     /// </summary>
     [GlyphSupportsSocket(new Type[] { typeof(float)})]
-    [GlyphNode("Time/RealtimeSinceStartup", nodeX:100, nodeY:100, xMargin:0, yMargin:8, xSize:0, ySize:20, extraInt:0, repeatedSizing:false, useLocking:false, useOffsetGeometry:false, useCache:true, tooltip:null, functionSignature = "RealtimeSinceStartup_Get")]
+    [GlyphNode("Time/RealtimeSinceStartup", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "RealtimeSinceStartup_Get")]
     public class GlyphTimeRealtimeSinceStartup_Get  : GlyphNoOp
     {
-		[GlyphDataPlug(typeof(float), deferToMethod: "realtimeSinceStartup_GetData", hasPriority: true, itemName: "realtimeSinceStartup")]
+		[GlyphDataPlug(typeof(float), getDataName: "realtimeSinceStartup_GetData", hasPriority: true, label: "realtimeSinceStartup")]
 		public GlyphDataPlug realtimeSinceStartupPlug;
 		// The value is boxed as object because plugs read their data through a string-named
 		// method.

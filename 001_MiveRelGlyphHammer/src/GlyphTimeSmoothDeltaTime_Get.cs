@@ -10,10 +10,10 @@ namespace MiveRel.GlyphHammer
     /// smoothed value.
     /// </summary>
     [GlyphSupportsSocket(new Type[] { typeof(float)})]
-    [GlyphNode("Time/SmoothDeltaTime", nodeX:100, nodeY:100, xMargin:0, yMargin:8, xSize:0, ySize:20, extraInt:0, repeatedSizing:false, useLocking:false, useOffsetGeometry:false, useCache:true, tooltip:null, functionSignature = "SmoothDeltaTime_Get")]
+    [GlyphNode("Time/SmoothDeltaTime", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "SmoothDeltaTime_Get")]
     public class GlyphTimeSmoothDeltaTime_Get  : GlyphNoOp
     {
-		[GlyphDataPlug(typeof(float), deferToMethod: "smoothDeltaTime_GetData", hasPriority: true, itemName: "smoothDeltaTime")]
+		[GlyphDataPlug(typeof(float), getDataName: "smoothDeltaTime_GetData", hasPriority: true, label: "smoothDeltaTime")]
 		public GlyphDataPlug smoothDeltaTimePlug;
 		// The plug attribute references this method by name, so the name must stay
 		// "smoothDeltaTime_GetData".

@@ -10,12 +10,12 @@ namespace MiveRel.GlyphHammer
     /// realtime keep running.
     /// </summary>
     [GlyphSupportsPlug(new Type[] { typeof(float)})]
-    [GlyphNode("Time/TimeScale", nodeX:100, nodeY:100, xMargin:0, yMargin:8, xSize:0, ySize:20, extraInt:0, repeatedSizing:false, useLocking:false, useOffsetGeometry:false, useCache:true, tooltip:null, functionSignature = "TimeScale_Set")]
+    [GlyphNode("Time/TimeScale", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "TimeScale_Set")]
     public class GlyphTimeTimeScale  : GlyphOp
     {
         
         public float local_timeScale;
-		[GlyphDataSocket(typeof(float), hasPriority: true,  itemName: "timeScale", variableName: "local_timeScale")]
+		[GlyphDataSocket(typeof(float), hasPriority: true,  label: "timeScale", dataFieldName: "local_timeScale")]
 		public GlyphDataSocket timeScaleSocket;
 
         public override GlyphExecutionPlug[] Execute(object addl = null)

@@ -9,10 +9,10 @@ namespace MiveRel.GlyphHammer
     /// Read-only node for the global time scale, which may have been changed by the setter node.
     /// </summary>
     [GlyphSupportsSocket(new Type[] { typeof(float)})]
-    [GlyphNode("Time/TimeScale", nodeX:100, nodeY:100, xMargin:0, yMargin:8, xSize:0, ySize:20, extraInt:0, repeatedSizing:false, useLocking:false, useOffsetGeometry:false, useCache:true, tooltip:null, functionSignature = "TimeScale_Get")]
+    [GlyphNode("Time/TimeScale", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "TimeScale_Get")]
     public class GlyphTimeTimeScale_Get  : GlyphNoOp
     {
-		[GlyphDataPlug(typeof(float), deferToMethod: "timeScale_GetData", hasPriority: true, itemName: "timeScale")]
+		[GlyphDataPlug(typeof(float), getDataName: "timeScale_GetData", hasPriority: true, label: "timeScale")]
 		public GlyphDataPlug timeScalePlug;
 		// Reads the live value on each pull. Nothing is cached in a field.
 		public object timeScale_GetData()

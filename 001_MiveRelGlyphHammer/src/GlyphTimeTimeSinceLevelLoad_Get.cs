@@ -9,10 +9,10 @@ namespace MiveRel.GlyphHammer
     /// Read-only node. The value restarts from the last level load, unlike Time.time.
     /// </summary>
     [GlyphSupportsSocket(new Type[] { typeof(float)})]
-    [GlyphNode("Time/TimeSinceLevelLoad", nodeX:100, nodeY:100, xMargin:0, yMargin:8, xSize:0, ySize:20, extraInt:0, repeatedSizing:false, useLocking:false, useOffsetGeometry:false, useCache:true, tooltip:null, functionSignature = "TimeSinceLevelLoad_Get")]
+    [GlyphNode("Time/TimeSinceLevelLoad", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "TimeSinceLevelLoad_Get")]
     public class GlyphTimeTimeSinceLevelLoad_Get  : GlyphNoOp
     {
-		[GlyphDataPlug(typeof(float), deferToMethod: "timeSinceLevelLoad_GetData", hasPriority: true, itemName: "timeSinceLevelLoad")]
+		[GlyphDataPlug(typeof(float), getDataName: "timeSinceLevelLoad_GetData", hasPriority: true, label: "timeSinceLevelLoad")]
 		public GlyphDataPlug timeSinceLevelLoadPlug;
 		// Evaluated lazily through the name given in deferToMethod. Renaming this method unbinds
 		// the plug.

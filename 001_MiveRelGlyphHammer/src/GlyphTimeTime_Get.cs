@@ -9,10 +9,10 @@ namespace MiveRel.GlyphHammer
     /// Read-only node for scaled game time. It stops advancing while timeScale is 0.
     /// </summary>
     [GlyphSupportsSocket(new Type[] { typeof(float)})]
-    [GlyphNode("Time/Time", nodeX:100, nodeY:100, xMargin:0, yMargin:8, xSize:0, ySize:20, extraInt:0, repeatedSizing:false, useLocking:false, useOffsetGeometry:false, useCache:true, tooltip:null, functionSignature = "Time_Get")]
+    [GlyphNode("Time/Time", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "Time_Get")]
     public class GlyphTimeTime_Get  : GlyphNoOp
     {
-		[GlyphDataPlug(typeof(float), deferToMethod: "time_GetData", hasPriority: true, itemName: "time")]
+		[GlyphDataPlug(typeof(float), getDataName: "time_GetData", hasPriority: true, label: "time")]
 		public GlyphDataPlug timePlug;
 		// Returns the value fixed for the current frame, so repeated pulls within a frame are
 		// equal.

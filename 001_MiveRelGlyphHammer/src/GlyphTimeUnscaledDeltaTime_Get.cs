@@ -10,10 +10,10 @@ namespace MiveRel.GlyphHammer
     /// still reads 0.02.
     /// </summary>
     [GlyphSupportsSocket(new Type[] { typeof(float)})]
-    [GlyphNode("Time/UnscaledDeltaTime", nodeX:100, nodeY:100, xMargin:0, yMargin:8, xSize:0, ySize:20, extraInt:0, repeatedSizing:false, useLocking:false, useOffsetGeometry:false, useCache:true, tooltip:null, functionSignature = "UnscaledDeltaTime_Get")]
+    [GlyphNode("Time/UnscaledDeltaTime", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "UnscaledDeltaTime_Get")]
     public class GlyphTimeUnscaledDeltaTime_Get  : GlyphNoOp
     {
-		[GlyphDataPlug(typeof(float), deferToMethod: "unscaledDeltaTime_GetData", hasPriority: true, itemName: "unscaledDeltaTime")]
+		[GlyphDataPlug(typeof(float), getDataName: "unscaledDeltaTime_GetData", hasPriority: true, label: "unscaledDeltaTime")]
 		public GlyphDataPlug unscaledDeltaTimePlug;
 		// The method is bound by its name string in the plug attribute above.
 		public object unscaledDeltaTime_GetData()

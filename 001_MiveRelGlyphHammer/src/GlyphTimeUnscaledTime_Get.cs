@@ -9,10 +9,10 @@ namespace MiveRel.GlyphHammer
     /// Read-only node for time that ignores timeScale. It keeps counting while timeScale is 0.
     /// </summary>
     [GlyphSupportsSocket(new Type[] { typeof(float)})]
-    [GlyphNode("Time/UnscaledTime", nodeX:100, nodeY:100, xMargin:0, yMargin:8, xSize:0, ySize:20, extraInt:0, repeatedSizing:false, useLocking:false, useOffsetGeometry:false, useCache:true, tooltip:null, functionSignature = "UnscaledTime_Get")]
+    [GlyphNode("Time/UnscaledTime", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "UnscaledTime_Get")]
     public class GlyphTimeUnscaledTime_Get  : GlyphNoOp
     {
-		[GlyphDataPlug(typeof(float), deferToMethod: "unscaledTime_GetData", hasPriority: true, itemName: "unscaledTime")]
+		[GlyphDataPlug(typeof(float), getDataName: "unscaledTime_GetData", hasPriority: true, label: "unscaledTime")]
 		public GlyphDataPlug unscaledTimePlug;
 		// The plug attribute refers to this method by name, so keep the two in step.
 		public object unscaledTime_GetData()

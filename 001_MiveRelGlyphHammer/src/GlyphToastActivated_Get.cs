@@ -10,15 +10,15 @@ namespace MiveRel.GlyphHammer
     /// </summary>
     [GlyphSupportsSocket(new Type[] { typeof(bool)})]
 	[GlyphSupportsPlug(new Type[] { typeof(UnityEngine.WSA.Toast)})]
-    [GlyphNode("Toast/Activated", nodeX:100, nodeY:100, xMargin:0, yMargin:8, xSize:0, ySize:20, extraInt:0, repeatedSizing:false, useLocking:false, useOffsetGeometry:false, useCache:true, tooltip:null, functionSignature = "Activated_Get")]
+    [GlyphNode("Toast/Activated", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "Activated_Get")]
     public class GlyphToastActivated_Get  : GlyphNoOp
     {
         
         // Overwritten on each pull. It only holds the last toast that was read.
         public UnityEngine.WSA.Toast _refTarget;
-		[GlyphDataSocket(typeof(UnityEngine.WSA.Toast),  hasPriority: true,  itemName: "Toast", variableName: null, hasPriority = true)]
+		[GlyphDataSocket(typeof(UnityEngine.WSA.Toast),  hasPriority: true,  label: "Toast", dataFieldName: null, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
-		[GlyphDataPlug(typeof(bool), deferToMethod: "activated_GetData", hasPriority: true, itemName: "activated")]
+		[GlyphDataPlug(typeof(bool), getDataName: "activated_GetData", hasPriority: true, label: "activated")]
 		public GlyphDataPlug activatedPlug;
 		// The toast is fetched on each pull rather than in Execute, because this node is a
 		// GlyphNoOp.

@@ -10,15 +10,15 @@ namespace MiveRel.GlyphHammer
     /// optional.
     /// </summary>
     [GlyphSupportsPlug(new Type[] { typeof(UnityEngine.WSA.Toast), typeof(string)})]
-    [GlyphNode("Toast/Arguments", nodeX:100, nodeY:100, xMargin:0, yMargin:8, xSize:0, ySize:20, extraInt:0, repeatedSizing:false, useLocking:false, useOffsetGeometry:false, useCache:true, tooltip:null, functionSignature = "Arguments_Set")]
+    [GlyphNode("Toast/Arguments", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "Arguments_Set")]
     public class GlyphToastArguments  : GlyphOp
     {
         
         public UnityEngine.WSA.Toast _refTarget;
-		[GlyphDataSocket(typeof(UnityEngine.WSA.Toast),  hasPriority: true,  itemName: "Toast", variableName: null, hasPriority = true)]
+		[GlyphDataSocket(typeof(UnityEngine.WSA.Toast),  hasPriority: true,  label: "Toast", dataFieldName: null, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
         public string local_arguments;
-		[GlyphDataSocket(typeof(string), hasPriority: true,  itemName: "arguments", variableName: "local_arguments")]
+		[GlyphDataSocket(typeof(string), hasPriority: true,  label: "arguments", dataFieldName: "local_arguments")]
 		public GlyphDataSocket argumentsSocket;
 
         public override GlyphExecutionPlug[] Execute(object addl = null)

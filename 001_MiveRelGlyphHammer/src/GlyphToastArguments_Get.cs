@@ -10,14 +10,14 @@ namespace MiveRel.GlyphHammer
     /// </summary>
     [GlyphSupportsSocket(new Type[] { typeof(string)})]
 	[GlyphSupportsPlug(new Type[] { typeof(UnityEngine.WSA.Toast)})]
-    [GlyphNode("Toast/Arguments", nodeX:100, nodeY:100, xMargin:0, yMargin:8, xSize:0, ySize:20, extraInt:0, repeatedSizing:false, useLocking:false, useOffsetGeometry:false, useCache:true, tooltip:null, functionSignature = "Arguments_Get")]
+    [GlyphNode("Toast/Arguments", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "Arguments_Get")]
     public class GlyphToastArguments_Get  : GlyphNoOp
     {
         
         public UnityEngine.WSA.Toast _refTarget;
-		[GlyphDataSocket(typeof(UnityEngine.WSA.Toast),  hasPriority: true,  itemName: "Toast", variableName: null, hasPriority = true)]
+		[GlyphDataSocket(typeof(UnityEngine.WSA.Toast),  hasPriority: true,  label: "Toast", dataFieldName: null, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
-		[GlyphDataPlug(typeof(string), deferToMethod: "arguments_GetData", hasPriority: true, itemName: "arguments")]
+		[GlyphDataPlug(typeof(string), getDataName: "arguments_GetData", hasPriority: true, label: "arguments")]
 		public GlyphDataPlug argumentsPlug;
 		// The toast is resolved lazily, at the time the argument plug is pulled.
 		public object arguments_GetData()

@@ -10,16 +10,16 @@ namespace MiveRel.GlyphHammer
     /// </summary>
     [GlyphSupportsSocket(new Type[] { typeof(UnityEngine.WSA.Toast)})]
     [GlyphSupportsPlug(new Type[] { typeof(string)})]
-    [GlyphNode("Toast/Create", nodeX:100, nodeY:100, xMargin:0, yMargin:8, xSize:0, ySize:20, extraInt:0, repeatedSizing:false, useLocking:false, useOffsetGeometry:false, useCache:true, tooltip:null, functionSignature = "Create (xml)")]
+    [GlyphNode("Toast/Create", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "Create (xml)")]
     public class GlyphToastCreate  : GlyphOp
     {
         // Keeps its last value when the socket is inactive. A fresh node passes null to Create.
         public string local_xml;
-		[GlyphDataSocket(typeof(string), hasPriority: true,  itemName: "xml", variableName: "local_xml")]
+		[GlyphDataSocket(typeof(string), hasPriority: true,  label: "xml", dataFieldName: "local_xml")]
 		public GlyphDataSocket xmlSocket;
         // Filled only in Execute. Pulling the plug before the node has run returns null.
         public UnityEngine.WSA.Toast retValue;
-		[GlyphDataPlug(typeof(UnityEngine.WSA.Toast), deferToMethod: "ResultGetData", hasPriority: true, itemName: "Toast")]
+		[GlyphDataPlug(typeof(UnityEngine.WSA.Toast), getDataName: "ResultGetData", hasPriority: true, label: "Toast")]
 		public GlyphDataPlug result;
 
         public override GlyphExecutionPlug[] Execute(object addl = null)

@@ -11,20 +11,20 @@ namespace MiveRel.GlyphHammer
     /// </summary>
     [GlyphSupportsSocket(new Type[] { typeof(UnityEngine.WSA.Toast)})]
     [GlyphSupportsPlug(new Type[] { typeof(string), typeof(string)})]
-    [GlyphNode("Toast/Create", nodeX:100, nodeY:100, xMargin:0, yMargin:8, xSize:0, ySize:20, extraInt:0, repeatedSizing:false, useLocking:false, useOffsetGeometry:false, useCache:true, tooltip:null, functionSignature = "Create (image, text)")]
+    [GlyphNode("Toast/Create", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "Create (image, text)")]
     public class GlyphToastCreate_1  : GlyphOp
     {
         // Keeps its previous value when the image socket is inactive.
         public string local_image;
-		[GlyphDataSocket(typeof(string), hasPriority: true,  itemName: "image", variableName: "local_image")]
+		[GlyphDataSocket(typeof(string), hasPriority: true,  label: "image", dataFieldName: "local_image")]
 		public GlyphDataSocket imageSocket;
         // Keeps its previous value when the text socket is inactive. Both inputs are optional.
         public string local_text;
-		[GlyphDataSocket(typeof(string), hasPriority: true,  itemName: "text", variableName: "local_text")]
+		[GlyphDataSocket(typeof(string), hasPriority: true,  label: "text", dataFieldName: "local_text")]
 		public GlyphDataSocket textSocket;
         // Set by Execute. The plug returns null until the node has run once.
         public UnityEngine.WSA.Toast retValue;
-		[GlyphDataPlug(typeof(UnityEngine.WSA.Toast), deferToMethod: "ResultGetData", hasPriority: true, itemName: "Toast")]
+		[GlyphDataPlug(typeof(UnityEngine.WSA.Toast), getDataName: "ResultGetData", hasPriority: true, label: "Toast")]
 		public GlyphDataPlug result;
 
         public override GlyphExecutionPlug[] Execute(object addl = null)

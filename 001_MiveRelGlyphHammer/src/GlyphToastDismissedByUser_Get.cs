@@ -10,14 +10,14 @@ namespace MiveRel.GlyphHammer
     /// </summary>
     [GlyphSupportsSocket(new Type[] { typeof(bool)})]
 	[GlyphSupportsPlug(new Type[] { typeof(UnityEngine.WSA.Toast)})]
-    [GlyphNode("Toast/DismissedByUser", nodeX:100, nodeY:100, xMargin:0, yMargin:8, xSize:0, ySize:20, extraInt:0, repeatedSizing:false, useLocking:false, useOffsetGeometry:false, useCache:true, tooltip:null, functionSignature = "DismissedByUser_Get")]
+    [GlyphNode("Toast/DismissedByUser", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "DismissedByUser_Get")]
     public class GlyphToastDismissedByUser_Get  : GlyphNoOp
     {
         
         public UnityEngine.WSA.Toast _refTarget;
-		[GlyphDataSocket(typeof(UnityEngine.WSA.Toast),  hasPriority: true,  itemName: "Toast", variableName: null, hasPriority = true)]
+		[GlyphDataSocket(typeof(UnityEngine.WSA.Toast),  hasPriority: true,  label: "Toast", dataFieldName: null, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
-		[GlyphDataPlug(typeof(bool), deferToMethod: "dismissedByUser_GetData", hasPriority: true, itemName: "dismissedByUser")]
+		[GlyphDataPlug(typeof(bool), getDataName: "dismissedByUser_GetData", hasPriority: true, label: "dismissedByUser")]
 		public GlyphDataPlug dismissedByUserPlug;
 		// The value is read on each pull, so it can change as the user acts on the toast.
 		public object dismissedByUser_GetData()

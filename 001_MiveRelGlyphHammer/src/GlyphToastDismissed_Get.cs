@@ -10,14 +10,14 @@ namespace MiveRel.GlyphHammer
     /// </summary>
     [GlyphSupportsSocket(new Type[] { typeof(bool)})]
 	[GlyphSupportsPlug(new Type[] { typeof(UnityEngine.WSA.Toast)})]
-    [GlyphNode("Toast/Dismissed", nodeX:100, nodeY:100, xMargin:0, yMargin:8, xSize:0, ySize:20, extraInt:0, repeatedSizing:false, useLocking:false, useOffsetGeometry:false, useCache:true, tooltip:null, functionSignature = "Dismissed_Get")]
+    [GlyphNode("Toast/Dismissed", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "Dismissed_Get")]
     public class GlyphToastDismissed_Get  : GlyphNoOp
     {
         
         public UnityEngine.WSA.Toast _refTarget;
-		[GlyphDataSocket(typeof(UnityEngine.WSA.Toast),  hasPriority: true,  itemName: "Toast", variableName: null, hasPriority = true)]
+		[GlyphDataSocket(typeof(UnityEngine.WSA.Toast),  hasPriority: true,  label: "Toast", dataFieldName: null, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
-		[GlyphDataPlug(typeof(bool), deferToMethod: "dismissed_GetData", hasPriority: true, itemName: "dismissed")]
+		[GlyphDataPlug(typeof(bool), getDataName: "dismissed_GetData", hasPriority: true, label: "dismissed")]
 		public GlyphDataPlug dismissedPlug;
 		// Resolved lazily on each pull, because a GlyphNoOp does not run Execute logic.
 		public object dismissed_GetData()

@@ -11,17 +11,17 @@ namespace MiveRel.GlyphHammer
     /// </summary>
     [GlyphSupportsSocket(new Type[] { typeof(string)})]
     [GlyphSupportsPlug(new Type[] { typeof(UnityEngine.WSA.ToastTemplate)})]
-    [GlyphNode("Toast/GetTemplate", nodeX:100, nodeY:100, xMargin:0, yMargin:8, xSize:0, ySize:20, extraInt:0, repeatedSizing:false, useLocking:false, useOffsetGeometry:false, useCache:true, tooltip:null, functionSignature = "GetTemplate (templ)")]
+    [GlyphNode("Toast/GetTemplate", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "GetTemplate (templ)")]
     public class GlyphToastGetTemplate  : GlyphOp
     {
         // A fresh node holds the enum default when the socket is inactive, so a template is still
         // requested.
         public UnityEngine.WSA.ToastTemplate local_templ;
-		[GlyphDataSocket(typeof(UnityEngine.WSA.ToastTemplate), hasPriority: true,  itemName: "templ", variableName: "local_templ")]
+		[GlyphDataSocket(typeof(UnityEngine.WSA.ToastTemplate), hasPriority: true,  label: "templ", dataFieldName: "local_templ")]
 		public GlyphDataSocket templSocket;
         // Filled by Execute. It is null until the node has run.
         public string retValue;
-		[GlyphDataPlug(typeof(string), deferToMethod: "ResultGetData", hasPriority: true, itemName: "String")]
+		[GlyphDataPlug(typeof(string), getDataName: "ResultGetData", hasPriority: true, label: "String")]
 		public GlyphDataPlug result;
 
         public override GlyphExecutionPlug[] Execute(object addl = null)

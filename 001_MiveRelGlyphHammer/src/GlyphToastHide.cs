@@ -9,13 +9,13 @@ namespace MiveRel.GlyphHammer
     /// Hides the connected toast, then continues the execution flow.
     /// </summary>
     [GlyphSupportsPlug(new Type[] { typeof(UnityEngine.WSA.Toast)})]
-    [GlyphNode("Toast/Hide", nodeX:100, nodeY:100, xMargin:0, yMargin:8, xSize:0, ySize:20, extraInt:0, repeatedSizing:false, useLocking:false, useOffsetGeometry:false, useCache:true, tooltip:null, functionSignature = "Hide ()")]
+    [GlyphNode("Toast/Hide", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "Hide ()")]
     public class GlyphToastHide  : GlyphOp
     {
         
         // Holds only the toast from the latest run.
         public UnityEngine.WSA.Toast _refTarget;
-		[GlyphDataSocket(typeof(UnityEngine.WSA.Toast),  hasPriority: true,  itemName: "Toast", variableName: null, hasPriority = true)]
+		[GlyphDataSocket(typeof(UnityEngine.WSA.Toast),  hasPriority: true,  label: "Toast", dataFieldName: null, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
 
         public override GlyphExecutionPlug[] Execute(object addl = null)

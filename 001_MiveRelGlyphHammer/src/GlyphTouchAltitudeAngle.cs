@@ -10,16 +10,16 @@ namespace MiveRel.GlyphHammer
     /// optional.
     /// </summary>
     [GlyphSupportsPlug(new Type[] { typeof(UnityEngine.Touch), typeof(float)})]
-    [GlyphNode("Touch/AltitudeAngle", nodeX:100, nodeY:100, xMargin:0, yMargin:8, xSize:0, ySize:20, extraInt:0, repeatedSizing:false, useLocking:false, useOffsetGeometry:false, useCache:true, tooltip:null, functionSignature = "AltitudeAngle_Set")]
+    [GlyphNode("Touch/AltitudeAngle", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "AltitudeAngle_Set")]
     public class GlyphTouchAltitudeAngle  : GlyphOp
     {
         
         // Touch is a value type, so the assignment below acts on this field's copy.
         public UnityEngine.Touch _refTarget;
-		[GlyphDataSocket(typeof(UnityEngine.Touch),  hasPriority: true,  itemName: "Touch", variableName: null, hasPriority = true)]
+		[GlyphDataSocket(typeof(UnityEngine.Touch),  hasPriority: true,  label: "Touch", dataFieldName: null, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
         public float local_altitudeAngle;
-		[GlyphDataSocket(typeof(float), hasPriority: true,  itemName: "altitudeAngle", variableName: "local_altitudeAngle")]
+		[GlyphDataSocket(typeof(float), hasPriority: true,  label: "altitudeAngle", dataFieldName: "local_altitudeAngle")]
 		public GlyphDataSocket altitudeAngleSocket;
 
         public override GlyphExecutionPlug[] Execute(object addl = null)

@@ -11,15 +11,15 @@ namespace MiveRel.GlyphHammer
     /// </summary>
     [GlyphSupportsSocket(new Type[] { typeof(float)})]
 	[GlyphSupportsPlug(new Type[] { typeof(UnityEngine.Touch)})]
-    [GlyphNode("Touch/AltitudeAngle", nodeX:100, nodeY:100, xMargin:0, yMargin:8, xSize:0, ySize:20, extraInt:0, repeatedSizing:false, useLocking:false, useOffsetGeometry:false, useCache:true, tooltip:null, functionSignature = "AltitudeAngle_Get")]
+    [GlyphNode("Touch/AltitudeAngle", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "AltitudeAngle_Get")]
     public class GlyphTouchAltitudeAngle_Get  : GlyphNoOp
     {
         
         // Touch is a struct, so this field holds a copy taken at the last pull.
         public UnityEngine.Touch _refTarget;
-		[GlyphDataSocket(typeof(UnityEngine.Touch),  hasPriority: true,  itemName: "Touch", variableName: null, hasPriority = true)]
+		[GlyphDataSocket(typeof(UnityEngine.Touch),  hasPriority: true,  label: "Touch", dataFieldName: null, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
-		[GlyphDataPlug(typeof(float), deferToMethod: "altitudeAngle_GetData", hasPriority: true, itemName: "altitudeAngle")]
+		[GlyphDataPlug(typeof(float), getDataName: "altitudeAngle_GetData", hasPriority: true, label: "altitudeAngle")]
 		public GlyphDataPlug altitudeAnglePlug;
 		// The touch is read from the socket on each pull rather than cached.
 		public object altitudeAngle_GetData()

@@ -9,16 +9,16 @@ namespace MiveRel.GlyphHammer
     /// Setter for Touch.azimuthAngle. The Touch input is required, and the angle input is optional.
     /// </summary>
     [GlyphSupportsPlug(new Type[] { typeof(UnityEngine.Touch), typeof(float)})]
-    [GlyphNode("Touch/AzimuthAngle", nodeX:100, nodeY:100, xMargin:0, yMargin:8, xSize:0, ySize:20, extraInt:0, repeatedSizing:false, useLocking:false, useOffsetGeometry:false, useCache:true, tooltip:null, functionSignature = "AzimuthAngle_Set")]
+    [GlyphNode("Touch/AzimuthAngle", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "AzimuthAngle_Set")]
     public class GlyphTouchAzimuthAngle  : GlyphOp
     {
         
         // Touch is a value type. This field stores the copy that gets modified.
         public UnityEngine.Touch _refTarget;
-		[GlyphDataSocket(typeof(UnityEngine.Touch),  hasPriority: true,  itemName: "Touch", variableName: null, hasPriority = true)]
+		[GlyphDataSocket(typeof(UnityEngine.Touch),  hasPriority: true,  label: "Touch", dataFieldName: null, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
         public float local_azimuthAngle;
-		[GlyphDataSocket(typeof(float), hasPriority: true,  itemName: "azimuthAngle", variableName: "local_azimuthAngle")]
+		[GlyphDataSocket(typeof(float), hasPriority: true,  label: "azimuthAngle", dataFieldName: "local_azimuthAngle")]
 		public GlyphDataSocket azimuthAngleSocket;
 
         public override GlyphExecutionPlug[] Execute(object addl = null)

@@ -10,15 +10,15 @@ namespace MiveRel.GlyphHammer
     /// </summary>
     [GlyphSupportsSocket(new Type[] { typeof(float)})]
 	[GlyphSupportsPlug(new Type[] { typeof(UnityEngine.Touch)})]
-    [GlyphNode("Touch/AzimuthAngle", nodeX:100, nodeY:100, xMargin:0, yMargin:8, xSize:0, ySize:20, extraInt:0, repeatedSizing:false, useLocking:false, useOffsetGeometry:false, useCache:true, tooltip:null, functionSignature = "AzimuthAngle_Get")]
+    [GlyphNode("Touch/AzimuthAngle", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "AzimuthAngle_Get")]
     public class GlyphTouchAzimuthAngle_Get  : GlyphNoOp
     {
         
         // A struct copy, replaced on each pull.
         public UnityEngine.Touch _refTarget;
-		[GlyphDataSocket(typeof(UnityEngine.Touch),  hasPriority: true,  itemName: "Touch", variableName: null, hasPriority = true)]
+		[GlyphDataSocket(typeof(UnityEngine.Touch),  hasPriority: true,  label: "Touch", dataFieldName: null, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
-		[GlyphDataPlug(typeof(float), deferToMethod: "azimuthAngle_GetData", hasPriority: true, itemName: "azimuthAngle")]
+		[GlyphDataPlug(typeof(float), getDataName: "azimuthAngle_GetData", hasPriority: true, label: "azimuthAngle")]
 		public GlyphDataPlug azimuthAnglePlug;
 		// Resolved lazily when the plug is pulled.
 		public object azimuthAngle_GetData()

@@ -10,15 +10,15 @@ namespace MiveRel.GlyphHammer
     /// </summary>
     [GlyphSupportsSocket(new Type[] { typeof(Vector2)})]
 	[GlyphSupportsPlug(new Type[] { typeof(UnityEngine.Touch)})]
-    [GlyphNode("Touch/DeltaPosition", nodeX:100, nodeY:100, xMargin:0, yMargin:8, xSize:0, ySize:20, extraInt:0, repeatedSizing:false, useLocking:false, useOffsetGeometry:false, useCache:true, tooltip:null, functionSignature = "DeltaPosition_Get")]
+    [GlyphNode("Touch/DeltaPosition", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "DeltaPosition_Get")]
     public class GlyphTouchDeltaPosition_Get  : GlyphNoOp
     {
         
         // Holds a copy of the Touch struct from the most recent pull.
         public UnityEngine.Touch _refTarget;
-		[GlyphDataSocket(typeof(UnityEngine.Touch),  hasPriority: true,  itemName: "Touch", variableName: null, hasPriority = true)]
+		[GlyphDataSocket(typeof(UnityEngine.Touch),  hasPriority: true,  label: "Touch", dataFieldName: null, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
-		[GlyphDataPlug(typeof(Vector2), deferToMethod: "deltaPosition_GetData", hasPriority: true, itemName: "deltaPosition")]
+		[GlyphDataPlug(typeof(Vector2), getDataName: "deltaPosition_GetData", hasPriority: true, label: "deltaPosition")]
 		public GlyphDataPlug deltaPositionPlug;
 		// Reads the touch from the socket on each pull, so the value follows the connected input.
 		public object deltaPosition_GetData()

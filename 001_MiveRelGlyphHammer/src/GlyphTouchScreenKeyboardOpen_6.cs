@@ -135,11 +135,11 @@ namespace MiveRel.GlyphHammer
 		/// </summary>
 		[GlyphDataPlug(
 			typeof(UnityEngine.TouchScreenKeyboard),
-			dataFunction:"ResultGetData",
-			allowMultiple:true,
-			name:"TouchScreenKeyboard",
-			warnIfEmpty:false,
-			isProxy:false)]
+			"ResultGetData",
+			true,
+			"TouchScreenKeyboard",
+			false,
+			false)]
 		public GlyphDataPlug result;
 
 		/// <summary>

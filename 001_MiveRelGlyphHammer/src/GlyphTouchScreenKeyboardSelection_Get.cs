@@ -36,11 +36,11 @@ namespace MiveRel.GlyphHammer
 
 		[GlyphDataPlug(
 			typeof(UnityEngine.RangeInt),
-			dataFunction:"selection_GetData",
-			allowMultiple:true,
-			name:"selection",
-			warnIfEmpty:false,
-			isProxy:false)]
+			"selection_GetData",
+			true,
+			"selection",
+			false,
+			false)]
 		public GlyphDataPlug selectionPlug;
 
 		/// <summary>

@@ -36,11 +36,11 @@ namespace MiveRel.GlyphHammer
 
 		[GlyphDataPlug(
 			typeof(UnityEngine.TouchScreenKeyboard.Status),
-			dataFunction:"status_GetData",
-			allowMultiple:true,
-			name:"status",
-			warnIfEmpty:false,
-			isProxy:false)]
+			"status_GetData",
+			true,
+			"status",
+			false,
+			false)]
 		public GlyphDataPlug statusPlug;
 
 		/// <summary>

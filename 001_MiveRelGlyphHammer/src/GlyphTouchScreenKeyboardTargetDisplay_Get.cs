@@ -37,11 +37,11 @@ namespace MiveRel.GlyphHammer
 
 		[GlyphDataPlug(
 			typeof(System.Int32),
-			dataFunction:"targetDisplay_GetData",
-			allowMultiple:true,
-			name:"targetDisplay",
-			warnIfEmpty:false,
-			isProxy:false)]
+			"targetDisplay_GetData",
+			true,
+			"targetDisplay",
+			false,
+			false)]
 		public GlyphDataPlug targetDisplayPlug;
 
 		/// <summary>

@@ -37,11 +37,11 @@ namespace MiveRel.GlyphHammer
 
 		[GlyphDataPlug(
 			typeof(System.String),
-			dataFunction:"text_GetData",
-			allowMultiple:true,
-			name:"text",
-			warnIfEmpty:false,
-			isProxy:false)]
+			"text_GetData",
+			true,
+			"text",
+			false,
+			false)]
 		public GlyphDataPlug textPlug;
 
 		/// <summary>

@@ -37,11 +37,11 @@ namespace MiveRel.GlyphHammer
 
 		[GlyphDataPlug(
 			typeof(UnityEngine.TouchScreenKeyboardType),
-			dataFunction:"type_GetData",
-			allowMultiple:true,
-			name:"type",
-			warnIfEmpty:false,
-			isProxy:false)]
+			"type_GetData",
+			true,
+			"type",
+			false,
+			false)]
 		public GlyphDataPlug typePlug;
 
 		/// <summary>

@@ -25,11 +25,11 @@ namespace MiveRel.GlyphHammer
 
 		[GlyphDataPlug(
 			typeof(System.Boolean),
-			dataFunction:"visible_GetData",
-			allowMultiple:true,
-			name:"visible",
-			warnIfEmpty:false,
-			isProxy:false)]
+			"visible_GetData",
+			true,
+			"visible",
+			false,
+			false)]
 		public GlyphDataPlug visiblePlug;
 
 		/// <summary>

@@ -37,11 +37,11 @@ namespace MiveRel.GlyphHammer
 
 		[GlyphDataPlug(
 			typeof(System.Boolean),
-			dataFunction:"wasCanceled_GetData",
-			allowMultiple:true,
-			name:"wasCanceled",
-			warnIfEmpty:false,
-			isProxy:false)]
+			"wasCanceled_GetData",
+			true,
+			"wasCanceled",
+			false,
+			false)]
 		public GlyphDataPlug wasCanceledPlug;
 
 		/// <summary>

@@ -36,11 +36,11 @@ namespace MiveRel.GlyphHammer
 
 		[GlyphDataPlug(
 			typeof(UnityEngine.LineAlignment),
-			dataFunction:"alignment_GetData",
-			allowMultiple:true,
-			name:"alignment",
-			warnIfEmpty:false,
-			isProxy:false)]
+			"alignment_GetData",
+			true,
+			"alignment",
+			false,
+			false)]
 		public GlyphDataPlug alignmentPlug;
 
 		/// <summary>

@@ -37,11 +37,11 @@ namespace MiveRel.GlyphHammer
 
 		[GlyphDataPlug(
 			typeof(System.Boolean),
-			dataFunction:"autodestruct_GetData",
-			allowMultiple:true,
-			name:"autodestruct",
-			warnIfEmpty:false,
-			isProxy:false)]
+			"autodestruct_GetData",
+			true,
+			"autodestruct",
+			false,
+			false)]
 		public GlyphDataPlug autodestructPlug;
 
 		/// <summary>

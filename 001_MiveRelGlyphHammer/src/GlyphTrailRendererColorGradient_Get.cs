@@ -36,11 +36,11 @@ namespace MiveRel.GlyphHammer
 
 		[GlyphDataPlug(
 			typeof(UnityEngine.Gradient),
-			dataFunction:"colorGradient_GetData",
-			allowMultiple:true,
-			name:"colorGradient",
-			warnIfEmpty:false,
-			isProxy:false)]
+			"colorGradient_GetData",
+			true,
+			"colorGradient",
+			false,
+			false)]
 		public GlyphDataPlug colorGradientPlug;
 
 		/// <summary>

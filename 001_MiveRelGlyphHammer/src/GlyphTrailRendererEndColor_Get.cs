@@ -36,11 +36,11 @@ namespace MiveRel.GlyphHammer
 
 		[GlyphDataPlug(
 			typeof(UnityEngine.Color),
-			dataFunction:"endColor_GetData",
-			allowMultiple:true,
-			name:"endColor",
-			warnIfEmpty:false,
-			isProxy:false)]
+			"endColor_GetData",
+			true,
+			"endColor",
+			false,
+			false)]
 		public GlyphDataPlug endColorPlug;
 
 		/// <summary>

@@ -37,11 +37,11 @@ namespace MiveRel.GlyphHammer
 
 		[GlyphDataPlug(
 			typeof(System.Single),
-			dataFunction:"endWidth_GetData",
-			allowMultiple:true,
-			name:"endWidth",
-			warnIfEmpty:false,
-			isProxy:false)]
+			"endWidth_GetData",
+			true,
+			"endWidth",
+			false,
+			false)]
 		public GlyphDataPlug endWidthPlug;
 
 		/// <summary>

@@ -21,7 +21,7 @@ namespace MiveRel.GlyphHammer
 		#endregion
 
 		#region Outputs
-		[GlyphDataPlug(typeof(UnityEngine.Vector3), absName:"normal", callbackName:"normal_GetData")]
+		[GlyphDataPlug(typeof(UnityEngine.Vector3), label: "normal", getDataName: "normal_GetData")]
 		public GlyphDataPlug normalPlug;
 
 		/// <summary>

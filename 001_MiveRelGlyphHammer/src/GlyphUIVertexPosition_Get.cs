@@ -21,7 +21,7 @@ namespace MiveRel.GlyphHammer
 		#endregion
 
 		#region Outputs
-		[GlyphDataPlug(typeof(UnityEngine.Vector3), absName:"position", callbackName:"position_GetData")]
+		[GlyphDataPlug(typeof(UnityEngine.Vector3), label: "position", getDataName: "position_GetData")]
 		public GlyphDataPlug positionPlug;
 
 		/// <summary>

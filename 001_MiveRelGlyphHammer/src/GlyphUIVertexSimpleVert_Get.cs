@@ -16,7 +16,7 @@ namespace MiveRel.GlyphHammer
 		#endregion
 
 		#region Outputs
-		[GlyphDataPlug(typeof(UnityEngine.UIVertex), absName:"simpleVert", callbackName:"simpleVert_GetData")]
+		[GlyphDataPlug(typeof(UnityEngine.UIVertex), label: "simpleVert", getDataName: "simpleVert_GetData")]
 		public GlyphDataPlug simpleVertPlug;
 
 		/// <summary>

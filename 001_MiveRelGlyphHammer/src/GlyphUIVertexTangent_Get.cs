@@ -20,7 +20,7 @@ namespace MiveRel.GlyphHammer
 		#endregion
 
 		#region Outputs
-		[GlyphDataPlug(typeof(UnityEngine.Vector4), absName:"tangent", callbackName:"tangent_GetData")]
+		[GlyphDataPlug(typeof(UnityEngine.Vector4), label: "tangent", getDataName: "tangent_GetData")]
 		public GlyphDataPlug tangentPlug;
 
 		/// <summary>

@@ -20,7 +20,7 @@ namespace MiveRel.GlyphHammer
 		#endregion
 
 		#region Outputs
-		[GlyphDataPlug(typeof(UnityEngine.Vector2), absName:"uv0", callbackName:"uv0_GetData")]
+		[GlyphDataPlug(typeof(UnityEngine.Vector2), label: "uv0", getDataName: "uv0_GetData")]
 		public GlyphDataPlug uv0Plug;
 
 		/// <summary>

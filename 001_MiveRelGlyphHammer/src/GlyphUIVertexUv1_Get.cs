@@ -20,7 +20,7 @@ namespace MiveRel.GlyphHammer
 		#endregion
 
 		#region Outputs
-		[GlyphDataPlug(typeof(UnityEngine.Vector2), absName:"uv1", callbackName:"uv1_GetData")]
+		[GlyphDataPlug(typeof(UnityEngine.Vector2), label: "uv1", getDataName: "uv1_GetData")]
 		public GlyphDataPlug uv1Plug;
 
 		/// <summary>

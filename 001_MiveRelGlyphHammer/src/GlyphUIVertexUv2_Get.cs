@@ -20,7 +20,7 @@ namespace MiveRel.GlyphHammer
 		#endregion
 
 		#region Outputs
-		[GlyphDataPlug(typeof(UnityEngine.Vector2), absName:"uv2", callbackName:"uv2_GetData")]
+		[GlyphDataPlug(typeof(UnityEngine.Vector2), label: "uv2", getDataName: "uv2_GetData")]
 		public GlyphDataPlug uv2Plug;
 
 		/// <summary>

@@ -20,7 +20,7 @@ namespace MiveRel.GlyphHammer
 		#endregion
 
 		#region Outputs
-		[GlyphDataPlug(typeof(UnityEngine.Vector2), absName:"uv3", callbackName:"uv3_GetData")]
+		[GlyphDataPlug(typeof(UnityEngine.Vector2), label: "uv3", getDataName: "uv3_GetData")]
 		public GlyphDataPlug uv3Plug;
 
 		/// <summary>

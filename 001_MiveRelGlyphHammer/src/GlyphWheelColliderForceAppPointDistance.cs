@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer
     /// <summary>
     /// Setter node sharing the menu path of the getter; the trailing name tells the two apart.
     /// </summary>
-    [GlyphNode("Physics/WheelCollider/ForceAppPointDistance", typeof(float), 100, 20, GlyphNode.Density.Micro, false, false, false, true, "WheelCollider", "ForceAppPointDistance_Set")]
+    [GlyphNode("Physics/WheelCollider/ForceAppPointDistance", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, "ForceAppPointDistance_Set")]
     [GlyphSupportsPlug(typeof(WheelCollider), typeof(float))]
     public class GlyphWheelColliderForceAppPointDistance : GlyphOp
     {

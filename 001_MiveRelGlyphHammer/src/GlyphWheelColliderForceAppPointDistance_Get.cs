@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer
     /// Read-only node: it has no execution step, so the value is fetched from the wheel only when
     /// something pulls on forceAppPointDistancePlug.
     /// </summary>
-    [GlyphNode("Physics/WheelCollider/ForceAppPointDistance", typeof(float), 100, 20, GlyphNode.Density.Micro, false, false, false, true, "WheelCollider", "ForceAppPointDistance_Get")]
+    [GlyphNode("Physics/WheelCollider/ForceAppPointDistance", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, "ForceAppPointDistance_Get")]
     [GlyphSupportsPlug(typeof(WheelCollider))]
     [GlyphSupportsSocket(typeof(float))]
     public class GlyphWheelColliderForceAppPointDistance_Get : GlyphNoOp

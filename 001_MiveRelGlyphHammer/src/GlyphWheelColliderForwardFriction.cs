@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer
     /// <summary>
     /// Setter for the forward curve; the whole struct is replaced, not single fields.
     /// </summary>
-    [GlyphNode("Physics/WheelCollider/ForwardFriction", typeof(WheelFrictionCurve), 100, 20, GlyphNode.Density.Micro, false, false, false, true, "WheelCollider", "ForwardFriction_Set")]
+    [GlyphNode("Physics/WheelCollider/ForwardFriction", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, "ForwardFriction_Set")]
     [GlyphSupportsPlug(typeof(WheelCollider), typeof(WheelFrictionCurve))]
     public class GlyphWheelColliderForwardFriction : GlyphOp
     {

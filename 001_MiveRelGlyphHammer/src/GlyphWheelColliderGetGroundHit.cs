@@ -8,7 +8,7 @@ namespace MiveRel.GlyphHammer
     /// Execution node because the ground query is a call with an out value; results are cached for
     /// later pulls.
     /// </summary>
-    [GlyphNode("Physics/WheelCollider/GetGroundHit", typeof(System.Boolean), 100, 20, GlyphNode.Density.Micro, false, false, false, true, "WheelCollider", "GetGroundHit (hit)")]
+    [GlyphNode("Physics/WheelCollider/GetGroundHit", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, "GetGroundHit (hit)")]
     [GlyphSupportsPlug(typeof(WheelCollider))]
     [GlyphSupportsSocket(typeof(WheelHit), typeof(bool))]
     public class GlyphWheelColliderGetGroundHit : GlyphOp

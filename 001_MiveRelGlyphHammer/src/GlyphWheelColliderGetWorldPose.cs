@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer
     /// <summary>
     /// Returns nothing itself; position and rotation leave through the two plugs after execution.
     /// </summary>
-    [GlyphNode("Physics/WheelCollider/GetWorldPose", typeof(void), 100, 20, GlyphNode.Density.Micro, false, false, false, true, "WheelCollider", "GetWorldPose (pos, quat)")]
+    [GlyphNode("Physics/WheelCollider/GetWorldPose", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, "GetWorldPose (pos, quat)")]
     [GlyphSupportsPlug(typeof(WheelCollider))]
     [GlyphSupportsSocket(typeof(Vector3), typeof(Quaternion))]
     public class GlyphWheelColliderGetWorldPose : GlyphOp

@@ -6,7 +6,7 @@ namespace MiveRel.GlyphHammer
     /// <summary>
     /// Read-only node; the value is read live at each pull, with no execution step.
     /// </summary>
-    [GlyphNode("Physics/WheelCollider/IsGrounded", typeof(bool), 100, 20, GlyphNode.Density.Micro, false, false, false, true, "WheelCollider", "IsGrounded_Get")]
+    [GlyphNode("Physics/WheelCollider/IsGrounded", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, "IsGrounded_Get")]
     [GlyphSupportsPlug(typeof(WheelCollider))]
     [GlyphSupportsSocket(typeof(bool))]
     public class GlyphWheelColliderIsGrounded_Get : GlyphNoOp

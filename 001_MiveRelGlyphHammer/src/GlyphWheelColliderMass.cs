@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer
     /// <summary>
     /// Setter sharing the getter's menu path, told apart by the trailing name.
     /// </summary>
-    [GlyphNode("Physics/WheelCollider/Mass", typeof(float), 100, 20, GlyphNode.Density.Micro, false, false, false, true, "WheelCollider", "Mass_Set")]
+    [GlyphNode("Physics/WheelCollider/Mass", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, "Mass_Set")]
     [GlyphSupportsPlug(typeof(WheelCollider), typeof(float))]
     public class GlyphWheelColliderMass : GlyphOp
     {

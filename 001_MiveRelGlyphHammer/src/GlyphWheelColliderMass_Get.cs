@@ -6,7 +6,7 @@ namespace MiveRel.GlyphHammer
     /// <summary>
     /// Read-only node for wheel mass, read live when the plug is pulled.
     /// </summary>
-    [GlyphNode("Physics/WheelCollider/Mass", typeof(float), 100, 20, GlyphNode.Density.Micro, false, false, false, true, "WheelCollider", "Mass_Get")]
+    [GlyphNode("Physics/WheelCollider/Mass", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, "Mass_Get")]
     [GlyphSupportsPlug(typeof(WheelCollider))]
     [GlyphSupportsSocket(typeof(float))]
     public class GlyphWheelColliderMass_Get : GlyphNoOp

@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer
     /// <summary>
     /// Setter for drive torque; sign sets direction, so a negative input drives backwards.
     /// </summary>
-    [GlyphNode("Physics/WheelCollider/MotorTorque", typeof(float), 100, 20, GlyphNode.Density.Micro, false, false, false, true, "WheelCollider", "MotorTorque_Set")]
+    [GlyphNode("Physics/WheelCollider/MotorTorque", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, "MotorTorque_Set")]
     [GlyphSupportsPlug(typeof(WheelCollider), typeof(float))]
     public class GlyphWheelColliderMotorTorque : GlyphOp
     {

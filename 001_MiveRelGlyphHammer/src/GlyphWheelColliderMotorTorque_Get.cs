@@ -6,7 +6,7 @@ namespace MiveRel.GlyphHammer
     /// <summary>
     /// Read-only node; the torque is read live when the plug is pulled.
     /// </summary>
-    [GlyphNode("Physics/WheelCollider/MotorTorque", typeof(float), 100, 20, GlyphNode.Density.Micro, false, false, false, true, "WheelCollider", "MotorTorque_Get")]
+    [GlyphNode("Physics/WheelCollider/MotorTorque", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, "MotorTorque_Get")]
     [GlyphSupportsPlug(typeof(WheelCollider))]
     [GlyphSupportsSocket(typeof(float))]
     public class GlyphWheelColliderMotorTorque_Get : GlyphNoOp

@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer
     /// <summary>
     /// Setter for wheel radius in local space, so object scale still applies.
     /// </summary>
-    [GlyphNode("Physics/WheelCollider/Radius", typeof(float), 100, 20, GlyphNode.Density.Micro, false, false, false, true, "WheelCollider", "Radius_Set")]
+    [GlyphNode("Physics/WheelCollider/Radius", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, "Radius_Set")]
     [GlyphSupportsPlug(typeof(WheelCollider), typeof(float))]
     public class GlyphWheelColliderRadius : GlyphOp
     {

@@ -6,7 +6,7 @@ namespace MiveRel.GlyphHammer
     /// <summary>
     /// Read-only node; the radius is read live when pulled.
     /// </summary>
-    [GlyphNode("Physics/WheelCollider/Radius", typeof(float), 100, 20, GlyphNode.Density.Micro, false, false, false, true, "WheelCollider", "Radius_Get")]
+    [GlyphNode("Physics/WheelCollider/Radius", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, "Radius_Get")]
     [GlyphSupportsPlug(typeof(WheelCollider))]
     [GlyphSupportsSocket(typeof(float))]
     public class GlyphWheelColliderRadius_Get : GlyphNoOp

@@ -6,7 +6,7 @@ namespace MiveRel.GlyphHammer
     /// <summary>
     /// Read-only node; the value is read live and cannot be set, so no setter exists.
     /// </summary>
-    [GlyphNode("Physics/WheelCollider/Rpm", typeof(float), 100, 20, GlyphNode.Density.Micro, false, false, false, true, "WheelCollider", "Rpm_Get")]
+    [GlyphNode("Physics/WheelCollider/Rpm", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, "Rpm_Get")]
     [GlyphSupportsPlug(typeof(WheelCollider))]
     [GlyphSupportsSocket(typeof(float))]
     public class GlyphWheelColliderRpm_Get : GlyphNoOp

@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer
     /// <summary>
     /// Setter for the sideways curve; the whole struct is replaced.
     /// </summary>
-    [GlyphNode("Physics/WheelCollider/SidewaysFriction", typeof(WheelFrictionCurve), 100, 20, GlyphNode.Density.Micro, false, false, false, true, "WheelCollider", "SidewaysFriction_Set")]
+    [GlyphNode("Physics/WheelCollider/SidewaysFriction", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, "SidewaysFriction_Set")]
     [GlyphSupportsPlug(typeof(WheelCollider), typeof(WheelFrictionCurve))]
     public class GlyphWheelColliderSidewaysFriction : GlyphOp
     {

@@ -6,7 +6,7 @@ namespace MiveRel.GlyphHammer
     /// <summary>
     /// Read-only node; the curve is copied out whole, so editing it leaves the wheel unchanged.
     /// </summary>
-    [GlyphNode("Physics/WheelCollider/SidewaysFriction", typeof(WheelFrictionCurve), 100, 20, GlyphNode.Density.Micro, false, false, false, true, "WheelCollider", "SidewaysFriction_Get")]
+    [GlyphNode("Physics/WheelCollider/SidewaysFriction", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, "SidewaysFriction_Get")]
     [GlyphSupportsPlug(typeof(WheelCollider))]
     [GlyphSupportsSocket(typeof(WheelFrictionCurve))]
     public class GlyphWheelColliderSidewaysFriction_Get : GlyphNoOp

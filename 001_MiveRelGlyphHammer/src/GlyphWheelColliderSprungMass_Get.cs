@@ -6,7 +6,7 @@ namespace MiveRel.GlyphHammer
     /// <summary>
     /// Read-only node; the value is read live and has no setter here.
     /// </summary>
-    [GlyphNode("Physics/WheelCollider/SprungMass", typeof(float), 100, 20, GlyphNode.Density.Micro, false, false, false, true, "WheelCollider", "SprungMass_Get")]
+    [GlyphNode("Physics/WheelCollider/SprungMass", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, "SprungMass_Get")]
     [GlyphSupportsPlug(typeof(WheelCollider))]
     [GlyphSupportsSocket(typeof(float))]
     public class GlyphWheelColliderSprungMass_Get : GlyphNoOp

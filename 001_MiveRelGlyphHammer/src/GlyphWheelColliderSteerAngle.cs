@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer
     /// <summary>
     /// Setter in degrees; for example 30 turns the wheel 30 degrees about its local y axis.
     /// </summary>
-    [GlyphNode("Physics/WheelCollider/SteerAngle", typeof(float), 100, 20, GlyphNode.Density.Micro, false, false, false, true, "WheelCollider", "SteerAngle_Set")]
+    [GlyphNode("Physics/WheelCollider/SteerAngle", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, "SteerAngle_Set")]
     [GlyphSupportsPlug(typeof(WheelCollider), typeof(float))]
     public class GlyphWheelColliderSteerAngle : GlyphOp
     {

@@ -6,7 +6,7 @@ namespace MiveRel.GlyphHammer
     /// <summary>
     /// Read-only node; the angle in degrees is read live.
     /// </summary>
-    [GlyphNode("Physics/WheelCollider/SteerAngle", typeof(float), 100, 20, GlyphNode.Density.Micro, false, false, false, true, "WheelCollider", "SteerAngle_Get")]
+    [GlyphNode("Physics/WheelCollider/SteerAngle", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, "SteerAngle_Get")]
     [GlyphSupportsPlug(typeof(WheelCollider))]
     [GlyphSupportsSocket(typeof(float))]
     public class GlyphWheelColliderSteerAngle_Get : GlyphNoOp

@@ -6,7 +6,7 @@ namespace MiveRel.GlyphHammer
     /// <summary>
     /// Read-only node; the distance is read live in local space.
     /// </summary>
-    [GlyphNode("Physics/WheelCollider/SuspensionDistance", typeof(float), 100, 20, GlyphNode.Density.Micro, false, false, false, true, "WheelCollider", "SuspensionDistance_Get")]
+    [GlyphNode("Physics/WheelCollider/SuspensionDistance", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, "SuspensionDistance_Get")]
     [GlyphSupportsPlug(typeof(WheelCollider))]
     [GlyphSupportsSocket(typeof(float))]
     public class GlyphWheelColliderSuspensionDistance_Get : GlyphNoOp

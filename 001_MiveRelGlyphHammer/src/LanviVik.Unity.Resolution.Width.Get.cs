@@ -12,7 +12,7 @@ namespace MiveRel.GlyphHammer
 	[GlyphSupportsSocket(
 		 typeof(int)
 	)]
-	[GlyphNode("Resolution/Width", 100, 100, 0, 8, 0, 20, GlyphColors.Mono, false, false, false, true, null, functionSignature = "Width_Get")]
+	[GlyphNode("Resolution/Width", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "Width_Get")]
 	public class GlyphResolutionWidth_Get : GlyphNoOp
 	{
 		//------------------------------------------------------------------------------------------------------------------

@@ -10,7 +10,7 @@ namespace MiveRel.GlyphHammer
 		 typeof(Resolution),
 		 typeof(int)
 	)]
-	[GlyphNode("Resolution/Width", 100, 100, 0, 8, 0, 20, GlyphColors.Mono, false, false, false, true, null, functionSignature = "Width_Set")]
+	[GlyphNode("Resolution/Width", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "Width_Set")]
 	public class GlyphResolutionWidth : GlyphOp
 	{
 		//------------------------------------------------------------------------------------------------------------------

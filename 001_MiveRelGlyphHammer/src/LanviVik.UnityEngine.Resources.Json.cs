@@ -17,7 +17,7 @@ namespace MiveRel.GlyphHammer
 	[GlyphSupportsSocket(
 		 typeof(Object)
 	)]
-	[GlyphNode("Resources/Load", 100, 100, 0, 8, 0, 20, GlyphColors.Mono, false, false, false, true, null, functionSignature = "Load (path)" )]
+	[GlyphNode("Resources/Load", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "Load (path)" )]
 	public class GlyphResourcesLoad : GlyphOp
 	{
 		//------------------------------------------------------------------------------------------------------------------
@@ -78,7 +78,7 @@ public string local_path;
 	[GlyphSupportsSocket(
 		 typeof(Object)
 	)]
-	[GlyphNode("Resources/LoadAll", 100, 100, 0, 8, 0, 20, GlyphColors.Mono, false, false, false, true, null, functionSignature = "LoadAll (path)" )]
+	[GlyphNode("Resources/LoadAll", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "LoadAll (path)" )]
 	public class GlyphResourcesLoadAll_1 : GlyphOp
 	{
 		//------------------------------------------------------------------------------------------------------------------
@@ -139,7 +139,7 @@ public string local_path;
 	[GlyphSupportsSocket(
 		 typeof(ResourceRequest)
 	)]
-	[GlyphNode("Resources/LoadAsync", 100, 100, 0, 8, 0, 20, GlyphColors.Mono, false, false, false, true, null, functionSignature = "LoadAsync (path)" )]
+	[GlyphNode("Resources/LoadAsync", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "LoadAsync (path)" )]
 	public class GlyphResourcesLoadAsync : GlyphOp
 	{
 		//------------------------------------------------------------------------------------------------------------------
@@ -193,7 +193,7 @@ public string local_path;
 	[GlyphSupportsPlug(
 		 typeof(Object)
 	)]
-	[GlyphNode("Resources/UnloadAsset", 100, 100, 0, 8, 0, 20, GlyphColors.Mono, false, false, false, true, null, functionSignature = "UnloadAsset (assetToUnload)" )]
+	[GlyphNode("Resources/UnloadAsset", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "UnloadAsset (assetToUnload)" )]
 	public class GlyphResourcesUnloadAsset : GlyphOp
 	{
 		//------------------------------------------------------------------------------------------------------------------
@@ -235,7 +235,7 @@ public Object local_assetToUnload;
 	[GlyphSupportsSocket(
 		 typeof(AsyncOperation)
 	)]
-	[GlyphNode("Resources/UnloadUnusedAssets", 100, 100, 0, 8, 0, 20, GlyphColors.Mono, false, false, false, true, null, functionSignature = "UnloadUnusedAssets ()" )]
+	[GlyphNode("Resources/UnloadUnusedAssets", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "UnloadUnusedAssets ()" )]
 	public class GlyphResourcesUnloadUnusedAssets : GlyphOp
 	{
 		//------------------------------------------------------------------------------------------------------------------

@@ -12,7 +12,7 @@ namespace MiveRel.GlyphHammer
 	[GlyphSupportsSocket(
 		 typeof(GameObject)
 	)]
-	[GlyphNode("Scene/GetRootGameObjects", 100, 100, 0, 8, 0, 20, GlyphColors.Mono, false, false, false, true, null, functionSignature = "GetRootGameObjects ()")]
+	[GlyphNode("Scene/GetRootGameObjects", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "GetRootGameObjects ()")]
 	public class GlyphSceneGetRootGameObjects : GlyphOp
 	{
 		//------------------------------------------------------------------------------------------------------------------

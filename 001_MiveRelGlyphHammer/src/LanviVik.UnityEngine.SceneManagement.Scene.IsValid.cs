@@ -12,7 +12,7 @@ namespace MiveRel.GlyphHammer
 	[GlyphSupportsSocket(
 		 typeof(bool)
 	)]
-	[GlyphNode("Scene/IsValid", 100, 100, 0, 8, 0, 20, GlyphColors.Mono, false, false, false, true, null, functionSignature = "IsValid ()")]
+	[GlyphNode("Scene/IsValid", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "IsValid ()")]
 	public class GlyphSceneIsValid : GlyphOp
 	{
 		//------------------------------------------------------------------------------------------------------------------

@@ -11,7 +11,7 @@ namespace MiveRel.GlyphHammer
 	[GlyphSupportsSocket(
 		 typeof(int)
 	)]
-	[GlyphNode("Scene/BuildIndex", 100, 100, 0, 8, 0, 20, GlyphColors.Mono, false, false, false, true, null, functionSignature = "BuildIndex_Get")]
+	[GlyphNode("Scene/BuildIndex", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "BuildIndex_Get")]
 	public class GlyphSceneBuildIndex_Get : GlyphNoOp
 	{
 		//------------------------------------------------------------------------------------------------------------------

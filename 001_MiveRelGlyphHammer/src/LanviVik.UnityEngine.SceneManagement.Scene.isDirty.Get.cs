@@ -11,7 +11,7 @@ namespace MiveRel.GlyphHammer
 	[GlyphSupportsSocket(
 		 typeof(bool)
 	)]
-	[GlyphNode("Scene/IsDirty", 100, 100, 0, 8, 0, 20, GlyphColors.Mono, false, false, false, true, null, functionSignature = "IsDirty_Get")]
+	[GlyphNode("Scene/IsDirty", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "IsDirty_Get")]
 	public class GlyphSceneIsDirty_Get : GlyphNoOp
 	{
 		//------------------------------------------------------------------------------------------------------------------

@@ -11,7 +11,7 @@ namespace MiveRel.GlyphHammer
 	[GlyphSupportsSocket(
 		 typeof(bool)
 	)]
-	[GlyphNode("Scene/IsLoaded", 100, 100, 0, 8, 0, 20, GlyphColors.Mono, false, false, false, true, null, functionSignature = "IsLoaded_Get")]
+	[GlyphNode("Scene/IsLoaded", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "IsLoaded_Get")]
 	public class GlyphSceneIsLoaded_Get : GlyphNoOp
 	{
 		//------------------------------------------------------------------------------------------------------------------

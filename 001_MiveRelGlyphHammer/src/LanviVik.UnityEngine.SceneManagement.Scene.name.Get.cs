@@ -11,7 +11,7 @@ namespace MiveRel.GlyphHammer
 	[GlyphSupportsSocket(
 		 typeof(string)
 	)]
-	[GlyphNode("Scene/Name", 100, 100, 0, 8, 0, 20, GlyphColors.Mono, false, false, false, true, null, functionSignature = "Name_Get")]
+	[GlyphNode("Scene/Name", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "Name_Get")]
 	public class GlyphSceneName_Get : GlyphNoOp
 	{
 		//------------------------------------------------------------------------------------------------------------------

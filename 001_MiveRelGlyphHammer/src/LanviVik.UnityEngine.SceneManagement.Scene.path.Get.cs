@@ -11,7 +11,7 @@ namespace MiveRel.GlyphHammer
 	[GlyphSupportsSocket(
 		 typeof(string)
 	)]
-	[GlyphNode("Scene/Path", 100, 100, 0, 8, 0, 20, GlyphColors.Mono, false, false, false, true, null, functionSignature = "Path_Get")]
+	[GlyphNode("Scene/Path", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "Path_Get")]
 	public class GlyphScenePath_Get : GlyphNoOp
 	{
 		//------------------------------------------------------------------------------------------------------------------

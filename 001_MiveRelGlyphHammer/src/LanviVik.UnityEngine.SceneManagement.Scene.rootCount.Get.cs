@@ -11,7 +11,7 @@ namespace MiveRel.GlyphHammer
 	[GlyphSupportsSocket(
 		 typeof(int)
 	)]
-	[GlyphNode("Scene/RootCount", 100, 100, 0, 8, 0, 20, GlyphColors.Mono, false, false, false, true, null, functionSignature = "RootCount_Get")]
+	[GlyphNode("Scene/RootCount", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "RootCount_Get")]
 	public class GlyphSceneRootCount_Get : GlyphNoOp
 	{
 		//------------------------------------------------------------------------------------------------------------------

@@ -19,7 +19,7 @@ namespace MiveRel.GlyphHammer
 	[GlyphSupportsSocket(
 		 typeof(Scene)
 	)]
-	[GlyphNode("SceneManager/CreateScene", 100, 100, 0, 8, 0, 20, GlyphColors.Mono, false, false, false, true, null, functionSignature = "CreateScene (sceneName)" )]
+	[GlyphNode("SceneManager/CreateScene", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "CreateScene (sceneName)" )]
 	public class GlyphSceneManagerCreateScene : GlyphOp
 	{
 		//------------------------------------------------------------------------------------------------------------------
@@ -73,7 +73,7 @@ public string local_sceneName;
 	[GlyphSupportsSocket(
 		 typeof(Scene)
 	)]
-	[GlyphNode("SceneManager/GetActiveScene", 100, 100, 0, 8, 0, 20, GlyphColors.Mono, false, false, false, true, null, functionSignature = "GetActiveScene ()" )]
+	[GlyphNode("SceneManager/GetActiveScene", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "GetActiveScene ()" )]
 	public class GlyphSceneManagerGetActiveScene : GlyphOp
 	{
 		//------------------------------------------------------------------------------------------------------------------
@@ -121,7 +121,7 @@ public string local_sceneName;
 	[GlyphSupportsSocket(
 		 typeof(Scene)
 	)]
-	[GlyphNode("SceneManager/GetSceneAt", 100, 100, 0, 8, 0, 20, GlyphColors.Mono, false, false, false, true, null, functionSignature = "GetSceneAt (index)" )]
+	[GlyphNode("SceneManager/GetSceneAt", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "GetSceneAt (index)" )]
 	public class GlyphSceneManagerGetSceneAt : GlyphOp
 	{
 		//------------------------------------------------------------------------------------------------------------------
@@ -178,7 +178,7 @@ public int local_index;
 	[GlyphSupportsSocket(
 		 typeof(Scene)
 	)]
-	[GlyphNode("SceneManager/GetSceneByBuildIndex", 100, 100, 0, 8, 0, 20, GlyphColors.Mono, false, false, false, true, null, functionSignature = "GetSceneByBuildIndex (buildIndex)" )]
+	[GlyphNode("SceneManager/GetSceneByBuildIndex", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "GetSceneByBuildIndex (buildIndex)" )]
 	public class GlyphSceneManagerGetSceneByBuildIndex : GlyphOp
 	{
 		//------------------------------------------------------------------------------------------------------------------
@@ -233,7 +233,7 @@ public int local_buildIndex;
 	[GlyphSupportsSocket(
 		 typeof(Scene)
 	)]
-	[GlyphNode("SceneManager/GetSceneByName", 100, 100, 0, 8, 0, 20, GlyphColors.Mono, false, false, false, true, null, functionSignature = "GetSceneByName (name)" )]
+	[GlyphNode("SceneManager/GetSceneByName", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "GetSceneByName (name)" )]
 	public class GlyphSceneManagerGetSceneByName : GlyphOp
 	{
 		//------------------------------------------------------------------------------------------------------------------
@@ -288,7 +288,7 @@ public string local_name;
 	[GlyphSupportsSocket(
 		 typeof(Scene)
 	)]
-	[GlyphNode("SceneManager/GetSceneByPath", 100, 100, 0, 8, 0, 20, GlyphColors.Mono, false, false, false, true, null, functionSignature = "GetSceneByPath (scenePath)" )]
+	[GlyphNode("SceneManager/GetSceneByPath", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "GetSceneByPath (scenePath)" )]
 	public class GlyphSceneManagerGetSceneByPath : GlyphOp
 	{
 		//------------------------------------------------------------------------------------------------------------------

@@ -3,14 +3,14 @@ using UnityEngine;
 namespace MiveRel.GlyphHammer
 {
     [GlyphNode(
-        pathName = @"Camera/LayerCullSpherical",
-        x = 100, y = 100,functionSignature="LayerCullSpherical_Get")]
+        @"Camera/LayerCullSpherical",
+        100, 100,functionSignature="LayerCullSpherical_Get")]
     [GlyphSupportsPlug(typeof(Camera))]
     [GlyphSupportsSocket(typeof(bool))]
     public class GlyphCameraLayerCullSpherical_Get : GlyphNoOp
     {
         public Camera _refTarget;
-        [GlyphDataPlug(typeof(bool),nameof(layerCullSpherical_GetData), nameModifier = "layerCullSpherical",plugIcon = false,socketIcon = false)]
+        [GlyphDataPlug(typeof(bool),nameof(layerCullSpherical_GetData), label: "layerCullSpherical")]
         public GlyphDataPlug layerCullSphericalPlug;
         [GlyphDataSocket(typeof(Camera),true,"Camera",null,false,true,false,hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
@@ -33,8 +33,8 @@ How to perform per-layer culling for a Camera.
 ";
     }
     [GlyphNode(
-        pathName = @"Camera/LayerCullSpherical",
-        x = 100, y = 100,functionSignature="LayerCullSpherical_Set")]
+        @"Camera/LayerCullSpherical",
+        100, 100,functionSignature="LayerCullSpherical_Set")]
     [GlyphSupportsPlug(typeof(Camera),typeof(bool))]
     public class GlyphCameraLayerCullSpherical : GlyphOp
     {

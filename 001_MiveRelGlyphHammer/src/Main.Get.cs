@@ -3,12 +3,12 @@ using UnityEngine;
 namespace MiveRel.GlyphHammer
 {
     [GlyphNode(
-        pathName = @"Camera/Main",
-        x = 100, y = 100,functionSignature="Main_Get")]
+        @"Camera/Main",
+        100, 100,functionSignature="Main_Get")]
     [GlyphSupportsSocket(typeof(Camera))]
     public class GlyphCameraMain_Get : GlyphNoOp
     {
-        [GlyphDataPlug(typeof(Camera),nameof(main_GetData), nameModifier = "main",plugIcon = false,socketIcon = false)]
+        [GlyphDataPlug(typeof(Camera),nameof(main_GetData), label: "main")]
         public GlyphDataPlug mainPlug;
         public object main_GetData()
         {

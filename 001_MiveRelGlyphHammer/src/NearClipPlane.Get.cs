@@ -3,14 +3,14 @@ using UnityEngine;
 namespace MiveRel.GlyphHammer
 {
     [GlyphNode(
-        pathName = @"Camera/NearClipPlane",
-        x = 100, y = 100,functionSignature="NearClipPlane_Get")]
+        @"Camera/NearClipPlane",
+        100, 100,functionSignature="NearClipPlane_Get")]
     [GlyphSupportsPlug(typeof(Camera))]
     [GlyphSupportsSocket(typeof(float))]
     public class GlyphCameraNearClipPlane_Get : GlyphNoOp
     {
         public Camera _refTarget;
-        [GlyphDataPlug(typeof(float),nameof(nearClipPlane_GetData), nameModifier = "nearClipPlane",plugIcon = false,socketIcon = false)]
+        [GlyphDataPlug(typeof(float),nameof(nearClipPlane_GetData), label: "nearClipPlane")]
         public GlyphDataPlug nearClipPlanePlug;
         [GlyphDataSocket(typeof(Camera),true,"Camera",null,false,true,false,hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
@@ -32,8 +32,8 @@ The near clipping plane distance.
 ";
     }
     [GlyphNode(
-        pathName = @"Camera/NearClipPlane",
-        x = 100, y = 100,functionSignature="NearClipPlane_Set")]
+        @"Camera/NearClipPlane",
+        100, 100,functionSignature="NearClipPlane_Set")]
     [GlyphSupportsPlug(typeof(Camera),typeof(float))]
     public class GlyphCameraNearClipPlane : GlyphOp
     {

@@ -3,14 +3,14 @@ using UnityEngine;
 namespace MiveRel.GlyphHammer
 {
     [GlyphNode(
-        pathName = @"Camera/NonJitteredProjectionMatrix",
-        x = 100, y = 100,functionSignature="NonJitteredProjectionMatrix_Get")]
+        @"Camera/NonJitteredProjectionMatrix",
+        100, 100,functionSignature="NonJitteredProjectionMatrix_Get")]
     [GlyphSupportsPlug(typeof(Camera))]
     [GlyphSupportsSocket(typeof(Matrix4x4))]
     public class GlyphCameraNonJitteredProjectionMatrix_Get : GlyphNoOp
     {
         public Camera _refTarget;
-        [GlyphDataPlug(typeof(Matrix4x4),nameof(nonJitteredProjectionMatrix_GetData), nameModifier = "nonJitteredProjectionMatrix",plugIcon = false,socketIcon = false)]
+        [GlyphDataPlug(typeof(Matrix4x4),nameof(nonJitteredProjectionMatrix_GetData), label: "nonJitteredProjectionMatrix")]
         public GlyphDataPlug nonJitteredProjectionMatrixPlug;
         [GlyphDataSocket(typeof(Camera),true,"Camera",null,false,true,false,hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
@@ -33,8 +33,8 @@ Get or set the raw projection matrix with no camera offset (no jittering).
 ";
     }
     [GlyphNode(
-        pathName = @"Camera/NonJitteredProjectionMatrix",
-        x = 100, y = 100,functionSignature="NonJitteredProjectionMatrix_Set")]
+        @"Camera/NonJitteredProjectionMatrix",
+        100, 100,functionSignature="NonJitteredProjectionMatrix_Set")]
     [GlyphSupportsPlug(typeof(Camera),typeof(Matrix4x4))]
     public class GlyphCameraNonJitteredProjectionMatrix : GlyphOp
     {

@@ -3,12 +3,12 @@ using UnityEngine;
 namespace MiveRel.GlyphHammer
 {
     [GlyphNode(
-        pathName = @"Camera/OnPostRender",
-        x = 100, y = 100,functionSignature="OnPostRender_Get")]
+        @"Camera/OnPostRender",
+        100, 100,functionSignature="OnPostRender_Get")]
     [GlyphSupportsSocket(typeof(Camera.CameraCallback))]
     public class GlyphCameraOnPostRender_Get : GlyphNoOp
     {
-        [GlyphDataPlug(typeof(Camera.CameraCallback),nameof(onPostRender_GetData), nameModifier = "onPostRender",plugIcon = false,socketIcon = false)]
+        [GlyphDataPlug(typeof(Camera.CameraCallback),nameof(onPostRender_GetData), label: "onPostRender")]
         public GlyphDataPlug onPostRenderPlug;
         public object onPostRender_GetData()
         {
@@ -26,8 +26,8 @@ Event that is fired after any camera finishes rendering.
 ";
     }
     [GlyphNode(
-        pathName = @"Camera/OnPostRender",
-        x = 100, y = 100,functionSignature="OnPostRender_Set")]
+        @"Camera/OnPostRender",
+        100, 100,functionSignature="OnPostRender_Set")]
     [GlyphSupportsPlug(typeof(Camera.CameraCallback))]
     public class GlyphCameraOnPostRender : GlyphOp
     {

@@ -3,12 +3,12 @@ using UnityEngine;
 namespace MiveRel.GlyphHammer
 {
     [GlyphNode(
-        pathName = @"Camera/OnPreCull",
-        x = 100, y = 100,functionSignature="OnPreCull_Get")]
+        @"Camera/OnPreCull",
+        100, 100,functionSignature="OnPreCull_Get")]
     [GlyphSupportsSocket(typeof(Camera.CameraCallback))]
     public class GlyphCameraOnPreCull_Get : GlyphNoOp
     {
-        [GlyphDataPlug(typeof(Camera.CameraCallback),nameof(onPreCull_GetData), nameModifier = "onPreCull",plugIcon = false,socketIcon = false)]
+        [GlyphDataPlug(typeof(Camera.CameraCallback),nameof(onPreCull_GetData), label: "onPreCull")]
         public GlyphDataPlug onPreCullPlug;
         public object onPreCull_GetData()
         {
@@ -25,8 +25,8 @@ Event that is fired before any camera starts culling.
 ";
     }
     [GlyphNode(
-        pathName = @"Camera/OnPreCull",
-        x = 100, y = 100,functionSignature="OnPreCull_Set")]
+        @"Camera/OnPreCull",
+        100, 100,functionSignature="OnPreCull_Set")]
     [GlyphSupportsPlug(typeof(Camera.CameraCallback))]
     public class GlyphCameraOnPreCull : GlyphOp
     {

@@ -3,12 +3,12 @@ using UnityEngine;
 namespace MiveRel.GlyphHammer
 {
     [GlyphNode(
-        pathName = @"Camera/OnPreRender",
-        x = 100, y = 100,functionSignature="OnPreRender_Get")]
+        @"Camera/OnPreRender",
+        100, 100,functionSignature="OnPreRender_Get")]
     [GlyphSupportsSocket(typeof(Camera.CameraCallback))]
     public class GlyphCameraOnPreRender_Get : GlyphNoOp
     {
-        [GlyphDataPlug(typeof(Camera.CameraCallback),nameof(onPreRender_GetData), nameModifier = "onPreRender",plugIcon = false,socketIcon = false)]
+        [GlyphDataPlug(typeof(Camera.CameraCallback),nameof(onPreRender_GetData), label: "onPreRender")]
         public GlyphDataPlug onPreRenderPlug;
         public object onPreRender_GetData()
         {
@@ -25,8 +25,8 @@ Event that is fired before any camera starts rendering.
 ";
     }
     [GlyphNode(
-        pathName = @"Camera/OnPreRender",
-        x = 100, y = 100,functionSignature="OnPreRender_Set")]
+        @"Camera/OnPreRender",
+        100, 100,functionSignature="OnPreRender_Set")]
     [GlyphSupportsPlug(typeof(Camera.CameraCallback))]
     public class GlyphCameraOnPreRender : GlyphOp
     {

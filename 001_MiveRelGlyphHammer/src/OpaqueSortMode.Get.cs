@@ -4,14 +4,14 @@ using UnityEngine.Rendering;
 namespace MiveRel.GlyphHammer
 {
     [GlyphNode(
-        pathName = @"Camera/OpaqueSortMode",
-        x = 100, y = 100,functionSignature="OpaqueSortMode_Get")]
+        @"Camera/OpaqueSortMode",
+        100, 100,functionSignature="OpaqueSortMode_Get")]
     [GlyphSupportsPlug(typeof(Camera))]
     [GlyphSupportsSocket(typeof(OpaqueSortMode))]
     public class GlyphCameraOpaqueSortMode_Get : GlyphNoOp
     {
         public Camera _refTarget;
-        [GlyphDataPlug(typeof(OpaqueSortMode),nameof(opaqueSortMode_GetData), nameModifier = "opaqueSortMode",plugIcon = false,socketIcon = false)]
+        [GlyphDataPlug(typeof(OpaqueSortMode),nameof(opaqueSortMode_GetData), label: "opaqueSortMode")]
         public GlyphDataPlug opaqueSortModePlug;
         [GlyphDataSocket(typeof(Camera),true,"Camera",null,false,true,false,hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
@@ -32,8 +32,8 @@ Opaque object sorting mode.
 ";
     }
     [GlyphNode(
-        pathName = @"Camera/OpaqueSortMode",
-        x = 100, y = 100,functionSignature="OpaqueSortMode_Set")]
+        @"Camera/OpaqueSortMode",
+        100, 100,functionSignature="OpaqueSortMode_Set")]
     [GlyphSupportsPlug(typeof(Camera),typeof(OpaqueSortMode))]
     public class GlyphCameraOpaqueSortMode : GlyphOp
     {

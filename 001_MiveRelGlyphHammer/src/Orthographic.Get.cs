@@ -3,14 +3,14 @@ using UnityEngine;
 namespace MiveRel.GlyphHammer
 {
     [GlyphNode(
-        pathName = @"Camera/Orthographic",
-        x = 100, y = 100,functionSignature="Orthographic_Get")]
+        @"Camera/Orthographic",
+        100, 100,functionSignature="Orthographic_Get")]
     [GlyphSupportsPlug(typeof(Camera))]
     [GlyphSupportsSocket(typeof(bool))]
     public class GlyphCameraOrthographic_Get : GlyphNoOp
     {
         public Camera _refTarget;
-        [GlyphDataPlug(typeof(bool),nameof(orthographic_GetData), nameModifier = "orthographic",plugIcon = false,socketIcon = false)]
+        [GlyphDataPlug(typeof(bool),nameof(orthographic_GetData), label: "orthographic")]
         public GlyphDataPlug orthographicPlug;
         [GlyphDataSocket(typeof(Camera),true,"Camera",null,false,true,false,hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
@@ -31,8 +31,8 @@ Is the camera orthographic (true) or perspective (false)?
 ";
     }
     [GlyphNode(
-        pathName = @"Camera/Orthographic",
-        x = 100, y = 100,functionSignature="Orthographic_Set")]
+        @"Camera/Orthographic",
+        100, 100,functionSignature="Orthographic_Set")]
     [GlyphSupportsPlug(typeof(Camera),typeof(bool))]
     public class GlyphCameraOrthographic : GlyphOp
     {

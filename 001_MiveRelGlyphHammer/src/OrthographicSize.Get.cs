@@ -3,14 +3,14 @@ using UnityEngine;
 namespace MiveRel.GlyphHammer
 {
     [GlyphNode(
-        pathName = @"Camera/OrthographicSize",
-        x = 100, y = 100,functionSignature="OrthographicSize_Get")]
+        @"Camera/OrthographicSize",
+        100, 100,functionSignature="OrthographicSize_Get")]
     [GlyphSupportsPlug(typeof(Camera))]
     [GlyphSupportsSocket(typeof(float))]
     public class GlyphCameraOrthographicSize_Get : GlyphNoOp
     {
         public Camera _refTarget;
-        [GlyphDataPlug(typeof(float),nameof(orthographicSize_GetData), nameModifier = "orthographicSize",plugIcon = false,socketIcon = false)]
+        [GlyphDataPlug(typeof(float),nameof(orthographicSize_GetData), label: "orthographicSize")]
         public GlyphDataPlug orthographicSizePlug;
         [GlyphDataSocket(typeof(Camera),true,"Camera",null,false,true,false,hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
@@ -32,8 +32,8 @@ Camera's half-size when in orthographic mode.
 ";
     }
     [GlyphNode(
-        pathName = @"Camera/OrthographicSize",
-        x = 100, y = 100,functionSignature="OrthographicSize_Set")]
+        @"Camera/OrthographicSize",
+        100, 100,functionSignature="OrthographicSize_Set")]
     [GlyphSupportsPlug(typeof(Camera),typeof(float))]
     public class GlyphCameraOrthographicSize : GlyphOp
     {

@@ -4,7 +4,7 @@ using UnityEngine;
 namespace MiveRel.GlyphHammer
 {
   [GlyphSupportsPlug(typeof(Rigidbody), typeof(float), typeof(Vector3), typeof(float), typeof(float))]
-  [GlyphNode("Physics/Rigidbody/AddExplosionForce", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, (Type) null, functionSignature = "AddExplosionForce (explosionForce, explosionPosition, explosionRadius, upwardsModifier)")]
+  [GlyphNode("Physics/Rigidbody/AddExplosionForce", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "AddExplosionForce (explosionForce, explosionPosition, explosionRadius, upwardsModifier)")]
   public class GlyphRigidbodyAddExplosionForce_1 : GlyphOp
   {
     public Rigidbody _refTarget;

@@ -4,7 +4,7 @@ using UnityEngine;
 namespace MiveRel.GlyphHammer
 {
   [GlyphSupportsPlug(typeof(Rigidbody), typeof(Vector3))]
-  [GlyphNode("Physics/Rigidbody/AddForce", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, (Type) null, functionSignature = "AddForce (force)")]
+  [GlyphNode("Physics/Rigidbody/AddForce", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "AddForce (force)")]
   public class GlyphRigidbodyAddForce_1 : GlyphOp
   {
     public Rigidbody _refTarget;

@@ -4,7 +4,7 @@ using UnityEngine;
 namespace MiveRel.GlyphHammer
 {
   [GlyphSupportsPlug(typeof(Rigidbody), typeof(float), typeof(float), typeof(float))]
-  [GlyphNode("Physics/Rigidbody/AddForce", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, (Type) null, functionSignature = "AddForce (x, y, z)")]
+  [GlyphNode("Physics/Rigidbody/AddForce", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "AddForce (x, y, z)")]
   public class GlyphRigidbodyAddForce_2 : GlyphOp
   {
     public Rigidbody _refTarget;

@@ -4,7 +4,7 @@ using UnityEngine;
 namespace MiveRel.GlyphHammer
 {
   [GlyphSupportsPlug(typeof(Rigidbody), typeof(float), typeof(float), typeof(float), typeof(ForceMode))]
-  [GlyphNode("Physics/Rigidbody/AddForce", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, (Type) null, functionSignature = "AddForce (x, y, z, mode)")]
+  [GlyphNode("Physics/Rigidbody/AddForce", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "AddForce (x, y, z, mode)")]
   public class GlyphRigidbodyAddForce_3 : GlyphOp
   {
     public Rigidbody _refTarget;

@@ -3,7 +3,7 @@ using UnityEngine;
 
 namespace MiveRel.GlyphHammer
 {
-  [GlyphNode("Physics/Rigidbody/AddForce", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, (Type) null, functionSignature = "AddForce (force, mode)")]
+  [GlyphNode("Physics/Rigidbody/AddForce", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "AddForce (force, mode)")]
   [GlyphSupportsPlug(typeof(Rigidbody), typeof(Vector3), typeof(ForceMode))]
   public class GlyphRigidbodyAddForce : GlyphOp
   {

@@ -3,7 +3,7 @@ using UnityEngine;
 
 namespace MiveRel.GlyphHammer
 {
-  [GlyphNode("Physics/Rigidbody/AddForceAtPosition", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, (Type) null, functionSignature = "AddForceAtPosition (force, position)")]
+  [GlyphNode("Physics/Rigidbody/AddForceAtPosition", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "AddForceAtPosition (force, position)")]
   [GlyphSupportsPlug(typeof(Rigidbody), typeof(Vector3), typeof(Vector3))]
   public class GlyphRigidbodyAddForceAtPosition_1 : GlyphOp
   {

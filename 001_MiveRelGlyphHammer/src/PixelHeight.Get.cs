@@ -3,14 +3,14 @@ using UnityEngine;
 namespace MiveRel.GlyphHammer
 {
     [GlyphNode(
-        pathName = @"Camera/PixelHeight",
-        x = 100, y = 100,functionSignature="PixelHeight_Get")]
+        @"Camera/PixelHeight",
+        100, 100,functionSignature="PixelHeight_Get")]
     [GlyphSupportsPlug(typeof(Camera))]
     [GlyphSupportsSocket(typeof(int))]
     public class GlyphCameraPixelHeight_Get : GlyphNoOp
     {
         public Camera _refTarget;
-        [GlyphDataPlug(typeof(int),nameof(pixelHeight_GetData), nameModifier = "pixelHeight",plugIcon = false,socketIcon = false)]
+        [GlyphDataPlug(typeof(int),nameof(pixelHeight_GetData), label: "pixelHeight")]
         public GlyphDataPlug pixelHeightPlug;
         [GlyphDataSocket(typeof(Camera),true,"Camera",null,false,true,false,hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;

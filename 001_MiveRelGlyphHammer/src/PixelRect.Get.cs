@@ -3,14 +3,14 @@ using UnityEngine;
 namespace MiveRel.GlyphHammer
 {
     [GlyphNode(
-        pathName = @"Camera/PixelRect",
-        x = 100, y = 100,functionSignature="PixelRect_Get")]
+        @"Camera/PixelRect",
+        100, 100,functionSignature="PixelRect_Get")]
     [GlyphSupportsPlug(typeof(Camera))]
     [GlyphSupportsSocket(typeof(Rect))]
     public class GlyphCameraPixelRect_Get : GlyphNoOp
     {
         public Camera _refTarget;
-        [GlyphDataPlug(typeof(Rect),nameof(pixelRect_GetData), nameModifier = "pixelRect",plugIcon = false,socketIcon = false)]
+        [GlyphDataPlug(typeof(Rect),nameof(pixelRect_GetData), label: "pixelRect")]
         public GlyphDataPlug pixelRectPlug;
         [GlyphDataSocket(typeof(Camera),true,"Camera",null,false,true,false,hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
@@ -31,8 +31,8 @@ Where on the screen is the camera rendered in pixel coordinates.
 ";
     }
     [GlyphNode(
-        pathName = @"Camera/PixelRect",
-        x = 100, y = 100,functionSignature="PixelRect_Set")]
+        @"Camera/PixelRect",
+        100, 100,functionSignature="PixelRect_Set")]
     [GlyphSupportsPlug(typeof(Camera),typeof(Rect))]
     public class GlyphCameraPixelRect : GlyphOp
     {

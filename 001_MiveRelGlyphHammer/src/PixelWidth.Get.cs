@@ -3,14 +3,14 @@ using UnityEngine;
 namespace MiveRel.GlyphHammer
 {
     [GlyphNode(
-        pathName = @"Camera/PixelWidth",
-        x = 100, y = 100,functionSignature="PixelWidth_Get")]
+        @"Camera/PixelWidth",
+        100, 100,functionSignature="PixelWidth_Get")]
     [GlyphSupportsPlug(typeof(Camera))]
     [GlyphSupportsSocket(typeof(int))]
     public class GlyphCameraPixelWidth_Get : GlyphNoOp
     {
         public Camera _refTarget;
-        [GlyphDataPlug(typeof(int),nameof(pixelWidth_GetData), nameModifier = "pixelWidth",plugIcon = false,socketIcon = false)]
+        [GlyphDataPlug(typeof(int),nameof(pixelWidth_GetData), label: "pixelWidth")]
         public GlyphDataPlug pixelWidthPlug;
         [GlyphDataSocket(typeof(Camera),true,"Camera",null,false,true,false,hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;

@@ -8,7 +8,7 @@ namespace MiveRel.GlyphHammer
     /// The style of the character.
     /// 
     ///  </summary>
-    [GlyphNode(name = "UI/CharacterInfo/Style", minSize = new int[]{100,100}, functionSignature = "Style_Get")]
+    [GlyphNode("UI/CharacterInfo/Style", 100, 100, functionSignature = "Style_Get")]
     [GlyphSupportsPlug(typeof(CharacterInfo))]
     [GlyphSupportsSocket(typeof(FontStyle))]
     public class GlyphCharacterInfoStyle_Get : GlyphNoOp
@@ -49,7 +49,7 @@ namespace MiveRel.GlyphHammer
     /// The style of the character.
     /// 
     /// </summary>
-    [GlyphNode(name = "UI/CharacterInfo/Style", minSize = new int[]{100,100}, functionSignature = "Style_Set")]
+    [GlyphNode("UI/CharacterInfo/Style", 100, 100, functionSignature = "Style_Set")]
     [GlyphSupportsPlug(typeof(CharacterInfo), typeof(FontStyle))]
     public class GlyphCharacterInfoStyle : GlyphOp
     {

@@ -8,7 +8,7 @@ namespace MiveRel.GlyphHammer
     /// The uv coordinate matching the bottom left of the glyph image in the font texture.
     /// 
     ///  </summary>
-    [GlyphNode(name = "UI/CharacterInfo/UvBottomLeft", minSize = new int[]{100,100}, functionSignature = "UvBottomLeft_Get")]
+    [GlyphNode("UI/CharacterInfo/UvBottomLeft", 100, 100, functionSignature = "UvBottomLeft_Get")]
     [GlyphSupportsPlug(typeof(CharacterInfo))]
     [GlyphSupportsSocket(typeof(Vector2))]
     public class GlyphCharacterInfoUvBottomLeft_Get : GlyphNoOp
@@ -49,7 +49,7 @@ namespace MiveRel.GlyphHammer
     /// The uv coordinate matching the bottom left of the glyph image in the font texture.
     /// 
     /// </summary>
-    [GlyphNode(name = "UI/CharacterInfo/UvBottomLeft", minSize = new int[]{100,100}, functionSignature = "UvBottomLeft_Set")]
+    [GlyphNode("UI/CharacterInfo/UvBottomLeft", 100, 100, functionSignature = "UvBottomLeft_Set")]
     [GlyphSupportsPlug(typeof(CharacterInfo), typeof(Vector2))]
     public class GlyphCharacterInfoUvBottomLeft : GlyphOp
     {

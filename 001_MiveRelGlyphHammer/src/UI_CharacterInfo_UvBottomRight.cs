@@ -8,7 +8,7 @@ namespace MiveRel.GlyphHammer
     /// The uv coordinate matching the bottom right of the glyph image in the font texture.
     /// 
     ///  </summary>
-    [GlyphNode(name = "UI/CharacterInfo/UvBottomRight", minSize = new int[]{100,100}, functionSignature = "UvBottomRight_Get")]
+    [GlyphNode("UI/CharacterInfo/UvBottomRight", 100, 100, functionSignature = "UvBottomRight_Get")]
     [GlyphSupportsPlug(typeof(CharacterInfo))]
     [GlyphSupportsSocket(typeof(Vector2))]
     public class GlyphCharacterInfoUvBottomRight_Get : GlyphNoOp
@@ -49,7 +49,7 @@ namespace MiveRel.GlyphHammer
     /// The uv coordinate matching the bottom right of the glyph image in the font texture.
     /// 
     /// </summary>
-    [GlyphNode(name = "UI/CharacterInfo/UvBottomRight", minSize = new int[]{100,100}, functionSignature = "UvBottomRight_Set")]
+    [GlyphNode("UI/CharacterInfo/UvBottomRight", 100, 100, functionSignature = "UvBottomRight_Set")]
     [GlyphSupportsPlug(typeof(CharacterInfo), typeof(Vector2))]
     public class GlyphCharacterInfoUvBottomRight : GlyphOp
     {

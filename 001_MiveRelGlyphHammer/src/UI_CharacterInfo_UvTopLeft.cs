@@ -8,7 +8,7 @@ namespace MiveRel.GlyphHammer
     /// The uv coordinate matching the top left of the glyph image in the font texture.
     /// 
     ///  </summary>
-    [GlyphNode(name = "UI/CharacterInfo/UvTopLeft", minSize = new int[]{100,100}, functionSignature = "UvTopLeft_Get")]
+    [GlyphNode("UI/CharacterInfo/UvTopLeft", 100, 100, functionSignature = "UvTopLeft_Get")]
     [GlyphSupportsPlug(typeof(CharacterInfo))]
     [GlyphSupportsSocket(typeof(Vector2))]
     public class GlyphCharacterInfoUvTopLeft_Get : GlyphNoOp
@@ -48,7 +48,7 @@ namespace MiveRel.GlyphHammer
     /// The uv coordinate matching the top left of the glyph image in the font texture.
     /// 
     /// </summary>
-    [GlyphNode(name = "UI/CharacterInfo/UvTopLeft", minSize = new int[]{100,100}, functionSignature = "UvTopLeft_Set")]
+    [GlyphNode("UI/CharacterInfo/UvTopLeft", 100, 100, functionSignature = "UvTopLeft_Set")]
     [GlyphSupportsPlug(typeof(CharacterInfo), typeof(Vector2))]
     public class GlyphCharacterInfoUvTopLeft : GlyphOp
     {

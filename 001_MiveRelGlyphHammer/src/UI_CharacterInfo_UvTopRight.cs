@@ -8,7 +8,7 @@ namespace MiveRel.GlyphHammer
     /// The uv coordinate matching the top right of the glyph image in the font texture.
     /// 
     ///  </summary>
-    [GlyphNode(name = "UI/CharacterInfo/UvTopRight", minSize = new int[]{100,100}, functionSignature = "UvTopRight_Get")]
+    [GlyphNode("UI/CharacterInfo/UvTopRight", 100, 100, functionSignature = "UvTopRight_Get")]
     [GlyphSupportsPlug(typeof(CharacterInfo))]
     [GlyphSupportsSocket(typeof(Vector2))]
     public class GlyphCharacterInfoUvTopRight_Get : GlyphNoOp
@@ -48,7 +48,7 @@ namespace MiveRel.GlyphHammer
     /// The uv coordinate matching the top right of the glyph image in the font texture.
     /// 
     /// </summary>
-    [GlyphNode(name = "UI/CharacterInfo/UvTopRight", minSize = new int[]{100,100}, functionSignature = "UvTopRight_Set")]
+    [GlyphNode("UI/CharacterInfo/UvTopRight", 100, 100, functionSignature = "UvTopRight_Set")]
     [GlyphSupportsPlug(typeof(CharacterInfo), typeof(Vector2))]
     public class GlyphCharacterInfoUvTopRight : GlyphOp
     {

@@ -8,7 +8,7 @@ namespace MiveRel.GlyphHammer
     /// Access an array of all characters contained in the font texture.
     /// 
     ///  </summary>
-    [GlyphNode(name = "UI/Font/CharacterInfo", minSize = new int[]{100,100}, functionSignature = "CharacterInfo_Get")]
+    [GlyphNode("UI/Font/CharacterInfo", 100, 100, functionSignature = "CharacterInfo_Get")]
     [GlyphSupportsPlug(typeof(Font))]
     [GlyphSupportsSocket(typeof(CharacterInfo))]
     public class GlyphFontCharacterInfo_Get : GlyphNoOp
@@ -47,7 +47,7 @@ namespace MiveRel.GlyphHammer
     /// Access an array of all characters contained in the font texture.
     /// 
     /// </summary>
-    [GlyphNode(name = "UI/Font/CharacterInfo", minSize = new int[]{100,100}, functionSignature = "CharacterInfo_Set")]
+    [GlyphNode("UI/Font/CharacterInfo", 100, 100, functionSignature = "CharacterInfo_Set")]
     [GlyphSupportsPlug(typeof(Font), typeof(CharacterInfo))]
     public class GlyphFontCharacterInfo : GlyphOp
     {

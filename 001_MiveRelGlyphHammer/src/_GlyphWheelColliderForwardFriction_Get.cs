@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer
     /// Read-only node for a struct value; the curve is returned whole, so editing the copy does not
     /// change the wheel.
     /// </summary>
-    [GlyphNode("Physics/WheelCollider/ForwardFriction", typeof(WheelFrictionCurve), 100, 20, GlyphNode.Density.Micro, false, false, false, true, "WheelCollider", "ForwardFriction_Get")]
+    [GlyphNode("Physics/WheelCollider/ForwardFriction", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, "ForwardFriction_Get")]
     [GlyphSupportsPlug(typeof(WheelCollider))]
     [GlyphSupportsSocket(typeof(WheelFrictionCurve))]
     public class GlyphWheelColliderForwardFriction_Get : GlyphNoOp

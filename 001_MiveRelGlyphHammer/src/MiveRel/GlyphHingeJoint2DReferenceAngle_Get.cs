@@ -13,7 +13,7 @@ namespace LanviVik
 	/// </summary>
 	[GlyphSupportsPlug(new System.Type[]{ typeof(HingeJoint2D) })]
 	[GlyphSupportsSocket(new System.Type[]{ typeof(System.Single) })]
-	[GlyphNode("Physics/HingeJoint2D/ReferenceAngle", 100, 100, align: TextAnchor.UpperLeft, width: 8, height: 0, nodePriority: 20, functionSignature="ReferenceAngle_Get")]
+	[GlyphNode("Physics/HingeJoint2D/ReferenceAngle", 100, 100, 0, 8, 0, 20, functionSignature="ReferenceAngle_Get")]
 	public class GlyphHingeJoint2DReferenceAngle_Get : GlyphNoOp {
 		public HingeJoint2D _refTarget;
 		[GlyphDataSocket(typeof(HingeJoint2D), true, "HingeJoint2D", null, false, true, false, hasPriority=true)]

@@ -10,7 +10,7 @@ namespace LanviVik
 	/// Execution node that writes HingeJoint2D.useLimits and then continues along the base flow.
 	/// </summary>
 	[GlyphSupportsPlug(new System.Type[]{ typeof(HingeJoint2D), typeof(System.Boolean) })]
-	[GlyphNode("Physics/HingeJoint2D/UseLimits", 100, 100, align: TextAnchor.UpperLeft, width: 8, height: 0, nodePriority: 20, functionSignature="UseLimits_Set")]
+	[GlyphNode("Physics/HingeJoint2D/UseLimits", 100, 100, 0, 8, 0, 20, functionSignature="UseLimits_Set")]
 	public class GlyphHingeJoint2DUseLimits : GlyphOp {
 		public HingeJoint2D _refTarget;
 		[GlyphDataSocket(typeof(HingeJoint2D), true, "HingeJoint2D", null, false, true, false, hasPriority=true)]

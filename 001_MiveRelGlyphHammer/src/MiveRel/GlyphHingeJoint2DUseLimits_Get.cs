@@ -12,7 +12,7 @@ namespace LanviVik
 	/// </summary>
 	[GlyphSupportsPlug(new System.Type[]{ typeof(HingeJoint2D) })]
 	[GlyphSupportsSocket(new System.Type[]{ typeof(System.Boolean) })]
-	[GlyphNode("Physics/HingeJoint2D/UseLimits", 100, 100, align: TextAnchor.UpperLeft, width: 8, height: 0, nodePriority: 20, functionSignature="UseLimits_Get")]
+	[GlyphNode("Physics/HingeJoint2D/UseLimits", 100, 100, 0, 8, 0, 20, functionSignature="UseLimits_Get")]
 	public class GlyphHingeJoint2DUseLimits_Get : GlyphNoOp {
 		public HingeJoint2D _refTarget;
 		[GlyphDataSocket(typeof(HingeJoint2D), true, "HingeJoint2D", null, false, true, false, hasPriority=true)]

@@ -10,7 +10,7 @@ namespace LanviVik
 	/// Execution node that sets HingeJoint2D.useMotor, then hands control to the base execution.
 	/// </summary>
 	[GlyphSupportsPlug(new System.Type[]{ typeof(HingeJoint2D), typeof(System.Boolean) })]
-	[GlyphNode("Physics/HingeJoint2D/UseMotor", 100, 100, align: TextAnchor.UpperLeft, width: 8, height: 0, nodePriority: 20, functionSignature="UseMotor_Set")]
+	[GlyphNode("Physics/HingeJoint2D/UseMotor", 100, 100, 0, 8, 0, 20, functionSignature="UseMotor_Set")]
 	public class GlyphHingeJoint2DUseMotor : GlyphOp {
 		public HingeJoint2D _refTarget;
 		[GlyphDataSocket(typeof(HingeJoint2D), true, "HingeJoint2D", null, false, true, false, hasPriority=true)]

@@ -12,7 +12,7 @@ namespace LanviVik
 	/// </summary>
 	[GlyphSupportsPlug(new System.Type[]{ typeof(Joint2D) })]
 	[GlyphSupportsSocket(new System.Type[]{ typeof(Rigidbody2D) })]
-	[GlyphNode("Physics/Joint2D/AttachedRigidbody", 100, 100, align: TextAnchor.UpperLeft, width: 8, height: 0, nodePriority: 20, functionSignature="AttachedRigidbody_Get")]
+	[GlyphNode("Physics/Joint2D/AttachedRigidbody", 100, 100, 0, 8, 0, 20, functionSignature="AttachedRigidbody_Get")]
 	public class GlyphJoint2DAttachedRigidbody_Get : GlyphNoOp {
 		public Joint2D _refTarget;
 		[GlyphDataSocket(typeof(Joint2D), true, "Joint2D", null, false, true, false, hasPriority=true)]

@@ -12,7 +12,7 @@ namespace LanviVik
 	/// Execute.
 	/// </summary>
 	[GlyphSupportsPlug(new System.Type[]{ typeof(Joint2D), typeof(System.Single) })]
-	[GlyphNode("Physics/Joint2D/BreakForce", 100, 100, align: TextAnchor.UpperLeft, width: 8, height: 0, nodePriority: 20, functionSignature="BreakForce_Set")]
+	[GlyphNode("Physics/Joint2D/BreakForce", 100, 100, 0, 8, 0, 20, functionSignature="BreakForce_Set")]
 	public class GlyphJoint2DBreakForce : GlyphOp {
 		public Joint2D _refTarget;
 		[GlyphDataSocket(typeof(Joint2D), true, "Joint2D", null, false, true, false, hasPriority=true)]

@@ -11,7 +11,7 @@ namespace LanviVik
 	/// Execution node writing Joint2D.breakTorque before passing control to the base execution.
 	/// </summary>
 	[GlyphSupportsPlug(new System.Type[]{ typeof(Joint2D), typeof(System.Single) })]
-	[GlyphNode("Physics/Joint2D/BreakTorque", 100, 100, align: TextAnchor.UpperLeft, width: 8, height: 0, nodePriority: 20, functionSignature="BreakTorque_Set")]
+	[GlyphNode("Physics/Joint2D/BreakTorque", 100, 100, 0, 8, 0, 20, functionSignature="BreakTorque_Set")]
 	public class GlyphJoint2DBreakTorque : GlyphOp {
 		public Joint2D _refTarget;
 		[GlyphDataSocket(typeof(Joint2D), true, "Joint2D", null, false, true, false, hasPriority=true)]

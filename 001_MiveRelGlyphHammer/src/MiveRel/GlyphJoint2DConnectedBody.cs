@@ -11,7 +11,7 @@ namespace LanviVik
 	/// names no local field as a default.
 	/// </summary>
 	[GlyphSupportsPlug(new System.Type[]{ typeof(Joint2D), typeof(Rigidbody2D) })]
-	[GlyphNode("Physics/Joint2D/ConnectedBody", 100, 100, align: TextAnchor.UpperLeft, width: 8, height: 0, nodePriority: 20, functionSignature="ConnectedBody_Set")]
+	[GlyphNode("Physics/Joint2D/ConnectedBody", 100, 100, 0, 8, 0, 20, functionSignature="ConnectedBody_Set")]
 	public class GlyphJoint2DConnectedBody : GlyphOp {
 		public Joint2D _refTarget;
 		[GlyphDataSocket(typeof(Joint2D), true, "Joint2D", null, false, true, false, hasPriority=true)]

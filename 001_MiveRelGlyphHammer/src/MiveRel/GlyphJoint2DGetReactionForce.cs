@@ -13,7 +13,7 @@ namespace LanviVik
 	/// </summary>
 	[GlyphSupportsPlug(new System.Type[]{ typeof(Joint2D), typeof(System.Single) })]
 	[GlyphSupportsSocket(new System.Type[]{ typeof(Vector2) })]
-	[GlyphNode("Physics/Joint2D/GetReactionForce", 100, 100, align: TextAnchor.UpperLeft, width: 8, height: 0, nodePriority: 20, functionSignature="GetReactionForce (timeStep)")]
+	[GlyphNode("Physics/Joint2D/GetReactionForce", 100, 100, 0, 8, 0, 20, functionSignature="GetReactionForce (timeStep)")]
 	public class GlyphJoint2DGetReactionForce : GlyphOp {
 		public Joint2D _refTarget;
 		[GlyphDataSocket(typeof(Joint2D), true, "Joint2D", null, false, true, false, hasPriority=true)]

@@ -13,7 +13,7 @@ namespace LanviVik
 	/// </summary>
 	[GlyphSupportsPlug(new System.Type[]{ typeof(Joint2D) })]
 	[GlyphSupportsSocket(new System.Type[]{ typeof(System.Single) })]
-	[GlyphNode("Physics/Joint2D/ReactionTorque", 100, 100, align: TextAnchor.UpperLeft, width: 8, height: 0, nodePriority: 20, functionSignature="ReactionTorque_Get")]
+	[GlyphNode("Physics/Joint2D/ReactionTorque", 100, 100, 0, 8, 0, 20, functionSignature="ReactionTorque_Get")]
 	public class GlyphJoint2DReactionTorque_Get : GlyphNoOp {
 		public Joint2D _refTarget;
 		[GlyphDataSocket(typeof(Joint2D), true, "Joint2D", null, false, true, false, hasPriority=true)]

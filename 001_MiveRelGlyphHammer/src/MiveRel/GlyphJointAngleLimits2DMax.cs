@@ -12,7 +12,7 @@ namespace LanviVik
 	/// continuing through the base execution.
 	/// </summary>
 	[GlyphSupportsPlug(new System.Type[]{ typeof(JointAngleLimits2D), typeof(System.Single) })]
-	[GlyphNode("Physics/JointAngleLimits2D/Max", 100, 100, align: TextAnchor.UpperLeft, width: 8, height: 0, nodePriority: 20, functionSignature="Max_Set")]
+	[GlyphNode("Physics/JointAngleLimits2D/Max", 100, 100, 0, 8, 0, 20, functionSignature="Max_Set")]
 	public class GlyphJointAngleLimits2DMax : GlyphOp {
 		public JointAngleLimits2D _refTarget;
 		[GlyphDataSocket(typeof(JointAngleLimits2D), true, "JointAngleLimits2D", null, false, true, false, hasPriority=true)]

@@ -13,7 +13,7 @@ namespace LanviVik
 	/// </summary>
 	[GlyphSupportsPlug(new System.Type[]{ typeof(JointAngleLimits2D) })]
 	[GlyphSupportsSocket(new System.Type[]{ typeof(System.Single) })]
-	[GlyphNode("Physics/JointAngleLimits2D/Min", 100, 100, align: TextAnchor.UpperLeft, width: 8, height: 0, nodePriority: 20, functionSignature="Min_Get")]
+	[GlyphNode("Physics/JointAngleLimits2D/Min", 100, 100, 0, 8, 0, 20, functionSignature="Min_Get")]
 	public class GlyphJointAngleLimits2DMin_Get : GlyphNoOp {
 		public JointAngleLimits2D _refTarget;
 		[GlyphDataSocket(typeof(JointAngleLimits2D), true, "JointAngleLimits2D", null, false, true, false, hasPriority=true)]

@@ -3,7 +3,7 @@ using UnityEngine.Events;
 using System;
 
 
-namespace MiveRel.LanviVik
+namespace MiveRel.GlyphHammer
 {
 	/// <summary>
 	/// An Abstract base class for all non-visible items in the graph

@@ -1,6 +1,6 @@
 using System;
 
-namespace MiveRel.LanviVik
+namespace MiveRel.GlyphHammer
 {
 	[GlyphSupportsPlug(new Type[]
 	{

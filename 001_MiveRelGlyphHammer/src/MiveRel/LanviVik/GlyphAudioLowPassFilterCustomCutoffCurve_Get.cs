@@ -1,6 +1,6 @@
 using System;
 
-namespace MiveRel.LanviVik
+namespace MiveRel.GlyphHammer
 {
 	/// <summary>
 	/// Getter node: it has no execution flow and reads the curve only when its data plug is pulled.

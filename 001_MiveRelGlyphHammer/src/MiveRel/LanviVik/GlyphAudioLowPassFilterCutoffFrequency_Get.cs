@@ -1,6 +1,6 @@
 using System;
 
-namespace MiveRel.LanviVik
+namespace MiveRel.GlyphHammer
 {
 	/// <summary>
 	/// Getter node with no execution flow. The frequency is read from the connected filter each

@@ -1,7 +1,7 @@
 using System;
 using UnityEngine.Audio;
 
-namespace MiveRel.LanviVik
+namespace MiveRel.GlyphHammer
 {
 	[GlyphSupportsPlug(new Type[]
 	{

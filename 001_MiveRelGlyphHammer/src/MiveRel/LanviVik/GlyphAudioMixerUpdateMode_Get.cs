@@ -1,7 +1,7 @@
 using System;
 using UnityEngine.Audio;
 
-namespace MiveRel.LanviVik
+namespace MiveRel.GlyphHammer
 {
 	/// <summary>
 	/// Getter node with no execution flow. It reads the mixer's update mode on every pull and

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-namespace MiveRel.LanviVik
+namespace MiveRel.GlyphHammer
 {
 	/// <summary>
 	/// Setter node for xMotion; the socket names local_xMotion as its fallback field.

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-namespace MiveRel.LanviVik
+namespace MiveRel.GlyphHammer
 {
 	/// <summary>
 	/// Setter node that writes yDrive when executed, then continues along the normal execution

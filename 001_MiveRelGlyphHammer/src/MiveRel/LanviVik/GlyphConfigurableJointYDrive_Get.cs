@@ -1,6 +1,6 @@
 using UnityEngine;
 
-namespace MiveRel.LanviVik
+namespace MiveRel.GlyphHammer
 {
 	/// <summary>
 	/// Reader node that exposes the joint's yDrive through a data plug; the value is pulled on

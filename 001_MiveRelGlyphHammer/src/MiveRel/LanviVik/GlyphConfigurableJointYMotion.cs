@@ -1,6 +1,6 @@
 using UnityEngine;
 
-namespace MiveRel.LanviVik
+namespace MiveRel.GlyphHammer
 {
 	/// <summary>
 	/// Setter node for yMotion; the socket names local_yMotion as its fallback field.

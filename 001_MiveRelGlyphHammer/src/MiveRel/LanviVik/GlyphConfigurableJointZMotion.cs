@@ -1,6 +1,6 @@
 using UnityEngine;
 
-namespace MiveRel.LanviVik
+namespace MiveRel.GlyphHammer
 {
 	/// <summary>
 	/// Setter node for zMotion; the socket names local_zMotion as its fallback field.

@@ -3,7 +3,7 @@ using MiveRel.LanviVik;
 using UnityEngine;
 using UnityEngine.UI;
 
-namespace MiveRel.LanviVik
+namespace MiveRel.GlyphHammer
 {
 	/// <summary>
 	/// Setter node for the grid's start corner; when its value socket is unconnected it writes
@@ -15,13 +15,13 @@ namespace MiveRel.LanviVik
 	{
 		public GridLayoutGroup _refTarget;
 		
-		[GlyphDataSocket (dataType = typeof(GridLayoutGroup), hasPriority = true, fieldName = "GridLayoutGroup", hideField = false, includeThisForAccessor = true, includeComponentForAccessor = false)]
+		[GlyphDataSocket (typeof(GridLayoutGroup), label: "GridLayoutGroup", hasPriority: true)]
 		public GlyphDataSocket _refTargetSocket;
 		
 		
 		public GridLayoutGroup.Corner local_startCorner;
 		
-		[GlyphDataSocket (dataType = typeof(GridLayoutGroup.Corner), hasPriority = false, fieldName = "startCorner", accessorString = "local_startCorner", hideField = false, includeThisForAccessor = true, includeComponentForAccessor = false)]
+		[GlyphDataSocket (typeof(GridLayoutGroup.Corner), label: "startCorner", dataFieldName: "local_startCorner", hasPriority: false)]
 		public GlyphDataSocket startCornerSocket;
 
 		public override GlyphExecutionPlug[] Execute(System.Object addl = null)

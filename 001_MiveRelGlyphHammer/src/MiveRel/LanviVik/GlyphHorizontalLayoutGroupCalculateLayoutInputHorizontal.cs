@@ -3,7 +3,7 @@ using MiveRel.LanviVik;
 using UnityEngine;
 using UnityEngine.UI;
 
-namespace MiveRel.LanviVik
+namespace MiveRel.GlyphHammer
 {
 	/// <summary>
 	/// Action node that runs the group's horizontal layout-input calculation on demand instead of
@@ -15,7 +15,7 @@ namespace MiveRel.LanviVik
 	{
 		public HorizontalLayoutGroup _refTarget;
 		
-		[GlyphDataSocket (dataType = typeof(HorizontalLayoutGroup), hasPriority = true, fieldName = "HorizontalLayoutGroup", hideField = false, includeThisForAccessor = true, includeComponentForAccessor = false)]
+		[GlyphDataSocket (typeof(HorizontalLayoutGroup), label: "HorizontalLayoutGroup", hasPriority: true)]
 		public GlyphDataSocket _refTargetSocket;
 		
 

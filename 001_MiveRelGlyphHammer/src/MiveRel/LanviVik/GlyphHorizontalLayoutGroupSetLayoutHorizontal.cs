@@ -3,7 +3,7 @@ using MiveRel.LanviVik;
 using UnityEngine;
 using UnityEngine.UI;
 
-namespace MiveRel.LanviVik
+namespace MiveRel.GlyphHammer
 {
 	/// <summary>
 	/// Action node that applies the horizontal layout to the group's children when the graph
@@ -15,7 +15,7 @@ namespace MiveRel.LanviVik
 	{
 		public HorizontalLayoutGroup _refTarget;
 		
-		[GlyphDataSocket (dataType = typeof(HorizontalLayoutGroup), hasPriority = true, fieldName = "HorizontalLayoutGroup", hideField = false, includeThisForAccessor = true, includeComponentForAccessor = false)]
+		[GlyphDataSocket (typeof(HorizontalLayoutGroup), label: "HorizontalLayoutGroup", hasPriority: true)]
 		public GlyphDataSocket _refTargetSocket;
 		
 

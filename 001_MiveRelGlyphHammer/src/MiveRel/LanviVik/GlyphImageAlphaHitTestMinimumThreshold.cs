@@ -3,7 +3,7 @@ using MiveRel.LanviVik;
 using UnityEngine;
 using UnityEngine.UI;
 
-namespace MiveRel.LanviVik
+namespace MiveRel.GlyphHammer
 {
 	/// <summary>
 	/// Setter node for the image's hit-test alpha threshold; an unconnected value socket reuses the
@@ -15,13 +15,13 @@ namespace MiveRel.LanviVik
 	{
 		public Image _refTarget;
 		
-		[GlyphDataSocket (dataType = typeof(Image), hasPriority = true, fieldName = "Image", hideField = false, includeThisForAccessor = true, includeComponentForAccessor = false)]
+		[GlyphDataSocket (typeof(Image), label: "Image", hasPriority: true)]
 		public GlyphDataSocket _refTargetSocket;
 		
 		
 		public float local_alphaHitTestMinimumThreshold;
 		
-		[GlyphDataSocket (dataType = typeof(float), hasPriority = false, fieldName = "alphaHitTestMinimumThreshold", accessorString = "local_alphaHitTestMinimumThreshold", hideField = false, includeThisForAccessor = true, includeComponentForAccessor = false)]
+		[GlyphDataSocket (typeof(float), label: "alphaHitTestMinimumThreshold", dataFieldName: "local_alphaHitTestMinimumThreshold", hasPriority: false)]
 		public GlyphDataSocket alphaHitTestMinimumThresholdSocket;
 
 		public override GlyphExecutionPlug[] Execute(System.Object addl = null)

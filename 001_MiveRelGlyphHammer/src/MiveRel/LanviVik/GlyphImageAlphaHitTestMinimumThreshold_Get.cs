@@ -3,7 +3,7 @@ using MiveRel.LanviVik;
 using UnityEngine;
 using UnityEngine.UI;
 
-namespace MiveRel.LanviVik
+namespace MiveRel.GlyphHammer
 {
 	/// <summary>
 	/// Getter node with no execution flow; the value is pulled through the data plug whenever a
@@ -16,11 +16,11 @@ namespace MiveRel.LanviVik
 	{
 		public Image _refTarget;
 		
-		[GlyphDataSocket (dataType = typeof(Image), hasPriority = true, fieldName = "Image", hideField = false, includeThisForAccessor = true, includeComponentForAccessor = false)]
+		[GlyphDataSocket (typeof(Image), label: "Image", hasPriority: true)]
 		public GlyphDataSocket _refTargetSocket;
 		
 
-		[GlyphDataPlug (dataType = typeof(float), fieldName = "alphaHitTestMinimumThreshold", functionCallString = "alphaHitTestMinimumThreshold_GetData", hideField = false, includeThisForAccessor = true, includeComponentForAccessor = false)]
+		[GlyphDataPlug (typeof(float), "alphaHitTestMinimumThreshold_GetData", label: "alphaHitTestMinimumThreshold")]
 		public GlyphDataPlug alphaHitTestMinimumThresholdPlug;
 
 		public System.Object alphaHitTestMinimumThreshold_GetData()

@@ -3,7 +3,7 @@ using MiveRel.LanviVik;
 using UnityEngine;
 using UnityEngine.UI;
 
-namespace MiveRel.LanviVik
+namespace MiveRel.GlyphHammer
 {
 	/// <summary>
 	/// Action node that runs the image's horizontal layout-input calculation on demand.
@@ -14,7 +14,7 @@ namespace MiveRel.LanviVik
 	{
 		public Image _refTarget;
 		
-		[GlyphDataSocket (dataType = typeof(Image), hasPriority = true, fieldName = "Image", hideField = false, includeThisForAccessor = true, includeComponentForAccessor = false)]
+		[GlyphDataSocket (typeof(Image), label: "Image", hasPriority: true)]
 		public GlyphDataSocket _refTargetSocket;
 		
 

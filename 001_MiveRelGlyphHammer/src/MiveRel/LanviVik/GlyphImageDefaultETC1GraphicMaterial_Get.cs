@@ -3,7 +3,7 @@ using MiveRel.LanviVik;
 using UnityEngine;
 using UnityEngine.UI;
 
-namespace MiveRel.LanviVik
+namespace MiveRel.GlyphHammer
 {
 	/// <summary>
 	/// Getter for a static material; it has no target socket because no Image instance is needed.
@@ -13,7 +13,7 @@ namespace MiveRel.LanviVik
 	public class GlyphImageDefaultETC1GraphicMaterial_Get : GlyphNoOp
 	{
 
-		[GlyphDataPlug (dataType = typeof(Material), fieldName = "defaultETC1GraphicMaterial", functionCallString = "defaultETC1GraphicMaterial_GetData", hideField = false, includeThisForAccessor = true, includeComponentForAccessor = false)]
+		[GlyphDataPlug (typeof(Material), "defaultETC1GraphicMaterial_GetData", label: "defaultETC1GraphicMaterial")]
 		public GlyphDataPlug defaultETC1GraphicMaterialPlug;
 
 		public System.Object defaultETC1GraphicMaterial_GetData()

@@ -3,7 +3,7 @@ using MiveRel.LanviVik;
 using UnityEngine;
 using UnityEngine.UI;
 
-namespace MiveRel.LanviVik
+namespace MiveRel.GlyphHammer
 {
 	/// <summary>
 	/// Setter for fill amount; an unconnected value socket writes the stored local_fillAmount.
@@ -14,13 +14,13 @@ namespace MiveRel.LanviVik
 	{
 		public Image _refTarget;
 		
-		[GlyphDataSocket (dataType = typeof(Image), hasPriority = true, fieldName = "Image", hideField = false, includeThisForAccessor = true, includeComponentForAccessor = false)]
+		[GlyphDataSocket (typeof(Image), label: "Image", hasPriority: true)]
 		public GlyphDataSocket _refTargetSocket;
 		
 		
 		public float local_fillAmount;
 		
-		[GlyphDataSocket (dataType = typeof(float), hasPriority = false, fieldName = "fillAmount", accessorString = "local_fillAmount", hideField = false, includeThisForAccessor = true, includeComponentForAccessor = false)]
+		[GlyphDataSocket (typeof(float), label: "fillAmount", dataFieldName: "local_fillAmount", hasPriority: false)]
 		public GlyphDataSocket fillAmountSocket;
 
 		public override GlyphExecutionPlug[] Execute(System.Object addl = null)

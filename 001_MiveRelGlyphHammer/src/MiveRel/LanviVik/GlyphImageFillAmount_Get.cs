@@ -3,7 +3,7 @@ using MiveRel.LanviVik;
 using UnityEngine;
 using UnityEngine.UI;
 
-namespace MiveRel.LanviVik
+namespace MiveRel.GlyphHammer
 {
 	/// <summary>
 	/// Getter node pulled by downstream nodes; the fill amount is read fresh on every request.
@@ -15,11 +15,11 @@ namespace MiveRel.LanviVik
 	{
 		public Image _refTarget;
 		
-		[GlyphDataSocket (dataType = typeof(Image), hasPriority = true, fieldName = "Image", hideField = false, includeThisForAccessor = true, includeComponentForAccessor = false)]
+		[GlyphDataSocket (typeof(Image), label: "Image", hasPriority: true)]
 		public GlyphDataSocket _refTargetSocket;
 		
 
-		[GlyphDataPlug (dataType = typeof(float), fieldName = "fillAmount", functionCallString = "fillAmount_GetData", hideField = false, includeThisForAccessor = true, includeComponentForAccessor = false)]
+		[GlyphDataPlug (typeof(float), "fillAmount_GetData", label: "fillAmount")]
 		public GlyphDataPlug fillAmountPlug;
 
 		public System.Object fillAmount_GetData()

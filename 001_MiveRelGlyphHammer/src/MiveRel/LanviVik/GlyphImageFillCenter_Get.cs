@@ -3,7 +3,7 @@ using MiveRel.LanviVik;
 using UnityEngine;
 using UnityEngine.UI;
 
-namespace MiveRel.LanviVik
+namespace MiveRel.GlyphHammer
 {
 	/// <summary>
 	/// Getter node pulled on demand for the image's fill-center flag.
@@ -15,11 +15,11 @@ namespace MiveRel.LanviVik
 	{
 		public Image _refTarget;
 		
-		[GlyphDataSocket (dataType = typeof(Image), hasPriority = true, fieldName = "Image", hideField = false, includeThisForAccessor = true, includeComponentForAccessor = false)]
+		[GlyphDataSocket (typeof(Image), label: "Image", hasPriority: true)]
 		public GlyphDataSocket _refTargetSocket;
 		
 
-		[GlyphDataPlug (dataType = typeof(bool), fieldName = "fillCenter", functionCallString = "fillCenter_GetData", hideField = false, includeThisForAccessor = true, includeComponentForAccessor = false)]
+		[GlyphDataPlug (typeof(bool), "fillCenter_GetData", label: "fillCenter")]
 		public GlyphDataPlug fillCenterPlug;
 
 		public System.Object fillCenter_GetData()

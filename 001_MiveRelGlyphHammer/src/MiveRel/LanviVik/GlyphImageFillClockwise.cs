@@ -3,7 +3,7 @@ using MiveRel.LanviVik;
 using UnityEngine;
 using UnityEngine.UI;
 
-namespace MiveRel.LanviVik
+namespace MiveRel.GlyphHammer
 {
 	/// <summary>
 	/// Setter for fill direction; an unconnected value socket writes the stored local flag.
@@ -14,13 +14,13 @@ namespace MiveRel.LanviVik
 	{
 		public Image _refTarget;
 		
-		[GlyphDataSocket (dataType = typeof(Image), hasPriority = true, fieldName = "Image", hideField = false, includeThisForAccessor = true, includeComponentForAccessor = false)]
+		[GlyphDataSocket (typeof(Image), label: "Image", hasPriority: true)]
 		public GlyphDataSocket _refTargetSocket;
 		
 		
 		public bool local_fillClockwise;
 		
-		[GlyphDataSocket (dataType = typeof(bool), hasPriority = false, fieldName = "fillClockwise", accessorString = "local_fillClockwise", hideField = false, includeThisForAccessor = true, includeComponentForAccessor = false)]
+		[GlyphDataSocket (typeof(bool), label: "fillClockwise", dataFieldName: "local_fillClockwise", hasPriority: false)]
 		public GlyphDataSocket fillClockwiseSocket;
 
 		public override GlyphExecutionPlug[] Execute(System.Object addl = null)

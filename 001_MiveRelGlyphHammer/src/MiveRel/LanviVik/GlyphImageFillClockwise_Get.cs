@@ -3,7 +3,7 @@ using MiveRel.LanviVik;
 using UnityEngine;
 using UnityEngine.UI;
 
-namespace MiveRel.LanviVik
+namespace MiveRel.GlyphHammer
 {
 	/// <summary>
 	/// Getter node pulled on demand; true means clockwise fill, false counter-clockwise.
@@ -15,11 +15,11 @@ namespace MiveRel.LanviVik
 	{
 		public Image _refTarget;
 		
-		[GlyphDataSocket (dataType = typeof(Image), hasPriority = true, fieldName = "Image", hideField = false, includeThisForAccessor = true, includeComponentForAccessor = false)]
+		[GlyphDataSocket (typeof(Image), label: "Image", hasPriority: true)]
 		public GlyphDataSocket _refTargetSocket;
 		
 
-		[GlyphDataPlug (dataType = typeof(bool), fieldName = "fillClockwise", functionCallString = "fillClockwise_GetData", hideField = false, includeThisForAccessor = true, includeComponentForAccessor = false)]
+		[GlyphDataPlug (typeof(bool), "fillClockwise_GetData", label: "fillClockwise")]
 		public GlyphDataPlug fillClockwisePlug;
 
 		public System.Object fillClockwise_GetData()

@@ -3,7 +3,7 @@ using MiveRel.LanviVik;
 using UnityEngine;
 using UnityEngine.UI;
 
-namespace MiveRel.LanviVik
+namespace MiveRel.GlyphHammer
 {
 	/// <summary>
 	/// Setter for fill method; an unconnected value socket writes the stored local enum value.
@@ -14,13 +14,13 @@ namespace MiveRel.LanviVik
 	{
 		public Image _refTarget;
 		
-		[GlyphDataSocket (dataType = typeof(Image), hasPriority = true, fieldName = "Image", hideField = false, includeThisForAccessor = true, includeComponentForAccessor = false)]
+		[GlyphDataSocket (typeof(Image), label: "Image", hasPriority: true)]
 		public GlyphDataSocket _refTargetSocket;
 		
 		
 		public Image.FillMethod local_fillMethod;
 		
-		[GlyphDataSocket (dataType = typeof(Image.FillMethod), hasPriority = false, fieldName = "fillMethod", accessorString = "local_fillMethod", hideField = false, includeThisForAccessor = true, includeComponentForAccessor = false)]
+		[GlyphDataSocket (typeof(Image.FillMethod), label: "fillMethod", dataFieldName: "local_fillMethod", hasPriority: false)]
 		public GlyphDataSocket fillMethodSocket;
 
 		public override GlyphExecutionPlug[] Execute(System.Object addl = null)

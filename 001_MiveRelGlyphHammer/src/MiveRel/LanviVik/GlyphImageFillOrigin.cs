@@ -3,7 +3,7 @@ using MiveRel.LanviVik;
 using UnityEngine;
 using UnityEngine.UI;
 
-namespace MiveRel.LanviVik
+namespace MiveRel.GlyphHammer
 {
 	/// <summary>
 	/// Setter for fill origin as a raw int; an unconnected value socket writes the stored local
@@ -15,13 +15,13 @@ namespace MiveRel.LanviVik
 	{
 		public Image _refTarget;
 		
-		[GlyphDataSocket (dataType = typeof(Image), hasPriority = true, fieldName = "Image", hideField = false, includeThisForAccessor = true, includeComponentForAccessor = false)]
+		[GlyphDataSocket (typeof(Image), label: "Image", hasPriority: true)]
 		public GlyphDataSocket _refTargetSocket;
 		
 		
 		public int local_fillOrigin;
 		
-		[GlyphDataSocket (dataType = typeof(int), hasPriority = false, fieldName = "fillOrigin", accessorString = "local_fillOrigin", hideField = false, includeThisForAccessor = true, includeComponentForAccessor = false)]
+		[GlyphDataSocket (typeof(int), label: "fillOrigin", dataFieldName: "local_fillOrigin", hasPriority: false)]
 		public GlyphDataSocket fillOriginSocket;
 
 		public override GlyphExecutionPlug[] Execute(System.Object addl = null)

@@ -3,7 +3,7 @@ using MiveRel.LanviVik;
 using UnityEngine;
 using UnityEngine.UI;
 
-namespace MiveRel.LanviVik
+namespace MiveRel.GlyphHammer
 {
 	/// <summary>
 	/// Getter for fill origin as a raw int; what the number means depends on the fill method.
@@ -15,11 +15,11 @@ namespace MiveRel.LanviVik
 	{
 		public Image _refTarget;
 		
-		[GlyphDataSocket (dataType = typeof(Image), hasPriority = true, fieldName = "Image", hideField = false, includeThisForAccessor = true, includeComponentForAccessor = false)]
+		[GlyphDataSocket (typeof(Image), label: "Image", hasPriority: true)]
 		public GlyphDataSocket _refTargetSocket;
 		
 
-		[GlyphDataPlug (dataType = typeof(int), fieldName = "fillOrigin", functionCallString = "fillOrigin_GetData", hideField = false, includeThisForAccessor = true, includeComponentForAccessor = false)]
+		[GlyphDataPlug (typeof(int), "fillOrigin_GetData", label: "fillOrigin")]
 		public GlyphDataPlug fillOriginPlug;
 
 		public System.Object fillOrigin_GetData()

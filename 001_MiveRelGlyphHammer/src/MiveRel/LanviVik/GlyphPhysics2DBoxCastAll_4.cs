@@ -1,4 +1,4 @@
-namespace MiveRel.LanviVik
+namespace MiveRel.GlyphHammer
 {
     using UnityEngine;
 

@@ -3,7 +3,7 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 
-namespace MiveRel.LanviVik
+namespace MiveRel.GlyphHammer
 {
     /// <summary>
     /// A flat, Unity-serializable copy of the Glyph and GlyphGraphItem state, used because those

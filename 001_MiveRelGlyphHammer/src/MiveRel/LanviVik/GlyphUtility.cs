@@ -3,7 +3,7 @@ using UnityEngine.Events;
 using System.Reflection;
 using System;
 
-namespace MiveRel.LanviVik
+namespace MiveRel.GlyphHammer
 {
     public static class GlyphUtility
     {

@@ -1,12 +1,12 @@
 using UnityEngine;
 using System;
 
-namespace MiveRel.LanviVik
+namespace MiveRel.GlyphHammer
 {
 	/// <summary>
 	/// The GlyphNode attribute used to mark function for the context menu and define category and label
 	/// </summary>
-	[AttributeUsage(AttributeTargets.Method)]
+	[AttributeUsage(AttributeTargets.Method | AttributeTargets.Class)]
 	public class GlyphNodeAttribute : System.Attribute 
 	{
 		public string path;
@@ -49,6 +49,38 @@ namespace MiveRel.LanviVik
 			this.autoSize = useAutoSize;
 			this.isSingleton = isSingleton;
 			this.functionSignature = funcSignature;
+		}
+
+		public GlyphNodeAttribute(string menuPath, float posX, float posY, float layer = 0, float layerX = 8, float layerY = 0, float layerWidth = 20, float layerHeight = 0, bool layerCollapsed = false, bool layerCollapsible = false, bool layerHideHandle = false, bool layerComment = true, string notes = null) : this(menuPath, (int)posX, (int)posY, (int)layer, (int)layerX, (int)layerY, (int)layerWidth, (int)layerHeight, layerCollapsed, layerCollapsible, layerHideHandle, layerComment, notes)
+		{
+		}
+
+		public GlyphNodeAttribute(string menuPath, float w, float h, int summaryInputs, int summaryOutputs, int sizeType, int graphSummaryInputs, int graphSummaryOutputs, int iconType, bool moveable, bool deletable, bool duplicatable, bool undoable) : this(menuPath, (int)w, (int)h)
+		{
+		}
+
+		public GlyphNodeAttribute(string menuPath, float w, float h, int masterNodeDepth, float diameter, float fontSize, bool isSideNode, bool showGlyphOpBackground, bool showGlyphOpEditorWhenReadOnly, bool noExecutionIsAllowed) : this(menuPath, (int)w, (int)h)
+		{
+		}
+
+		public GlyphNodeAttribute(string menuPath, int xPos, int yPos, int dataPlugs, int dataSockets, int execSockets, int execPlugs, int nodeOptions, bool styleFlag, bool showPaths, bool showExposedProperties, bool showSynopsys, string bbTags, string functionSignature) : this(menuPath, xPos, yPos, dataPlugs, dataSockets, execSockets, execPlugs, nodeOptions, styleFlag, showPaths, showExposedProperties, showSynopsys, functionSignature)
+		{
+		}
+
+		public GlyphNodeAttribute(string menuPath, int w, int h, int labelX, int labelY, int offsetLabelWidth, int labelHeight, int itemPriorityValue, string functionSignature) : this(menuPath, w, h, labelX, labelY, offsetLabelWidth, labelHeight, itemPriorityValue, funcSignature: functionSignature)
+		{
+		}
+
+		public GlyphNodeAttribute(string menuPath, int posX, int posY, bool postfixNodeName, string deprecatedNamespaceNames) : this(menuPath, posX, posY)
+		{
+		}
+
+		public GlyphNodeAttribute(string menuPath, int minContextWidth, int minContextHeight, int descriptionHeaderH, bool supportsActiveState) : this(menuPath, minContextWidth, minContextHeight, labelHeight: descriptionHeaderH)
+		{
+		}
+
+		public GlyphNodeAttribute(string path, int x, int y, int spacing) : this(menuPath: path, w: x, h: y)
+		{
 		}
 
 		public string ItemName {
@@ -102,6 +134,10 @@ namespace MiveRel.LanviVik
 		/// </summary>
 		public bool useDefaultPosition = true;
 		public bool hasPriority;
+		public string label { get { return labelText; } set { labelText = value; } }
+		public string PlugId { get { return labelText; } set { labelText = value; } }
+		public string dataName { get { return labelText; } set { labelText = value; } }
+		public bool visible { get { return showLabel; } set { showLabel = value; } }
 
 		public GlyphDataConnectorAttribute(bool drawLabel = false, string label = null, bool hasPriority = false)
 		{
@@ -134,6 +170,7 @@ namespace MiveRel.LanviVik
 		/// Names the node method that returns the data this plug outputs.
 		/// </summary>
 		public string getDataMethodName = string.Empty;
+		public string nameProvider { get { return getDataMethodName; } set { getDataMethodName = value; } }
 
 		public GlyphDataPlugAttribute(Type t, string getDataName, bool showLabel = false, string label = null, bool arrayConnector = false, bool hasPriority = false)
 			: base(showLabel, label, hasPriority)
@@ -151,6 +188,22 @@ namespace MiveRel.LanviVik
 			this.isArrayConnector = arrayConnector; 
 			this.getDataMethodName = getDataName;
 
+		}
+
+		public GlyphDataPlugAttribute(Type t) : this(t, string.Empty)
+		{
+		}
+
+		public GlyphDataPlugAttribute(Type t, string getterFunctionName, string functionOutputAlias) : this(t, getterFunctionName, label: functionOutputAlias)
+		{
+		}
+
+		public GlyphDataPlugAttribute(Type t, string functionReferenceName, string facetTypeName, bool hasCustomLocalHandler) : this(t, functionReferenceName, hasCustomLocalHandler, facetTypeName)
+		{
+		}
+
+		public GlyphDataPlugAttribute(Type dataType, string dataGetMethod, bool makeInput, string label, int plugItemFormIndex, bool referenceGroup, bool referenceGroupItem) : this(dataType, dataGetMethod, makeInput, label, referenceGroup)
+		{
 		}
 	}
 
@@ -170,6 +223,14 @@ namespace MiveRel.LanviVik
 		/// Defaults to true, so a socket is invalid unless it is connected or this is turned off.
 		/// </summary>
 		public bool requiresConnection = true; // our data required a connection to be valid
+		public bool required { get { return requiresConnection; } set { requiresConnection = value; } }
+		public string VarName { get { return localDataFieldName; } set { localDataFieldName = value; } }
+		public string backingFieldName { get { return localDataFieldName; } set { localDataFieldName = value; } }
+		public string sourceName { get { return localDataFieldName; } set { localDataFieldName = value; } }
+		public string identifier { get { return localDataFieldName; } set { localDataFieldName = value; } }
+		public string param { get { return localDataFieldName; } set { localDataFieldName = value; } }
+		public string localVariable { get { return localDataFieldName; } set { localDataFieldName = value; } }
+		public string dataVariable { get { return localDataFieldName; } set { localDataFieldName = value; } }
 
 		public GlyphDataSocketAttribute(Type t, bool showLabel = false, string label = null, string dataFieldName = null, bool arrayConnector = false, bool connectionRequired = true, bool hasPriority = false)
 			: base(showLabel, label, hasPriority)
@@ -187,6 +248,26 @@ namespace MiveRel.LanviVik
 			this.isArrayConnector = arrayConnector; 
 			this.localDataFieldName = dataFieldName;
 			this.requiresConnection = connectionRequired;
+		}
+
+		public GlyphDataSocketAttribute(Type type, string description, string value = null) : this(type, false, description, value)
+		{
+		}
+
+		public GlyphDataSocketAttribute(Type t, string facetTypeName, string variableName = null, bool hasCustomLocalHandler = false) : this(t, hasCustomLocalHandler, facetTypeName, variableName)
+		{
+		}
+
+		public GlyphDataSocketAttribute(Type t, bool showLabel, string label, bool requireAttention, bool requireInspector) : this(t, showLabel, label, connectionRequired: requireInspector)
+		{
+		}
+
+		public GlyphDataSocketAttribute(Type t, bool allowMultiple, string name, bool warnIfMissing, bool allowSocketEdit, string dataProperty = null) : this(t, allowMultiple, name, dataProperty)
+		{
+		}
+
+		public GlyphDataSocketAttribute(Type dataType, bool makeOutput, string label, int socketItemFormIndex, bool referenceGroup, bool referenceGroupItem, bool hasPriority = false, string socketItemVariable = null) : this(dataType, makeOutput, label, socketItemVariable, referenceGroup, hasPriority: hasPriority)
+		{
 		}
 	}
 
@@ -232,7 +313,7 @@ namespace MiveRel.LanviVik
 	/// <summary>
 	/// The VariableNodeAttribute used to mark objects used for getting or setting variables.
 	/// </summary>
-	[AttributeUsage(AttributeTargets.Method)]
+	[AttributeUsage(AttributeTargets.Method | AttributeTargets.Class)]
 	public class GlyphVariableAttribute : System.Attribute
 	{
 		public Type type;
@@ -249,7 +330,7 @@ namespace MiveRel.LanviVik
 	/// The GlyphEvent attribute used to mark a function as a Run Event that will create an EventGraph
 	/// which can run when called or by calling its name from callbacks
 	/// </summary>
-	[AttributeUsage(AttributeTargets.Method)]
+	[AttributeUsage(AttributeTargets.Method | AttributeTargets.Class)]
 	public class GlyphEventAttribute : GlyphNodeAttribute 
 	{
 		public string message; // the name of the event
@@ -264,6 +345,10 @@ namespace MiveRel.LanviVik
 			message = msg;
 		}
 
+		public GlyphEventAttribute(string msg, string menuPath, int editorX, int editorY, int outX, int outY, int inX, int inY, int width, bool hasExecutionPlug) : this(msg, menuPath, editorX, editorY, inX, outX, outY, inY, width, isSingleton: hasExecutionPlug)
+		{
+		}
+
 	}
 
     /// <summary>
@@ -275,7 +360,7 @@ namespace MiveRel.LanviVik
     /// 
     /// In Method GetVectorPosition, return the Vector2 position, be sure to set isArrayConnector if you want an array returned
     /// </summary>
-	[AttributeUsage(AttributeTargets.Method, AllowMultiple = false)]
+	[AttributeUsage(AttributeTargets.Method | AttributeTargets.Class, AllowMultiple = false)]
 	public class GlyphSupportsPlugAttribute : System.Attribute
 	{
 		public string[] plugTypeNames;
@@ -302,7 +387,7 @@ namespace MiveRel.LanviVik
 	/// public void CallMethod(GameObject go)
 	/// here, we dont care what the name of go is
 	/// </summary>
-	[AttributeUsage(AttributeTargets.Method, AllowMultiple = false)]
+	[AttributeUsage(AttributeTargets.Method | AttributeTargets.Class, AllowMultiple = false)]
 	public class GlyphSupportsSocketAttribute : System.Attribute
 	{
 		public string[] socketTypeNames;

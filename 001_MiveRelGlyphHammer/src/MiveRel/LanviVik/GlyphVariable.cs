@@ -3,7 +3,7 @@ using UnityEngine;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 
-namespace MiveRel.LanviVik
+namespace MiveRel.GlyphHammer
 {
     [Serializable]
     public abstract class GlyphVariableBase

@@ -1,0 +1,119 @@
+// A plain stand-in for Unity's engine API, so that this project's code runs without Unity.
+// Debug: log messages go to standard output (errors and exceptions to standard error), and to
+// Application.logMessageReceived; drawing and breaking do nothing.
+using System;
+
+namespace UnityEngine
+{
+    public enum LogType
+    {
+        Error = 0,
+        Assert = 1,
+        Warning = 2,
+        Log = 3,
+        Exception = 4
+    }
+
+    public static partial class Debug
+    {
+        internal static void Write(LogType type, object message)
+        {
+            string text = message == null ? "Null" : message.ToString();
+            if (type == LogType.Log || type == LogType.Warning)
+            {
+                Console.Out.WriteLine(text);
+            }
+            else
+            {
+                Console.Error.WriteLine(text);
+            }
+            Application.RaiseLog(text, string.Empty, type);
+        }
+
+        public static void Log(object message)
+        {
+            Write(LogType.Log, message);
+        }
+
+        public static void Log(object message, Object context)
+        {
+            Write(LogType.Log, message);
+        }
+
+        public static void LogFormat(string format, params object[] args)
+        {
+            Write(LogType.Log, string.Format(format, args));
+        }
+
+        public static void LogFormat(Object context, string format, params object[] args)
+        {
+            Write(LogType.Log, string.Format(format, args));
+        }
+
+        public static void LogWarning(object message)
+        {
+            Write(LogType.Warning, message);
+        }
+
+        public static void LogWarning(object message, Object context)
+        {
+            Write(LogType.Warning, message);
+        }
+
+        public static void LogWarningFormat(string format, params object[] args)
+        {
+            Write(LogType.Warning, string.Format(format, args));
+        }
+
+        public static void LogWarningFormat(Object context, string format, params object[] args)
+        {
+            Write(LogType.Warning, string.Format(format, args));
+        }
+
+        public static void LogError(object message)
+        {
+            Write(LogType.Error, message);
+        }
+
+        public static void LogError(object message, Object context)
+        {
+            Write(LogType.Error, message);
+        }
+
+        public static void LogErrorFormat(string format, params object[] args)
+        {
+            Write(LogType.Error, string.Format(format, args));
+        }
+
+        public static void LogErrorFormat(Object context, string format, params object[] args)
+        {
+            Write(LogType.Error, string.Format(format, args));
+        }
+
+        public static void LogException(Exception exception)
+        {
+            Write(LogType.Exception, exception);
+        }
+
+        public static void LogException(Exception exception, Object context)
+        {
+            Write(LogType.Exception, exception);
+        }
+    }
+
+    public static partial class Application
+    {
+        public delegate void LogCallback(string condition, string stackTrace, LogType type);
+
+        public static event LogCallback logMessageReceived;
+
+        internal static void RaiseLog(string condition, string stackTrace, LogType type)
+        {
+            var handler = logMessageReceived;
+            if (handler != null)
+            {
+                handler(condition, stackTrace, type);
+            }
+        }
+    }
+}

@@ -1,0 +1,18 @@
+// A plain stand-in for Unity's engine API, so that this project's code runs without Unity.
+using System;
+
+namespace UnityEngine
+{
+    [Serializable]
+    public partial struct BoundingSphere
+    {
+        public Vector3 position;
+        public float radius;
+
+        public BoundingSphere(Vector3 pos, float rad)
+        {
+            position = pos;
+            radius = rad;
+        }
+    }
+}
