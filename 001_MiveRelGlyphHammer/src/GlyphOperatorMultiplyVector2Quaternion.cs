@@ -29,7 +29,7 @@ namespace MiveRel.GlyphHammer
             if (B.isItemActive) valueB = B.GetData<Vector2>();
             // B is widened to a Vector3 with z set to 0 for the rotation. The z of the result is
             // dropped when it converts back to Vector2.
-            return valueA * (Vector3)valueB;
+            return (Vector2)(valueA * (Vector3)valueB);
         }
     }
 }
