@@ -71,7 +71,7 @@ namespace Tests
                 {
                     var a = GlyphUtility.GetAttributes<GlyphDataSocketAttribute>(f);
                     con.dataTypeQuilifiedName = a.type.AssemblyQualifiedName;
-                    con.localDataFieldName = a.localDataFieldName;
+                    con.localDataFieldName = a.localDataFieldName ?? string.Empty; // Unity saves a null string as ""
                     con.requiresConnection = string.IsNullOrEmpty(a.localDataFieldName) && a.requiresConnection;
                     con.isArray = a.isArrayConnector;
                 }

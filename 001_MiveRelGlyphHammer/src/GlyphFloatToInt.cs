@@ -5,7 +5,7 @@ namespace MiveRel.GlyphHammer{
 	[GlyphSupportsPlug(typeof(float))]
 	[GlyphNode("Conversion/Float To Int")]
 	public class GlyphFloatToInt : GlyphConversion {
-		[GlyphDataPlug(typeof(int), "GetData", labelText="int", showLabel = true)]
+		[GlyphDataPlug(typeof(int), labelText="int", showLabel = true)]
 		public GlyphDataPlug _int;
 
 		[GlyphDataSocket(typeof(float), labelText="float", showLabel = true)]

@@ -5,7 +5,7 @@ namespace MiveRel.GlyphHammer{
 	[GlyphSupportsPlug(typeof(int))]
 	[GlyphNode("Conversion/Int To Float")]
 	public class GlyphIntToFloat : GlyphConversion {
-		[GlyphDataPlug(typeof(float), "GetData", labelText="float", showLabel = true)]
+		[GlyphDataPlug(typeof(float), labelText="float", showLabel = true)]
 		public GlyphDataPlug _float;
 
 		[GlyphDataSocket(typeof(int), labelText="int", showLabel = true)]

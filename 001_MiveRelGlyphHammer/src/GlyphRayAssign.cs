@@ -4,7 +4,7 @@ namespace MiveRel.GlyphHammer{
 	[GlyphSupportsSocket(typeof(Ray))]
 	[GlyphNode("Assign/Assign Ray", 350, 110)]
 	public class GlyphRayAssign : GlyphNoOp {
-		[GlyphDataPlug(typeof(Ray), "GetData", labelText = "ray", showLabel = true)]
+		[GlyphDataPlug(typeof(Ray), labelText = "ray", showLabel = true)]
 		public GlyphDataPlug col;
 
         public Vector3 origin = Vector3.zero;

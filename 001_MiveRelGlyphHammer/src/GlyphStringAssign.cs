@@ -5,7 +5,7 @@ namespace MiveRel.GlyphHammer{
 	[GlyphSupportsPlug(typeof(System.String))]
 	[GlyphNode("Assign/Assign String")]
 	public class GlyphStringAssign : GlyphNoOp {
-		[GlyphDataPlug(typeof(System.String), "GetData")]
+		[GlyphDataPlug(typeof(System.String))]
 		public GlyphDataPlug outData;
 
 		public string temp;

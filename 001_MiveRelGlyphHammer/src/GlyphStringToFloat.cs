@@ -5,7 +5,7 @@ namespace MiveRel.GlyphHammer{
 	[GlyphSupportsPlug(typeof(System.String))]
 	[GlyphNode("Conversion/String To Float")]
 	public class GlyphStringToFloat : GlyphConversion {
-		[GlyphDataPlug(typeof(float), "GetData", labelText="float", showLabel = true)]
+		[GlyphDataPlug(typeof(float), labelText="float", showLabel = true)]
 		public GlyphDataPlug _float;
 
 		[GlyphDataSocket(typeof(string), labelText="string", showLabel = true)]

@@ -5,7 +5,7 @@ namespace MiveRel.GlyphHammer{
 	[GlyphSupportsPlug(typeof(System.String))]
 	[GlyphNode("Conversion/String To Int")]
 	public class GlyphStringToInt : GlyphConversion {
-		[GlyphDataPlug(typeof(int), "GetData", labelText="int", showLabel = true)]
+		[GlyphDataPlug(typeof(int), labelText="int", showLabel = true)]
 		public GlyphDataPlug _int;
 
 		[GlyphDataSocket(typeof(string), labelText="string", showLabel = true)]

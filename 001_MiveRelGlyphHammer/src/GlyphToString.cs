@@ -5,7 +5,7 @@ namespace MiveRel.GlyphHammer{
 	[GlyphSupportsPlug(typeof(object), typeof(int), typeof(float))]
 	[GlyphNode("Conversion/To String")]
 	public class GlyphToString : GlyphConversion {
-		[GlyphDataPlug(typeof(string), "GetData", labelText="string", showLabel = true)]
+		[GlyphDataPlug(typeof(string), labelText="string", showLabel = true)]
 		public GlyphDataPlug _string;
 
 		[GlyphDataSocket(typeof(object), labelText="object", showLabel = true)]

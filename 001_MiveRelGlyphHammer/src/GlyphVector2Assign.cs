@@ -5,7 +5,7 @@ namespace MiveRel.GlyphHammer{
 	[GlyphSupportsSocket(typeof(Vector2))]
 	[GlyphNode("Assign/Assign Vector2")]
 	public class GlyphVector2Assign : GlyphNoOp {
-		[GlyphDataPlug(typeof(Vector2), "GetData")]
+		[GlyphDataPlug(typeof(Vector2))]
 		public GlyphDataPlug outData;
 
         public float local_x = 0.0f;

@@ -5,7 +5,7 @@ namespace MiveRel.GlyphHammer{
 	[GlyphSupportsPlug(typeof(Vector2))]
 	[GlyphNode("Conversion/Vector2 To Vector3")]
 	public class GlyphVector2ToVector3 : GlyphConversion {
-		[GlyphDataPlug(typeof(Vector3), "GetData", labelText="Vector3", showLabel = true)]
+		[GlyphDataPlug(typeof(Vector3), labelText="Vector3", showLabel = true)]
 		public GlyphDataPlug resultPlug;
 
 		[GlyphDataSocket(typeof(Vector2), labelText="Vector2", showLabel = true)]

@@ -5,7 +5,7 @@ namespace MiveRel.GlyphHammer{
 	[GlyphSupportsPlug(typeof(Vector3))]
 	[GlyphNode("Conversion/Vector3 To Vector2")]
 	public class GlyphVector3ToVector2 : GlyphConversion {
-		[GlyphDataPlug(typeof(Vector2), "GetData", labelText="Vector2", showLabel = true)]
+		[GlyphDataPlug(typeof(Vector2), labelText="Vector2", showLabel = true)]
 		public GlyphDataPlug resultPlug;
 
 		[GlyphDataSocket(typeof(Vector3),labelText="Vector3", showLabel = true)]

@@ -190,7 +190,7 @@ namespace MiveRel.GlyphHammer
 
 		}
 
-		public GlyphDataPlugAttribute(Type t) : this(t, string.Empty)
+		public GlyphDataPlugAttribute(Type t) : this(t, "GetData")
 		{
 		}
 
