@@ -1,14 +1,4 @@
-using CG;
-using CG.Ramen;
-using CG.Ramen.Animation;
-using CG.Ramen.Sound;
-using CG.SceneManagement;
 using UnityEngine;
-using UnityEngine.AI;
-using UnityEngine.Animations;
-using UnityEngine.Audio;
-using UnityEngine.Networking;
-using UnityEngine.SceneManagement;
 using System;
 
 namespace MiveRel.GlyphHammer

@@ -1,7 +1,5 @@
 using Glyph = MiveRel.GlyphHammer.Glyph;
-using GlyphCustomFlag = MiveRel.GlyphHammer.GlyphCustomFlag;
 using GlyphNodeAttribute = MiveRel.GlyphHammer.GlyphNodeAttribute;
-using GlyphSupportsSocket = MiveRel.GlyphHammer.GlyphSupportsSocket;
 using GlyphDataPlug = MiveRel.GlyphHammer.GlyphDataPlug;
 using GlyphDataPlugAttribute = MiveRel.GlyphHammer.GlyphDataPlugAttribute;
 using GlyphNoOp = MiveRel.GlyphHammer.GlyphNoOp;

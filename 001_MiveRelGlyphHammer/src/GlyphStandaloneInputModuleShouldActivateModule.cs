@@ -1,5 +1,4 @@
 using System;
-using MiveRel.GlyphHammer.Core;
 using UnityEngine.EventSystems;
 
 

@@ -1,4 +1,3 @@
-using MiveRel.GlyphHammer.Core;
 using UnityEngine.UI;
 
 

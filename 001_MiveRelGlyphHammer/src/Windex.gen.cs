@@ -1,7 +1,6 @@
 using System;
 using Random = UnityEngine.Random;
 using UnityEngine;
-using GraphProcessor;
 using System.Linq;
 
 namespace MiveRel.GlyphHammer

@@ -1,5 +1,4 @@
 using System;
-using MiveRel.LanviVik;
 using UnityEngine;
 using UnityEngine.UI;
 
