@@ -65,17 +65,6 @@ namespace UnityEngine.EventSystems
 
     public abstract partial class AbstractEventData
     {
-        public bool used { get; private set; }
-
-        public virtual void Use()
-        {
-            used = true;
-        }
-
-        public virtual void Reset()
-        {
-            used = false;
-        }
     }
 
     public partial class BaseEventData : AbstractEventData

@@ -22,18 +22,11 @@ namespace UnityEngine.UI
 
         public Color color { get; set; } = Color.white;
 
-        public bool raycastTarget { get; set; } = true;
-
         /// <summary>The material set on this graphic, else the default UI material (none here).</summary>
         public virtual Material material
         {
-            get { return m_Material != null ? m_Material : defaultMaterial; }
+            get { return m_Material != null ? m_Material : Canvas.GetDefaultCanvasMaterial(); }
             set { m_Material = value; }
-        }
-
-        public virtual Material defaultMaterial
-        {
-            get { return Canvas.GetDefaultCanvasMaterial(); }
         }
 
         public virtual Texture mainTexture
@@ -49,11 +42,6 @@ namespace UnityEngine.UI
         public Canvas canvas
         {
             get { return GetComponentInParent<Canvas>(); }
-        }
-
-        public CanvasRenderer canvasRenderer
-        {
-            get { return GetComponent<CanvasRenderer>(); }
         }
 
         /// <summary>Sizes the graphic to its content; there is no layout here.</summary>
@@ -352,14 +340,9 @@ namespace UnityEngine.UI
             get { return transform as RectTransform; }
         }
 
-        public Graphic graphic
-        {
-            get { return GetComponent<Graphic>(); }
-        }
-
         public virtual bool MaskEnabled()
         {
-            return IsActive() && graphic != null;
+            return IsActive() && GetComponent<Graphic>() != null;
         }
 
         /// <summary>No stencil material is made here: the graphic keeps its own material.</summary>

@@ -1,0 +1,152 @@
+using System.Linq;
+using MiveRel.GlyphHammer;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>UI nodes (job 12): components set and read by nodes, their events, and the button and toggle event graphs.</summary>
+    public class UITests
+    {
+        [Fact]
+        public void StartGraphSetsAndReadsTheControlsThenTheClickRunsTheButtonGraph()
+        {
+            var b = GraphBuilder.NewBehaviour();
+            var text = Control<Text>(b, "label");
+            var slider = Control<Slider>(b, "volume");
+            var toggle = Control<Toggle>(b, "mute");
+            Control<Button>(b, "play");
+            var g = new GraphBuilder(b, typeof(GlyphEventStart));
+            int setText = Target(g, b, g.Node(typeof(GlyphTextText), ("local_text", "Hi")), "label");
+            int setValue = Target(g, b, g.Node(typeof(GlyphSliderValue), ("local_value", 0.25f)), "volume");
+            int setOn = Target(g, b, g.Node(typeof(GlyphToggleIsOn), ("local_isOn", true)), "mute");
+            int format = g.Node(typeof(GlyphStringFormat_2), ("local_format", "{0} {1} {2}"));
+            int log = g.Node(typeof(GlyphDebugLog));
+            int submit = Target(g, b, g.Node(typeof(GlyphButtonOnSubmit)), "play");
+            g.Then(g.EventNode, setText).Then(setText, setValue).Then(setValue, setOn).Then(setOn, format).Then(format, log).Then(log, submit)
+                .Link(Target(g, b, g.Node(typeof(GlyphTextText_Get)), "label"), "textPlug", format, "arg0Socket")
+                .Link(Target(g, b, g.Node(typeof(GlyphSliderValue_Get)), "volume"), "valuePlug", format, "arg1Socket")
+                .Link(Target(g, b, g.Node(typeof(GlyphToggleIsOn_Get)), "mute"), "isOnPlug", format, "arg2Socket")
+                .Link(format, "result", log, "messageSocket");
+            var click = new GraphBuilder(b, typeof(GlyphEventButtonOnClick));
+            click.Link(Container(click, b, "play"), "variablePlug", click.EventNode, "buttonSocket")
+                .Then(click.EventNode, Say(click, "clicked"));
+
+            var capture = Run(g, b, "Start", "Update", "Update");
+            Assert.Equal(new[] { "Hi 0.25 True", "clicked" }, capture.Lines);
+            Assert.Equal(("Hi", 0.25f, true), (text.text, slider.value, toggle.isOn));
+        }
+
+        [Fact]
+        public void MissingTargetStopsTheChainAndAnUnconnectedValueWritesTheStoredOneEachRun()
+        {
+            var b = GraphBuilder.NewBehaviour();
+            var slider = Control<Slider>(b, "volume");
+            var g = new GraphBuilder(b, typeof(GlyphEventStart));
+            int setValue = Target(g, b, g.Node(typeof(GlyphSliderValue), ("local_value", 0.25f)), "volume");
+            int orphan = g.Node(typeof(GlyphTextText), ("local_text", "lost"));
+            g.Then(g.EventNode, setValue).Then(setValue, orphan).Then(orphan, Say(g, "after"));
+
+            var capture = Run(g, b, "Start");
+            Assert.Empty(capture.Lines);
+            Assert.Contains("has invalid data", capture.Errors.Single());
+            Assert.True(g.Get<GlyphTextText>(orphan).hasError);
+            Assert.Equal(0.25f, slider.value);
+
+            slider.value = 0.9f;
+            Run(g, b, "Start");
+            Assert.Equal(0.25f, slider.value);
+        }
+
+        [Fact]
+        public void OnValueChangedGraphsRunOnlyWhenAValueReallyChanges()
+        {
+            var b = GraphBuilder.NewBehaviour();
+            var slider = Control<Slider>(b, "volume");
+            var toggle = Control<Toggle>(b, "mute");
+            var g = new GraphBuilder(b, typeof(GlyphEventStart));
+            int setValue = Target(g, b, g.Node(typeof(GlyphSliderValue), ("local_value", 5f)), "volume");
+            int setOn = Target(g, b, g.Node(typeof(GlyphToggleIsOn), ("local_isOn", true)), "mute");
+            g.Then(g.EventNode, setValue).Then(setValue, setOn);
+            var slid = new GraphBuilder(b, typeof(GlyphEventSliderOnValueChanged));
+            int log = slid.Node(typeof(GlyphDebugLog));
+            slid.Link(Container(slid, b, "volume"), "variablePlug", slid.EventNode, "sliderSocket")
+                .Then(slid.EventNode, log).Link(slid.EventNode, "outData", log, "messageSocket");
+            var toggled = new GraphBuilder(b, typeof(GlyphEventToggleOnValueChanged));
+            toggled.Link(Container(toggled, b, "mute"), "variablePlug", toggled.EventNode, "sliderSocket")
+                .Then(toggled.EventNode, Say(toggled, "toggled"));
+            int heard = 0;
+            UnityEngine.Events.UnityAction<bool> listener = on => heard++;
+            toggle.onValueChanged.AddListener(listener);
+
+            // the slider clamps 5 to its maximum, 1; the second run changes neither control
+            Assert.Equal(new[] { "1", "toggled" }, Run(g, b, "Start", "Update").Lines);
+            Assert.Empty(Run(g, b, "Start", "Update").Lines);
+            toggle.onValueChanged.RemoveListener(listener);
+            toggle.isOn = false;
+            Assert.Equal(new[] { "toggled" }, Run(g, b, "Update").Lines);
+            Assert.Equal(1, heard);
+        }
+
+        // ---- helpers: the controls are reached through behaviour variables, as the editor links them ----
+
+        static T Control<T>(GlyphBehaviour b, string variable) where T : MonoBehaviour
+        {
+            var control = new GameObject(variable).AddComponent<T>();
+            b.AddVariable(variable, typeof(T), false, Color.white);
+            b.GetVariableByName(variable).Values = new MonoBehaviour[] { control };
+            return control;
+        }
+
+        /// <summary>Links the variable's container to the node's target socket; returns the node.</summary>
+        static int Target(GraphBuilder g, GlyphBehaviour b, int node, string variable)
+        {
+            g.Link(Container(g, b, variable), "variablePlug", node, "_refTargetSocket");
+            return node;
+        }
+
+        static int Container(GraphBuilder g, GlyphBehaviour b, string variable)
+        {
+            var v = b.GetVariableByName(variable);
+            int node = g.Node(typeof(GlyphVariableContainer));
+            var saved = b.serializedGraphs.SelectMany(x => x.serializedNodes).Single(n => n.id == node);
+            saved.name = v.name;
+            saved.vfID = v.id;
+            saved.otherBehaviour = b;
+            foreach (var con in saved.connectors.Where(c => c.connectorFieldName.StartsWith("variable")))
+            {
+                con.dataTypeQuilifiedName = v.type.AssemblyQualifiedName;
+            }
+            return node;
+        }
+
+        static int Say(GraphBuilder g, string text)
+        {
+            int log = g.Node(typeof(GlyphDebugLog));
+            g.Link(g.Node(typeof(GlyphStringAssign), ("temp", text)), "outData", log, "messageSocket");
+            return log;
+        }
+
+        /// <summary>Loads the graphs once (as the player does), then sends the messages in order.</summary>
+        static LogCapture Run(GraphBuilder g, GlyphBehaviour b, params string[] messages)
+        {
+            if (b.graphList == null || b.graphList.Count == 0)
+            {
+                foreach (var con in b.serializedGraphs.SelectMany(x => x.serializedNodes).SelectMany(n => n.connectors))
+                {
+                    con.localDataFieldName = con.localDataFieldName ?? string.Empty;
+                }
+                g.Load();
+            }
+            using (var capture = new LogCapture())
+            {
+                foreach (var m in messages)
+                {
+                    b.gameObject.SendMessage(m);
+                }
+                return capture;
+            }
+        }
+    }
+}
