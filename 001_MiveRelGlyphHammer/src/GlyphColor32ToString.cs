@@ -2,10 +2,8 @@
 /// Ordinal: 0
 /// Python Identifier: ToString
 using System;
-using LanviVik;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.UI;
 using System.Linq.Expressions;
 
 namespace MiveRel.GlyphHammer

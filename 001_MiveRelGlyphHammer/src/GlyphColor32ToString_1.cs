@@ -2,10 +2,8 @@
 /// Ordinal: 1
 /// Python Identifier: ToString_1
 using System;
-using LanviVik;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.UI;
 using System.Linq.Expressions;
 
 namespace MiveRel.GlyphHammer

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using XNode;
 
 namespace MiveRel.GlyphHammer {
 	#region NOOP_NODE
