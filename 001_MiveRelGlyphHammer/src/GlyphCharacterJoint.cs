@@ -1,6 +1,4 @@
 using UnityEngine;
-using VisualFlow;
-using MelteLio;
 namespace MiveRel.GlyphHammer
 {
 [GlyphSupportsPlug(typeof(UnityEngine.CharacterJoint))]

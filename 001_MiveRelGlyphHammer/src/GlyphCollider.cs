@@ -1,7 +1,5 @@
 using System;
 using UnityEngine;
-using VisualFlow;
-using MelteLio;
 namespace MiveRel.GlyphHammer
 {
 /// <summary>

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using LanviVik;
 
 namespace MiveRel.GlyphHammer
 {

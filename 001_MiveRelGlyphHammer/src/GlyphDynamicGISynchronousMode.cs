@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using UnityEngine.Rendering;
 namespace MiveRel.GlyphHammer {
     /// <summary>
     /// Setter counterpart that shares the menu path of the getter node. The two are told apart by

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using UnityEngine.Rendering;
 namespace MiveRel.GlyphHammer {
     /// <summary>
     /// Read-only node for the realtime GI synchronous flag. It has no execution flow and only

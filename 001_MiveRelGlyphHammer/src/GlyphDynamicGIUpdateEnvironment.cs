@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using UnityEngine.Rendering;
 namespace MiveRel.GlyphHammer {
     /// <summary>
     /// Node with no inputs that only asks the engine to refresh the GI environment texture, then

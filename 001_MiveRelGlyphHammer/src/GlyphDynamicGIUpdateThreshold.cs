@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using UnityEngine.Rendering;
 namespace MiveRel.GlyphHammer {
     /// <summary>
     /// Setter for the global GI update threshold. It shares the menu path with the getter and is

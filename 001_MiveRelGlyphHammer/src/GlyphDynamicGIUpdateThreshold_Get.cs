@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using UnityEngine.Rendering;
 namespace MiveRel.GlyphHammer {
     /// <summary>
     /// Read-only node that reports the global realtime GI update threshold each time its plug is

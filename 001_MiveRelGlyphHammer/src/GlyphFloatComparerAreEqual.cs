@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using UnityEngine.Rendering;
 namespace MiveRel.GlyphHammer {
     /// <summary>
     /// Absolute-tolerance float comparison. For example, expected 1.0 and actual 1.05 with error

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using UnityEngine.Rendering;
 using UnityEngine.Playables;
 namespace MiveRel.GlyphHammer {
     /// <summary>

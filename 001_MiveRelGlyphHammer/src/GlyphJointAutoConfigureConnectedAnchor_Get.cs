@@ -1,8 +1,6 @@
 using UnityEngine;
-using GlyphFramework;
 using System;
 
-using glf = GlyphFramework;
 using MiveRel.GlyphHammer;
 
 namespace MiveRel.GlyphHammer

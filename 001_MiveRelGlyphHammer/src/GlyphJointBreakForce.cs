@@ -1,9 +1,7 @@
 using UnityEngine;
-using GlyphFramework;
 using System.Linq;
 using System;
 
-using glf = GlyphFramework;
 using MiveRel.GlyphHammer;
 
 namespace MiveRel.GlyphHammer

@@ -1,7 +1,5 @@
 using UnityEngine;
-using GlyphFramework;
 
-using glf = GlyphFramework;
 using MiveRel.GlyphHammer;
 
 namespace MiveRel.GlyphHammer

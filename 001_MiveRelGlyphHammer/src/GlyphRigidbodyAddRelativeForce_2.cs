@@ -2,7 +2,6 @@ using System;
 using System.Reflection.Emit;
 using UnityEngine;
 using MiveRel.GlyphHammer;
-using MiveRel.UberHammer;
 namespace MiveRel.GlyphHammer
 {
 	/// <summary>

@@ -1,5 +1,4 @@
 using MiveRel.GlyphHammer;
-using GlyphHammerDefinitions;
 using UnityEngine;
 
 namespace MiveRel.GlyphHammer

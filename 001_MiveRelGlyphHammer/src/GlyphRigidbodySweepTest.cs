@@ -1,7 +1,6 @@
 using System;
 using MiveRel.GlyphHammer;
 using UnityEngine;
-using CodeWriter.ExpressionParser;
 
 namespace MiveRel.GlyphHammer
 {

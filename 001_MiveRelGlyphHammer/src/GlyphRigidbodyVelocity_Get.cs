@@ -1,6 +1,5 @@
 using MiveRel.GlyphHammer;
 using UnityEngine;
-using CodeWriter.ExpressionParser;
 
 namespace MiveRel.GlyphHammer
 {
