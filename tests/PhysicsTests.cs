@@ -35,7 +35,7 @@ namespace Tests
             var objects = Player.LoadScene(Repo.Path("example/Assets/Scenes/Physics.json"));
             using (var log = new LogCapture())
             {
-                objects[0].GetComponent<GlyphBehaviour>().gameObject.SendMessage("Start");
+                objects[0].SendMessage("Start");
                 Assert.Equal(new[] { "2.5", "0.4", "(0.0, 3.0, 4.0)", "False" }, log.Lines.Skip(1));
                 Assert.Empty(log.Errors);
             }
