@@ -2,7 +2,6 @@ namespace MiveRel.GlyphHammer
 {
     using UnityEngine;
     using MiveRel.GlyphHammer;
-    using BasicExtensions;
 
 	/// <summary>
 	/// Read-only node that exposes the Transform of the object involved in an incoming Collision2D.

@@ -2,7 +2,6 @@ namespace MiveRel.GlyphHammer
 {
     using UnityEngine;
     using MiveRel.GlyphHammer;
-    using BasicExtensions;
 
 	/// <summary>
 	/// Execution node that writes the edge radius on a CompositeCollider2D and then continues along

@@ -2,7 +2,6 @@ namespace MiveRel.GlyphHammer
 {
     using UnityEngine;
     using MiveRel.GlyphHammer;
-    using BasicExtensions;
 
 	/// <summary>
 	/// Read-only node exposing a CompositeCollider2D's edge radius as a float. The value is

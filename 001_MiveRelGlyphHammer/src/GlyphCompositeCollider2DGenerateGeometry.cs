@@ -3,7 +3,6 @@ namespace MiveRel.GlyphHammer
     using System;
     using UnityEngine;
     using MiveRel.GlyphHammer;
-    using BasicExtensions;
 
 	/// <summary>
 	/// Execution node that calls GenerateGeometry on the target collider and has no data outputs.

@@ -2,7 +2,6 @@ namespace MiveRel.GlyphHammer
 {
     using UnityEngine;
     using MiveRel.GlyphHammer;
-    using BasicExtensions;
 
 	/// <summary>
 	/// Read-only node that yields the collider's GenerationType enum value. It is pulled only when

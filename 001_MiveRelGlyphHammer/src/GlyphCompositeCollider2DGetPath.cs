@@ -3,7 +3,6 @@ namespace MiveRel.GlyphHammer
     using System;
     using UnityEngine;
     using MiveRel.GlyphHammer;
-    using BasicExtensions;
 
 	/// <summary>
 	/// Execution node that copies one path's points into the given array and stores the point

@@ -3,7 +3,6 @@ namespace MiveRel.GlyphHammer
     using System;
     using UnityEngine;
     using MiveRel.GlyphHammer;
-    using BasicExtensions;
 
 	/// <summary>
 	/// Execution node that asks for the point count of one path and caches it for the result plug.

@@ -2,7 +2,6 @@ namespace MiveRel.GlyphHammer
 {
     using UnityEngine;
     using MiveRel.GlyphHammer;
-    using BasicExtensions;
 
 	/// <summary>
 	/// Read-only node exposing the number of paths in the collider. Valid path indices run from

@@ -2,7 +2,6 @@ namespace MiveRel.GlyphHammer
 {
     using UnityEngine;
     using MiveRel.GlyphHammer;
-    using BasicExtensions;
 
 	[GlyphSupportsPlug(typeof(ConstantForce2D))]
 	[GlyphSupportsSocket(typeof(Vector2))]

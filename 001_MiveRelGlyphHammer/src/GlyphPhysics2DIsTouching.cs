@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.UI;
 
 // Namespaces and usings for custom classes should go below this point.
 

@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.UI;
 
 // Namespaces and usings for custom classes should go below this point.
 

@@ -1,4 +1,3 @@
-using MiveRel.GlyphStudio;
 using UnityEngine;
 
 namespace MiveRel.GlyphHammer

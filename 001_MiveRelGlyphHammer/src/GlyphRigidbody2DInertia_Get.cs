@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.UI;
 using MiveRel.GlyphHammer;
 
 namespace MiveRel.GlyphHammer

@@ -2,6 +2,7 @@ using UnityEngine;
 using UnityEngine.Events;
 using System;
 using System.Linq;
+using MiveRel.GlyphHammer;
 
 namespace MiveRel
 {
