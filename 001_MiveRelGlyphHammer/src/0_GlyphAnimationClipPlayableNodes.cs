@@ -1,17 +1,10 @@
 using System.Linq;
 using System;
 using UnityEngine;
-using UnityEngine.Assertions;
 using UnityEngine.Events;
-using UnityEngine.Experimental;
-using UnityEngine.Rendering;
 using UnityEngine.Audio;
 using UnityEngine.Playables;
 using UnityEngine.Animations;
-using UnityEngine.Profiling;
-using UnityEngine.SceneManagement;
-using UnityEngine.EventSystems;
-using UnityEngine.UI;
 namespace MiveRel.GlyphHammer
 {
     /// <summary>

@@ -1,10 +1,8 @@
 using System;
 using UnityEngine;
 using UnityEngine.Playables;
-using UnityEngine.Video;
 using UnityEngine.Events;
 using UnityEngine.Audio;
-using UnityEngine.Sprites;
 using UnityEngine.Animations;
 using Object = UnityEngine.Object;
 

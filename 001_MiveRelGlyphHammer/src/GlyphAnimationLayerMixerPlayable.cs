@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.Rendering;
 using UnityEngine.Playables;
 using UnityEngine.Animations;
 namespace MiveRel.GlyphHammer

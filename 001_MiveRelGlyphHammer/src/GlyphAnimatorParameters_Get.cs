@@ -2,12 +2,8 @@ using System;
 
 using UnityEngine;
 using UnityEngine.Playables;
-using UnityEngine.UI;
-using UnityEngine.UI.Extensions;
 
-using HoloToolkit.Unity;
 
-using MxM;
 
 using MiveRel.GlyphHammer;
 

@@ -2,7 +2,6 @@ using System;
 using MiveRel;
 using MiveRel.GlyphHammer;
 using UnityEngine;
-using UnityEngine.Scripting;
 using Object = UnityEngine.Object;
 
 namespace MiveRel.GlyphHammer

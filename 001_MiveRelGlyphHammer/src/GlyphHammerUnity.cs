@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Object = UnityEngine.Object;
-using UnityEngine.SceneManagement;
 using UnityEngine;
 
 namespace MiveRel.GlyphHammer
