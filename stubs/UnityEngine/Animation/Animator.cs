@@ -111,14 +111,14 @@ namespace UnityEngine
         readonly Vector3[] m_IKHintPositions = new Vector3[4];
         readonly float[] m_IKHintPositionWeights = new float[4];
 
-        /// <summary>A name's hash; the same name always gives the same id.</summary>
+        /// <summary>A name's hash; the same name always gives the same id (null hashes as "").</summary>
         public static int StringToHash(string name)
         {
             // FNV-1a over the UTF-16 code units: fixed across runs, unlike string.GetHashCode
             unchecked
             {
                 uint hash = 2166136261;
-                foreach (char c in name)
+                foreach (char c in name ?? string.Empty)
                 {
                     hash = (hash ^ c) * 16777619;
                 }
@@ -345,7 +345,7 @@ namespace UnityEngine
             set
             {
                 m_Name = value;
-                m_Hash = Animator.StringToHash(value ?? string.Empty);
+                m_Hash = Animator.StringToHash(value);
             }
         }
 
