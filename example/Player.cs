@@ -11,9 +11,16 @@ namespace Example
     public static class Player
     {
         /// <summary>
+        /// The animation events that the host fires, as a playing clip would: at their frame, the
+        /// method named by functionName is called by name on the object, with the event.
+        /// </summary>
+        static readonly List<KeyValuePair<GameObject, JToken>> s_AnimationEvents = new List<KeyValuePair<GameObject, JToken>>();
+
+        /// <summary>
         /// A scene file: {"gameObjects": [{"fileID", "name", "parent", "active", "tag", "layer",
-        /// "localPosition", "components": [{"fileID", "type", "enabled", "data"}]}]}. Inside "data",
-        /// a reference to another object of the file is written {"fileID": n}.
+        /// "localPosition", "components": [{"fileID", "type", "enabled", "data"}],
+        /// "animationEvents": [{"frame", "functionName", "stringParameter", ...}]}]}. Inside
+        /// "data", a reference to another object of the file is written {"fileID": n}.
         /// </summary>
         public static List<GameObject> LoadScene(string path)
         {
@@ -31,6 +38,10 @@ namespace Example
                 if (entry["localPosition"] != null)
                 {
                     go.transform.localPosition = JsonUtility.FromJson<Vector3>(entry["localPosition"].ToString());
+                }
+                foreach (var e in entry["animationEvents"] ?? new JArray())
+                {
+                    s_AnimationEvents.Add(new KeyValuePair<GameObject, JToken>(go, e));
                 }
                 foreach (JObject c in entry["components"] ?? new JArray())
                 {
@@ -149,6 +160,24 @@ namespace Example
             }
         }
 
+        static void FireAnimationEvents(int frame)
+        {
+            foreach (var e in s_AnimationEvents)
+            {
+                if ((int?)e.Value["frame"] == frame && e.Key != null && e.Key.activeInHierarchy)
+                {
+                    var evt = new AnimationEvent
+                    {
+                        functionName = (string)e.Value["functionName"],
+                        stringParameter = (string)e.Value["stringParameter"] ?? string.Empty,
+                        intParameter = (int?)e.Value["intParameter"] ?? 0,
+                        floatParameter = (float?)e.Value["floatParameter"] ?? 0f,
+                    };
+                    e.Key.SendMessage(evt.functionName, evt, SendMessageOptions.DontRequireReceiver);
+                }
+            }
+        }
+
         /// <summary>Awake, OnEnable, Start, the frames, then OnDisable and OnDestroy.</summary>
         public static void Play(List<GameObject> objects, int frames)
         {
@@ -161,6 +190,7 @@ namespace Example
                 Send(objects, "FixedUpdate");
                 Time.BeginFrame(Time.fixedDeltaTime);
                 Send(objects, "Update");
+                FireAnimationEvents(frame);
                 Scheduler.Tick();
                 Send(objects, "LateUpdate");
             }

@@ -6,7 +6,7 @@ namespace MiveRel.GlyphHammer {
 	{
         AnimationEvent animEvent;
 
-        [GlyphDataPlug(typeof(AnimationEvent), "GetData", labelText = "animEvent", showLabel = true)]
+        [GlyphDataPlug(typeof(AnimationEvent), labelText = "animEvent", showLabel = true)]
         public GlyphDataPlug animEventPlug;
 
         /// <summary>
