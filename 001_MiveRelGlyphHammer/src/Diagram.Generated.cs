@@ -1,4 +1,3 @@
-using MiveRel.Glyph;
 using MiveRel.GlyphHammer;
 
 namespace MiveRel.GlyphHammer

@@ -1,5 +1,4 @@
 using System;
-using GraphEditor;
 using UnityEngine;
 
 namespace MiveRel.GlyphHammer {

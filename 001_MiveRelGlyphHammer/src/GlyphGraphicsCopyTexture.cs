@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.Playables;
 using UnityEngine.Rendering;
 using Object = System.Object;
 

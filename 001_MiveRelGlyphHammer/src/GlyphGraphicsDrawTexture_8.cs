@@ -1,9 +1,6 @@
 using UnityEngine;
-using UnityEngine.Audio;
-using UnityEngine.Playables;
 using UnityEngine.Rendering;
 using UnityEngine.SceneManagement;
-using UnityEngine.Tilemaps;
 using UnityEngine.Video;
 
 

@@ -1,5 +1,4 @@
 using System;
-using VHGlyph;
 using UnityEngine;
 using UnityEngine.UI;
 

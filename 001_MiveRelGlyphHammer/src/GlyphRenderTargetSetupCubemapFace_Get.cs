@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.Rendering;
-using MiveRel.UI.Log;
 
 namespace MiveRel.GlyphHammer
 {

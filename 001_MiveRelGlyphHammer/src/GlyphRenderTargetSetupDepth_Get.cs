@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using UnityEngine.Rendering;
-using MiveRel.UI.Log;
 
 namespace MiveRel.GlyphHammer
 {

@@ -1,5 +1,4 @@
 using UnityEngine;
-using MiveRel.UI.Log;
 
 namespace MiveRel.GlyphHammer
 {

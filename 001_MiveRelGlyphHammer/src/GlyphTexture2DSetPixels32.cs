@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using System.Runtime.CompilerServices;
-using Unity.Netcode;
 using MiveRel.GlyphHammer;
 
 namespace MiveRel.GlyphHammer

@@ -3,7 +3,6 @@ using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using System.Linq;
 using UnityEngine;
-using UnityEngine.AI;
 using UnityEngine.Rendering;
 
 namespace MiveRel.GlyphHammer

@@ -2,6 +2,7 @@ using System;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Experimental.Rendering;
+using MiveRel.GlyphHammer;
 namespace MiveRel {
     namespace LanviVik {
         /// <summary>
