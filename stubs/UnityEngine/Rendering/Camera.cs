@@ -1,6 +1,5 @@
 // A plain stand-in for Unity's engine API, so that this project's code runs without Unity.
-// Camera: there is no renderer; properties keep what is set, and the matrices and the
-// screen/viewport/world conversions are computed from them.
+// Camera: no renderer; properties keep what is set, matrices and point conversions are computed from them.
 using System;
 using System.Collections.Generic;
 using UnityEngine.Rendering;

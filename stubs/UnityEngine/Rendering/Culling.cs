@@ -1,7 +1,5 @@
 // A plain stand-in for Unity's engine API, so that this project's code runs without Unity.
-// Culling and level of detail: CullingGroup answers from its spheres and camera, LOD groups keep
-// their levels; occlusion, projector and skybox components and the render pipeline's culling
-// structures keep what is set.
+// Culling and LOD: CullingGroup, LODGroup, occlusion, projector, skybox and the pipeline culling structures.
 using System;
 using System.Collections.Generic;
 using UnityEngine.Rendering;

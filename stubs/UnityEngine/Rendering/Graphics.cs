@@ -1,6 +1,5 @@
 // A plain stand-in for Unity's engine API, so that this project's code runs without Unity.
-// Graphics and the graphics, quality and render settings: there is no renderer, so draw calls and
-// blits draw nothing; settings keep what is set; readable textures copy their pixels.
+// Graphics (draws nothing; readable textures copy pixels) and the graphics, quality and render settings.
 using System;
 using System.Collections.Generic;
 using UnityEngine.Rendering;

@@ -1,6 +1,5 @@
 // A plain stand-in for Unity's engine API, so that this project's code runs without Unity.
-// Lights, lens flares, light probes, lightmaps, global illumination and reflection probes:
-// settings keep what is set; nothing is lit, baked or rendered.
+// Lights, lens flares, light probes, lightmaps, GI and reflection probes: settings kept, nothing lit.
 using System;
 using System.Collections.Generic;
 using UnityEngine.Rendering;

@@ -1,6 +1,5 @@
 // A plain stand-in for Unity's engine API, so that this project's code runs without Unity.
-// RenderTexture, its descriptor, CustomRenderTexture and render targets: settings keep what is set;
-// there is no renderer, so nothing is ever drawn into them.
+// RenderTexture, its descriptor, CustomRenderTexture and render targets: kept settings, nothing drawn.
 using System;
 using System.Collections.Generic;
 using UnityEngine.Rendering;

@@ -1,6 +1,5 @@
 // A plain stand-in for Unity's engine API, so that this project's code runs without Unity.
-// Textures: settings keep what is set; Texture2D, Texture3D, Texture2DArray, Cubemap and CubemapArray
-// keep their pixels (each mip level as set; Apply uploads nothing). Movie and webcam textures have no device.
+// Textures: settings kept; the readable kinds keep their pixels per mip level; movie and webcam have no device.
 using System;
 using System.Collections.Generic;
 using UnityEngine.Rendering;
