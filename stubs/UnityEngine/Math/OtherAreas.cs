@@ -26,12 +26,6 @@ namespace UnityEngine
         }
     }
 
-    public partial class Camera : Behaviour
-    {
-        public Matrix4x4 projectionMatrix { get; set; }
-        public Matrix4x4 worldToCameraMatrix { get; set; }
-    }
-
     public partial class Texture : Object
     {
     }

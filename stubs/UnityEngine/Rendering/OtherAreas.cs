@@ -67,28 +67,6 @@ namespace UnityEngine
         }
     }
 
-    public static partial class GeometryUtility
-    {
-        /// <summary>The six planes (left, right, bottom, top, near, far) of the camera's view, normals inward.</summary>
-        public static Plane[] CalculateFrustumPlanes(Camera camera)
-        {
-            return camera.FrustumPlanes();
-        }
-
-        public static void CalculateFrustumPlanes(Camera camera, Plane[] planes)
-        {
-            if (planes == null)
-            {
-                throw new ArgumentNullException("planes");
-            }
-            if (planes.Length != 6)
-            {
-                throw new ArgumentException("Planes array must be of length 6.", "planes");
-            }
-            camera.FrustumPlanes().CopyTo(planes, 0);
-        }
-    }
-
     public enum MeshTopology
     {
         Triangles = 0,
