@@ -2,7 +2,6 @@
 /// Ordinal: 1
 /// Python Identifier: Enabled
 using System;
-using LanviVik;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;

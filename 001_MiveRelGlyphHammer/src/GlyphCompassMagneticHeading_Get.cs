@@ -3,7 +3,6 @@
 /// Python Identifier: MagneticHeading_Get
 using System;
 using System.Linq;
-using LanviVik;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;

@@ -2,7 +2,6 @@
 /// Ordinal: 2
 /// Python Identifier: BroadcastMessage_2
 using System;
-using LanviVik;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;

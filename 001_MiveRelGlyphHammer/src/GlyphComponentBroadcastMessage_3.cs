@@ -2,7 +2,6 @@
 /// Ordinal: 3
 /// Python Identifier: BroadcastMessage_3
 using System;
-using LanviVik;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;

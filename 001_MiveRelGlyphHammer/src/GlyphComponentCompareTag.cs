@@ -2,7 +2,6 @@
 /// Ordinal: 0
 /// Python Identifier: CompareTag
 using System;
-using LanviVik;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;

@@ -1,8 +1,5 @@
 using UnityEngine;
-using UnityEngine.Experimental;
-using UnityEngine.Experimental.Director;
 using UnityEngine.Networking;
-using UnityEngine.Scripting;
 
 
 namespace MiveRel.GlyphHammer

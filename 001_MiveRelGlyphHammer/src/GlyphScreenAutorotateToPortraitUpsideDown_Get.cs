@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.Profiling;
 using UnityEngine.Events;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;

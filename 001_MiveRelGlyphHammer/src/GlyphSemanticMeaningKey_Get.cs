@@ -1,4 +1,3 @@
-using LanviVik;
 using System;
 using UnityEngine;
 using UnityEngine.Windows.Speech;

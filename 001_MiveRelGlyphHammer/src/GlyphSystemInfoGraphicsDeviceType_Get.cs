@@ -1,7 +1,6 @@
 using UnityEngine;
 
 using UnityEngine.Rendering;
-using VH_FlowGraph;
 using MiveRel.GlyphHammer;
 
 namespace MiveRel.GlyphHammer

@@ -4,7 +4,6 @@ using Random = System.Random;
 using Object = System.Object;
 using Behaviour = System.Object;
 
-using MiveRel;
 using MiveRel.GlyphHammer;
 
 namespace MiveRel.GlyphHammer {

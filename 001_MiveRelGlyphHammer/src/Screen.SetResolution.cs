@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using GlyphFunctionLibrary;
 
 namespace MiveRel.GlyphHammer
 {

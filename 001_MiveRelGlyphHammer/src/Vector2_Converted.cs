@@ -1,5 +1,3 @@
-using Glyph.Engine;
-using Glyph.Engine.Attributes;
 using UnityEngine;
 
 namespace MiveRel.GlyphHammer

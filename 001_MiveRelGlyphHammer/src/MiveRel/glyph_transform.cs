@@ -1,4 +1,5 @@
 using UnityEngine;
+using MiveRel.GlyphHammer;
 using Object = UnityEngine.Object;
 
 namespace MiveRel

@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using UnityEngine.SceneManagement;
 
 namespace UnityEngine
 {
@@ -10,6 +11,16 @@ namespace UnityEngine
     {
         RequireReceiver = 0,
         DontRequireReceiver = 1
+    }
+
+    public enum PrimitiveType
+    {
+        Sphere = 0,
+        Capsule = 1,
+        Cylinder = 2,
+        Cube = 3,
+        Plane = 4,
+        Quad = 5
     }
 
     public sealed partial class GameObject : Object
@@ -20,6 +31,7 @@ namespace UnityEngine
         Transform m_Transform;
         bool m_ActiveSelf = true;
         string m_Tag = "Untagged";
+        internal int m_SceneHandle;
 
         public GameObject() : this("New Game Object")
         {
@@ -32,6 +44,7 @@ namespace UnityEngine
         public GameObject(string name, params Type[] components)
         {
             this.name = name;
+            m_SceneHandle = SceneManager.ActiveHandle;
             lock (s_All)
             {
                 s_All.Add(this);
@@ -86,6 +99,33 @@ namespace UnityEngine
         }
 
         public int layer { get; set; }
+
+        /// <summary>The scene of the root: an object is made in the active scene, and a child goes with its parent.</summary>
+        public Scene scene
+        {
+            get { return new Scene { m_Handle = m_Transform.root.gameObject.m_SceneHandle }; }
+        }
+
+        /// <summary>
+        /// An object named after the primitive, with the mesh and collider components Unity gives it
+        /// when those stand-in types exist in this build.
+        /// </summary>
+        public static GameObject CreatePrimitive(PrimitiveType type)
+        {
+            var go = new GameObject(type.ToString());
+            string collider = type == PrimitiveType.Sphere ? "SphereCollider"
+                : type == PrimitiveType.Capsule ? "CapsuleCollider"
+                : type == PrimitiveType.Cube ? "BoxCollider" : "MeshCollider";
+            foreach (var name in new[] { "MeshFilter", "MeshRenderer", collider })
+            {
+                var t = Component.FindType("UnityEngine." + name);
+                if (t != null)
+                {
+                    go.AddComponent(t);
+                }
+            }
+            return go;
+        }
 
         public bool isStatic { get; set; }
 

@@ -263,6 +263,7 @@ namespace UnityEngine
             Vector3 worldScale = lossyScale;
             gameObject.BroadcastMessage("OnBeforeTransformParentChanged", SendMessageOptions.DontRequireReceiver);
             var oldParent = m_Parent;
+            gameObject.m_SceneHandle = root.gameObject.m_SceneHandle;
             DetachFromParent();
             m_Parent = parent;
             if (parent != null)
