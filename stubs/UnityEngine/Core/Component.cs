@@ -89,6 +89,12 @@ namespace UnityEngine
 
         internal static Type FindType(string className)
         {
+            return FindType(className, typeof(Component));
+        }
+
+        /// <summary>A type of that name (short or full) deriving from baseType, in any loaded assembly.</summary>
+        internal static Type FindType(string className, Type baseType)
+        {
             foreach (var asm in AppDomain.CurrentDomain.GetAssemblies())
             {
                 Type[] types;
@@ -102,7 +108,7 @@ namespace UnityEngine
                 }
                 foreach (var t in types)
                 {
-                    if ((t.Name == className || t.FullName == className) && typeof(Component).IsAssignableFrom(t))
+                    if ((t.Name == className || t.FullName == className) && baseType.IsAssignableFrom(t))
                     {
                         return t;
                     }
@@ -248,17 +254,8 @@ namespace UnityEngine
 
         public static ScriptableObject CreateInstance(string className)
         {
-            foreach (var asm in AppDomain.CurrentDomain.GetAssemblies())
-            {
-                foreach (var t in asm.GetTypes())
-                {
-                    if (t.Name == className && typeof(ScriptableObject).IsAssignableFrom(t))
-                    {
-                        return CreateInstance(t);
-                    }
-                }
-            }
-            return null;
+            var t = Component.FindType(className, typeof(ScriptableObject));
+            return t == null ? null : CreateInstance(t);
         }
 
         public static T CreateInstance<T>() where T : ScriptableObject

@@ -408,6 +408,11 @@ namespace UnityEngine
         /// <summary>Calls the method of that name on every MonoBehaviour of this object.</summary>
         public void SendMessage(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
         {
+            RequireReceiver(Deliver(methodName, value), methodName, options);
+        }
+
+        bool Deliver(string methodName, object value)
+        {
             bool received = false;
             foreach (var c in m_Components.ToArray())
             {
@@ -417,6 +422,11 @@ namespace UnityEngine
                     received |= b.InvokeMessage(methodName, value, true);
                 }
             }
+            return received;
+        }
+
+        static void RequireReceiver(bool received, string methodName, SendMessageOptions options)
+        {
             if (!received && options == SendMessageOptions.RequireReceiver)
             {
                 Debug.LogError("SendMessage " + methodName + " has no receiver!");
@@ -428,12 +438,15 @@ namespace UnityEngine
             SendMessage(methodName, null, options);
         }
 
+        /// <summary>This object, then its parent and so on up to the root.</summary>
         public void SendMessageUpwards(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
         {
+            bool received = false;
             for (var t = m_Transform; t != null; t = t.parent)
             {
-                t.gameObject.SendMessage(methodName, value, SendMessageOptions.DontRequireReceiver);
+                received |= t.gameObject.Deliver(methodName, value);
             }
+            RequireReceiver(received, methodName, options);
         }
 
         public void SendMessageUpwards(string methodName, SendMessageOptions options)
@@ -441,13 +454,20 @@ namespace UnityEngine
             SendMessageUpwards(methodName, null, options);
         }
 
+        /// <summary>This object and all its children, depth first.</summary>
         public void BroadcastMessage(string methodName, object parameter = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
         {
-            SendMessage(methodName, parameter, SendMessageOptions.DontRequireReceiver);
+            RequireReceiver(DeliverDown(methodName, parameter), methodName, options);
+        }
+
+        bool DeliverDown(string methodName, object parameter)
+        {
+            bool received = Deliver(methodName, parameter);
             foreach (var child in m_Transform.m_Children.ToArray())
             {
-                child.gameObject.BroadcastMessage(methodName, parameter, SendMessageOptions.DontRequireReceiver);
+                received |= child.gameObject.DeliverDown(methodName, parameter);
             }
+            return received;
         }
 
         public void BroadcastMessage(string methodName, SendMessageOptions options)

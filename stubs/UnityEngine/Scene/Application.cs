@@ -332,7 +332,7 @@ namespace UnityEngine.WSA
     public delegate void AppCallbackItem();
 
     /// <summary>The Windows Store side of Application; everything runs on the one thread here.</summary>
-    public sealed partial class Application
+    public partial class Application
     {
         public static string advertisingIdentifier
         {
@@ -365,7 +365,7 @@ namespace UnityEngine.WSA
         }
     }
 
-    public sealed partial class Cursor
+    public partial class Cursor
     {
         public static void SetCustomCursor(uint id)
         {
@@ -385,7 +385,7 @@ namespace UnityEngine.WSA
     }
 
     /// <summary>A notification that no one sees: it keeps its arguments and is never activated or dismissed.</summary>
-    public sealed partial class Toast
+    public partial class Toast
     {
         public string arguments { get; set; }
 

@@ -16,7 +16,7 @@ namespace UnityEngine
         }
     }
 
-    public sealed partial class Canvas : Behaviour
+    public partial class Canvas : Behaviour
     {
         public bool overrideSorting { get; set; }
     }

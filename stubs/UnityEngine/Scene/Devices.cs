@@ -200,7 +200,7 @@ namespace UnityEngine.iOS
     }
 
     /// <summary>Not an iOS device: no generation, version or identifiers, and no store to review in.</summary>
-    public sealed partial class Device
+    public partial class Device
     {
         public static DeviceGeneration generation
         {
@@ -244,7 +244,7 @@ namespace UnityEngine.iOS
 
 namespace UnityEngine.Apple.TV
 {
-    public sealed partial class Remote
+    public partial class Remote
     {
         public static bool allowExitToHome { get; set; } = true;
 

@@ -47,7 +47,7 @@ namespace UnityEngine
         public Object asset { get; internal set; }
     }
 
-    public static partial class Resources
+    public partial class Resources
     {
         static readonly HashSet<string> s_TextExtensions = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
         {

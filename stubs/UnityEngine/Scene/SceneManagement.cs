@@ -119,7 +119,7 @@ namespace UnityEngine.SceneManagement
         }
     }
 
-    public static partial class SceneManager
+    public partial class SceneManager
     {
         internal sealed class Loaded
         {

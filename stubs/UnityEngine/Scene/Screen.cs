@@ -30,7 +30,7 @@ namespace UnityEngine
         }
     }
 
-    public sealed partial class Screen
+    public partial class Screen
     {
         static readonly Resolution s_Monitor = new Resolution { width = 640, height = 480, refreshRate = 60 };
 
@@ -90,6 +90,7 @@ namespace UnityEngine
     {
         public static Display[] displays = { new Display() };
 
+        bool m_Active;
         int m_RenderingWidth = -1;
         int m_RenderingHeight = -1;
 
@@ -103,8 +104,6 @@ namespace UnityEngine
         {
             get { return m_Active || this == displays[0]; }
         }
-
-        bool m_Active;
 
         public int systemWidth
         {
