@@ -1,8 +1,9 @@
 // A plain stand-in for Unity's engine API, so that this project's code runs without Unity.
-// Members of other areas' types that this area's nodes call: the mask and layout helpers of the UI
+// Types and members of other areas that this area's nodes name: the UI's mask and layout helpers
 // (mask depth and canvas lookup walk the hierarchy; stencil, clipping and layout passes need a
-// renderer or a layout system, so they do nothing), a particle collision's collider, and the
-// animator's hierarchy optimizing (it needs an avatar, which nothing here has, so it does nothing).
+// renderer or a layout system, so they do nothing), a particle collision's collider, the texture
+// and render buffer that cursors and displays name, and the animator's hierarchy optimizing (it
+// needs an avatar, which nothing here has, so it does nothing).
 namespace UnityEngine
 {
     public partial class AnimatorUtility
@@ -19,6 +20,18 @@ namespace UnityEngine
     public partial class Canvas : Behaviour
     {
         public bool overrideSorting { get; set; }
+    }
+
+    public partial class Texture : Object
+    {
+    }
+
+    public partial class Texture2D : Texture
+    {
+    }
+
+    public partial struct RenderBuffer
+    {
     }
 
     public partial struct ParticleCollisionEvent

@@ -1,6 +1,6 @@
 // A plain stand-in for Unity's engine API, so that this project's code runs without Unity.
 // Screen, Resolution, Display, Cursor and SortingLayer: one headless 640 x 480 window on one
-// display, with no mouse; sizes set through the API are kept.
+// display, with no mouse and no renderer; sizes set through the API are kept.
 using System;
 
 namespace UnityEngine
@@ -126,6 +126,17 @@ namespace UnityEngine
             get { return m_RenderingHeight >= 0 ? m_RenderingHeight : this == displays[0] ? Screen.height : systemHeight; }
         }
 
+        /// <summary>No renderer: the display's buffers are empty handles.</summary>
+        public RenderBuffer colorBuffer
+        {
+            get { return default(RenderBuffer); }
+        }
+
+        public RenderBuffer depthBuffer
+        {
+            get { return default(RenderBuffer); }
+        }
+
         public void Activate()
         {
             m_Active = true;
@@ -155,9 +166,20 @@ namespace UnityEngine
         }
     }
 
+    public enum CursorMode
+    {
+        Auto = 0,
+        ForceSoftware = 1
+    }
+
+    /// <summary>No mouse, so no cursor to draw: visibility is kept, a cursor image goes nowhere.</summary>
     public partial class Cursor
     {
         public static bool visible { get; set; } = true;
+
+        public static void SetCursor(Texture2D texture, Vector2 hotspot, CursorMode cursorMode)
+        {
+        }
     }
 
     /// <summary>The project's sorting layers: only the built-in "Default" (id 0, value 0).</summary>
