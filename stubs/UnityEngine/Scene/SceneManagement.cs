@@ -133,15 +133,30 @@ namespace UnityEngine.SceneManagement
         static int s_NextHandle;
         static int s_Active;
 
-        /// <summary>The scene that the player starts in; it holds every object made before any scene call.</summary>
+        /// <summary>The player starts in one scene, active until another is set.</summary>
+        static void StartScene()
+        {
+            if (s_Loaded.Count == 0)
+            {
+                s_Active = Add("Untitled", string.Empty, -1).handle;
+            }
+        }
+
+        static List<Loaded> All
+        {
+            get
+            {
+                StartScene();
+                return s_Loaded;
+            }
+        }
+
+        /// <summary>The scene that new objects go to.</summary>
         internal static int ActiveHandle
         {
             get
             {
-                if (s_Loaded.Count == 0)
-                {
-                    s_Active = Add("Untitled", string.Empty, -1).handle;
-                }
+                StartScene();
                 return s_Active;
             }
         }
@@ -155,7 +170,7 @@ namespace UnityEngine.SceneManagement
 
         internal static Loaded Find(int handle)
         {
-            return handle == 0 ? null : s_Loaded.Find(s => s.handle == handle);
+            return All.Find(s => s.handle == handle);
         }
 
         static Scene Of(Loaded data)
@@ -165,7 +180,7 @@ namespace UnityEngine.SceneManagement
 
         public static int sceneCount
         {
-            get { return ActiveHandle == 0 ? 0 : s_Loaded.Count; }
+            get { return All.Count; }
         }
 
         /// <summary>The build settings hold no scene here.</summary>
@@ -195,22 +210,22 @@ namespace UnityEngine.SceneManagement
             {
                 throw new ArgumentException("Index out of range: " + index);
             }
-            return Of(s_Loaded[index]);
+            return Of(All[index]);
         }
 
         public static Scene GetSceneByName(string name)
         {
-            return Of(ActiveHandle == 0 ? null : s_Loaded.Find(s => s.name == name));
+            return Of(All.Find(s => s.name == name));
         }
 
         public static Scene GetSceneByPath(string scenePath)
         {
-            return Of(ActiveHandle == 0 ? null : s_Loaded.Find(s => s.path == scenePath));
+            return Of(All.Find(s => s.path == scenePath));
         }
 
         public static Scene GetSceneByBuildIndex(int buildIndex)
         {
-            return Of(ActiveHandle == 0 ? null : s_Loaded.Find(s => s.buildIndex == buildIndex && buildIndex >= 0));
+            return Of(buildIndex < 0 ? null : All.Find(s => s.buildIndex == buildIndex));
         }
 
         public static Scene CreateScene(string sceneName)
