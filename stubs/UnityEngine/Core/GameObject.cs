@@ -114,7 +114,7 @@ namespace UnityEngine
         {
             var go = new GameObject(type.ToString());
             string collider = type == PrimitiveType.Sphere ? "SphereCollider"
-                : type == PrimitiveType.Capsule ? "CapsuleCollider"
+                : type == PrimitiveType.Capsule || type == PrimitiveType.Cylinder ? "CapsuleCollider"
                 : type == PrimitiveType.Cube ? "BoxCollider" : "MeshCollider";
             foreach (var name in new[] { "MeshFilter", "MeshRenderer", collider })
             {

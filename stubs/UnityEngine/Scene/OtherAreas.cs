@@ -36,7 +36,11 @@ namespace UnityEngine
 
     public partial struct ParticleCollisionEvent
     {
-        public Component colliderComponent { get; internal set; }
+        /// <summary>No particle collides with anything here.</summary>
+        public Component colliderComponent
+        {
+            get { return null; }
+        }
     }
 }
 
