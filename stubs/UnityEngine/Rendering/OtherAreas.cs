@@ -24,28 +24,10 @@ namespace UnityEngine
         public void SetMaterial(Material material, Texture texture) { }
     }
 
-    /// <summary>There is no display: its buffers are empty handles.</summary>
-    public partial class Display
-    {
-        public RenderBuffer colorBuffer
-        {
-            get { return default(RenderBuffer); }
-        }
-
-        public RenderBuffer depthBuffer
-        {
-            get { return default(RenderBuffer); }
-        }
-    }
-
-    /// <summary>There is no pointer device: the lock state is kept, the cursor image goes nowhere.</summary>
+    /// <summary>There is no pointer device: the lock state is kept.</summary>
     public partial class Cursor
     {
         public static CursorLockMode lockState { get; set; }
-
-        public static void SetCursor(Texture2D texture, Vector2 hotspot, CursorMode cursorMode)
-        {
-        }
     }
 
     /// <summary>There is no graphics device: no texture format is supported.</summary>
@@ -81,12 +63,6 @@ namespace UnityEngine
         None = 0,
         Locked = 1,
         Confined = 2
-    }
-
-    public enum CursorMode
-    {
-        Auto = 0,
-        ForceSoftware = 1
     }
 }
 
