@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using MiveRel.GlyphHammer;
 namespace MiveRel.GlyphHammer
 {

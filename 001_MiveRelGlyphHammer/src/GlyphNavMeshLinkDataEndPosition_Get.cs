@@ -1,8 +1,4 @@
-using FullSerializer;
 using UnityEngine;
-using UnityEngine.SceneManagement;
-using XNode;
-using XNode.Examples.MathNodes;
 using UnityEngine.AI;
 
 

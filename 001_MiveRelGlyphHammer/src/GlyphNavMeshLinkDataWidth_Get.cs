@@ -1,10 +1,6 @@
 using System;
-using FullSerializer;
 using System.Linq;
 using UnityEngine;
-using UnityEngine.SceneManagement;
-using XNode;
-using XNode.Examples.MathNodes;
 using UnityEngine.AI;
 
 

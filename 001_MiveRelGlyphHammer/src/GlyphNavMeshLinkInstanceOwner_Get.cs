@@ -1,9 +1,5 @@
 using System;
-using FullSerializer;
 using UnityEngine;
-using UnityEngine.SceneManagement;
-using XNode;
-using XNode.Examples.MathNodes;
 using UnityEngine.AI;
 
 

@@ -1,11 +1,7 @@
 using System;
 using System.Collections.Generic;
-using FullSerializer;
 using System.Linq;
 using UnityEngine;
-using UnityEngine.SceneManagement;
-using XNode;
-using XNode.Examples.MathNodes;
 using UnityEngine.AI;
 
 namespace MiveRel.GlyphHammer

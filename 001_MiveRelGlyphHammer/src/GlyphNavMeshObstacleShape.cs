@@ -1,8 +1,6 @@
 using System;
 using UnityEngine;
 using Random = UnityEngine.Random;
-using PState = MiveRel.GlyphHammer.GlyphOp.PropagationState;
-using DState = MiveRel.GlyphHammer.GlyphNoOp.DataState;
 
 namespace MiveRel.GlyphHammer
 {
