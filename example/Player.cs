@@ -160,11 +160,11 @@ namespace Example
             }
         }
 
-        static void FireAnimationEvents(int frame)
+        static void FireAnimationEvents(List<GameObject> objects, int frame)
         {
             foreach (var e in s_AnimationEvents)
             {
-                if ((int?)e.Value["frame"] == frame && e.Key != null && e.Key.activeInHierarchy)
+                if ((int?)e.Value["frame"] == frame && objects.Contains(e.Key) && e.Key.activeInHierarchy)
                 {
                     var evt = new AnimationEvent
                     {
@@ -190,7 +190,7 @@ namespace Example
                 Send(objects, "FixedUpdate");
                 Time.BeginFrame(Time.fixedDeltaTime);
                 Send(objects, "Update");
-                FireAnimationEvents(frame);
+                FireAnimationEvents(objects, frame);
                 Scheduler.Tick();
                 Send(objects, "LateUpdate");
             }
