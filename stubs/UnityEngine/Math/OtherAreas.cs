@@ -29,12 +29,4 @@ namespace UnityEngine
     public partial class Texture : Object
     {
     }
-
-    public partial class SparseTexture : Texture
-    {
-        /// <summary>There is no renderer: the tile's pixels go nowhere.</summary>
-        public void UpdateTile(int tileX, int tileY, int miplevel, Color32[] data)
-        {
-        }
-    }
 }

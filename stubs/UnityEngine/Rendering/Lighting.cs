@@ -351,6 +351,7 @@ namespace UnityEngine.Rendering
     public partial struct ReflectionProbeBlendInfo
     {
         public ReflectionProbe probe;
+        public float weight;
     }
 
     public enum LightShadowResolution
