@@ -381,25 +381,6 @@ namespace UnityEngine.UI
         }
     }
 
-    public static partial class MaskUtilities
-    {
-        /// <summary>The nearest canvas above start that overrides sorting, else the top-most canvas.</summary>
-        public static Transform FindRootSortOverrideCanvas(Transform start)
-        {
-            var canvases = start.GetComponentsInParent<Canvas>(false);
-            Canvas found = null;
-            foreach (var c in canvases)
-            {
-                found = c;
-                if (c.overrideSorting)
-                {
-                    break;
-                }
-            }
-            return found != null ? found.transform : null;
-        }
-    }
-
     public abstract partial class BaseMeshEffect : UIBehaviour
     {
     }
