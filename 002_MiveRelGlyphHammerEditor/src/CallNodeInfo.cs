@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEditor;
 
-using Diagram;
-using Diagram.Drawer;
 
 namespace MiveRel.GlyphHammer.Editor
 {

@@ -17,6 +17,7 @@ namespace MiveRel.GlyphHammer.Editor
         protected GlyphNode onNode;
         protected GlyphEditor graphEditor { get { return GlyphEditor.instance; } }
         protected GlyphBehaviour behaviour { get { return graphEditor.behaviour; } }
+        protected GlyphGraph currentGraph { get { return graphEditor.currentGraph; } }
         /// <summary>
         /// All connector checks are false when no connector is active, so the menu can also be
         /// opened from empty canvas.

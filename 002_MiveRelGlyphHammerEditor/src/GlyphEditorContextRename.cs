@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer.Editor
     /// Popup for an event tab or a variable that offers rename, delete, and either stub-graph
     /// loading or adding to the graph. Which constructor is used decides which menu shows.
     /// </summary>
-    public class GlyphEditorContextRename : PopupWindowContent
+    public partial class GlyphEditorContextRename : PopupWindowContent
     {
         private Vector2 windowSize = new Vector2(100f, 60f);
         private Rect renameRect;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEditor;
-using Diagram;
 
 namespace MiveRel.GlyphHammer.Editor
 {

@@ -4,9 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System;
 
-using MiveRel.GlyphHammer.Interfaces;
 using System.Text.RegularExpressions;
-using MiveRel.GlyphHammer.Core;
 
 namespace MiveRel.GlyphHammer.Editor {
     public class GlyphGraphContextMenu : GlyphEditorContextMenu {
@@ -84,7 +82,7 @@ namespace MiveRel.GlyphHammer.Editor {
                         // Only a single, non-array behaviour variable sets otherBehaviour, which
                         // later switches menus to that behaviour's members.
                         if (!o.isArrayContainer && o.variable.type == typeof(GlyphBehaviour))
-                            otherBehaviour = o.variable.GetValue<GlyphBehaviour>();
+                            otherBehaviour = o.variable.GetValue<GlyphBehaviour>(0);
                     }
                 }
 

@@ -8,7 +8,6 @@ using UnityEditor;
 
 namespace MiveRel.GlyphHammer.Editor
 {
-    using MiveRel.GlyphHammer.Runtime;
 
     public static class GlyphGraphUtility
     {
