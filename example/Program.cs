@@ -1,5 +1,7 @@
 // Does Unity's part for this project on the command line.
 //   player: dotnet run --project example -- [--frames N] <scene file>
+//   editor: dotnet run --project example -- --editor "MENU/PATH" [--press LABEL] [--type TEXT] ...
+//           dotnet run --project example -- --inspector <scene file> [--press Editor] ...
 using System;
 
 namespace Example
@@ -8,6 +10,10 @@ namespace Example
     {
         public static int Main(string[] args)
         {
+            if (Array.IndexOf(args, "--editor") >= 0 || Array.IndexOf(args, "--inspector") >= 0)
+            {
+                return EditorSession.Run(args);
+            }
             int frames = 3;
             string scene = null;
             for (int i = 0; i < args.Length; i++)

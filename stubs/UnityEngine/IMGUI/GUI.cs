@@ -21,25 +21,19 @@ namespace UnityEngine
 
     public partial class GUI
     {
-        static bool s_Enabled = true;
-
         public static Color color { get; set; } = Color.white;
         public static Color backgroundColor { get; set; } = Color.white;
         public static Color contentColor { get; set; } = Color.white;
         public static bool changed { get; set; }
         public static GUISkin skin { get; set; } = ScriptableObject.CreateInstance<GUISkin>();
 
-        public static bool enabled
-        {
-            get { return s_Enabled; }
-            set { s_Enabled = value; }
-        }
+        public static bool enabled { get; set; } = true;
 
         /// <summary>The host starts a pass: colours white, enabled, nothing changed.</summary>
         internal static void ResetState()
         {
             color = backgroundColor = contentColor = Color.white;
-            s_Enabled = true;
+            enabled = true;
             changed = false;
             GUIUtility.hotControl = 0;
         }

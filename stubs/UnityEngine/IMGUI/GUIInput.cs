@@ -36,6 +36,9 @@ namespace UnityEngine
         static readonly List<Action> s_Queue = new List<Action>();
         static bool s_PressedThisPass;
 
+        /// <summary>Told of each queued action as a control takes it (the host reports it).</summary>
+        internal static System.Action<Action> Taken;
+
         /// <summary>What the controls of the current pass showed ("Button: Activate", ...).</summary>
         internal static readonly List<string> Drawn = new List<string>();
 
@@ -70,6 +73,17 @@ namespace UnityEngine
             }
         }
 
+        static void Take()
+        {
+            var a = s_Queue[0];
+            s_Queue.RemoveAt(0);
+            GUI.changed = true;
+            if (Taken != null)
+            {
+                Taken(a);
+            }
+        }
+
         static bool Head(Kind kind, out Action action)
         {
             action = default(Action);
@@ -93,9 +107,8 @@ namespace UnityEngine
             {
                 return false;
             }
-            s_Queue.RemoveAt(0);
             s_PressedThisPass = true;
-            GUI.changed = true;
+            Take();
             return true;
         }
 
@@ -107,9 +120,8 @@ namespace UnityEngine
             {
                 return false;
             }
-            s_Queue.RemoveAt(0);
             value = a.text;
-            GUI.changed = true;
+            Take();
             return true;
         }
 
@@ -123,9 +135,8 @@ namespace UnityEngine
             {
                 return false;
             }
-            s_Queue.RemoveAt(0);
             value = parsed;
-            GUI.changed = true;
+            Take();
             return true;
         }
 
@@ -142,8 +153,7 @@ namespace UnityEngine
                 // an item of a menu path ("Events/Start") is chosen by its whole path or by its last part
                 if (options[i] == a.text || (options[i] != null && options[i].EndsWith("/" + a.text)))
                 {
-                    s_Queue.RemoveAt(0);
-                    GUI.changed = true;
+                    Take();
                     return i;
                 }
             }
