@@ -4,31 +4,10 @@ using System;
 
 namespace UnityEngine
 {
-    public enum TextAnchor
-    {
-        UpperLeft,
-        UpperCenter,
-        UpperRight,
-        MiddleLeft,
-        MiddleCenter,
-        MiddleRight,
-        LowerLeft,
-        LowerCenter,
-        LowerRight
-    }
-
     public enum TextClipping
     {
         Overflow,
         Clip
-    }
-
-    public enum FontStyle
-    {
-        Normal,
-        Bold,
-        Italic,
-        BoldAndItalic
     }
 
     public enum ImagePosition

@@ -1,37 +1,56 @@
 // A plain stand-in for Unity's engine API, so that this project's code runs without Unity.
-// Engine types of other areas that the editor (and the runtime nodes it names) call: textures,
-// fonts, contact points, Application, Resources, the UI button's click event, the active scene.
-// Only what the editor needs, to be joined with those areas' own declarations.
+// The scene area's types that the editor needs: KeyCode, Application's play mode and data path,
+// Resources (with the editor's icons: any image under a Resources folder of the project's Assets
+// loads as a blank texture), TextAsset, and the active scene's root objects; to go when the scene
+// area's stand-ins are in.
 using System;
 using System.Collections.Generic;
 using System.IO;
 
 namespace UnityEngine
 {
-    public partial class Texture : Object
+    public enum KeyCode
     {
-    }
-
-    public partial class Texture2D : Texture
-    {
-        public Texture2D(int width, int height)
-        {
-        }
-    }
-
-    public partial class Font : Object
-    {
+        None = 0,
+        Backspace = 8,
+        Tab = 9,
+        Return = 13,
+        Escape = 27,
+        Space = 32,
+        A = 97,
+        B,
+        C,
+        D,
+        E,
+        F,
+        G,
+        H,
+        I,
+        J,
+        K,
+        L,
+        M,
+        N,
+        O,
+        P,
+        Q,
+        R,
+        S,
+        T,
+        U,
+        V,
+        W,
+        X,
+        Y,
+        Z,
+        Delete = 127,
+        UpArrow = 273,
+        DownArrow,
+        RightArrow,
+        LeftArrow
     }
 
     public partial class TextAsset : Object
-    {
-    }
-
-    public partial struct ContactPoint
-    {
-    }
-
-    public partial struct ContactPoint2D
     {
     }
 
@@ -99,44 +118,6 @@ namespace UnityEngine
             }
             return found.ToArray();
         }
-    }
-}
-
-namespace UnityEngine.Events
-{
-    [Serializable]
-    public partial class UnityEvent
-    {
-        readonly List<UnityAction> m_Listeners = new List<UnityAction>();
-
-        public void AddListener(UnityAction call)
-        {
-            m_Listeners.Add(call);
-        }
-    }
-}
-
-namespace UnityEngine.EventSystems
-{
-    public partial class UIBehaviour : MonoBehaviour
-    {
-    }
-}
-
-namespace UnityEngine.UI
-{
-    public partial class Selectable : UnityEngine.EventSystems.UIBehaviour
-    {
-    }
-
-    public partial class Button : Selectable
-    {
-        [Serializable]
-        public partial class ButtonClickedEvent : UnityEngine.Events.UnityEvent
-        {
-        }
-
-        public ButtonClickedEvent onClick { get; set; } = new ButtonClickedEvent();
     }
 }
 
