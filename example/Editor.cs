@@ -22,11 +22,21 @@ namespace Example
     {
         readonly TextWriter output;
         readonly Dictionary<EditorWindow, List<string>> drawn = new Dictionary<EditorWindow, List<string>>();
+        readonly string previousFolder;
         EditorWindow painting;
 
-        public EditorSession(TextWriter output = null)
+        /// <summary>
+        /// The editor works in the project's folder (Application.dataPath is its Assets folder, where
+        /// the wizards write); by default the working folder stays as it is.
+        /// </summary>
+        public EditorSession(TextWriter output = null, string projectFolder = null)
         {
             this.output = output ?? TextWriter.Null;
+            previousFolder = Directory.GetCurrentDirectory();
+            if (projectFolder != null)
+            {
+                Directory.SetCurrentDirectory(projectFolder);
+            }
             Reset();
             Application.isPlaying = false;
             GUIInput.Taken = a => this.output.WriteLine("[" + (painting == null ? "editor" : Title(painting)) + "] " + a);
@@ -37,6 +47,7 @@ namespace Example
             Reset();
             GUIInput.Taken = null;
             Application.isPlaying = true;
+            Directory.SetCurrentDirectory(previousFolder);
         }
 
         static void Reset()
@@ -146,6 +157,28 @@ namespace Example
             }
         }
 
+        /// <summary>
+        /// Repaints only this window (and the popups open over it), then runs the editor's update
+        /// callbacks: other windows, such as a locked Diagram window, are left as they are.
+        /// </summary>
+        public void Repaint(EditorWindow window, int count = 1)
+        {
+            for (int i = 0; i < count; i++)
+            {
+                foreach (var w in EditorWindow.openWindows)
+                {
+                    if ((w == window || w is PopupWindow) && Array.IndexOf(EditorWindow.openWindows, w) >= 0)
+                    {
+                        Paint(w);
+                    }
+                }
+                if (EditorApplication.update != null)
+                {
+                    EditorApplication.update();
+                }
+            }
+        }
+
         void Paint(EditorWindow window)
         {
             painting = window;
@@ -207,10 +240,9 @@ namespace Example
                         return 2;
                 }
             }
-            // The editor's working folder is the project's (Application.dataPath is its Assets).
-            Directory.SetCurrentDirectory(ProjectFolder());
-            using (var session = new EditorSession(Console.Out))
+            using (var session = new EditorSession(Console.Out, ProjectFolder()))
             {
+                var before = AssetFiles();
                 var objects = scene != null ? Player.LoadScene(scene) : inspect != null ? Player.LoadScene(inspect) : new List<GameObject>();
                 if (select != null)
                 {
@@ -253,9 +285,31 @@ namespace Example
                         string.Join(", ", Selection.activeGameObject.GetComponents<Component>().Select(c => c.GetType().Name)) + ")");
                 }
                 session.Report();
+                foreach (var file in AssetFiles())
+                {
+                    DateTime time;
+                    if (!before.TryGetValue(file.Key, out time) || time != file.Value)
+                    {
+                        Console.WriteLine("Written: " + file.Key);
+                    }
+                }
                 Console.WriteLine("Licence key in EditorPrefs: " + (GlyphLicUtility.lic ? "yes" : "no"));
             }
             return 0;
+        }
+
+        /// <summary>The files under the Assets folder ("Assets/..." paths) with their write times.</summary>
+        static Dictionary<string, DateTime> AssetFiles()
+        {
+            var files = new Dictionary<string, DateTime>();
+            if (Directory.Exists("Assets"))
+            {
+                foreach (var f in Directory.GetFiles("Assets", "*", SearchOption.AllDirectories))
+                {
+                    files[f.Replace('\\', '/')] = File.GetLastWriteTimeUtc(f);
+                }
+            }
+            return files;
         }
 
         static string PathOf(Transform t)

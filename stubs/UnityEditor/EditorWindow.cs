@@ -109,10 +109,15 @@ namespace UnityEditor
             Message(this, "Update");
         }
 
-        /// <summary>The host's repaint of one window: a fresh GUI state and event, then OnGUI.</summary>
+        /// <summary>
+        /// The host's repaint of one window: a fresh GUI state and event, then OnGUI. While a popup
+        /// is open, the other windows draw but take no input.
+        /// </summary>
         internal void Paint()
         {
             GUIInput.BeginPass();
+            // An open popup takes the user's input; the windows under it get none.
+            GUIInput.Blocked = !(this is PopupWindow) && s_Open.Exists(w => w is PopupWindow);
             GUI.ResetState();
             EditorGUI.ResetState();
             Event.current = new Event { type = EventType.Repaint };

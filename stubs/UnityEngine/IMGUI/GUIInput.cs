@@ -36,6 +36,9 @@ namespace UnityEngine
         static readonly List<Action> s_Queue = new List<Action>();
         static bool s_PressedThisPass;
 
+        /// <summary>Set for a pass whose window the user can't reach (a popup is open over it).</summary>
+        internal static bool Blocked;
+
         /// <summary>Told of each queued action as a control takes it (the host reports it).</summary>
         internal static System.Action<Action> Taken;
 
@@ -62,6 +65,7 @@ namespace UnityEngine
         internal static void BeginPass()
         {
             s_PressedThisPass = false;
+            Blocked = false;
             Drawn.Clear();
         }
 
@@ -87,7 +91,7 @@ namespace UnityEngine
         static bool Head(Kind kind, out Action action)
         {
             action = default(Action);
-            if (s_Queue.Count == 0 || s_Queue[0].kind != kind)
+            if (Blocked || s_Queue.Count == 0 || s_Queue[0].kind != kind)
             {
                 return false;
             }
