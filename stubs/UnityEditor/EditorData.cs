@@ -69,7 +69,6 @@ namespace UnityEditor
                 var component = s_ActiveObject as Component;
                 return component != null ? component.gameObject : s_ActiveObject as GameObject;
             }
-            set { activeObject = value; }
         }
     }
 

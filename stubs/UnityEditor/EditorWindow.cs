@@ -31,11 +31,6 @@ namespace UnityEditor
             get { return s_Open.ToArray(); }
         }
 
-        public static EditorWindow GetWindow(Type t)
-        {
-            return GetWindow(t, false, null);
-        }
-
         /// <summary>The open window of that type, or a new one, shown and focused.</summary>
         public static EditorWindow GetWindow(Type t, bool utility, string title)
         {

@@ -34,17 +34,10 @@ namespace UnityEditor
     public sealed partial class MenuCommand
     {
         public Object context;
-        public int userData;
 
         public MenuCommand(Object inContext)
         {
             context = inContext;
-        }
-
-        public MenuCommand(Object inContext, int userData)
-        {
-            context = inContext;
-            this.userData = userData;
         }
     }
 
