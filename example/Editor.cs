@@ -39,6 +39,8 @@ namespace Example
             }
             Reset();
             Application.isPlaying = false;
+            // Editor code run outside a window's OnGUI (a menu item, a test) reads the last GUI event.
+            Event.current = new Event();
             GUIInput.Taken = a => this.output.WriteLine("[" + (painting == null ? "editor" : Title(painting)) + "] " + a);
         }
 
@@ -159,11 +161,12 @@ namespace Example
 
         /// <summary>
         /// Repaints only this window (and the popups open over it), then runs the editor's update
-        /// callbacks: other windows, such as a locked Diagram window, are left as they are.
+        /// callbacks: other windows, such as a locked Diagram window, are left as they are. As with
+        /// Frames, it goes on while queued input waits, a few repaints at most.
         /// </summary>
         public void Repaint(EditorWindow window, int count = 1)
         {
-            for (int i = 0; i < count; i++)
+            for (int i = 0; i < count || (GUIInput.Pending.Count > 0 && i < count + 10); i++)
             {
                 foreach (var w in EditorWindow.openWindows)
                 {
