@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Linq;
 using Example;
 using MiveRel.GlyphHammer;
@@ -65,6 +67,52 @@ namespace Tests
             {
                 copy.gameObject.SendMessage("Start");
                 Assert.Equal(new[] { "Hello from the scene" }, capture.Lines);
+            }
+        }
+    
+        /// <summary>Every event node whose attribute names an engine message runs its chain when
+        /// the host sends that message, and its data plug hands on the message's argument.</summary>
+        [Fact]
+        public void EveryEngineMessageRunsItsEventChain()
+        {
+            Func<GameObject, object> collision = go => new Collision(), collision2D = go => new Collision2D();
+            Func<GameObject, object> trigger = go => go.AddComponent<BoxCollider>(), trigger2D = go => go.AddComponent<BoxCollider2D>();
+            var argument = new Dictionary<string, Func<GameObject, object>>
+            {
+                { "OnCollisionEnter", collision }, { "OnCollisionStay", collision }, { "OnCollisionExit", collision },
+                { "OnCollisionEnter2D", collision2D }, { "OnCollisionStay2D", collision2D }, { "OnCollisionExit2D", collision2D },
+                { "OnTriggerEnter", trigger }, { "OnTriggerStay", trigger }, { "OnTriggerExit", trigger },
+                { "OnTriggerEnter2D", trigger2D }, { "OnTriggerStay2D", trigger2D }, { "OnTriggerExit2D", trigger2D },
+                { "OnJointBreak", go => 12.5f },
+                { "OnJointBreak2D", go => go.AddComponent<HingeJoint2D>() },
+                { "OnApplicationFocus", go => true },
+                { "OnApplicationPause", go => true },
+                { "OnAnimatorIK", go => 3 },
+                { "OnParticleCollision", go => new GameObject("Other") },
+                { "OnControllerColliderHit", go => new ControllerColliderHit() },
+            };
+            var events = typeof(GlyphBehaviour).Assembly.GetTypes()
+                .Where(t => t.IsSubclassOf(typeof(GlyphEvent)))
+                .Select(t => (type: t, attr: GlyphUtility.GetAttributes<GlyphEventAttribute>(t)))
+                .Where(e => e.attr != null && !string.IsNullOrEmpty(e.attr.message)).ToList();
+            Assert.True(events.Count >= 47);
+            foreach (var (type, attr) in events)
+            {
+                var behaviour = GraphBuilder.NewBehaviour(attr.message);
+                var builder = new GraphBuilder(behaviour, type);
+                builder.Then(builder.EventNode, builder.Node(typeof(GlyphDebugLog)));
+                builder.Load();
+                object arg = argument.ContainsKey(attr.message) ? argument[attr.message](behaviour.gameObject) : null;
+                using (var log = new LogCapture())
+                {
+                    behaviour.gameObject.SendMessage(attr.message, arg);
+                    Assert.True(log.Lines.Count == 1, attr.message + " ran its chain " + log.Lines.Count + " times");
+                }
+                var plug = builder.Get<GlyphEvent>(builder.EventNode).dataPlugs.FirstOrDefault();
+                if (arg != null)
+                {
+                    Assert.True(plug != null && Equals(arg, plug.GetData()), attr.message + " hands on its argument");
+                }
             }
         }
     }
