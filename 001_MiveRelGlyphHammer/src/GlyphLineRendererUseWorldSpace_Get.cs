@@ -1,8 +1,6 @@
 using UnityEngine;
 using UnityEngine.Rendering;
-using UnityEngine.UI;
 using UnityEngine.Events;
-using UnityEngine.EventSystems;
 
 namespace MiveRel.GlyphHammer
 {

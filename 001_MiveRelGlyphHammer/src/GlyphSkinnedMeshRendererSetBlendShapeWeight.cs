@@ -1,7 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.SceneManagement;
-using UnityEngine.UI;
 using MiveRel.GlyphHammer;
 using Random = UnityEngine.Random;
 

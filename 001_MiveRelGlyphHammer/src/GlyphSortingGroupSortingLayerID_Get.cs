@@ -1,8 +1,6 @@
 using System;
 using UnityEngine;
 using UnityEngine.Rendering;
-using UnityEngine.SceneManagement;
-using UnityEngine.UI;
 using MiveRel.GlyphHammer;
 using Random = UnityEngine.Random;
 namespace MiveRel.GlyphHammer

@@ -4,7 +4,6 @@ using System.Linq;
 using UnityEngine;
 using UnityEngine.U2D;
 
-using MitaRen.Math.Interpolation.Property;
 
 
 namespace MiveRel.GlyphHammer

@@ -3,7 +3,6 @@ using System;
 using UnityEngine;
 using UnityEngine.U2D;
 
-using MitaRen.Math.Interpolation.Property;
 
 
 namespace MiveRel.GlyphHammer

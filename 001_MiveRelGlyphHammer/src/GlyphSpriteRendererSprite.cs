@@ -1,6 +1,5 @@
 using UnityEngine;
 
-using VH_FlowGraph;
 using MiveRel.GlyphHammer;
 
 namespace MiveRel.GlyphHammer

@@ -1,7 +1,6 @@
 #pragma warning disable CS1591
 using UnityEngine;
 using System;
-using GlyphGraph;
 
 namespace MiveRel.GlyphHammer
 {

@@ -1,8 +1,6 @@
 using UnityEngine;
 using UnityEngine.Video;
 using UnityEngine.Events;
-using UnityEngine.UI;
-using UnityEngine.EventSystems;
 
 namespace MiveRel.GlyphHammer
 {
