@@ -579,10 +579,17 @@ namespace UnityEngine
             set { m_Mesh = value; }
         }
 
-        /// <summary>The filter's own mesh; there is no asset to copy here, so it is the shared one.</summary>
+        /// <summary>The filter's own mesh: a new empty one is made and kept when it has none (there are no shared assets here to copy).</summary>
         public Mesh mesh
         {
-            get { return m_Mesh; }
+            get
+            {
+                if (m_Mesh == null)
+                {
+                    m_Mesh = new Mesh();
+                }
+                return m_Mesh;
+            }
             set { m_Mesh = value; }
         }
     }
