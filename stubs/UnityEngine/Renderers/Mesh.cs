@@ -413,7 +413,8 @@ namespace UnityEngine
                 var tris = GetTriangles(s, true);
                 for (int i = 0; i + 2 < tris.Length; i += 3)
                 {
-                    if (tris[i] < m_Vertices.Length && tris[i + 1] < m_Vertices.Length && tris[i + 2] < m_Vertices.Length)
+                    uint n = (uint)m_Vertices.Length;
+                    if ((uint)tris[i] < n && (uint)tris[i + 1] < n && (uint)tris[i + 2] < n)
                     {
                         action(tris[i], tris[i + 1], tris[i + 2]);
                     }
@@ -423,7 +424,7 @@ namespace UnityEngine
 
         /// <summary>
         /// Puts the given meshes into this one: their vertices (moved by their matrices when useMatrices),
-        /// normals, UVs and colours one after another, and their submeshes, kept apart or merged into one.
+        /// normals, UVs and colours one after another, and the submesh each instance names, kept apart or merged into one.
         /// </summary>
         public void CombineMeshes(CombineInstance[] combine, bool mergeSubMeshes = true, bool useMatrices = true, bool hasLightmapData = false)
         {
@@ -450,24 +451,21 @@ namespace UnityEngine
                 }
                 uvs.AddRange(m.m_Uv);
                 cols.AddRange(m.m_Colors);
-                int first = 0, last = m.m_SubMeshes.Count - 1;
-                if (!mergeSubMeshes)
+                int sub = Math.Min(Math.Max(ci.subMeshIndex, 0), m.m_SubMeshes.Count - 1);
+                if (sub < 0)
                 {
-                    first = last = Math.Min(Math.Max(ci.subMeshIndex, 0), last);
+                    continue;
                 }
-                for (int s = first; s <= last; s++)
+                var idx = Array.ConvertAll(m.GetIndices(sub, true), i => i + offset);
+                if (mergeSubMeshes && subs.Count > 0)
                 {
-                    var idx = Array.ConvertAll(m.GetIndices(s, true), i => i + offset);
-                    if (mergeSubMeshes && subs.Count > 0)
-                    {
-                        var all = new List<int>(subs[0].indices);
-                        all.AddRange(idx);
-                        subs[0].indices = all.ToArray();
-                    }
-                    else
-                    {
-                        subs.Add(new SubMesh { indices = idx, topology = m.m_SubMeshes[s].topology });
-                    }
+                    var all = new List<int>(subs[0].indices);
+                    all.AddRange(idx);
+                    subs[0].indices = all.ToArray();
+                }
+                else
+                {
+                    subs.Add(new SubMesh { indices = idx, topology = m.m_SubMeshes[sub].topology });
                 }
             }
             Clear();
