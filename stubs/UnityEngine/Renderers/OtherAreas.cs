@@ -4,21 +4,6 @@ using System;
 
 namespace UnityEngine
 {
-    public partial class Texture : Object
-    {
-        public virtual int width { get; set; }
-        public virtual int height { get; set; }
-    }
-
-    public partial class Texture2D : Texture
-    {
-        public Texture2D(int width, int height)
-        {
-            this.width = width;
-            this.height = height;
-        }
-    }
-
     public partial class MaterialPropertyBlock
     {
     }

@@ -386,12 +386,4 @@ namespace UnityEngine.Rendering
         Background = 1,
         Urgent = 2
     }
-
-    public enum ShadowCastingMode
-    {
-        Off = 0,
-        On = 1,
-        TwoSided = 2,
-        ShadowsOnly = 3
-    }
 }
