@@ -1,36 +1,7 @@
 // A plain stand-in for Unity's engine API, so that this project's code runs without Unity.
-// The UI area's types that the editor and the runtime nodes it names need: text anchor and font
-// style (GUI styles keep them), Font, and the UI button's click event; to go when the UI area's
-// stand-ins are in.
+// The UI area's types that the runtime node the editor names (the button's OnClick event) needs:
+// the UI button's click event; to go when the UI area's stand-ins are in.
 using System.Collections.Generic;
-
-namespace UnityEngine
-{
-    public enum TextAnchor
-    {
-        UpperLeft,
-        UpperCenter,
-        UpperRight,
-        MiddleLeft,
-        MiddleCenter,
-        MiddleRight,
-        LowerLeft,
-        LowerCenter,
-        LowerRight
-    }
-
-    public enum FontStyle
-    {
-        Normal,
-        Bold,
-        Italic,
-        BoldAndItalic
-    }
-
-    public partial class Font : Object
-    {
-    }
-}
 
 namespace UnityEngine.Events
 {
