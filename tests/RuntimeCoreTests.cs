@@ -94,7 +94,8 @@ namespace Tests
             var events = typeof(GlyphBehaviour).Assembly.GetTypes()
                 .Where(t => t.IsSubclassOf(typeof(GlyphEvent)))
                 .Select(t => (type: t, attr: GlyphUtility.GetAttributes<GlyphEventAttribute>(t)))
-                .Where(e => e.attr != null && !string.IsNullOrEmpty(e.attr.message)).ToList();
+                // the UI events poll on Update but run only after their control's callback fired
+                .Where(e => e.attr != null && !string.IsNullOrEmpty(e.attr.message) && !e.attr.path.StartsWith("UI Events/")).ToList();
             Assert.True(events.Count >= 47);
             foreach (var (type, attr) in events)
             {
