@@ -56,27 +56,35 @@ namespace UnityEngine
 
         static readonly Dictionary<string, Object> s_Loaded = new Dictionary<string, Object>();
 
-        static string Root
+        static readonly HashSet<string> s_ImageExtensions = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
         {
-            get { return Path.Combine(Application.dataPath, "Resources"); }
+            ".png", ".jpg", ".jpeg", ".tga", ".psd"
+        };
+
+        /// <summary>Every folder named Resources under the project's Assets folder, as Unity merges them.</summary>
+        static string[] Roots
+        {
+            get
+            {
+                return Directory.Exists(Application.dataPath)
+                    ? Directory.GetDirectories(Application.dataPath, "Resources", SearchOption.AllDirectories)
+                    : new string[0];
+            }
         }
 
         /// <summary>The asset files under the folder (or the file) at path, each with its path relative to Resources, less its extension.</summary>
         static List<KeyValuePair<string, string>> Files(string path, bool folder)
         {
             var found = new List<KeyValuePair<string, string>>();
-            if (!Directory.Exists(Root))
-            {
-                return found;
-            }
             string wanted = path.Replace('\\', '/').Trim('/');
-            foreach (var file in Directory.GetFiles(Root, "*", SearchOption.AllDirectories))
+            foreach (var root in Roots)
+            foreach (var file in Directory.GetFiles(root, "*", SearchOption.AllDirectories))
             {
-                if (!s_TextExtensions.Contains(Path.GetExtension(file)))
+                if (!s_TextExtensions.Contains(Path.GetExtension(file)) && !s_ImageExtensions.Contains(Path.GetExtension(file)))
                 {
                     continue;
                 }
-                string relative = Path.GetRelativePath(Root, file).Replace('\\', '/');
+                string relative = Path.GetRelativePath(root, file).Replace('\\', '/');
                 relative = relative.Substring(0, relative.Length - Path.GetExtension(file).Length);
                 if (relative == wanted || (folder && (wanted.Length == 0 || relative.StartsWith(wanted + "/"))))
                 {
@@ -93,7 +101,11 @@ namespace UnityEngine
             Object asset;
             if (!s_Loaded.TryGetValue(relative, out asset) || asset == null)
             {
-                asset = new TextAsset(File.ReadAllBytes(file)) { name = Path.GetFileNameWithoutExtension(file) };
+                // an image is a texture; with no image decoder it is a blank 1x1 one
+                asset = s_ImageExtensions.Contains(Path.GetExtension(file))
+                    ? (Object)new Texture2D(1, 1)
+                    : new TextAsset(File.ReadAllBytes(file));
+                asset.name = Path.GetFileNameWithoutExtension(file);
                 s_Loaded[relative] = asset;
             }
             return asset;
