@@ -16,17 +16,6 @@ namespace UnityEngine
     {
     }
 
-    public partial class Canvas : Behaviour
-    {
-    }
-
-    /// <summary>No renderer draws it: what it is given is not shown.</summary>
-    public partial class CanvasRenderer : Component
-    {
-        public void SetPopMaterial(Material material, int index) { }
-        public void SetTexture(Texture texture) { }
-    }
-
     public partial class RectTransform : Transform
     {
     }

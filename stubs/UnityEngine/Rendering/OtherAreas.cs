@@ -17,13 +17,6 @@ namespace UnityEngine
     {
     }
 
-    /// <summary>No renderer draws it: what it is given is not shown.</summary>
-    public partial class CanvasRenderer : Component
-    {
-        public void SetAlphaTexture(Texture texture) { }
-        public void SetMaterial(Material material, Texture texture) { }
-    }
-
     /// <summary>There is no pointer device: the lock state is kept.</summary>
     public partial class Cursor
     {
@@ -70,66 +63,5 @@ namespace UnityEngine.SceneManagement
 {
     public partial struct Scene
     {
-    }
-}
-
-namespace UnityEngine.EventSystems
-{
-    public partial class UIBehaviour : MonoBehaviour
-    {
-    }
-}
-
-namespace UnityEngine.UI
-{
-    public partial class Graphic : UnityEngine.EventSystems.UIBehaviour
-    {
-        public virtual Material material { get; set; }
-    }
-
-    public partial class MaskableGraphic : Graphic
-    {
-    }
-
-    public partial class Image : MaskableGraphic
-    {
-        /// <summary>There is no built-in UI material here.</summary>
-        public static Material defaultETC1GraphicMaterial
-        {
-            get { return null; }
-        }
-
-        /// <summary>With no alpha hit test threshold, every point of the image counts.</summary>
-        public virtual bool IsRaycastLocationValid(Vector2 screenPoint, Camera eventCamera)
-        {
-            return true;
-        }
-    }
-
-    public partial class RawImage : MaskableGraphic
-    {
-        public Texture texture { get; set; }
-    }
-
-    /// <summary>A mask that is off lets everything through; with no screen layout, no point falls inside an active one.</summary>
-    public partial class Mask : UnityEngine.EventSystems.UIBehaviour
-    {
-        public virtual Material GetModifiedMaterial(Material baseMaterial)
-        {
-            return baseMaterial;
-        }
-
-        public virtual bool IsRaycastLocationValid(Vector2 sp, Camera eventCamera)
-        {
-            return !isActiveAndEnabled;
-        }
-    }
-
-    public partial class RectMask2D : UnityEngine.EventSystems.UIBehaviour
-    {
-        public virtual bool IsRaycastLocationValid(Vector2 sp, Camera eventCamera)
-        {
-            return !isActiveAndEnabled;
-        }
     }
 }

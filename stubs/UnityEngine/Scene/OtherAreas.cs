@@ -17,11 +17,6 @@ namespace UnityEngine
         }
     }
 
-    public partial class Canvas : Behaviour
-    {
-        public bool overrideSorting { get; set; }
-    }
-
     public partial class Texture : Object
     {
     }
@@ -127,12 +122,4 @@ namespace UnityEngine.UI
         public static void Notify2DMaskStateChanged(Component mask)
         {
         }
-    }
-
-    public partial class LayoutRebuilder
-    {
-        public static void MarkLayoutForRebuild(RectTransform rect)
-        {
-        }
-    }
-}
+    }}
