@@ -33,7 +33,7 @@ namespace MiveRel.GlyphHammer {
 		// The order matters: the clip check runs first so that a missing clip throws before any
 		// index is read. base.Execute comes last, so downstream nodes run only after retValue is
 		// updated.
-		public override GlyphExecutionPlug[] Execute(dynamic addl = null) {
+		public override GlyphExecutionPlug[] Execute(object addl = null) {
 			if (!_refTargetSocket.isItemActive) throw new GlyphInvalidDataException(_refTargetSocket);
 			_refTarget = _refTargetSocket.GetData<UnityEngine.Video.VideoClip>();
 			if (audioTrackIdxSocket.isItemActive) local_audioTrackIdx = audioTrackIdxSocket.GetData<ushort>();

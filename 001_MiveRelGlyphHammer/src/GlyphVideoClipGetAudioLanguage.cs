@@ -32,7 +32,7 @@ namespace MiveRel.GlyphHammer {
 		
 		// The clip is validated before the index is read. base.Execute is called after retValue is
 		// set, so downstream nodes see the new language.
-		public override GlyphExecutionPlug[] Execute(dynamic addl = null) {
+		public override GlyphExecutionPlug[] Execute(object addl = null) {
 			if (!_refTargetSocket.isItemActive) throw new GlyphInvalidDataException(_refTargetSocket);
 			_refTarget = _refTargetSocket.GetData<UnityEngine.Video.VideoClip>();
 			if (audioTrackIdxSocket.isItemActive) local_audioTrackIdx = audioTrackIdxSocket.GetData<ushort>();

@@ -32,7 +32,7 @@ namespace MiveRel.GlyphHammer {
 		
 		// A missing clip throws before the index or sample rate is touched. Control passes to the
 		// next nodes only after retValue is written.
-		public override GlyphExecutionPlug[] Execute(dynamic addl = null) {
+		public override GlyphExecutionPlug[] Execute(object addl = null) {
 			if (!_refTargetSocket.isItemActive) throw new GlyphInvalidDataException(_refTargetSocket);
 			_refTarget = _refTargetSocket.GetData<UnityEngine.Video.VideoClip>();
 			if (audioTrackIdxSocket.isItemActive) local_audioTrackIdx = audioTrackIdxSocket.GetData<ushort>();

@@ -28,7 +28,7 @@ namespace MiveRel.GlyphHammer {
 		// The player check runs first so that a missing player throws before anything is written.
 		// The property is assigned on every run even when the value socket is inactive, which
 		// applies the stored fallback. Downstream nodes run after the write.
-		public override GlyphExecutionPlug[] Execute(dynamic addl = null) {
+		public override GlyphExecutionPlug[] Execute(object addl = null) {
 			if (!_refTargetSocket.isItemActive) throw new GlyphInvalidDataException(_refTargetSocket);
 			_refTarget = _refTargetSocket.GetData<UnityEngine.Video.VideoPlayer>();
 			if (aspectRatioSocket.isItemActive) local_aspectRatio = aspectRatioSocket.GetData<UnityEngine.Video.VideoAspectRatio>();

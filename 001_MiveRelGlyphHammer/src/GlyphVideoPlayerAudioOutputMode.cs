@@ -28,7 +28,7 @@ namespace MiveRel.GlyphHammer {
 		// A missing player throws before anything is written. The mode is assigned on every run,
 		// using the stored fallback when the socket is inactive. base.Execute is called last, so
 		// downstream nodes see the new mode.
-		public override GlyphExecutionPlug[] Execute(dynamic addl = null) {
+		public override GlyphExecutionPlug[] Execute(object addl = null) {
 			if (!_refTargetSocket.isItemActive) throw new GlyphInvalidDataException(_refTargetSocket);
 			_refTarget = _refTargetSocket.GetData<UnityEngine.Video.VideoPlayer>();
 			if (audioOutputModeSocket.isItemActive) local_audioOutputMode = audioOutputModeSocket.GetData<UnityEngine.Video.VideoAudioOutputMode>();
