@@ -26,21 +26,7 @@ namespace UnityEngine
         }
     }
 
-    public partial class Camera : Behaviour
-    {
-        public Matrix4x4 projectionMatrix { get; set; }
-        public Matrix4x4 worldToCameraMatrix { get; set; }
-    }
-
     public partial class Texture : Object
     {
-    }
-
-    public partial class SparseTexture : Texture
-    {
-        /// <summary>There is no renderer: the tile's pixels go nowhere.</summary>
-        public void UpdateTile(int tileX, int tileY, int miplevel, Color32[] data)
-        {
-        }
     }
 }
