@@ -17,10 +17,11 @@ namespace Example
         static readonly List<KeyValuePair<GameObject, JToken>> s_AnimationEvents = new List<KeyValuePair<GameObject, JToken>>();
 
         /// <summary>
-        /// A scene file: {"gameObjects": [{"fileID", "name", "parent", "active", "tag", "layer",
-        /// "localPosition", "components": [{"fileID", "type", "enabled", "data"}],
-        /// "animationEvents": [{"frame", "functionName", "stringParameter", ...}]}]}. Inside
-        /// "data", a reference to another object of the file is written {"fileID": n}.
+        /// A scene file: {"assets": [{"fileID", "type", "name", ...}], "gameObjects": [{"fileID",
+        /// "name", "parent", "active", "tag", "layer", "localPosition", "components": [{"fileID",
+        /// "type", "enabled", "data"}], "animationEvents": [{"frame", "functionName",
+        /// "stringParameter", ...}]}]}. Inside "data", a reference to another object of the file
+        /// is written {"fileID": n}.
         /// </summary>
         public static List<GameObject> LoadScene(string path)
         {
@@ -28,6 +29,16 @@ namespace Example
             var byFileID = new Dictionary<int, UnityEngine.Object>();
             var objects = new List<GameObject>();
             var pending = new List<KeyValuePair<Component, JToken>>();
+            foreach (JObject a in scene["assets"] ?? new JArray())
+            {
+                // an asset that the scene references (a clip, a mixer...), made as Unity loads it
+                var type = FindType((string)a["type"]);
+                var asset = type == typeof(AudioClip)
+                    ? AudioClip.Create((string)a["name"], (int)a["samples"], (int?)a["channels"] ?? 1, (int?)a["frequency"] ?? 44100, false)
+                    : (UnityEngine.Object)Activator.CreateInstance(type, true);
+                asset.name = (string)a["name"] ?? string.Empty;
+                Register(byFileID, a, asset);
+            }
             foreach (JObject entry in scene["gameObjects"])
             {
                 var go = new GameObject((string)entry["name"] ?? "GameObject");
