@@ -1,5 +1,4 @@
 using System.Linq;
-using Example;
 using MiveRel.GlyphHammer;
 using UnityEngine;
 using Xunit;
@@ -8,23 +7,10 @@ namespace Tests
 {
     public class AnimationTests
     {
-        /// <summary>
-        /// GraphBuilder leaves a socket's localDataFieldName null where the attribute names none;
-        /// the serializer would write "" (see the report), so that is what is loaded here.
-        /// </summary>
-        static void Load(GraphBuilder g, GlyphBehaviour behaviour)
-        {
-            foreach (var con in behaviour.serializedGraphs.SelectMany(s => s.serializedNodes).SelectMany(n => n.connectors))
-            {
-                con.localDataFieldName = con.localDataFieldName ?? string.Empty;
-            }
-            g.Load();
-        }
-
         [Fact]
         public void SceneSetsAndReadsAnimatorParametersAndAnAnimEventRunsTheGraphItNames()
         {
-            var go = Player.LoadScene(Repo.Path("example/Assets/Scenes/Animation.json"))[0];
+            var go = Repo.Scene("Animation");
             var animator = go.GetComponent<Animator>();
             using (var log = new LogCapture())
             {
@@ -49,12 +35,8 @@ namespace Tests
             int after = start.Node(typeof(GlyphDebugLog));
             start.Then(start.EventNode, set).Then(set, after);
             // a getter pulled with no Animator throws in the node that reads it
-            var update = new GraphBuilder(behaviour, typeof(GlyphEventUpdate));
-            int speed = update.Node(typeof(GlyphAnimatorSpeed_Get));
-            int reader = update.Node(typeof(GlyphDebugLog));
-            int next = update.Node(typeof(GlyphDebugLog));
-            update.Then(update.EventNode, reader).Then(reader, next).Link(speed, "speedPlug", reader, "messageSocket");
-            Load(update, behaviour);
+            int speed = GraphBuilder.PulledOnUpdate(behaviour, typeof(GlyphAnimatorSpeed_Get), "speedPlug");
+            start.Load();
 
             using (var log = new LogCapture())
             {
@@ -67,7 +49,7 @@ namespace Tests
                 Assert.All(log.Errors.Take(2), e => Assert.Contains("(_refTargetSocket)", e));
             }
             Assert.True(start.Get<GlyphAnimatorSetFloat>(set).hasError);
-            Assert.True(update.Get<GlyphAnimatorSpeed_Get>(speed)._refTargetSocket.hasError);
+            Assert.True(start.Get<GlyphAnimatorSpeed_Get>(speed)._refTargetSocket.hasError);
         }
 
         [Fact]
@@ -76,10 +58,8 @@ namespace Tests
             var behaviour = GraphBuilder.NewBehaviour();
             var animator = behaviour.gameObject.AddComponent<Animator>();
             animator.applyRootMotion = true;
-            behaviour.AddVariable("animator", typeof(Animator), false, Color.white);
-            behaviour.animatorVariables[0].values[0] = animator;
             var g = new GraphBuilder(behaviour, typeof(GlyphEventStart));
-            int target = g.Node(typeof(GlyphVariableContainer));
+            int target = g.Variable("animator", animator);
             int speed = g.Node(typeof(GlyphAnimatorSpeed), ("local_speed", 0.5f));
             int rootMotion = g.Node(typeof(GlyphAnimatorApplyRootMotion));
             int hash = g.Node(typeof(GlyphAnimatorStringToHash), ("local_name", "Speed"));
@@ -94,17 +74,9 @@ namespace Tests
                 g.Link(target, "variablePlug", node, "_refTargetSocket");
             }
             g.Link(hash, "result", setInt, "valueSocket").Link(curve, "result", evaluate, "_refTargetSocket").Link(evaluate, "result", log, "messageSocket");
-            Load(g, behaviour);
-            var container = g.Get<GlyphVariableContainer>(target);
-            container.behaviour = behaviour;
-            container.variableID = behaviour.animatorVariables[0].id;
 
-            using (var capture = new LogCapture())
-            {
-                behaviour.gameObject.SendMessage("Start");
-                // EaseInOut's zero tangents make the Hermite segment a smoothstep: 10 * (3s² - 2s³)
-                Assert.Equal(new[] { "1.5625" }, capture.Lines);
-            }
+            // EaseInOut's zero tangents make the Hermite segment a smoothstep: 10 * (3s² - 2s³)
+            Assert.Equal(new[] { "1.5625" }, g.Run("Start").Lines);
             Assert.Equal(0.5f, animator.speed);
             Assert.False(animator.applyRootMotion); // the never-set local, false, is applied too
             Assert.Equal(Animator.StringToHash("Speed"), animator.GetInteger("Hash"));

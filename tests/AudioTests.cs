@@ -1,5 +1,3 @@
-using System;
-using System.Linq;
 using MiveRel.GlyphHammer;
 using UnityEngine;
 using UnityEngine.Audio;
@@ -10,41 +8,6 @@ namespace Tests
 {
     public class AudioTests
     {
-        /// <summary>A behaviour variable holding value, and the variable node that reads it, as the editor saves one.</summary>
-        static int Var(GraphBuilder g, GlyphBehaviour b, string name, Type type, bool isArray, object value)
-        {
-            b.AddVariable(name, type, isArray, Color.white);
-            var variable = b.variables.Values.First(v => v.name == name);
-            if (isArray)
-            {
-                variable.Values = value;
-            }
-            else
-            {
-                variable.SetValue(0, value);
-            }
-            int node = g.Node(typeof(GlyphVariableContainer));
-            var saved = b.serializedGraphs.SelectMany(s => s.serializedNodes).First(n => n.id == node);
-            saved.vfID = variable.id;
-            saved.otherBehaviour = b;
-            foreach (var con in saved.connectors.Where(c => c.connectorFieldName.StartsWith("variable")))
-            {
-                con.dataTypeQuilifiedName = type.AssemblyQualifiedName;
-                con.isArray = isArray;
-            }
-            return node;
-        }
-
-        /// <summary>Unity's serializer saves a null string as ""; the builder leaves it null.</summary>
-        static void Load(GraphBuilder g, GlyphBehaviour behaviour)
-        {
-            foreach (var con in behaviour.serializedGraphs.SelectMany(s => s.serializedNodes).SelectMany(n => n.connectors))
-            {
-                con.localDataFieldName = con.localDataFieldName ?? string.Empty;
-            }
-            g.Load();
-        }
-
         [Fact]
         public void StartSetsTheSourceWritesAndReadsTheClipSetsAMixerFloatAndSpeedsTheVideo()
         {
@@ -55,12 +18,12 @@ namespace Tests
             var mixer = new AudioMixer();
             var read = new float[4];
             var g = new GraphBuilder(behaviour, typeof(GlyphEventStart));
-            int src = Var(g, behaviour, "source", typeof(AudioSource), false, source);
-            int tone = Var(g, behaviour, "clip", typeof(AudioClip), false, clip);
-            int mix = Var(g, behaviour, "mixer", typeof(AudioMixer), false, mixer);
-            int video = Var(g, behaviour, "video", typeof(VideoPlayer), false, player);
-            int written = Var(g, behaviour, "written", typeof(float), true, new[] { 0.5f, -0.5f, 0.25f, -0.25f });
-            int readBack = Var(g, behaviour, "read", typeof(float), true, read);
+            int src = g.Variable("source", source);
+            int tone = g.Variable("clip", clip);
+            int mix = g.Variable("mixer", mixer);
+            int video = g.Variable("video", player);
+            int written = g.Variable("written", new[] { 0.5f, -0.5f, 0.25f, -0.25f });
+            int readBack = g.Variable("read", read);
             int volume = g.Node(typeof(GlyphAudioSourceVolume), ("local_volume", 0.25f));
             int blend = g.Node(typeof(GlyphAudioSourceSpatialBlend), ("local_spatialBlend", 0.75f));
             int setData = g.Node(typeof(GlyphAudioClipSetData), ("local_offsetSamples", 1));
@@ -78,14 +41,10 @@ namespace Tests
                 .Link(mix, "variablePlug", setFloat, "_refTargetSocket").Link(mix, "variablePlug", getFloat, "_refTargetSocket")
                 .Link(video, "variablePlug", speed, "_refTargetSocket").Link(video, "variablePlug", play, "_refTargetSocket")
                 .Link(getFloat, "valuePlug", log, "messageSocket");
-            Load(g, behaviour);
 
-            using (var capture = new LogCapture())
-            {
-                behaviour.gameObject.SendMessage("Start");
-                Assert.Equal(new[] { "-6" }, capture.Lines);
-                Assert.Empty(capture.Errors);
-            }
+            var capture = g.Run("Start");
+            Assert.Equal(new[] { "-6" }, capture.Lines);
+            Assert.Empty(capture.Errors);
             Assert.Equal(0.25f, source.volume);
             Assert.Equal(0.75f, source.spatialBlend);
             Assert.Equal(new[] { 0.5f, -0.5f, 0.25f, -0.25f }, read);
@@ -104,22 +63,13 @@ namespace Tests
             int after = start.Node(typeof(GlyphDebugLog));
             start.Then(start.EventNode, set).Then(set, after);
             // a getter pulled with no source throws in the node that reads it
-            var update = new GraphBuilder(behaviour, typeof(GlyphEventUpdate));
-            int volume = update.Node(typeof(GlyphAudioSourceVolume_Get));
-            int reader = update.Node(typeof(GlyphDebugLog));
-            int next = update.Node(typeof(GlyphDebugLog));
-            update.Then(update.EventNode, reader).Then(reader, next).Link(volume, "volumePlug", reader, "messageSocket");
-            Load(update, behaviour);
+            int volume = GraphBuilder.PulledOnUpdate(behaviour, typeof(GlyphAudioSourceVolume_Get), "volumePlug");
 
-            using (var log = new LogCapture())
-            {
-                behaviour.gameObject.SendMessage("Start");
-                behaviour.gameObject.SendMessage("Update");
-                Assert.Empty(log.Lines);
-                Assert.Equal(2, log.Errors.Count);
-            }
+            var log = start.Run("Start", "Update");
+            Assert.Empty(log.Lines);
+            Assert.Equal(2, log.Errors.Count);
             Assert.True(start.Get<GlyphAudioMixerSetFloat>(set).hasError);
-            Assert.True(update.Get<GlyphAudioSourceVolume_Get>(volume)._refTargetSocket.hasError);
+            Assert.True(start.Get<GlyphAudioSourceVolume_Get>(volume)._refTargetSocket.hasError);
             Assert.Throws<GlyphInvalidDataException>(() => start.Get<GlyphAudioMixerSetFloat>(set).Execute());
         }
 
@@ -131,8 +81,8 @@ namespace Tests
             var player = behaviour.gameObject.AddComponent<VideoPlayer>();
             source.spatialBlend = 1f;
             var g = new GraphBuilder(behaviour, typeof(GlyphEventStart));
-            int src = Var(g, behaviour, "source", typeof(AudioSource), false, source);
-            int video = Var(g, behaviour, "video", typeof(VideoPlayer), false, player);
+            int src = g.Variable("source", source);
+            int video = g.Variable("video", player);
             int volume = g.Node(typeof(GlyphAudioSourceVolume), ("local_volume", 0.3f));
             int blend = g.Node(typeof(GlyphAudioSourceSpatialBlend));
             int readVolume = g.Node(typeof(GlyphAudioSourceVolume_Get));
@@ -141,9 +91,8 @@ namespace Tests
                 .Link(src, "variablePlug", volume, "_refTargetSocket").Link(src, "variablePlug", blend, "_refTargetSocket")
                 .Link(src, "variablePlug", readVolume, "_refTargetSocket").Link(video, "variablePlug", speed, "_refTargetSocket")
                 .Link(readVolume, "volumePlug", speed, "playbackSpeedSocket");
-            Load(g, behaviour);
 
-            behaviour.gameObject.SendMessage("Start");
+            g.Run("Start");
             Assert.Equal(0.3f, source.volume);
             Assert.Equal(0f, source.spatialBlend); // the never-set local, 0, is applied too
             Assert.Equal(0.3f, player.playbackSpeed);
@@ -159,11 +108,11 @@ namespace Tests
             var read = new float[8];
             var outside = new float[2];
             var g = new GraphBuilder(behaviour, typeof(GlyphEventStart));
-            int tone = Var(g, behaviour, "clip", typeof(AudioClip), false, clip);
-            int mix = Var(g, behaviour, "mixer", typeof(AudioMixer), false, mixer);
-            int written = Var(g, behaviour, "written", typeof(float), true, new[] { 1f, 2f, 3f });
-            int all = Var(g, behaviour, "all", typeof(float), true, read);
-            int past = Var(g, behaviour, "past", typeof(float), true, outside);
+            int tone = g.Variable("clip", clip);
+            int mix = g.Variable("mixer", mixer);
+            int written = g.Variable("written", new[] { 1f, 2f, 3f });
+            int all = g.Variable("all", read);
+            int past = g.Variable("past", outside);
             int setData = g.Node(typeof(GlyphAudioClipSetData), ("local_offsetSamples", 2));
             int getAll = g.Node(typeof(GlyphAudioClipGetData));
             int getPast = g.Node(typeof(GlyphAudioClipGetData), ("local_offsetSamples", 4));
@@ -176,9 +125,8 @@ namespace Tests
                 .Link(all, "variablePlug", getAll, "dataSocket").Link(past, "variablePlug", getPast, "dataSocket")
                 .Link(mix, "variablePlug", setFloat, "_refTargetSocket").Link(mix, "variablePlug", clear, "_refTargetSocket")
                 .Link(mix, "variablePlug", getFloat, "_refTargetSocket");
-            Load(g, behaviour);
 
-            behaviour.gameObject.SendMessage("Start");
+            g.Run("Start");
             // frame 2 of a stereo clip starts at sample 4 (channels interleaved)
             Assert.Equal(new[] { 0f, 0f, 0f, 0f, 1f, 2f, 3f, 0f }, read);
             Assert.True(g.Get<GlyphAudioClipSetData>(setData).retValue);

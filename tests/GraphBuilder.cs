@@ -126,6 +126,65 @@ namespace Tests
             return Link(fromNode, "outPlug", toNode, "inSocket");
         }
 
+        /// <summary>A variable node as the editor's AddNode builds it for the variable: its name, id and behaviour, typed connectors.</summary>
+        public int Variable(GlyphVariable variable)
+        {
+            int id = Node(typeof(GlyphVariableContainer));
+            var node = nodes[id];
+            node.name = variable.name;
+            node.vfID = variable.id;
+            node.otherBehaviour = behaviour;
+            foreach (var con in node.connectors.FindAll(c => c.connectorFieldName.StartsWith("variable")))
+            {
+                con.dataTypeQuilifiedName = variable.type.AssemblyQualifiedName;
+                con.isArray = variable.IsArray;
+            }
+            return id;
+        }
+
+        /// <summary>Adds a behaviour variable that holds value (all of it if value is an array), and its variable node.</summary>
+        public int Variable(string name, object value)
+        {
+            var type = value.GetType();
+            behaviour.AddVariable(name, type.IsArray ? type.GetElementType() : type, type.IsArray, Color.white);
+            var variable = behaviour.GetVariableByName(name);
+            if (type.IsArray)
+            {
+                variable.Values = value;
+            }
+            else
+            {
+                variable.SetValue(0, value);
+            }
+            return Variable(variable);
+        }
+
+        /// <summary>Adds an Update graph whose first Log pulls the getter's plug, a second Log after it; returns the getter.</summary>
+        public static int PulledOnUpdate(GlyphBehaviour behaviour, Type getter, string plug)
+        {
+            var u = new GraphBuilder(behaviour, typeof(GlyphEventUpdate));
+            int node = u.Node(getter), log = u.Node(typeof(GlyphDebugLog));
+            u.Then(u.EventNode, log).Then(log, u.Node(typeof(GlyphDebugLog))).Link(node, plug, log, "messageSocket");
+            return node;
+        }
+
+        /// <summary>Loads the graphs unless they are loaded, then sends the messages in order; returns what they logged.</summary>
+        public LogCapture Run(params string[] messages)
+        {
+            if (behaviour.graphList == null || behaviour.graphList.Count == 0)
+            {
+                Load();
+            }
+            using (var capture = new LogCapture())
+            {
+                foreach (var m in messages)
+                {
+                    behaviour.gameObject.SendMessage(m);
+                }
+                return capture;
+            }
+        }
+
         /// <summary>Rebuilds the behaviour's graphs from the serialized data (OnAfterDeserialize).</summary>
         public GlyphBehaviour Load()
         {

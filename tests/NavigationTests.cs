@@ -1,5 +1,4 @@
 using System.Linq;
-using Example;
 using MiveRel.GlyphHammer;
 using UnityEngine;
 using UnityEngine.AI;
@@ -12,14 +11,14 @@ namespace Tests
         [Fact]
         public void StartSetsTheAgentReadsItBackAndFindsNoPath()
         {
-            var objects = Player.LoadScene(Repo.Path("example/Assets/Scenes/Navigation.json"));
+            var go = Repo.Scene("Navigation");
             using (var log = new LogCapture())
             {
-                objects[0].SendMessage("Start");
+                go.SendMessage("Start");
                 Assert.Equal(new[] { "5.5", "(10.0, 0.0, 4.0)", "False", "PathInvalid" }, log.Lines.Skip(1));
                 Assert.Empty(log.Errors);
             }
-            var agent = objects[0].GetComponent<NavMeshAgent>();
+            var agent = go.GetComponent<NavMeshAgent>();
             Assert.Equal(5.5f, agent.speed);
             Assert.Equal(new Vector3(10, 0, 4), agent.destination);
         }
@@ -33,20 +32,11 @@ namespace Tests
             int log = g.Node(typeof(GlyphDebugLog));
             g.Then(g.EventNode, setter).Then(setter, log);
             // a getter with no target, pulled by the first Log of the Update chain
-            var h = new GraphBuilder(behaviour, typeof(GlyphEventUpdate));
-            int getter = h.Node(typeof(GlyphNavMeshAgentDestination_Get));
-            int log2 = h.Node(typeof(GlyphDebugLog));
-            int log3 = h.Node(typeof(GlyphDebugLog));
-            h.Then(h.EventNode, log2).Then(log2, log3).Link(getter, "destinationPlug", log2, "messageSocket");
-            g.Load();
+            GraphBuilder.PulledOnUpdate(behaviour, typeof(GlyphNavMeshAgentDestination_Get), "destinationPlug");
 
-            using (var capture = new LogCapture())
-            {
-                behaviour.gameObject.SendMessage("Start");
-                behaviour.gameObject.SendMessage("Update");
-                Assert.Empty(capture.Lines);
-                Assert.Equal(2, capture.Errors.Count);
-            }
+            var capture = g.Run("Start", "Update");
+            Assert.Empty(capture.Lines);
+            Assert.Equal(2, capture.Errors.Count);
             Assert.True(g.Get<GlyphNavMeshAgentSpeed>(setter).hasError);
             Assert.Throws<GlyphInvalidDataException>(() => g.Get<GlyphNavMeshAgentSpeed>(setter).Execute());
         }
@@ -56,12 +46,8 @@ namespace Tests
         {
             var behaviour = GraphBuilder.NewBehaviour();
             var agent = behaviour.gameObject.AddComponent<NavMeshAgent>();
-            behaviour.componentVariables.Add(new GlyphComponentArray("agent") { id = 7, values = new Component[] { agent } });
             var g = new GraphBuilder(behaviour, typeof(GlyphEventStart));
-            int target = g.Node(typeof(GlyphVariableContainer));
-            var saved = behaviour.serializedGraphs.Last().serializedNodes.Find(n => n.id == target);
-            saved.otherBehaviour = behaviour;
-            saved.vfID = 7;
+            int target = g.Variable("agent", agent);
             int speed = g.Node(typeof(GlyphNavMeshAgentSpeed), ("local_speed", 4f));
             int accel = g.Node(typeof(GlyphNavMeshAgentAcceleration), ("local_acceleration", 1f));
             int readSpeed = g.Node(typeof(GlyphNavMeshAgentSpeed_Get));
@@ -74,14 +60,9 @@ namespace Tests
             {
                 g.Link(target, "variablePlug", node, "_refTargetSocket");
             }
-            g.Load();
 
-            using (var capture = new LogCapture())
-            {
-                behaviour.gameObject.SendMessage("Start");
-                // no navigation mesh: the request is refused, but the destination is kept
-                Assert.Equal(new[] { "False" }, capture.Lines);
-            }
+            // no navigation mesh: the request is refused, but the destination is kept
+            Assert.Equal(new[] { "False" }, g.Run("Start").Lines);
             Assert.Equal(4f, agent.speed);
             Assert.Equal(4f, agent.acceleration);
             Assert.Equal(new Vector3(1, 0, 2), agent.destination);

@@ -1,5 +1,4 @@
 using System.Linq;
-using Example;
 using MiveRel.GlyphHammer;
 using UnityEngine;
 using Xunit;
@@ -26,27 +25,17 @@ namespace Tests
 
     public class Physics2DTests
     {
-        /// <summary>Unity's serializer writes a null string as "", as the editor's saved graphs hold it.</summary>
-        static GlyphBehaviour Load(GraphBuilder b, GlyphBehaviour behaviour)
-        {
-            foreach (var con in behaviour.serializedGraphs.SelectMany(g => g.serializedNodes).SelectMany(n => n.connectors))
-            {
-                con.localDataFieldName = con.localDataFieldName ?? string.Empty;
-            }
-            return b.Load();
-        }
-
         [Fact]
         public void StartGraphSetsTheBodyReadsBackAndCastsIntoAnEmptyWorld()
         {
-            var objects = Player.LoadScene(Repo.Path("example/Assets/Scenes/Physics2D.json"));
+            var go = Repo.Scene("Physics2D");
             using (var log = new LogCapture())
             {
-                objects[0].SendMessage("Start");
+                go.SendMessage("Start");
                 Assert.Equal(new[] { "2.5", "0.5", "False", "-Infinity", "Infinity", "0" }, log.Lines);
                 Assert.Empty(log.Errors);
             }
-            var body = objects[0].GetComponent<Rigidbody2D>();
+            var body = go.GetComponent<Rigidbody2D>();
             Assert.Equal(2.5f, body.mass);
             Assert.Equal(0.5f, body.gravityScale);
         }
@@ -56,30 +45,19 @@ namespace Tests
         {
             var behaviour = GraphBuilder.NewBehaviour();
             var body = behaviour.gameObject.AddComponent<Rigidbody2D>();
-            var variable = new GlyphComponentArray("body");
-            variable.values[0] = body;
-            behaviour.componentVariables.Add(variable);
-
             var b = new GraphBuilder(behaviour, typeof(GlyphEventStart));
-            int container = b.Node(typeof(GlyphVariableContainer));
-            var serialized = behaviour.serializedGraphs[0].serializedNodes.Find(n => n.id == container);
-            serialized.vfID = variable.id;
-            serialized.otherBehaviour = behaviour;
+            int container = b.Variable("body", body);
             int mass = b.Node(typeof(GlyphRigidbody2DMass), ("local_mass", 3f));
             int gravity = b.Node(typeof(GlyphRigidbody2DGravityScale), ("local_gravityScale", 0.25f));
             int log = b.Node(typeof(GlyphDebugLog));
             b.Then(b.EventNode, container).Then(container, mass).Then(mass, gravity).Then(gravity, log);
             b.Link(container, "variablePlug", mass, "_refTargetSocket");
-            Load(b, behaviour);
 
-            using (var capture = new LogCapture())
-            {
-                behaviour.gameObject.SendMessage("Start");
-                Assert.Equal(3f, body.mass);          // mass socket unconnected: local_mass applies
-                Assert.Equal(1f, body.gravityScale);  // no target: nothing written
-                Assert.Empty(capture.Lines);          // and the chain stopped before the log
-                Assert.StartsWith("Glyph: Data Socket (_refTargetSocket)", Assert.Single(capture.Errors));
-            }
+            var capture = b.Run("Start");
+            Assert.Equal(3f, body.mass);          // mass socket unconnected: local_mass applies
+            Assert.Equal(1f, body.gravityScale);  // no target: nothing written
+            Assert.Empty(capture.Lines);          // and the chain stopped before the log
+            Assert.StartsWith("Glyph: Data Socket (_refTargetSocket)", Assert.Single(capture.Errors));
             Assert.True(b.Get<GlyphNode>(gravity).hasError);
         }
 
@@ -105,7 +83,7 @@ namespace Tests
             }
             b.Link(fixture, "objPlug", layer, "objSocket").Link(fixture, "objPlug", depth, "objSocket");
             b.Link(fixture, "colliderPlug", trigger, "colliderSocket");
-            Load(b, behaviour);
+            b.Load();
 
             Physics2DFixture.obj = new GameObject("Other");
             Physics2DFixture.obj.layer = 4;

@@ -1,5 +1,4 @@
 using System.Linq;
-using Example;
 using MiveRel.GlyphHammer;
 using UnityEngine;
 using Xunit;
@@ -8,38 +7,17 @@ namespace Tests
 {
     public class PhysicsTests
     {
-        /// <summary>A variable node of the behaviour that holds the body, as the editor saves one.</summary>
-        static int BodyNode(GraphBuilder g, GlyphBehaviour behaviour, Rigidbody body)
-        {
-            behaviour.rigidbodyVariables.Add(new GlyphRigidbodyArray("body") { id = 7, values = new Component[] { body } });
-            int node = g.Node(typeof(GlyphVariableContainer));
-            var saved = behaviour.serializedGraphs.Last().serializedNodes.Find(n => n.id == node);
-            saved.otherBehaviour = behaviour;
-            saved.vfID = 7;
-            return node;
-        }
-
-        /// <summary>Unity's serializer saves a null string as ""; the builder leaves it null.</summary>
-        static void Load(GraphBuilder g, GlyphBehaviour behaviour)
-        {
-            foreach (var con in behaviour.serializedGraphs.SelectMany(sg => sg.serializedNodes).SelectMany(n => n.connectors))
-            {
-                con.localDataFieldName = con.localDataFieldName ?? string.Empty;
-            }
-            g.Load();
-        }
-
         [Fact]
         public void StartSetsTheBodyReadsItBackAndTheRayHitsNothing()
         {
-            var objects = Player.LoadScene(Repo.Path("example/Assets/Scenes/Physics.json"));
+            var go = Repo.Scene("Physics");
             using (var log = new LogCapture())
             {
-                objects[0].SendMessage("Start");
+                go.SendMessage("Start");
                 Assert.Equal(new[] { "2.5", "0.4", "(0.0, 3.0, 4.0)", "False" }, log.Lines.Skip(1));
                 Assert.Empty(log.Errors);
             }
-            var body = objects[0].GetComponent<Rigidbody>();
+            var body = go.GetComponent<Rigidbody>();
             Assert.Equal(2.5f, body.mass);
             Assert.Equal(new Vector3(0, 3, 4), body.velocity);
         }
@@ -53,22 +31,13 @@ namespace Tests
             int log = g.Node(typeof(GlyphDebugLog));
             g.Then(g.EventNode, setter).Then(setter, log);
             // a getter with no target, pulled by the first Log of the Update chain
-            var h = new GraphBuilder(behaviour, typeof(GlyphEventUpdate));
-            int getter = h.Node(typeof(GlyphRigidbodyVelocity_Get));
-            int log2 = h.Node(typeof(GlyphDebugLog));
-            int log3 = h.Node(typeof(GlyphDebugLog));
-            h.Then(h.EventNode, log2).Then(log2, log3).Link(getter, "velocityPlug", log2, "messageSocket");
-            Load(g, behaviour);
+            int getter = GraphBuilder.PulledOnUpdate(behaviour, typeof(GlyphRigidbodyVelocity_Get), "velocityPlug");
 
-            using (var capture = new LogCapture())
-            {
-                behaviour.gameObject.SendMessage("Start");
-                behaviour.gameObject.SendMessage("Update");
-                Assert.Empty(capture.Lines);
-                Assert.Equal(2, capture.Errors.Count);
-            }
+            var capture = g.Run("Start", "Update");
+            Assert.Empty(capture.Lines);
+            Assert.Equal(2, capture.Errors.Count);
             Assert.True(g.Get<GlyphRigidbodyMass>(setter).hasError);
-            Assert.True(h.Get<GlyphRigidbodyVelocity_Get>(getter).hasError);
+            Assert.True(g.Get<GlyphRigidbodyVelocity_Get>(getter).hasError);
             Assert.Throws<GlyphInvalidDataException>(() => g.Get<GlyphRigidbodyMass>(setter).Execute());
         }
 
@@ -78,7 +47,7 @@ namespace Tests
             var behaviour = GraphBuilder.NewBehaviour();
             var body = behaviour.gameObject.AddComponent<Rigidbody>();
             var g = new GraphBuilder(behaviour, typeof(GlyphEventStart));
-            int target = BodyNode(g, behaviour, body);
+            int target = g.Variable("body", body);
             int mass = g.Node(typeof(GlyphRigidbodyMass), ("local_mass", 4f));
             int drag = g.Node(typeof(GlyphRigidbodyDrag), ("local_drag", 0.5f));
             int readMass = g.Node(typeof(GlyphRigidbodyMass_Get));
@@ -87,9 +56,8 @@ namespace Tests
                 .Link(target, "variablePlug", drag, "_refTargetSocket")
                 .Link(target, "variablePlug", readMass, "_refTargetSocket")
                 .Link(readMass, "massPlug", drag, "dragSocket");
-            Load(g, behaviour);
 
-            behaviour.gameObject.SendMessage("Start");
+            g.Run("Start");
             Assert.Equal(4f, body.mass);
             Assert.Equal(4f, body.drag);
             Assert.Equal(4f, g.Get<GlyphRigidbodyDrag>(drag).local_drag);
@@ -109,7 +77,7 @@ namespace Tests
                 .Link(other, "rigidbodyPlug", mass, "_refTargetSocket")
                 .Link(g.EventNode, "collisionPlug", impulse, "_refTargetSocket")
                 .Link(impulse, "impulsePlug", log, "messageSocket");
-            Load(g, behaviour);
+            g.Load();
 
             var wall = new GameObject("Wall");
             var wallBody = wall.AddComponent<Rigidbody>();

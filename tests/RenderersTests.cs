@@ -1,5 +1,4 @@
 using System.Linq;
-using Example;
 using MiveRel.GlyphHammer;
 using UnityEngine;
 using Xunit;
@@ -8,31 +7,10 @@ namespace Tests
 {
     public class RenderersTests
     {
-        /// <summary>A component variable of the behaviour that holds the renderer, and its node, as the editor saves them.</summary>
-        static int TargetNode(GraphBuilder g, GlyphBehaviour behaviour, Component component)
-        {
-            behaviour.componentVariables.Add(new GlyphComponentArray("target") { id = 7, values = new[] { component } });
-            int node = g.Node(typeof(GlyphVariableContainer));
-            var saved = behaviour.serializedGraphs.Last().serializedNodes.Find(n => n.id == node);
-            saved.otherBehaviour = behaviour;
-            saved.vfID = 7;
-            return node;
-        }
-
-        /// <summary>Unity's serializer saves a null string as ""; the builder leaves it null.</summary>
-        static void Load(GraphBuilder g, GlyphBehaviour behaviour)
-        {
-            foreach (var con in behaviour.serializedGraphs.SelectMany(sg => sg.serializedNodes).SelectMany(n => n.connectors))
-            {
-                con.localDataFieldName = con.localDataFieldName ?? string.Empty;
-            }
-            g.Load();
-        }
-
         [Fact]
         public void StartSetsALineAndAMeshAndReadsThemBack()
         {
-            var go = Player.LoadScene(Repo.Path("example/Assets/Scenes/Renderers.json"))[0];
+            var go = Repo.Scene("Renderers");
             using (var log = new LogCapture())
             {
                 go.SendMessage("Start");
@@ -50,7 +28,7 @@ namespace Tests
             var behaviour = GraphBuilder.NewBehaviour();
             var line = behaviour.gameObject.AddComponent<LineRenderer>();
             var g = new GraphBuilder(behaviour, typeof(GlyphEventStart));
-            int target = TargetNode(g, behaviour, line);
+            int target = g.Variable("line", line);
             int count = g.Node(typeof(GlyphLineRendererPositionCount), ("local_positionCount", 2));
             int outside = g.Node(typeof(GlyphLineRendererSetPosition), ("local_index", 5), ("local_position", Vector3.one));
             int untargeted = g.Node(typeof(GlyphLineRendererSetPosition));
@@ -59,25 +37,16 @@ namespace Tests
                 .Link(target, "variablePlug", count, "_refTargetSocket")
                 .Link(target, "variablePlug", outside, "_refTargetSocket");
             // a getter with no mesh, pulled by the first Log of the Update chain
-            var h = new GraphBuilder(behaviour, typeof(GlyphEventUpdate));
-            int getter = h.Node(typeof(GlyphMeshVertexCount_Get));
-            int log2 = h.Node(typeof(GlyphDebugLog));
-            int log3 = h.Node(typeof(GlyphDebugLog));
-            h.Then(h.EventNode, log2).Then(log2, log3).Link(getter, "vertexCountPlug", log2, "messageSocket");
-            Load(g, behaviour);
+            int getter = GraphBuilder.PulledOnUpdate(behaviour, typeof(GlyphMeshVertexCount_Get), "vertexCountPlug");
 
-            using (var capture = new LogCapture())
-            {
-                behaviour.gameObject.SendMessage("Start");
-                behaviour.gameObject.SendMessage("Update");
-                Assert.Empty(capture.Lines);
-                Assert.Equal(3, capture.Errors.Count);
-                Assert.Contains("out of bounds", capture.Errors[0]); // the line's own error; the chain went on
-            }
+            var capture = g.Run("Start", "Update");
+            Assert.Empty(capture.Lines);
+            Assert.Equal(3, capture.Errors.Count);
+            Assert.Contains("out of bounds", capture.Errors[0]); // the line's own error; the chain went on
             Assert.Equal(new[] { Vector3.zero, Vector3.zero }, Enumerable.Range(0, 2).Select(line.GetPosition));
             Assert.False(g.Get<GlyphLineRendererSetPosition>(outside).hasError);
             Assert.True(g.Get<GlyphLineRendererSetPosition>(untargeted).hasError);
-            Assert.True(h.Get<GlyphMeshVertexCount_Get>(getter).hasError);
+            Assert.True(g.Get<GlyphMeshVertexCount_Get>(getter).hasError);
             Assert.Throws<GlyphInvalidDataException>(() => g.Get<GlyphLineRendererSetPosition>(untargeted).Execute());
         }
 
@@ -87,7 +56,7 @@ namespace Tests
             var behaviour = GraphBuilder.NewBehaviour();
             var line = behaviour.gameObject.AddComponent<LineRenderer>();
             var g = new GraphBuilder(behaviour, typeof(GlyphEventStart));
-            int target = TargetNode(g, behaviour, line);
+            int target = g.Variable("line", line);
             int start = g.Node(typeof(GlyphLineRendererStartWidth), ("local_startWidth", 0.25f));
             int end = g.Node(typeof(GlyphLineRendererEndWidth), ("local_endWidth", 3f));
             int readStart = g.Node(typeof(GlyphLineRendererStartWidth_Get));
@@ -96,9 +65,8 @@ namespace Tests
                 .Link(target, "variablePlug", end, "_refTargetSocket")
                 .Link(target, "variablePlug", readStart, "_refTargetSocket")
                 .Link(readStart, "startWidthPlug", end, "endWidthSocket");
-            Load(g, behaviour);
 
-            behaviour.gameObject.SendMessage("Start");
+            g.Run("Start");
             Assert.Equal(0.25f, line.startWidth);
             Assert.Equal(0.25f, line.endWidth);
             Assert.Equal(0.25f, g.Get<GlyphLineRendererEndWidth>(end).local_endWidth);

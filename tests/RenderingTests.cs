@@ -1,4 +1,3 @@
-using System.Linq;
 using MiveRel.GlyphHammer;
 using UnityEngine;
 using Xunit;
@@ -15,16 +14,6 @@ namespace Tests
             }
             var go = new GameObject("Main Camera") { tag = "MainCamera" };
             return go.AddComponent<Camera>();
-        }
-
-        /// <summary>Loads the graph as the player hands it over: the engine's serializer never leaves a string null.</summary>
-        static GlyphBehaviour Load(GraphBuilder b, GlyphBehaviour behaviour)
-        {
-            foreach (var con in behaviour.serializedGraphs.SelectMany(g => g.serializedNodes).SelectMany(n => n.connectors))
-            {
-                con.localDataFieldName = con.localDataFieldName ?? "";
-            }
-            return b.Load();
         }
 
         [Fact]
@@ -50,12 +39,7 @@ namespace Tests
                 .Link(tex, "result", setPixel, "_refTargetSocket").Link(tex, "result", getPixel, "_refTargetSocket")
                 .Link(fovGet, "fieldOfViewPlug", log1, "messageSocket").Link(getColor, "result", log2, "messageSocket")
                 .Link(getPixel, "result", log3, "messageSocket");
-            Load(b, behaviour);
-            using (var log = new LogCapture())
-            {
-                behaviour.gameObject.SendMessage("Start");
-                Assert.Equal(new[] { "75", new Color(1f, 0.5f, 0f, 1f).ToString(), Color.green.ToString() }, log.Lines);
-            }
+            Assert.Equal(new[] { "75", new Color(1f, 0.5f, 0f, 1f).ToString(), Color.green.ToString() }, b.Run("Start").Lines);
             Assert.Equal(75f, camera.fieldOfView);
         }
 
@@ -79,14 +63,10 @@ namespace Tests
             b.Link(main, "mainPlug", rect, "_refTargetSocket").Link(sky, "skyboxPlug", setFloat, "_refTargetSocket")
                 .Link(sky, "skyboxPlug", getFloat, "_refTargetSocket").Link(id, "result", getFloat, "nameIDSocket")
                 .Link(getFloat, "result", log, "messageSocket");
-            Load(b, behaviour);
-            using (var capture = new LogCapture())
-            {
-                behaviour.gameObject.SendMessage("Start");
-                // the id from Shader.PropertyToID reads what was set by name; the chain ends at the node without a camera
-                Assert.Equal(new[] { "1.5" }, capture.Lines);
-                Assert.Contains(capture.Errors, e => e.Contains("_refTargetSocket"));
-            }
+            var capture = b.Run("Start");
+            // the id from Shader.PropertyToID reads what was set by name; the chain ends at the node without a camera
+            Assert.Equal(new[] { "1.5" }, capture.Lines);
+            Assert.Contains(capture.Errors, e => e.Contains("_refTargetSocket"));
             Assert.Equal(new Rect(0f, 0f, 0.5f, 1f), camera.rect);
             Assert.Equal(60f, camera.fieldOfView);
             Assert.True(b.Get<GlyphCameraFieldOfView>(noTarget).hasError);

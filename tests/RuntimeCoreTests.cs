@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Example;
 using MiveRel.GlyphHammer;
 using UnityEngine;
 using Xunit;
@@ -12,8 +11,7 @@ namespace Tests
     {
         static GlyphBehaviour LoadHello()
         {
-            var objects = Player.LoadScene(Repo.Path("example/Assets/Scenes/Hello.json"));
-            return objects[0].GetComponent<GlyphBehaviour>();
+            return Repo.Scene("Hello").GetComponent<GlyphBehaviour>();
         }
 
         [Fact]

@@ -25,7 +25,7 @@ namespace Tests
         [Fact]
         public void StartGraphMakesAChildMovesItFindsItAndKeepsAPref()
         {
-            var holder = Player.LoadScene(Repo.Path("example/Assets/Scenes/Scene.json"))[0];
+            var holder = Repo.Scene("Scene");
             using (var log = new LogCapture())
             {
                 holder.SendMessage("Start");
@@ -44,19 +44,10 @@ namespace Tests
             int translate = g.Node(typeof(GlyphTransformTranslate));
             int after = g.Node(typeof(GlyphDebugLog));
             g.Then(g.EventNode, translate).Then(translate, after);
-            var u = new GraphBuilder(b, typeof(GlyphEventUpdate));
-            int position = u.Node(typeof(GlyphTransformPosition_Get));
-            int pulling = u.Node(typeof(GlyphDebugLog));
-            int next = u.Node(typeof(GlyphDebugLog));
-            u.Then(u.EventNode, pulling).Then(pulling, next).Link(position, "positionPlug", pulling, "messageSocket");
-            g.Load();
-            using (var log = new LogCapture())
-            {
-                b.gameObject.SendMessage("Start");
-                b.gameObject.SendMessage("Update");
-                Assert.Empty(log.Lines);
-                Assert.Equal(2, log.Errors.Count(e => e.StartsWith("Glyph: Data Socket (_refTargetSocket)")));
-            }
+            int position = GraphBuilder.PulledOnUpdate(b, typeof(GlyphTransformPosition_Get), "positionPlug");
+            var log = g.Run("Start", "Update");
+            Assert.Empty(log.Lines);
+            Assert.Equal(2, log.Errors.Count(e => e.StartsWith("Glyph: Data Socket (_refTargetSocket)")));
             Assert.True(g.Get<GlyphTransformTranslate>(translate).hasError);
             Assert.True(g.Get<GlyphTransformPosition_Get>(position).hasError);
             Assert.Throws<GlyphInvalidDataException>(() => g.Get<GlyphTransformTranslate>(translate).Execute());
@@ -75,7 +66,7 @@ namespace Tests
             g.Then(g.EventNode, layer).Then(layer, place).Then(place, active);
             g.Link(self, "variablePlug", layer, "_refTargetSocket").Link(selfT, "variablePlug", place, "_refTargetSocket");
             g.Link(self, "variablePlug", active, "_refTargetSocket");
-            g.Load().gameObject.SendMessage("Start");
+            g.Run("Start");
             Assert.Equal(5, b.gameObject.layer);
             Assert.Equal(new Vector3(1, 2, 3), b.transform.localPosition);
             Assert.False(b.gameObject.activeSelf);
@@ -100,7 +91,7 @@ namespace Tests
             {
                 g.Link(self, "variablePlug", n, "_refTargetSocket");
             }
-            g.Load().gameObject.SendMessage("Start");
+            g.Run("Start");
             Assert.Equal(new object[] { "up" }, top.got);
             Assert.Equal(new object[] { "send", "down", "up" }, middle.got);
             Assert.Equal(new object[] { "down" }, leaf.got);
@@ -126,11 +117,7 @@ namespace Tests
             g.Load();
             g.Get<GlyphUnityObjectInstantiate_3>(copy).local_original = prefab.gameObject;
             g.Get<GlyphSceneManagerMoveGameObjectToScene>(move).local_go = prefab.gameObject;
-            using (var capture = new LogCapture())
-            {
-                b.gameObject.SendMessage("Start");
-                Assert.Equal(new[] { "1" }, capture.Lines);
-            }
+            Assert.Equal(new[] { "1" }, g.Run("Start").Lines);
             var clone = b.transform.Find("Prefab(Clone)");
             Assert.Equal(7, clone.GetComponent<Receiver>().hits);
             Assert.NotNull(clone.Find("Part"));

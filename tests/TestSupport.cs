@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using Example;
 using UnityEngine;
 using Xunit;
 
@@ -41,6 +42,12 @@ namespace Tests
                 dir = dir.Parent;
             }
             return System.IO.Path.Combine(dir.FullName, relative);
+        }
+
+        /// <summary>The first object of a scene shipped in example/Assets/Scenes, loaded as the player loads it.</summary>
+        public static GameObject Scene(string name)
+        {
+            return Player.LoadScene(Path("example/Assets/Scenes/" + name + ".json"))[0];
         }
     }
 }

@@ -30,10 +30,10 @@ namespace Tests
                 .Link(Target(g, b, g.Node(typeof(GlyphToggleIsOn_Get)), "mute"), "isOnPlug", format, "arg2Socket")
                 .Link(format, "result", log, "messageSocket");
             var click = new GraphBuilder(b, typeof(GlyphEventButtonOnClick));
-            click.Link(Container(click, b, "play"), "variablePlug", click.EventNode, "buttonSocket")
+            click.Link(click.Variable(b.GetVariableByName("play")), "variablePlug", click.EventNode, "buttonSocket")
                 .Then(click.EventNode, Say(click, "clicked"));
 
-            var capture = Run(g, b, "Start", "Update", "Update");
+            var capture = g.Run("Start", "Update", "Update");
             Assert.Equal(new[] { "Hi 0.25 True", "clicked" }, capture.Lines);
             Assert.Equal(("Hi", 0.25f, true), (text.text, slider.value, toggle.isOn));
         }
@@ -48,14 +48,14 @@ namespace Tests
             int orphan = g.Node(typeof(GlyphTextText), ("local_text", "lost"));
             g.Then(g.EventNode, setValue).Then(setValue, orphan).Then(orphan, Say(g, "after"));
 
-            var capture = Run(g, b, "Start");
+            var capture = g.Run("Start");
             Assert.Empty(capture.Lines);
             Assert.Contains("has invalid data", capture.Errors.Single());
             Assert.True(g.Get<GlyphTextText>(orphan).hasError);
             Assert.Equal(0.25f, slider.value);
 
             slider.value = 0.9f;
-            Run(g, b, "Start");
+            g.Run("Start");
             Assert.Equal(0.25f, slider.value);
         }
 
@@ -71,21 +71,21 @@ namespace Tests
             g.Then(g.EventNode, setValue).Then(setValue, setOn);
             var slid = new GraphBuilder(b, typeof(GlyphEventSliderOnValueChanged));
             int log = slid.Node(typeof(GlyphDebugLog));
-            slid.Link(Container(slid, b, "volume"), "variablePlug", slid.EventNode, "sliderSocket")
+            slid.Link(slid.Variable(b.GetVariableByName("volume")), "variablePlug", slid.EventNode, "sliderSocket")
                 .Then(slid.EventNode, log).Link(slid.EventNode, "outData", log, "messageSocket");
             var toggled = new GraphBuilder(b, typeof(GlyphEventToggleOnValueChanged));
-            toggled.Link(Container(toggled, b, "mute"), "variablePlug", toggled.EventNode, "sliderSocket")
+            toggled.Link(toggled.Variable(b.GetVariableByName("mute")), "variablePlug", toggled.EventNode, "sliderSocket")
                 .Then(toggled.EventNode, Say(toggled, "toggled"));
             int heard = 0;
             UnityEngine.Events.UnityAction<bool> listener = on => heard++;
             toggle.onValueChanged.AddListener(listener);
 
             // the slider clamps 5 to its maximum, 1; the second run changes neither control
-            Assert.Equal(new[] { "1", "toggled" }, Run(g, b, "Start", "Update").Lines);
-            Assert.Empty(Run(g, b, "Start", "Update").Lines);
+            Assert.Equal(new[] { "1", "toggled" }, g.Run("Start", "Update").Lines);
+            Assert.Empty(g.Run("Start", "Update").Lines);
             toggle.onValueChanged.RemoveListener(listener);
             toggle.isOn = false;
-            Assert.Equal(new[] { "toggled" }, Run(g, b, "Update").Lines);
+            Assert.Equal(new[] { "toggled" }, g.Run("Update").Lines);
             Assert.Equal(1, heard);
         }
 
@@ -102,22 +102,7 @@ namespace Tests
         /// <summary>Links the variable's container to the node's target socket; returns the node.</summary>
         static int Target(GraphBuilder g, GlyphBehaviour b, int node, string variable)
         {
-            g.Link(Container(g, b, variable), "variablePlug", node, "_refTargetSocket");
-            return node;
-        }
-
-        static int Container(GraphBuilder g, GlyphBehaviour b, string variable)
-        {
-            var v = b.GetVariableByName(variable);
-            int node = g.Node(typeof(GlyphVariableContainer));
-            var saved = b.serializedGraphs.SelectMany(x => x.serializedNodes).Single(n => n.id == node);
-            saved.name = v.name;
-            saved.vfID = v.id;
-            saved.otherBehaviour = b;
-            foreach (var con in saved.connectors.Where(c => c.connectorFieldName.StartsWith("variable")))
-            {
-                con.dataTypeQuilifiedName = v.type.AssemblyQualifiedName;
-            }
+            g.Link(g.Variable(b.GetVariableByName(variable)), "variablePlug", node, "_refTargetSocket");
             return node;
         }
 
@@ -126,27 +111,6 @@ namespace Tests
             int log = g.Node(typeof(GlyphDebugLog));
             g.Link(g.Node(typeof(GlyphStringAssign), ("temp", text)), "outData", log, "messageSocket");
             return log;
-        }
-
-        /// <summary>Loads the graphs once (as the player does), then sends the messages in order.</summary>
-        static LogCapture Run(GraphBuilder g, GlyphBehaviour b, params string[] messages)
-        {
-            if (b.graphList == null || b.graphList.Count == 0)
-            {
-                foreach (var con in b.serializedGraphs.SelectMany(x => x.serializedNodes).SelectMany(n => n.connectors))
-                {
-                    con.localDataFieldName = con.localDataFieldName ?? string.Empty;
-                }
-                g.Load();
-            }
-            using (var capture = new LogCapture())
-            {
-                foreach (var m in messages)
-                {
-                    b.gameObject.SendMessage(m);
-                }
-                return capture;
-            }
         }
     }
 }

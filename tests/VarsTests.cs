@@ -17,13 +17,13 @@ namespace Tests
             var count = b.GetVariableByName("count");
             var g = new GraphBuilder(b, typeof(GlyphEventStart));
             int sum = g.Node(typeof(GlyphOperatorPlusInt), ("valueA", 4), ("valueB", 3));
-            int set = Container(g, b, count);
-            int get = Container(g, b, count);
+            int set = g.Variable(count);
+            int get = g.Variable(count);
             int log = g.Node(typeof(GlyphDebugLog));
             g.Then(g.EventNode, set).Then(set, log)
                 .Link(sum, "resultPlug", set, "variableSocket").Link(get, "variablePlug", log, "messageSocket");
 
-            Assert.Equal(new[] { "7" }, Run(g, b).Lines);
+            Assert.Equal(new[] { "7" }, g.Run("Start").Lines);
             Assert.Equal(7, b.GetVariable(count.id).GetValue(0));
         }
 
@@ -45,16 +45,13 @@ namespace Tests
             Join(Con(b, arg, "outData"), Dyn(b, call, ConnectorType.DataSocket, "x"));
             Join(Dyn(b, call, ConnectorType.DataPlug, "result"), Con(b, log, "messageSocket"));
 
-            Assert.Equal(new[] { "42" }, Run(g, b).Lines);
+            Assert.Equal(new[] { "42" }, g.Run("Start").Lines);
         }
 
         [Fact]
         public void LoopBranchesOnAComparisonForEachElement()
         {
             var b = GraphBuilder.NewBehaviour();
-            b.AddVariable("list", typeof(int), true, Color.white);
-            var list = b.GetVariableByName("list");
-            list.Values = new[] { 2, 7 };
             var g = new GraphBuilder(b, typeof(GlyphEventStart));
             int each = g.Node(typeof(GlyphForEachLoop));
             int more = g.Node(typeof(GlyphOperatorGreaterThanInt), ("valueB", 5));
@@ -63,12 +60,12 @@ namespace Tests
             int text = g.Node(typeof(GlyphOperatorPlusString), ("valueA", "big "));
             int str = g.Node(typeof(GlyphToString));
             g.Link(each, "elementPlug", str, "objIn").Link(str, "_string", text, "B").Link(text, "resultPlug", big, "messageSocket");
-            g.Link(g.EventNode, "outPlug", each, "begin").Link(Container(g, b, list), "variablePlug", each, "arraySocket")
+            g.Link(g.EventNode, "outPlug", each, "begin").Link(g.Variable("list", new[] { 2, 7 }), "variablePlug", each, "arraySocket")
                 .Link(each, "loop", test, "inSocket").Link(each, "elementPlug", more, "A").Link(more, "resultPlug", test, "condition")
                 .Link(test, "outTrue", big, "inSocket").Link(test, "outFalse", Say(g, "small"), "inSocket")
                 .Link(each, "done", Say(g, "done"), "inSocket");
 
-            Assert.Equal(new[] { "small", "big 7", "done" }, Run(g, b).Lines);
+            Assert.Equal(new[] { "small", "big 7", "done" }, g.Run("Start").Lines);
         }
 
         [Fact]
@@ -93,16 +90,14 @@ namespace Tests
         public void UnconnectedConditionTakesTheFalseBranchAndAnEmptyLoopGoesStraightToDone()
         {
             var b = GraphBuilder.NewBehaviour();
-            b.AddVariable("none", typeof(int), true, Color.white);
-            b.GetVariableByName("none").Values = new int[0];
             var g = new GraphBuilder(b, typeof(GlyphEventStart));
             int test = g.Node(typeof(GlyphIfStatement));
             int each = g.Node(typeof(GlyphForEachLoop));
             g.Then(g.EventNode, test).Link(test, "outTrue", Say(g, "true"), "inSocket").Link(test, "outFalse", each, "begin")
-                .Link(Container(g, b, b.GetVariableByName("none")), "variablePlug", each, "arraySocket")
+                .Link(g.Variable("none", new int[0]), "variablePlug", each, "arraySocket")
                 .Link(each, "loop", Say(g, "turn"), "inSocket").Link(each, "done", Say(g, "done"), "inSocket");
 
-            Assert.Equal(new[] { "done" }, Run(g, b).Lines);
+            Assert.Equal(new[] { "done" }, g.Run("Start").Lines);
         }
 
         [Fact]
@@ -117,7 +112,7 @@ namespace Tests
             g.Then(g.EventNode, call).Then(call, log);
             Join(Dyn(b, call, ConnectorType.DataPlug, "result"), Con(b, log, "messageSocket"));
 
-            var capture = Run(g, b);
+            var capture = g.Run("Start");
             Assert.Equal(new[] { "in the body" }, capture.Lines);
             Assert.Contains("Not all code paths return", capture.Errors.Single());
             Assert.True(g.Get<GlyphNodeCall>(call).hasError);
@@ -131,7 +126,7 @@ namespace Tests
             int text = g.Node(typeof(GlyphIntToString));
             g.Then(g.EventNode, text).Then(text, Say(g, "after"));
 
-            var capture = Run(g, b);
+            var capture = g.Run("Start");
             Assert.Empty(capture.Lines);
             Assert.Contains("has invalid data", capture.Errors.Single());
             Assert.True(g.Get<GlyphIntToString>(text).hasError);
@@ -146,21 +141,6 @@ namespace Tests
             public GraphBuilder G;
             public int Id, Entry, Return;
             public SerializedConnector EntryPlug, ReturnSocket;
-        }
-
-        /// <summary>Loads as the player does (Unity's serializer reads a null string as "") and sends Start.</summary>
-        static LogCapture Run(GraphBuilder g, GlyphBehaviour b)
-        {
-            foreach (var con in b.serializedGraphs.SelectMany(x => x.serializedNodes).SelectMany(n => n.connectors))
-            {
-                con.localDataFieldName = con.localDataFieldName ?? string.Empty;
-            }
-            g.Load();
-            using (var capture = new LogCapture())
-            {
-                b.gameObject.SendMessage("Start");
-                return capture;
-            }
         }
 
         static SerializedNode Saved(GlyphBehaviour b, int node)
@@ -190,22 +170,6 @@ namespace Tests
         {
             plug.connectionIDs.Add(socket.id);
             socket.connectionIDs.Add(plug.id);
-        }
-
-        /// <summary>A variable node as AddNode builds it for a variable: typed connectors, vfID, its behaviour.</summary>
-        static int Container(GraphBuilder g, GlyphBehaviour b, GlyphVariable variable)
-        {
-            int node = g.Node(typeof(GlyphVariableContainer));
-            var saved = Saved(b, node);
-            saved.name = variable.name;
-            saved.vfID = variable.id;
-            saved.otherBehaviour = b;
-            foreach (var con in saved.connectors.Where(c => c.connectorFieldName.StartsWith("variable")))
-            {
-                con.dataTypeQuilifiedName = variable.type.AssemblyQualifiedName;
-                con.isArray = variable.IsArray;
-            }
-            return node;
         }
 
         /// <summary>An int function "Double" as the function wizard makes it: input x (entry point plug), output result (return socket).</summary>

@@ -13,10 +13,10 @@ namespace MiveRel.GlyphHammer
         private const string glyph = "Glyph: ";
         public string socketNames;
 
-        public GlyphInvalidDataException(GlyphDataSocket socket)
+        public GlyphInvalidDataException(GlyphDataSocket glyphDataSocket)
         {
-            HandleExceptionForSocket(socket);
-            Debug.LogError(glyph + "Data Socket (" + socket.name + ") of node (" + socket.node.graph.behaviour.name + "." + socket.graph.name + "." + socket.node.name + ") has invalid data.  Did you plug in a valid " + socket.name + "?");
+            HandleExceptionForSocket(glyphDataSocket);
+            Debug.LogError(glyph + "Data Socket (" + glyphDataSocket.name + ") of node (" + glyphDataSocket.node.graph.behaviour.name + "." + glyphDataSocket.graph.name + "." + glyphDataSocket.node.name + ") has invalid data.  Did you plug in a valid " + glyphDataSocket.name + "?");
         }
 
         /// <summary>

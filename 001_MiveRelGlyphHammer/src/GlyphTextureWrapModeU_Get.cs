@@ -52,7 +52,7 @@ namespace MiveRel.GlyphHammer {
         {
             if (!_refTargetSocket.isItemActive)
             {
-                throw new GlyphInvalidDataException(_refTargetSocket);
+                throw new GlyphInvalidDataException(glyphDataSocket: _refTargetSocket);
             }
             else
             {

@@ -179,11 +179,6 @@ namespace UnityEditor
     {
         PopupWindowContent m_Content;
 
-        internal PopupWindowContent content
-        {
-            get { return m_Content; }
-        }
-
         public static void Show(Rect activatorRect, PopupWindowContent windowContent)
         {
             foreach (var open in openWindows)

@@ -1,5 +1,6 @@
 // A plain stand-in for Unity's engine API, so that this project's code runs without Unity.
-// NavMesh data and links added at run time, their instances, link data, query filters and triangulations.
+// NavMesh data, the instances of data and links (nothing adds any here, so none is valid), link data,
+// query filters and triangulations.
 using System;
 using System.Collections.Generic;
 
@@ -9,23 +10,6 @@ namespace UnityEngine.AI
     public static partial class NavMesh
     {
         static readonly Dictionary<int, Object> s_Owners = new Dictionary<int, Object>();
-        static int s_NextId;
-
-        public static NavMeshDataInstance AddNavMeshData(NavMeshData navMeshData)
-        {
-            return new NavMeshDataInstance { id = Add() };
-        }
-
-        public static NavMeshLinkInstance AddLink(NavMeshLinkData link)
-        {
-            return new NavMeshLinkInstance { id = Add() };
-        }
-
-        static int Add()
-        {
-            s_Owners[++s_NextId] = null;
-            return s_NextId;
-        }
 
         internal static bool IsAdded(int id)
         {
@@ -57,8 +41,6 @@ namespace UnityEngine.AI
     public partial class NavMeshData : Object
     {
         public NavMeshData() { }
-
-        public NavMeshData(int agentTypeID) { }
 
         public Vector3 position { get; set; }
         public Quaternion rotation { get; set; } = Quaternion.identity;

@@ -71,11 +71,6 @@ namespace UnityEngine
             }
         }
 
-        public Keyframe this[int index]
-        {
-            get { return m_Keys[index]; }
-        }
-
         public int length
         {
             get { return m_Keys.Count; }

@@ -169,10 +169,6 @@ namespace UnityEngine
     {
         HumanPose m_Pose = new HumanPose { bodyRotation = Quaternion.identity, muscles = new float[HumanTrait.MuscleCount] };
 
-        public HumanPoseHandler(Avatar avatar, Transform root)
-        {
-        }
-
         public void GetHumanPose(ref HumanPose humanPose)
         {
             humanPose.bodyPosition = m_Pose.bodyPosition;

@@ -45,16 +45,6 @@ namespace UnityEngine
             get { return m_Samples; }
         }
 
-        public int channels
-        {
-            get { return m_Channels; }
-        }
-
-        public int frequency
-        {
-            get { return m_Frequency; }
-        }
-
         /// <summary>The length in seconds.</summary>
         public float length
         {

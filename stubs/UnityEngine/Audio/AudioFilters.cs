@@ -40,6 +40,7 @@ namespace UnityEngine
     {
         public float cutoffFrequency { get; set; } = 5000f;
         public float lowpassResonanceQ { get; set; } = 1f;
+        public AnimationCurve customCutoffCurve { get; set; } = new AnimationCurve();
     }
 
     public sealed partial class AudioHighPassFilter : Behaviour

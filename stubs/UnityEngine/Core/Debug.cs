@@ -99,6 +99,50 @@ namespace UnityEngine
         {
             Write(LogType.Exception, exception);
         }
+
+        public static bool developerConsoleVisible { get; set; }
+
+        public static bool isDebugBuild { get; } = true;
+
+        public static void Break()
+        {
+        }
+
+        public static void ClearDeveloperConsole()
+        {
+        }
+
+        public static void DrawLine(Vector3 start, Vector3 end)
+        {
+        }
+
+        public static void DrawLine(Vector3 start, Vector3 end, Color color)
+        {
+        }
+
+        public static void DrawLine(Vector3 start, Vector3 end, Color color, float duration)
+        {
+        }
+
+        public static void DrawLine(Vector3 start, Vector3 end, Color color, float duration, bool depthTest)
+        {
+        }
+
+        public static void DrawRay(Vector3 start, Vector3 dir)
+        {
+        }
+
+        public static void DrawRay(Vector3 start, Vector3 dir, Color color)
+        {
+        }
+
+        public static void DrawRay(Vector3 start, Vector3 dir, Color color, float duration)
+        {
+        }
+
+        public static void DrawRay(Vector3 start, Vector3 dir, Color color, float duration, bool depthTest)
+        {
+        }
     }
 
     public static partial class Application

@@ -82,11 +82,6 @@ namespace UnityEngine
             get { return m_Transform; }
         }
 
-        public GameObject gameObject
-        {
-            get { return this; }
-        }
-
         public string tag
         {
             get { return m_Tag; }
@@ -132,13 +127,6 @@ namespace UnityEngine
         public bool activeSelf
         {
             get { return m_ActiveSelf; }
-        }
-
-        [Obsolete("GameObject.active is obsolete. Use GameObject.SetActive(), GameObject.activeSelf or GameObject.activeInHierarchy.")]
-        public bool active
-        {
-            get { return activeInHierarchy; }
-            set { SetActive(value); }
         }
 
         public bool activeInHierarchy
@@ -207,28 +195,12 @@ namespace UnityEngine
             }
             var component = (Component)Activator.CreateInstance(componentType, true);
             Attach(component);
-            foreach (RequireComponent req in componentType.GetCustomAttributes(typeof(RequireComponent), true))
-            {
-                foreach (var t in new[] { req.m_Type0, req.m_Type1, req.m_Type2 })
-                {
-                    if (t != null && GetComponent(t) == null)
-                    {
-                        AddComponent(t);
-                    }
-                }
-            }
             return component;
         }
 
         public T AddComponent<T>() where T : Component
         {
             return (T)AddComponent(typeof(T));
-        }
-
-        public Component AddComponent(string className)
-        {
-            var t = Component.FindType(className);
-            return t == null ? null : AddComponent(t);
         }
 
         public Component GetComponent(Type type)
@@ -260,12 +232,6 @@ namespace UnityEngine
             return null;
         }
 
-        public bool TryGetComponent<T>(out T component)
-        {
-            component = GetComponent<T>();
-            return component != null;
-        }
-
         public Component[] GetComponents(Type type)
         {
             var list = new List<Component>();
@@ -288,38 +254,6 @@ namespace UnityEngine
         public T[] GetComponents<T>()
         {
             return Component.Cast<T>(GetComponents(typeof(T)));
-        }
-
-        public void GetComponents<T>(List<T> results)
-        {
-            results.Clear();
-            results.AddRange(GetComponents<T>());
-        }
-
-        public Component GetComponentInChildren(Type type)
-        {
-            return GetComponentInChildren(type, false);
-        }
-
-        public Component GetComponentInChildren(Type type, bool includeInactive)
-        {
-            var all = GetComponentsInChildren(type, includeInactive);
-            return all.Length > 0 ? all[0] : null;
-        }
-
-        public T GetComponentInChildren<T>()
-        {
-            return (T)(object)GetComponentInChildren(typeof(T), false);
-        }
-
-        public T GetComponentInChildren<T>(bool includeInactive)
-        {
-            return (T)(object)GetComponentInChildren(typeof(T), includeInactive);
-        }
-
-        public Component[] GetComponentsInChildren(Type type)
-        {
-            return GetComponentsInChildren(type, false);
         }
 
         public Component[] GetComponentsInChildren(Type type, bool includeInactive)
@@ -348,20 +282,9 @@ namespace UnityEngine
             }
         }
 
-        public T[] GetComponentsInChildren<T>()
-        {
-            return Component.Cast<T>(GetComponentsInChildren(typeof(T), false));
-        }
-
         public T[] GetComponentsInChildren<T>(bool includeInactive)
         {
             return Component.Cast<T>(GetComponentsInChildren(typeof(T), includeInactive));
-        }
-
-        public void GetComponentsInChildren<T>(bool includeInactive, List<T> results)
-        {
-            results.Clear();
-            results.AddRange(GetComponentsInChildren<T>(includeInactive));
         }
 
         public Component GetComponentInParent(Type type)
@@ -380,29 +303,6 @@ namespace UnityEngine
         public T GetComponentInParent<T>()
         {
             return (T)(object)GetComponentInParent(typeof(T));
-        }
-
-        public Component[] GetComponentsInParent(Type type, bool includeInactive = false)
-        {
-            var list = new List<Component>();
-            for (var t = m_Transform; t != null; t = t.parent)
-            {
-                if (includeInactive || t.gameObject.activeInHierarchy)
-                {
-                    list.AddRange(t.gameObject.GetComponents(type));
-                }
-            }
-            return list.ToArray();
-        }
-
-        public T[] GetComponentsInParent<T>()
-        {
-            return Component.Cast<T>(GetComponentsInParent(typeof(T), false));
-        }
-
-        public T[] GetComponentsInParent<T>(bool includeInactive)
-        {
-            return Component.Cast<T>(GetComponentsInParent(typeof(T), includeInactive));
         }
 
         /// <summary>Calls the method of that name on every MonoBehaviour of this object.</summary>

@@ -87,11 +87,6 @@ namespace UnityEngine
             return !(x == y);
         }
 
-        public static implicit operator bool(Object exists)
-        {
-            return !IsNull(exists);
-        }
-
         public override bool Equals(object other)
         {
             var o = other as Object;
@@ -173,31 +168,6 @@ namespace UnityEngine
             return clone;
         }
 
-        public static T Instantiate<T>(T original) where T : Object
-        {
-            return (T)Instantiate((Object)original);
-        }
-
-        public static T Instantiate<T>(T original, Transform parent) where T : Object
-        {
-            return (T)Instantiate((Object)original, parent);
-        }
-
-        public static T Instantiate<T>(T original, Transform parent, bool worldPositionStays) where T : Object
-        {
-            return (T)Instantiate((Object)original, parent, worldPositionStays);
-        }
-
-        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
-        {
-            return (T)Instantiate((Object)original, position, rotation);
-        }
-
-        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object
-        {
-            return (T)Instantiate((Object)original, position, rotation, parent);
-        }
-
         static Transform TransformOf(Object o)
         {
             var go = o as GameObject;
@@ -219,17 +189,6 @@ namespace UnityEngine
             SerializedCopy.CopyInto(this, copy);
             copy.name = name + "(Clone)";
             return copy;
-        }
-
-        public static Object FindObjectOfType(Type type)
-        {
-            var all = FindObjectsOfType(type);
-            return all.Length > 0 ? all[0] : null;
-        }
-
-        public static T FindObjectOfType<T>() where T : Object
-        {
-            return (T)FindObjectOfType(typeof(T));
         }
 
         public static Object[] FindObjectsOfType(Type type)

@@ -39,7 +39,6 @@ namespace UnityEngine.Events
     public partial class UnityEvent : UnityEventBase
     {
         public void AddListener(UnityAction call) { AddCall(call); }
-        public void RemoveListener(UnityAction call) { RemoveCall(call); }
 
         public void Invoke()
         {
@@ -61,51 +60,6 @@ namespace UnityEngine.Events
             foreach (UnityAction<T0> call in Calls())
             {
                 call(arg0);
-            }
-        }
-    }
-
-    [Serializable]
-    public partial class UnityEvent<T0, T1> : UnityEventBase
-    {
-        public void AddListener(UnityAction<T0, T1> call) { AddCall(call); }
-        public void RemoveListener(UnityAction<T0, T1> call) { RemoveCall(call); }
-
-        public void Invoke(T0 arg0, T1 arg1)
-        {
-            foreach (UnityAction<T0, T1> call in Calls())
-            {
-                call(arg0, arg1);
-            }
-        }
-    }
-
-    [Serializable]
-    public partial class UnityEvent<T0, T1, T2> : UnityEventBase
-    {
-        public void AddListener(UnityAction<T0, T1, T2> call) { AddCall(call); }
-        public void RemoveListener(UnityAction<T0, T1, T2> call) { RemoveCall(call); }
-
-        public void Invoke(T0 arg0, T1 arg1, T2 arg2)
-        {
-            foreach (UnityAction<T0, T1, T2> call in Calls())
-            {
-                call(arg0, arg1, arg2);
-            }
-        }
-    }
-
-    [Serializable]
-    public partial class UnityEvent<T0, T1, T2, T3> : UnityEventBase
-    {
-        public void AddListener(UnityAction<T0, T1, T2, T3> call) { AddCall(call); }
-        public void RemoveListener(UnityAction<T0, T1, T2, T3> call) { RemoveCall(call); }
-
-        public void Invoke(T0 arg0, T1 arg1, T2 arg2, T3 arg3)
-        {
-            foreach (UnityAction<T0, T1, T2, T3> call in Calls())
-            {
-                call(arg0, arg1, arg2, arg3);
             }
         }
     }

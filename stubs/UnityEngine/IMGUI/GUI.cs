@@ -39,7 +39,6 @@ namespace UnityEngine
         }
 
         public static void Label(Rect position, string text) { Label(position, new GUIContent(text), null); }
-        public static void Label(Rect position, GUIContent content) { Label(position, content, null); }
         public static void Label(Rect position, string text, GUIStyle style) { Label(position, new GUIContent(text), style); }
 
         public static void Label(Rect position, GUIContent content, GUIStyle style)
@@ -47,8 +46,6 @@ namespace UnityEngine
             GUIInput.Record("Label", content == null ? null : content.text);
         }
 
-        public static void Box(Rect position, string text) { Box(position, new GUIContent(text), null); }
-        public static void Box(Rect position, GUIContent content) { Box(position, content, null); }
         public static void Box(Rect position, string text, GUIStyle style) { Box(position, new GUIContent(text), style); }
 
         public static void Box(Rect position, GUIContent content, GUIStyle style)
@@ -57,7 +54,6 @@ namespace UnityEngine
         }
 
         public static bool Button(Rect position, string text) { return Button(position, new GUIContent(text), null); }
-        public static bool Button(Rect position, GUIContent content) { return Button(position, content, null); }
         public static bool Button(Rect position, string text, GUIStyle style) { return Button(position, new GUIContent(text), style); }
 
         /// <summary>Pressed only when the queued input presses it.</summary>
@@ -75,9 +71,7 @@ namespace UnityEngine
         }
 
         public static void DrawTexture(Rect position, Texture image) { }
-        public static void DrawTexture(Rect position, Texture image, ScaleMode scaleMode) { }
         public static void DrawTexture(Rect position, Texture image, ScaleMode scaleMode, bool alphaBlend) { }
-        public static void DrawTexture(Rect position, Texture image, ScaleMode scaleMode, bool alphaBlend, float imageAspect) { }
         public static void DrawTextureWithTexCoords(Rect position, Texture image, Rect texCoords) { }
 
         public static void BeginGroup(Rect position) { }
@@ -108,11 +102,7 @@ namespace UnityEngine
         public static GUILayoutOption Height(float height) { return new GUILayoutOption("Height", height); }
         public static GUILayoutOption ExpandWidth(bool expand) { return new GUILayoutOption("ExpandWidth", expand); }
 
-        public static void Label(string text, params GUILayoutOption[] options) { GUI.Label(Rect.zero, text); }
         public static void Label(string text, GUIStyle style, params GUILayoutOption[] options) { GUI.Label(Rect.zero, text, style); }
-        public static void Label(GUIContent content, GUIStyle style, params GUILayoutOption[] options) { GUI.Label(Rect.zero, content, style); }
-
-        public static void Box(string text, params GUILayoutOption[] options) { GUI.Box(Rect.zero, text); }
         public static void Box(GUIContent content, GUIStyle style, params GUILayoutOption[] options) { GUI.Box(Rect.zero, content, style); }
 
         public static bool Button(string text, params GUILayoutOption[] options) { return GUI.Button(Rect.zero, text); }
@@ -122,16 +112,13 @@ namespace UnityEngine
         public static void Space(float pixels) { }
         public static void FlexibleSpace() { }
 
-        public static void BeginArea(Rect screenRect) { }
         public static void BeginArea(Rect screenRect, GUIStyle style) { }
         public static void EndArea() { }
 
         public static void BeginHorizontal(params GUILayoutOption[] options) { }
-        public static void BeginHorizontal(GUIStyle style, params GUILayoutOption[] options) { }
         public static void EndHorizontal() { }
 
         public static void BeginVertical(params GUILayoutOption[] options) { }
-        public static void BeginVertical(GUIStyle style, params GUILayoutOption[] options) { }
         public static void BeginVertical(GUIContent content, GUIStyle style, params GUILayoutOption[] options) { }
         public static void EndVertical() { }
     }

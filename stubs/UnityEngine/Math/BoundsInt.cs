@@ -15,18 +15,6 @@ namespace UnityEngine
         public Vector3Int position;
         public Vector3Int size;
 
-        public BoundsInt(int xMin, int yMin, int zMin, int sizeX, int sizeY, int sizeZ)
-        {
-            position = new Vector3Int(xMin, yMin, zMin);
-            size = new Vector3Int(sizeX, sizeY, sizeZ);
-        }
-
-        public BoundsInt(Vector3Int position, Vector3Int size)
-        {
-            this.position = position;
-            this.size = size;
-        }
-
         public int x { get { return position.x; } set { position.x = value; } }
         public int y { get { return position.y; } set { position.y = value; } }
         public int z { get { return position.z; } set { position.z = value; } }
@@ -110,16 +98,6 @@ namespace UnityEngine
                 && position.x < xMax && position.y < yMax && position.z < zMax;
         }
 
-        public static bool operator ==(BoundsInt lhs, BoundsInt rhs)
-        {
-            return lhs.position == rhs.position && lhs.size == rhs.size;
-        }
-
-        public static bool operator !=(BoundsInt lhs, BoundsInt rhs)
-        {
-            return !(lhs == rhs);
-        }
-
         public override bool Equals(object other)
         {
             return other is BoundsInt && Equals((BoundsInt)other);
@@ -138,11 +116,6 @@ namespace UnityEngine
         public override string ToString()
         {
             return ToString(null, null);
-        }
-
-        public string ToString(string format)
-        {
-            return ToString(format, null);
         }
 
         public string ToString(string format, IFormatProvider formatProvider)
@@ -169,11 +142,6 @@ namespace UnityEngine
             public Vector3Int Current { get { return _current; } }
 
             object IEnumerator.Current { get { return _current; } }
-
-            public PositionEnumerator GetEnumerator()
-            {
-                return this;
-            }
 
             public bool MoveNext()
             {

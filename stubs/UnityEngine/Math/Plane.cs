@@ -25,12 +25,6 @@ namespace UnityEngine
             distance = d;
         }
 
-        public Plane(Vector3 a, Vector3 b, Vector3 c)
-        {
-            normal = Vector3.Cross(b - a, c - a).normalized;
-            distance = -Vector3.Dot(normal, a);
-        }
-
         public Plane flipped { get { return new Plane(-normal, -distance); } }
 
         public void SetNormalAndPosition(Vector3 inNormal, Vector3 inPoint)
@@ -101,11 +95,6 @@ namespace UnityEngine
         public override string ToString()
         {
             return ToString(null, null);
-        }
-
-        public string ToString(string format)
-        {
-            return ToString(format, null);
         }
 
         public string ToString(string format, IFormatProvider formatProvider)

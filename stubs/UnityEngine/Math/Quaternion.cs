@@ -317,16 +317,6 @@ namespace UnityEngine
             return point + rotation.w * t + Vector3.Cross(u, t);
         }
 
-        public static bool operator ==(Quaternion lhs, Quaternion rhs)
-        {
-            return Dot(lhs, rhs) > 1f - kEpsilon;
-        }
-
-        public static bool operator !=(Quaternion lhs, Quaternion rhs)
-        {
-            return !(lhs == rhs);
-        }
-
         public override bool Equals(object other)
         {
             return other is Quaternion && Equals((Quaternion)other);

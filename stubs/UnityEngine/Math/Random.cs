@@ -61,7 +61,6 @@ namespace UnityEngine
         }
 
         private static State _state = State.FromSeed(Environment.TickCount);
-        private static int _seed;
 
         public static State state
         {
@@ -69,15 +68,8 @@ namespace UnityEngine
             set { _state = value; }
         }
 
-        public static int seed
-        {
-            get { return _seed; }
-            set { InitState(value); }
-        }
-
         public static void InitState(int seed)
         {
-            _seed = seed;
             _state = State.FromSeed(seed);
         }
 

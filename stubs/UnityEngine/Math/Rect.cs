@@ -165,16 +165,6 @@ namespace UnityEngine
                 Mathf.InverseLerp(rectangle.y, rectangle.yMax, point.y));
         }
 
-        public static bool operator ==(Rect lhs, Rect rhs)
-        {
-            return lhs.x == rhs.x && lhs.y == rhs.y && lhs.width == rhs.width && lhs.height == rhs.height;
-        }
-
-        public static bool operator !=(Rect lhs, Rect rhs)
-        {
-            return !(lhs == rhs);
-        }
-
         public override bool Equals(object other)
         {
             return other is Rect && Equals((Rect)other);

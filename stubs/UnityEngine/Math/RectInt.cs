@@ -17,22 +17,6 @@ namespace UnityEngine
         public int width;
         public int height;
 
-        public RectInt(int xMin, int yMin, int width, int height)
-        {
-            x = xMin;
-            y = yMin;
-            this.width = width;
-            this.height = height;
-        }
-
-        public RectInt(Vector2Int position, Vector2Int size)
-        {
-            x = position.x;
-            y = position.y;
-            width = size.x;
-            height = size.y;
-        }
-
         public Vector2 center { get { return new Vector2(x + width / 2f, y + height / 2f); } }
 
         public Vector2Int position
@@ -128,11 +112,6 @@ namespace UnityEngine
             return ToString(null, null);
         }
 
-        public string ToString(string format)
-        {
-            return ToString(format, null);
-        }
-
         public string ToString(string format, IFormatProvider formatProvider)
         {
             if (formatProvider == null)
@@ -162,11 +141,6 @@ namespace UnityEngine
             public Vector2Int Current { get { return _current; } }
 
             object IEnumerator.Current { get { return _current; } }
-
-            public PositionEnumerator GetEnumerator()
-            {
-                return this;
-            }
 
             public bool MoveNext()
             {

@@ -67,11 +67,6 @@ namespace UnityEngine
             z = newZ;
         }
 
-        public void Normalize()
-        {
-            this = Normalize(this);
-        }
-
         public void Scale(Vector3 scale)
         {
             x *= scale.x;

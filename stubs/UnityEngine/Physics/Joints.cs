@@ -42,10 +42,6 @@ namespace UnityEngine
         public float tolerance { get; set; } = 0.025f;
     }
 
-    public partial class FixedJoint : Joint
-    {
-    }
-
     public partial class CharacterJoint : Joint
     {
         public Vector3 swingAxis { get; set; } = Vector3.up;

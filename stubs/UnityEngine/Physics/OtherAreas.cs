@@ -4,31 +4,6 @@ using System;
 
 namespace UnityEngine
 {
-    public partial class Mesh : Object
-    {
-    }
-
-    public partial class Material : Object
-    {
-    }
-
-    public partial class Texture : Object
-    {
-    }
-
-    public partial class RectTransform : Transform
-    {
-    }
-
-    /// <summary>No global illumination is computed; its settings keep what is set.</summary>
-    public static partial class DynamicGI
-    {
-        public static bool synchronousMode { get; set; }
-        public static float updateThreshold { get; set; }
-
-        public static void UpdateEnvironment() { }
-    }
-
     /// <summary>No screen and no layout: no screen point lands in a rectangle, and nothing is flipped.</summary>
     public static partial class RectTransformUtility
     {

@@ -18,11 +18,6 @@ namespace UnityEngine
         {
         }
 
-        public PhysicsMaterial2D(string name)
-        {
-            this.name = name;
-        }
-
         public float friction { get; set; } = 0.4f;
         public float bounciness { get; set; }
     }

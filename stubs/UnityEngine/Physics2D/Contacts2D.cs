@@ -77,12 +77,6 @@ namespace UnityEngine
                 return body != null ? body.transform : collider != null ? collider.transform : null;
             }
         }
-
-        /// <summary>A hit is true when it found a collider.</summary>
-        public static implicit operator bool(RaycastHit2D hit)
-        {
-            return hit.collider != null;
-        }
     }
 
     public partial struct ColliderDistance2D

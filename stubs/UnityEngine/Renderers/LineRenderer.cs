@@ -36,6 +36,7 @@ namespace UnityEngine
         public int numCornerVertices { get; set; }
         public LineTextureMode textureMode { get; set; }
         public bool useWorldSpace { get; set; } = true;
+        public AnimationCurve widthCurve { get; set; } = new AnimationCurve();
 
         /// <summary>Growing the line adds points at the origin; shrinking it drops the last ones.</summary>
         public int positionCount
@@ -141,6 +142,7 @@ namespace UnityEngine
         public int numCornerVertices { get; set; }
         public LineTextureMode textureMode { get; set; }
         public float time { get; set; } = 5f;
+        public AnimationCurve widthCurve { get; set; } = new AnimationCurve();
 
         public int positionCount
         {

@@ -247,4 +247,32 @@ namespace UnityEngine
             }
         }
     }
+
+    /// <summary>No particle collides with anything here: an event holds zeros and no collider.</summary>
+    public partial struct ParticleCollisionEvent
+    {
+        Vector3 m_Intersection;
+        Vector3 m_Normal;
+        Vector3 m_Velocity;
+
+        public Vector3 intersection
+        {
+            get { return m_Intersection; }
+        }
+
+        public Vector3 normal
+        {
+            get { return m_Normal; }
+        }
+
+        public Vector3 velocity
+        {
+            get { return m_Velocity; }
+        }
+
+        public Component colliderComponent
+        {
+            get { return null; }
+        }
+    }
 }

@@ -197,6 +197,7 @@ namespace UnityEngine
         public int frontSortingOrder { get; set; }
         public int backSortingLayerID { get; set; }
         public int backSortingOrder { get; set; }
+        public Sprite sprite { get; set; }
     }
 }
 

@@ -199,13 +199,6 @@ namespace UnityEngine
         public float screenRelativeTransitionHeight;
         public float fadeTransitionWidth;
         public Renderer[] renderers;
-
-        public LOD(float screenRelativeTransitionHeight, Renderer[] renderers)
-        {
-            this.screenRelativeTransitionHeight = screenRelativeTransitionHeight;
-            this.fadeTransitionWidth = 0f;
-            this.renderers = renderers;
-        }
     }
 
     public partial class OcclusionArea : Component

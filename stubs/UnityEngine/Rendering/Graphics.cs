@@ -37,6 +37,11 @@ namespace UnityEngine
         public static void DrawMesh(Mesh mesh, Matrix4x4 matrix, Material material, int layer, Camera camera, int submeshIndex, MaterialPropertyBlock properties, ShadowCastingMode castShadows, bool receiveShadows = true, Transform probeAnchor = null, bool useLightProbes = true) { }
         public static void DrawMeshInstanced(Mesh mesh, int submeshIndex, Material material, Matrix4x4[] matrices, int count, MaterialPropertyBlock properties, ShadowCastingMode castShadows, bool receiveShadows, int layer, Camera camera) { }
         public static void DrawMeshInstancedIndirect(Mesh mesh, int submeshIndex, Material material, Bounds bounds, ComputeBuffer bufferWithArgs, int argsOffset, MaterialPropertyBlock properties, ShadowCastingMode castShadows, bool receiveShadows, int layer, Camera camera) { }
+        public static void DrawMeshNow(Mesh mesh, Vector3 position, Quaternion rotation) { }
+        public static void DrawMeshNow(Mesh mesh, Vector3 position, Quaternion rotation, int materialIndex) { }
+        public static void DrawMeshNow(Mesh mesh, Matrix4x4 matrix) { }
+        public static void DrawMeshNow(Mesh mesh, Matrix4x4 matrix, int materialIndex) { }
+        public static void DrawProcedural(MeshTopology topology, int vertexCount, int instanceCount = 1) { }
         public static void DrawProceduralIndirect(MeshTopology topology, ComputeBuffer bufferWithArgs, int argsOffset = 0) { }
 
         public static void DrawTexture(Rect screenRect, Texture texture, Material mat = null, int pass = -1) { }

@@ -202,10 +202,12 @@ namespace UnityEngine
         public static LightProbes lightProbes { get; set; }
     }
 
-    /// <summary>No global illumination is computed, so there is nothing left to converge.</summary>
+    /// <summary>No global illumination is computed: its settings keep what is set, and there is nothing left to converge.</summary>
     public static partial class DynamicGI
     {
         public static float indirectScale { get; set; } = 1f;
+        public static bool synchronousMode { get; set; }
+        public static float updateThreshold { get; set; }
 
         public static bool isConverged
         {
@@ -213,6 +215,15 @@ namespace UnityEngine
         }
 
         public static void SetEnvironmentData(float[] input)
+        {
+        }
+
+        public static void UpdateEnvironment()
+        {
+        }
+
+        /// <summary>The emissive colour lights nothing.</summary>
+        public static void SetEmissive(Renderer renderer, Color color)
         {
         }
     }

@@ -450,7 +450,6 @@ namespace UnityEngine
         public static Texture GetGlobalTexture(string name) { return GetGlobalTexture(PropertyToID(name)); }
         public static Texture GetGlobalTexture(int nameID) { return Global<Texture>(nameID); }
 
-        public static void SetGlobalBuffer(string name, ComputeBuffer value) { SetGlobalBuffer(PropertyToID(name), value); }
         public static void SetGlobalBuffer(int nameID, ComputeBuffer value) { s_Globals[nameID] = value; }
 
         public static void SetGlobalFloatArray(string name, float[] values) { SetGlobalFloatArray(PropertyToID(name), values); }

@@ -12,14 +12,6 @@ namespace UnityEngine
         bool m_Created;
         static readonly List<RenderTexture> s_TemporaryPool = new List<RenderTexture>();
 
-        public RenderTexture(int width, int height, int depth) : this(width, height, depth, RenderTextureFormat.Default)
-        {
-        }
-
-        public RenderTexture(int width, int height, int depth, RenderTextureFormat format) : this(width, height, depth, format, RenderTextureReadWrite.Default)
-        {
-        }
-
         public RenderTexture(int width, int height, int depth, RenderTextureFormat format, RenderTextureReadWrite readWrite)
             : this(new RenderTextureDescriptor(width, height, format, depth) { sRGB = readWrite == RenderTextureReadWrite.sRGB })
         {
@@ -28,10 +20,6 @@ namespace UnityEngine
         public RenderTexture(RenderTextureDescriptor desc)
         {
             descriptor = desc;
-        }
-
-        public RenderTexture(RenderTexture textureToCopy) : this(textureToCopy.descriptor)
-        {
         }
 
         /// <summary>The render texture rendering goes to (none: the screen).</summary>
@@ -235,14 +223,6 @@ namespace UnityEngine
     {
         RenderTextureCreationFlags m_Flags;
 
-        public RenderTextureDescriptor(int width, int height) : this(width, height, RenderTextureFormat.Default, 0)
-        {
-        }
-
-        public RenderTextureDescriptor(int width, int height, RenderTextureFormat colorFormat) : this(width, height, colorFormat, 0)
-        {
-        }
-
         public RenderTextureDescriptor(int width, int height, RenderTextureFormat colorFormat, int depthBufferBits) : this()
         {
             this.width = width;
@@ -312,14 +292,6 @@ namespace UnityEngine
     public partial class CustomRenderTexture : RenderTexture
     {
         readonly List<CustomRenderTextureUpdateZone> m_UpdateZones = new List<CustomRenderTextureUpdateZone>();
-
-        public CustomRenderTexture(int width, int height) : base(width, height, 0)
-        {
-        }
-
-        public CustomRenderTexture(int width, int height, RenderTextureFormat format) : base(width, height, 0, format)
-        {
-        }
 
         public CustomRenderTexture(int width, int height, RenderTextureFormat format, RenderTextureReadWrite readWrite) : base(width, height, 0, format, readWrite)
         {

@@ -546,15 +546,6 @@ namespace UnityEngine
     {
         TexturePixels m_Pixels;
 
-        public Texture3D(int width, int height, int depth, TextureFormat format, bool mipChain)
-        {
-            m_Pixels = new TexturePixels(width, height, depth, 1, MipCount(mipChain, width, height, depth));
-            m_Width = width;
-            m_Height = height;
-            this.format = format;
-            dimension = TextureDimension.Tex3D;
-        }
-
         internal override TexturePixels Pixels
         {
             get { return m_Pixels; }
@@ -581,15 +572,6 @@ namespace UnityEngine
     public partial class Texture2DArray : Texture
     {
         TexturePixels m_Pixels;
-
-        public Texture2DArray(int width, int height, int depth, TextureFormat format, bool mipChain)
-        {
-            m_Pixels = new TexturePixels(width, height, 1, depth, MipCount(mipChain, width, height));
-            m_Width = width;
-            m_Height = height;
-            this.format = format;
-            dimension = TextureDimension.Tex2DArray;
-        }
 
         internal override TexturePixels Pixels
         {
@@ -674,14 +656,6 @@ namespace UnityEngine
     public partial class CubemapArray : Texture
     {
         TexturePixels m_Pixels;
-
-        public CubemapArray(int faceSize, int cubemapCount, TextureFormat format, bool mipChain)
-        {
-            m_Pixels = new TexturePixels(faceSize, faceSize, 1, cubemapCount * 6, MipCount(mipChain, faceSize, faceSize));
-            m_Width = m_Height = faceSize;
-            this.format = format;
-            dimension = TextureDimension.CubeArray;
-        }
 
         internal override TexturePixels Pixels
         {

@@ -320,6 +320,12 @@ namespace UnityEngine
         {
         }
 
+        /// <summary>The page URL of a web player; empty elsewhere.</summary>
+        public static string absoluteURL
+        {
+            get { return string.Empty; }
+        }
+
         /// <summary>No browser is opened from here.</summary>
         public static void OpenURL(string url)
         {

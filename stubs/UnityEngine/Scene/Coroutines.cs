@@ -15,14 +15,12 @@ namespace UnityEngine
     {
         internal readonly MonoBehaviour owner;
         internal readonly Stack<IEnumerator> stack = new Stack<IEnumerator>();
-        internal readonly IEnumerator routine;
         internal readonly string methodName;
         internal bool done;
 
         internal Coroutine(MonoBehaviour owner, IEnumerator routine, string methodName)
         {
             this.owner = owner;
-            this.routine = routine;
             this.methodName = methodName;
             stack.Push(routine);
         }
@@ -164,11 +162,6 @@ namespace UnityEngine
             }
             var routine = (IEnumerator)m.Invoke(this, m.GetParameters().Length == 0 ? null : new[] { value });
             return Scheduler.Start(this, routine, methodName);
-        }
-
-        public void StopCoroutine(IEnumerator routine)
-        {
-            Scheduler.Stop(c => c.routine == routine);
         }
 
         public void StopCoroutine(Coroutine routine)

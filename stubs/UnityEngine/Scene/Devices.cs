@@ -111,17 +111,6 @@ namespace UnityEngine
     {
         public int start;
         public int length;
-
-        public RangeInt(int start, int length)
-        {
-            this.start = start;
-            this.length = length;
-        }
-
-        public int end
-        {
-            get { return start + length; }
-        }
     }
 
     /// <summary>
@@ -251,6 +240,9 @@ namespace UnityEngine.Apple.TV
         public static bool allowRemoteRotation { get; set; }
 
         public static bool reportAbsoluteDpadValues { get; set; }
+
+        /// <summary>There is no remote: the setting is kept and no touch arrives.</summary>
+        public static bool touchesEnabled { get; set; }
     }
 }
 

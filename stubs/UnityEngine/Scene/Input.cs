@@ -128,10 +128,6 @@ namespace UnityEngine
         public LocationServiceStatus status { get { return LocationServiceStatus.Stopped; } }
         public LocationInfo lastData { get { return default(LocationInfo); } }
 
-        public void Start()
-        {
-        }
-
         public void Start(float desiredAccuracyInMeters)
         {
         }

@@ -1,9 +1,8 @@
 // A plain stand-in for Unity's engine API, so that this project's code runs without Unity.
-// Types and members of other areas that this area's nodes name: the UI's mask and layout helpers
-// (mask depth and canvas lookup walk the hierarchy; stencil, clipping and layout passes need a
-// renderer or a layout system, so they do nothing), a particle collision's collider, the texture
-// and render buffer that cursors and displays name, and the animator's hierarchy optimizing (it
-// needs an avatar, which nothing here has, so it does nothing).
+// Types and members of other areas that this area's nodes name: the UI's mask helpers (mask depth
+// and canvas lookup walk the hierarchy; stencil notifications need a renderer, so they do nothing),
+// and the animator's hierarchy optimizing (it needs an avatar, which nothing here has, so it does
+// nothing).
 namespace UnityEngine
 {
     public partial class AnimatorUtility
@@ -16,42 +15,10 @@ namespace UnityEngine
         {
         }
     }
-
-    public partial class Texture : Object
-    {
-    }
-
-    public partial class Texture2D : Texture
-    {
-    }
-
-    public partial struct RenderBuffer
-    {
-    }
-
-    public partial struct ParticleCollisionEvent
-    {
-        /// <summary>No particle collides with anything here.</summary>
-        public Component colliderComponent
-        {
-            get { return null; }
-        }
-    }
-}
-
-namespace UnityEngine.EventSystems
-{
-    public abstract partial class UIBehaviour : MonoBehaviour
-    {
-    }
 }
 
 namespace UnityEngine.UI
 {
-    public partial class Mask : UnityEngine.EventSystems.UIBehaviour
-    {
-    }
-
     public partial class MaskUtilities
     {
         /// <summary>The number of ancestors, up to stopAfter, that hold an active mask.</summary>

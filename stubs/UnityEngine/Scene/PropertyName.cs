@@ -14,16 +14,6 @@ namespace UnityEngine
             id = string.IsNullOrEmpty(name) ? 0 : Animator.StringToHash(name);
         }
 
-        public PropertyName(PropertyName other)
-        {
-            id = other.id;
-        }
-
-        public PropertyName(int id)
-        {
-            this.id = id;
-        }
-
         public static bool IsNullOrEmpty(PropertyName prop)
         {
             return prop.id == 0;
@@ -37,16 +27,6 @@ namespace UnityEngine
         public static bool operator !=(PropertyName lhs, PropertyName rhs)
         {
             return lhs.id != rhs.id;
-        }
-
-        public static implicit operator PropertyName(string name)
-        {
-            return new PropertyName(name);
-        }
-
-        public static implicit operator PropertyName(int id)
-        {
-            return new PropertyName(id);
         }
 
         public override int GetHashCode()

@@ -1,6 +1,7 @@
 // A plain stand-in for Unity's engine API, so that this project's code runs without Unity.
 // Resources loads text assets from the Assets/Resources folder under the working folder (there is
-// no importer for other kinds); no asset bundle can be read, so every bundle load fails.
+// no importer for other kinds) and makes built-in assets (the editor GUI's font) new by name; no
+// asset bundle can be read, so every bundle load fails.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -14,11 +15,6 @@ namespace UnityEngine
 
         public TextAsset()
         {
-        }
-
-        public TextAsset(string text)
-        {
-            m_Bytes = Encoding.UTF8.GetBytes(text ?? string.Empty);
         }
 
         internal TextAsset(byte[] bytes)
@@ -170,6 +166,14 @@ namespace UnityEngine
         {
             return Array.ConvertAll(FindObjectsOfTypeAll(typeof(T)), o => (T)o);
         }
+
+        /// <summary>The engine's built-in assets (fonts) always exist: a new one of that name.</summary>
+        public static T GetBuiltinResource<T>(string path) where T : Object
+        {
+            var asset = (T)Activator.CreateInstance(typeof(T), true);
+            asset.name = Path.GetFileNameWithoutExtension(path);
+            return asset;
+        }
     }
 
     public partial struct Hash128
@@ -178,12 +182,6 @@ namespace UnityEngine
 
     public partial struct CachedAssetBundle
     {
-        public CachedAssetBundle(string name, Hash128 hash)
-        {
-            this.name = name;
-            this.hash = hash;
-        }
-
         public string name { get; set; }
 
         public Hash128 hash { get; set; }
@@ -191,8 +189,6 @@ namespace UnityEngine
 
     public partial class AssetBundleRequest : AsyncOperation
     {
-        public Object asset { get; internal set; }
-
         public Object[] allAssets { get; internal set; }
     }
 

@@ -17,11 +17,6 @@ namespace UnityEngine.SceneManagement
     {
         internal int m_Handle;
 
-        public int handle
-        {
-            get { return m_Handle; }
-        }
-
         SceneManager.Loaded Data
         {
             get { return SceneManager.Find(m_Handle); }

@@ -172,14 +172,22 @@ namespace UnityEngine
         ForceSoftware = 1
     }
 
-    /// <summary>No mouse, so no cursor to draw: visibility is kept, a cursor image goes nowhere.</summary>
+    /// <summary>No mouse, so no cursor to draw: visibility and the lock state are kept, a cursor image goes nowhere.</summary>
     public partial class Cursor
     {
         public static bool visible { get; set; } = true;
+        public static CursorLockMode lockState { get; set; }
 
         public static void SetCursor(Texture2D texture, Vector2 hotspot, CursorMode cursorMode)
         {
         }
+    }
+
+    public enum CursorLockMode
+    {
+        None = 0,
+        Locked = 1,
+        Confined = 2
     }
 
     /// <summary>The project's sorting layers: only the built-in "Default" (id 0, value 0).</summary>

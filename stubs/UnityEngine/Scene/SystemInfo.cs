@@ -41,7 +41,7 @@ namespace UnityEngine
         Full = 2
     }
 
-    public partial class SystemInfo
+    public static partial class SystemInfo
     {
         public static string deviceName
         {
@@ -230,6 +230,22 @@ namespace UnityEngine
         public static bool supportsGyroscope { get { return false; } }
         public static bool supportsLocationService { get { return false; } }
         public static bool supportsVibration { get { return false; } }
+
+        /// <summary>There is no graphics device: no texture format is supported.</summary>
+        public static bool SupportsRenderTextureFormat(RenderTextureFormat format)
+        {
+            return false;
+        }
+
+        public static bool SupportsBlendingOnRenderTextureFormat(RenderTextureFormat format)
+        {
+            return false;
+        }
+
+        public static bool SupportsTextureFormat(TextureFormat format)
+        {
+            return false;
+        }
     }
 }
 

@@ -75,10 +75,5 @@ namespace UnityEngine
             fixedUnscaledTime += s_FixedDeltaTime;
             deltaTime = s_FixedDeltaTime * s_TimeScale;
         }
-
-        internal static void LevelLoaded()
-        {
-            s_LevelLoadTime = time;
-        }
     }
 }

@@ -188,10 +188,6 @@ namespace UnityEngine
         public TextGenerator()
         {
         }
-
-        public TextGenerator(int initialCapacity)
-        {
-        }
     }
 
     public partial struct UICharInfo

@@ -48,18 +48,6 @@ namespace UnityEngine.UI
         public virtual void SetNativeSize()
         {
         }
-
-        public virtual void Rebuild(CanvasUpdate update)
-        {
-        }
-
-        public virtual void LayoutComplete()
-        {
-        }
-
-        public virtual void GraphicUpdateComplete()
-        {
-        }
     }
 
     public abstract partial class MaskableGraphic : Graphic
@@ -390,10 +378,6 @@ namespace UnityEngine.UI
         public Color effectColor { get; set; } = new Color(0f, 0f, 0f, 0.5f);
         public Vector2 effectDistance { get; set; } = new Vector2(1f, -1f);
         public bool useGraphicAlpha { get; set; } = true;
-    }
-
-    public partial class Outline : Shadow
-    {
     }
 
     /// <summary>Vertices and triangle indices collected for a UI mesh.</summary>

@@ -137,6 +137,9 @@ namespace UnityEngine.Video
         public VideoClip clip { get; set; }
         public string url { get; set; } = string.Empty;
         public VideoRenderMode renderMode { get; set; }
+        public Camera targetCamera { get; set; }
+        public RenderTexture targetTexture { get; set; }
+        public Renderer targetMaterialRenderer { get; set; }
         public string targetMaterialProperty { get; set; } = string.Empty;
         public float targetCameraAlpha { get; set; } = 1f;
         public Video3DLayout targetCamera3DLayout { get; set; }
