@@ -299,6 +299,16 @@ namespace UnityEngine.UI
             get { return direction == Direction.RightToLeft || direction == Direction.TopToBottom; }
         }
 
+        internal override bool? valueAxis
+        {
+            get { return horizontal; }
+        }
+
+        internal override void StepValue(float sign)
+        {
+            Set(value + (reverseValue ? -sign : sign) * stepSize, true);
+        }
+
         float ClampValue(float input)
         {
             float newValue = Mathf.Clamp(input, minValue, maxValue);
@@ -317,52 +327,6 @@ namespace UnityEngine.UI
             {
                 onValueChanged.Invoke(newValue);
             }
-        }
-
-        /// <summary>A move along the slider's axis steps its value, where no selectable lies that way.</summary>
-        public override void OnMove(AxisEventData eventData)
-        {
-            if (!Usable())
-            {
-                base.OnMove(eventData);
-                return;
-            }
-            switch (eventData.moveDir)
-            {
-                case MoveDirection.Left:
-                    if (horizontal && FindSelectableOnLeft() == null) Set(reverseValue ? value + stepSize : value - stepSize, true); else base.OnMove(eventData);
-                    break;
-                case MoveDirection.Right:
-                    if (horizontal && FindSelectableOnRight() == null) Set(reverseValue ? value - stepSize : value + stepSize, true); else base.OnMove(eventData);
-                    break;
-                case MoveDirection.Up:
-                    if (!horizontal && FindSelectableOnUp() == null) Set(reverseValue ? value - stepSize : value + stepSize, true); else base.OnMove(eventData);
-                    break;
-                case MoveDirection.Down:
-                    if (!horizontal && FindSelectableOnDown() == null) Set(reverseValue ? value + stepSize : value - stepSize, true); else base.OnMove(eventData);
-                    break;
-            }
-        }
-
-        /// <summary>In automatic navigation the slider's own axis moves its value, not the selection.</summary>
-        public override Selectable FindSelectableOnLeft()
-        {
-            return navigation.mode == Navigation.Mode.Automatic && horizontal ? null : base.FindSelectableOnLeft();
-        }
-
-        public override Selectable FindSelectableOnRight()
-        {
-            return navigation.mode == Navigation.Mode.Automatic && horizontal ? null : base.FindSelectableOnRight();
-        }
-
-        public override Selectable FindSelectableOnUp()
-        {
-            return navigation.mode == Navigation.Mode.Automatic && !horizontal ? null : base.FindSelectableOnUp();
-        }
-
-        public override Selectable FindSelectableOnDown()
-        {
-            return navigation.mode == Navigation.Mode.Automatic && !horizontal ? null : base.FindSelectableOnDown();
         }
 
         /// <summary>Dragging needs the slider's on-screen rectangle: nothing is laid out, so the value stays.</summary>
@@ -452,6 +416,16 @@ namespace UnityEngine.UI
             get { return direction == Direction.RightToLeft || direction == Direction.TopToBottom; }
         }
 
+        internal override bool? valueAxis
+        {
+            get { return horizontal; }
+        }
+
+        internal override void StepValue(float sign)
+        {
+            Set(value + (reverseValue ? -sign : sign) * stepSize, true);
+        }
+
         float stepSize
         {
             get { return m_NumberOfSteps > 1 ? 1f / (m_NumberOfSteps - 1) : 0.1f; }
@@ -469,50 +443,6 @@ namespace UnityEngine.UI
             {
                 onValueChanged.Invoke(value);
             }
-        }
-
-        public override void OnMove(AxisEventData eventData)
-        {
-            if (!Usable())
-            {
-                base.OnMove(eventData);
-                return;
-            }
-            switch (eventData.moveDir)
-            {
-                case MoveDirection.Left:
-                    if (horizontal && FindSelectableOnLeft() == null) Set(reverseValue ? value + stepSize : value - stepSize, true); else base.OnMove(eventData);
-                    break;
-                case MoveDirection.Right:
-                    if (horizontal && FindSelectableOnRight() == null) Set(reverseValue ? value - stepSize : value + stepSize, true); else base.OnMove(eventData);
-                    break;
-                case MoveDirection.Up:
-                    if (!horizontal && FindSelectableOnUp() == null) Set(reverseValue ? value - stepSize : value + stepSize, true); else base.OnMove(eventData);
-                    break;
-                case MoveDirection.Down:
-                    if (!horizontal && FindSelectableOnDown() == null) Set(reverseValue ? value + stepSize : value - stepSize, true); else base.OnMove(eventData);
-                    break;
-            }
-        }
-
-        public override Selectable FindSelectableOnLeft()
-        {
-            return navigation.mode == Navigation.Mode.Automatic && horizontal ? null : base.FindSelectableOnLeft();
-        }
-
-        public override Selectable FindSelectableOnRight()
-        {
-            return navigation.mode == Navigation.Mode.Automatic && horizontal ? null : base.FindSelectableOnRight();
-        }
-
-        public override Selectable FindSelectableOnUp()
-        {
-            return navigation.mode == Navigation.Mode.Automatic && !horizontal ? null : base.FindSelectableOnUp();
-        }
-
-        public override Selectable FindSelectableOnDown()
-        {
-            return navigation.mode == Navigation.Mode.Automatic && !horizontal ? null : base.FindSelectableOnDown();
         }
 
         /// <summary>Dragging needs the handle's on-screen rectangle: nothing is laid out, so the value stays.</summary>

@@ -166,22 +166,40 @@ namespace UnityEngine.UI
 
         public virtual Selectable FindSelectableOnLeft()
         {
-            return FindOn(navigation.selectOnLeft, Navigation.Mode.Horizontal, Vector3.left);
+            return AlongValueAxis(true) ? null : FindOn(navigation.selectOnLeft, Navigation.Mode.Horizontal, Vector3.left);
         }
 
         public virtual Selectable FindSelectableOnRight()
         {
-            return FindOn(navigation.selectOnRight, Navigation.Mode.Horizontal, Vector3.right);
+            return AlongValueAxis(true) ? null : FindOn(navigation.selectOnRight, Navigation.Mode.Horizontal, Vector3.right);
         }
 
         public virtual Selectable FindSelectableOnUp()
         {
-            return FindOn(navigation.selectOnUp, Navigation.Mode.Vertical, Vector3.up);
+            return AlongValueAxis(false) ? null : FindOn(navigation.selectOnUp, Navigation.Mode.Vertical, Vector3.up);
         }
 
         public virtual Selectable FindSelectableOnDown()
         {
-            return FindOn(navigation.selectOnDown, Navigation.Mode.Vertical, Vector3.down);
+            return AlongValueAxis(false) ? null : FindOn(navigation.selectOnDown, Navigation.Mode.Vertical, Vector3.down);
+        }
+
+        /// <summary>
+        /// A slider or scrollbar steps its value along its own axis (true: horizontal); in
+        /// automatic navigation, moves that way change its value, not the selection.
+        /// </summary>
+        internal virtual bool? valueAxis
+        {
+            get { return null; }
+        }
+
+        internal virtual void StepValue(float sign)
+        {
+        }
+
+        bool AlongValueAxis(bool horizontalMove)
+        {
+            return navigation.mode == Navigation.Mode.Automatic && valueAxis == horizontalMove;
         }
 
         Selectable FindOn(Selectable explicitPick, Navigation.Mode axis, Vector3 dir)
@@ -197,7 +215,10 @@ namespace UnityEngine.UI
             return null;
         }
 
-        /// <summary>Moves the selection to the selectable found in the direction of the move.</summary>
+        /// <summary>
+        /// Moves the selection to the selectable found in the direction of the move; a move along a
+        /// slider's or scrollbar's axis with no selectable that way steps its value instead.
+        /// </summary>
         public virtual void OnMove(AxisEventData eventData)
         {
             Selectable sel = null;
@@ -208,7 +229,12 @@ namespace UnityEngine.UI
                 case MoveDirection.Left: sel = FindSelectableOnLeft(); break;
                 case MoveDirection.Down: sel = FindSelectableOnDown(); break;
             }
-            if (sel != null && sel.IsActive())
+            bool horizontalMove = eventData.moveDir == MoveDirection.Left || eventData.moveDir == MoveDirection.Right;
+            if (sel == null && Usable() && valueAxis == horizontalMove)
+            {
+                StepValue(eventData.moveDir == MoveDirection.Right || eventData.moveDir == MoveDirection.Up ? 1f : -1f);
+            }
+            else if (sel != null && sel.IsActive())
             {
                 eventData.selectedObject = sel.gameObject;
             }
