@@ -89,12 +89,11 @@ namespace UnityEngine
 
         public override bool Equals(object other)
         {
-            var o = other as Object;
-            if (o == null && other != null && !(other is Object))
+            if (other != null && !(other is Object))
             {
                 return false;
             }
-            return this == o;
+            return this == (Object)other;
         }
 
         public override int GetHashCode()
@@ -148,13 +147,7 @@ namespace UnityEngine
 
         public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
         {
-            var clone = original.CloneInternal(null, false);
-            var t = TransformOf(clone);
-            if (t != null)
-            {
-                t.SetPositionAndRotation(position, rotation);
-            }
-            return clone;
+            return Instantiate(original, position, rotation, null);
         }
 
         public static Object Instantiate(Object original, Vector3 position, Quaternion rotation, Transform parent)

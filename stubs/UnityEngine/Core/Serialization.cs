@@ -29,7 +29,7 @@ namespace UnityEngine
             {
                 return string.Empty;
             }
-            return UnitySerializer.ToJson(obj, prettyPrint, null);
+            return UnitySerializer.ToJson(obj, prettyPrint);
         }
 
         public static T FromJson<T>(string json)
@@ -63,7 +63,7 @@ namespace UnityEngine
     {
         public static void CopyInto(object from, object to, Dictionary<int, int> remap = null)
         {
-            string json = UnitySerializer.ToJson(from, false, null);
+            string json = UnitySerializer.ToJson(from, false);
             UnitySerializer.Populate(json, to, remap);
         }
     }
@@ -94,7 +94,7 @@ namespace UnityEngine
             };
         }
 
-        public static string ToJson(object obj, bool pretty, Dictionary<int, int> remap)
+        public static string ToJson(object obj, bool pretty)
         {
             var receiver = obj as ISerializationCallbackReceiver;
             if (receiver != null)
@@ -263,15 +263,8 @@ namespace UnityEngine
         protected override JsonObjectContract CreateObjectContract(Type objectType)
         {
             var contract = base.CreateObjectContract(objectType);
-            if (!objectType.IsValueType && objectType.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) == null)
-            {
-                contract.DefaultCreator = () => RuntimeHelpers.GetUninitializedObject(objectType);
-                contract.DefaultCreatorNonPublic = false;
-            }
-            else
-            {
-                contract.DefaultCreator = () => Activator.CreateInstance(objectType, true);
-            }
+            contract.DefaultCreator = () => UnitySerializer.Create(objectType);
+            contract.DefaultCreatorNonPublic = false;
             contract.OverrideCreator = null;
             contract.CreatorParameters.Clear();
             if (typeof(ISerializationCallbackReceiver).IsAssignableFrom(objectType) && !typeof(Object).IsAssignableFrom(objectType))
