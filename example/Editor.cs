@@ -139,24 +139,7 @@ namespace Example
         /// </summary>
         public void Frames(int count)
         {
-            for (int i = 0; i < count || (GUIInput.Pending.Count > 0 && i < count + 10); i++)
-            {
-                foreach (var w in EditorWindow.openWindows)
-                {
-                    if (Array.IndexOf(EditorWindow.openWindows, w) >= 0)
-                    {
-                        Paint(w);
-                    }
-                }
-                foreach (var w in EditorWindow.openWindows)
-                {
-                    w.SendUpdate();
-                }
-                if (EditorApplication.update != null)
-                {
-                    EditorApplication.update();
-                }
-            }
+            Loop(count, w => true, true);
         }
 
         /// <summary>
@@ -166,13 +149,25 @@ namespace Example
         /// </summary>
         public void Repaint(EditorWindow window, int count = 1)
         {
+            Loop(count, w => w == window || w is PopupWindow, false);
+        }
+
+        void Loop(int count, Func<EditorWindow, bool> painted, bool sendUpdate)
+        {
             for (int i = 0; i < count || (GUIInput.Pending.Count > 0 && i < count + 10); i++)
             {
                 foreach (var w in EditorWindow.openWindows)
                 {
-                    if ((w == window || w is PopupWindow) && Array.IndexOf(EditorWindow.openWindows, w) >= 0)
+                    if (painted(w) && Array.IndexOf(EditorWindow.openWindows, w) >= 0)
                     {
                         Paint(w);
+                    }
+                }
+                if (sendUpdate)
+                {
+                    foreach (var w in EditorWindow.openWindows)
+                    {
+                        w.SendUpdate();
                     }
                 }
                 if (EditorApplication.update != null)
