@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.IO;
 using Newtonsoft.Json.Linq;
 using UnityEngine;
+using UnityEngine.SceneManagement;
 
 namespace Example
 {
@@ -28,7 +29,9 @@ namespace Example
             var scene = JObject.Parse(File.ReadAllText(path));
             var byFileID = new Dictionary<int, UnityEngine.Object>();
             var objects = new List<GameObject>();
-            var pending = new List<KeyValuePair<Component, JToken>>();
+            var components = new List<KeyValuePair<Component, JToken>>();
+            SceneManager.Open(path);
+            SceneManager.loading = true;
             foreach (JObject a in scene["assets"] ?? new JArray())
             {
                 // an asset that the scene references (a clip, a mixer...), made as Unity loads it
@@ -59,15 +62,24 @@ namespace Example
                     var type = FindType((string)c["type"]);
                     var component = type == typeof(Transform) ? go.transform : go.AddComponent(type);
                     Register(byFileID, c, component);
-                    var behaviour = component as Behaviour;
-                    if (behaviour != null && c["enabled"] != null)
-                    {
-                        behaviour.enabled = (bool)c["enabled"];
-                    }
-                    if (c["data"] != null)
-                    {
-                        pending.Add(new KeyValuePair<Component, JToken>(component, c["data"]));
-                    }
+                    components.Add(new KeyValuePair<Component, JToken>(component, c));
+                }
+            }
+            // Unity sends no message while it loads: every component has its data before parents,
+            // enabled and active are set
+            foreach (var p in components)
+            {
+                if (p.Value["data"] != null)
+                {
+                    JsonUtility.FromJsonOverwrite(ResolveFileIDs(p.Value["data"].DeepClone(), byFileID).ToString(), p.Key);
+                }
+            }
+            foreach (var p in components)
+            {
+                var behaviour = p.Key as Behaviour;
+                if (behaviour != null && p.Value["enabled"] != null)
+                {
+                    behaviour.enabled = (bool)p.Value["enabled"];
                 }
             }
             int i = 0;
@@ -84,10 +96,7 @@ namespace Example
                 }
                 i++;
             }
-            foreach (var p in pending)
-            {
-                JsonUtility.FromJsonOverwrite(ResolveFileIDs(p.Value.DeepClone(), byFileID).ToString(), p.Key);
-            }
+            SceneManager.loading = false;
             return objects;
         }
 
@@ -152,18 +161,26 @@ namespace Example
             throw new ArgumentException("Unknown component type: " + name);
         }
 
-        /// <summary>Sends a message to every enabled behaviour of the active objects.</summary>
-        public static void Send(List<GameObject> objects, string message, bool enabledOnly = true)
+        /// <summary>
+        /// Sends a message to the awake behaviours: OnDestroy to all of them, the others to the
+        /// enabled ones of active objects, each of which has Start before its first other message.
+        /// </summary>
+        public static void Send(List<GameObject> objects, string message)
         {
             foreach (var go in objects)
             {
-                if (go == null || !go.activeInHierarchy)
-                {
-                    continue;
-                }
                 foreach (var b in go.GetComponents<MonoBehaviour>())
                 {
-                    if (!enabledOnly || b.enabled)
+                    if (!b.m_Awake || message != "OnDestroy" && !b.isActiveAndEnabled)
+                    {
+                        continue;
+                    }
+                    if (!b.m_Started && message != "OnDisable" && message != "OnDestroy")
+                    {
+                        b.m_Started = true;
+                        b.InvokeMessage("Start", null, false);
+                    }
+                    if (message != "Start")
                     {
                         b.InvokeMessage(message, null, false);
                     }
@@ -189,24 +206,37 @@ namespace Example
             }
         }
 
-        /// <summary>Awake, OnEnable, Start, the frames, then OnDisable and OnDestroy.</summary>
+        /// <summary>
+        /// Awake and OnEnable to the active objects, Start, the frames, then OnDisable and OnDestroy.
+        /// The frames reach the objects given and every object made while playing; an object
+        /// destroyed goes after the frame's Update loop.
+        /// </summary>
         public static void Play(List<GameObject> objects, int frames)
         {
-            Send(objects, "Awake", false);
-            Send(objects, "OnEnable");
-            Send(objects, "Start");
+            bool wasPlaying = Application.isPlaying;
+            Application.isPlaying = true;
+            var others = new HashSet<GameObject>(GameObject.AllGameObjects());
+            others.ExceptWith(objects);
+            Func<List<GameObject>> playing = () => GameObject.AllGameObjects().FindAll(go => !others.Contains(go));
+            foreach (var go in objects)
+            {
+                go.Wake();
+            }
+            Send(playing(), "Start");
             for (int frame = 0; frame < frames; frame++)
             {
                 Time.BeginFixedStep();
-                Send(objects, "FixedUpdate");
+                Send(playing(), "FixedUpdate");
                 Time.BeginFrame(Time.fixedDeltaTime);
-                Send(objects, "Update");
+                Send(playing(), "Update");
+                UnityEngine.Object.DestroyPending();
                 FireAnimationEvents(objects, frame);
                 Scheduler.Tick();
-                Send(objects, "LateUpdate");
+                Send(playing(), "LateUpdate");
             }
-            Send(objects, "OnDisable");
-            Send(objects, "OnDestroy", false);
+            Send(playing(), "OnDisable");
+            Send(playing(), "OnDestroy");
+            Application.isPlaying = wasPlaying;
         }
     }
 }

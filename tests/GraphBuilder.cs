@@ -34,9 +34,13 @@ namespace Tests
             graph.name = name ?? nodes[EventNode].name;
         }
 
+        /// <summary>A behaviour added as a scene load adds it: no message reaches it before its graphs load.</summary>
         public static GlyphBehaviour NewBehaviour(string name = "Glyph")
         {
-            return new GameObject(name).AddComponent<GlyphBehaviour>();
+            UnityEngine.SceneManagement.SceneManager.loading = true;
+            var behaviour = new GameObject(name).AddComponent<GlyphBehaviour>();
+            UnityEngine.SceneManagement.SceneManager.loading = false;
+            return behaviour;
         }
 
         /// <summary>Adds a node; "field=value" pairs set its local input fields.</summary>
@@ -188,7 +192,6 @@ namespace Tests
         /// <summary>Rebuilds the behaviour's graphs from the serialized data (OnAfterDeserialize).</summary>
         public GlyphBehaviour Load()
         {
-            behaviour._runtimeMessages = null;
             behaviour.OnAfterDeserialize();
             return behaviour;
         }

@@ -10,7 +10,7 @@ namespace Tests
         {
             foreach (var old in Object.FindObjectsOfType<Camera>())
             {
-                Object.Destroy(old.gameObject);
+                Object.DestroyImmediate(old.gameObject);
             }
             var go = new GameObject("Main Camera") { tag = "MainCamera" };
             return go.AddComponent<Camera>();

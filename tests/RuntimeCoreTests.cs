@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Example;
 using MiveRel.GlyphHammer;
 using UnityEngine;
+using UnityEngine.SceneManagement;
 using Xunit;
 
 namespace Tests
@@ -50,7 +52,7 @@ namespace Tests
         {
             var original = LoadHello();
             string saved = JsonUtility.ToJson(original); // OnBeforeSerialize flattens the graphs
-            var copy = new GameObject("Copy").AddComponent<GlyphBehaviour>();
+            var copy = GraphBuilder.NewBehaviour("Copy");
             JsonUtility.FromJsonOverwrite(saved, copy); // fields, then OnAfterDeserialize
 
             Assert.Equal(new[] { "Start", "Update" }, copy.graphList.Select(g => g.name));
@@ -68,6 +70,57 @@ namespace Tests
             }
         }
     
+        /// <summary>A behaviour's data, saved with one graph per event that logs the object's name and the event.</summary>
+        static string Logging(string name, params Type[] events)
+        {
+            var b = GraphBuilder.NewBehaviour(name);
+            foreach (var e in events)
+            {
+                var g = new GraphBuilder(b, e);
+                int text = g.Node(typeof(GlyphOperatorPlusString), ("valueA", name + " "), ("valueB", e.Name.Substring("GlyphEvent".Length)));
+                int log = g.Node(typeof(GlyphDebugLog));
+                g.Then(g.EventNode, log).Link(text, "resultPlug", log, "messageSocket");
+                g.Load();
+            }
+            return "[{\"type\": \"MiveRel.GlyphHammer.GlyphBehaviour\", \"data\": " + JsonUtility.ToJson(b) + "}]";
+        }
+
+        /// <summary>The player loads every component's data before it sets parents, enabled and
+        /// active, and wakes only the active objects: a disabled behaviour has Awake and OnDestroy
+        /// but no Start or Update, an inactive object has nothing.</summary>
+        [Fact]
+        public void ParentAndChildGraphsRunAndOnlyActiveObjectsWake()
+        {
+            string scene = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "Family.json");
+            System.IO.File.WriteAllText(scene, "{\"gameObjects\": [" +
+                "{\"fileID\": 1, \"name\": \"Parent\", \"components\": " + Logging("Parent", typeof(GlyphEventStart), typeof(GlyphEventUpdate)) + "}, " +
+                "{\"fileID\": 2, \"name\": \"Child\", \"parent\": 1, \"components\": " + Logging("Child", typeof(GlyphEventStart)) + "}, " +
+                "{\"fileID\": 3, \"name\": \"Sleeper\", \"components\": " + Logging("Sleeper", typeof(GlyphEventAwake), typeof(GlyphEventStart),
+                    typeof(GlyphEventUpdate), typeof(GlyphEventOnDestroy)).Replace("\"data\"", "\"enabled\": false, \"data\"") + "}, " +
+                "{\"fileID\": 4, \"name\": \"Hidden\", \"active\": false, \"components\": " + Logging("Hidden", typeof(GlyphEventAwake), typeof(GlyphEventOnDestroy)) + "}]}");
+            using (var log = new LogCapture())
+            {
+                Player.Play(Player.LoadScene(scene), 1);
+                Assert.Equal(new[] { "Sleeper Awake", "Parent Start", "Child Start", "Parent Update", "Sleeper OnDestroy" }, log.Lines);
+            }
+            Assert.Equal("Family", SceneManager.GetActiveScene().name);
+        }
+
+        /// <summary>Instantiate wakes the copy at once, and the copy's variable nodes point at the copy.</summary>
+        [Fact]
+        public void AnInstantiatedCopysVariableNodeWritesItsOwnBehaviour()
+        {
+            var b = GraphBuilder.NewBehaviour("Template");
+            var g = new GraphBuilder(b, typeof(GlyphEventOnEnable));
+            int set = g.Variable("hits", 1);
+            int sum = g.Node(typeof(GlyphOperatorPlusInt), ("valueA", 40), ("valueB", 2));
+            g.Then(g.EventNode, set).Link(sum, "resultPlug", set, "variableSocket");
+            g.Load();
+            var copy = ((GameObject)UnityEngine.Object.Instantiate(b.gameObject)).GetComponent<GlyphBehaviour>();
+            Assert.Equal(42, copy.GetVariableByName("hits").GetValue(0));
+            Assert.Equal(1, b.GetVariableByName("hits").GetValue(0));
+        }
+
         /// <summary>Every event node whose attribute names an engine message runs its chain when
         /// the host sends that message, and its data plug hands on the message's argument.</summary>
         [Fact]

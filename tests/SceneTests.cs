@@ -79,8 +79,6 @@ namespace Tests
             var top = new GameObject("Top").AddComponent<Receiver>();
             var middle = b.gameObject.AddComponent<Receiver>();
             var leaf = new GameObject("Leaf").AddComponent<Receiver>();
-            b.transform.SetParent(top.transform);
-            leaf.transform.SetParent(b.transform);
             var g = new GraphBuilder(b, typeof(GlyphEventStart));
             int self = g.Node(typeof(GlyphSelfGameObject));
             int send = g.Node(typeof(GlyphGameObjectSendMessage_1), ("local_methodName", "Ping"), ("local_value", "send"));
@@ -91,6 +89,9 @@ namespace Tests
             {
                 g.Link(self, "variablePlug", n, "_refTargetSocket");
             }
+            g.Load(); // as the player loads: the graphs, then the parents
+            b.transform.SetParent(top.transform);
+            leaf.transform.SetParent(b.transform);
             g.Run("Start");
             Assert.Equal(new object[] { "up" }, top.got);
             Assert.Equal(new object[] { "send", "down", "up" }, middle.got);
@@ -124,6 +125,27 @@ namespace Tests
             Assert.Equal("Extra", prefab.gameObject.scene.name);
             Assert.Equal("Extra", prefab.transform.Find("Part").gameObject.scene.name);
             Assert.Equal(SceneManager.GetActiveScene(), clone.gameObject.scene);
+        }
+
+        /// <summary>Destroy takes effect after the frame's Update loop: Find right after it still finds the object.</summary>
+        [Fact]
+        public void DestroyTakesEffectAfterTheFramesUpdateLoop()
+        {
+            var doomed = new GameObject("Doomed");
+            var b = GraphBuilder.NewBehaviour();
+            var g = new GraphBuilder(b, typeof(GlyphEventStart));
+            int destroy = g.Node(typeof(GlyphUnityObjectDestroy_1));
+            int find = g.Node(typeof(GlyphGameObjectFind), ("local_name", "Doomed"));
+            int log = g.Node(typeof(GlyphDebugLog));
+            g.Then(g.EventNode, destroy).Then(destroy, find).Then(find, log).Link(find, "result", log, "messageSocket");
+            g.Load();
+            g.Get<GlyphUnityObjectDestroy_1>(destroy).local_obj = doomed;
+            using (var capture = new LogCapture())
+            {
+                Player.Play(new List<GameObject> { b.gameObject }, 1);
+                Assert.Equal(new[] { doomed.ToString() }, capture.Lines);
+            }
+            Assert.True(doomed == null);
         }
 
         [Fact]

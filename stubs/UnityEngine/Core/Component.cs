@@ -108,7 +108,7 @@ namespace UnityEngine
                 return;
             }
             var b = this as Behaviour;
-            if (b != null)
+            if (b != null && b.m_Awake)
             {
                 if (b.enabled && m_GameObject != null && m_GameObject.activeInHierarchy)
                 {
@@ -135,8 +135,10 @@ namespace UnityEngine
     public partial class Behaviour : Component
     {
         bool m_Enabled = true;
+        internal bool m_Awake;
+        internal bool m_Started;
 
-        /// <summary>Switching an active behaviour on or off sends it OnEnable or OnDisable.</summary>
+        /// <summary>Switching an awake behaviour of an active object on or off sends it OnEnable or OnDisable.</summary>
         public bool enabled
         {
             get { return m_Enabled; }
@@ -147,10 +149,28 @@ namespace UnityEngine
                     return;
                 }
                 m_Enabled = value;
-                if (m_GameObject != null && m_GameObject.activeInHierarchy)
+                if (m_Awake && m_GameObject != null && m_GameObject.activeInHierarchy)
                 {
                     InvokeMessage(value ? "OnEnable" : "OnDisable", null, false);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Awake, once, when the behaviour's object is first active while playing (enabled or not),
+        /// then OnEnable when it is enabled.
+        /// </summary>
+        internal void Wake()
+        {
+            if (m_Awake || !Application.isPlaying || m_GameObject == null || !m_GameObject.activeInHierarchy)
+            {
+                return;
+            }
+            m_Awake = true;
+            InvokeMessage("Awake", null, false);
+            if (m_Enabled)
+            {
+                InvokeMessage("OnEnable", null, false);
             }
         }
 

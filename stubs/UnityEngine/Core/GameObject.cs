@@ -142,7 +142,10 @@ namespace UnityEngine
             }
         }
 
-        /// <summary>Turning an object on or off in the hierarchy sends OnEnable or OnDisable to its enabled behaviours.</summary>
+        /// <summary>
+        /// Turning an object on or off in the hierarchy sends OnEnable or OnDisable to its enabled
+        /// behaviours; the ones that are not awake yet wake (Awake, then OnEnable).
+        /// </summary>
         public void SetActive(bool value)
         {
             if (m_ActiveSelf == value)
@@ -162,7 +165,11 @@ namespace UnityEngine
             foreach (var c in m_Components.ToArray())
             {
                 var b = c as Behaviour;
-                if (b != null && b.enabled)
+                if (b != null && nowActive && !b.m_Awake)
+                {
+                    b.Wake();
+                }
+                else if (b != null && b.m_Awake && b.enabled)
                 {
                     b.InvokeMessage(nowActive ? "OnEnable" : "OnDisable", null, false);
                 }
@@ -173,6 +180,23 @@ namespace UnityEngine
                 {
                     child.gameObject.NotifyActive(nowActive);
                 }
+            }
+        }
+
+        /// <summary>Wakes the behaviours of this object and its children that are active and not awake yet.</summary>
+        internal void Wake()
+        {
+            foreach (var c in m_Components.ToArray())
+            {
+                var b = c as Behaviour;
+                if (b != null)
+                {
+                    b.Wake();
+                }
+            }
+            foreach (var child in m_Transform.m_Children.ToArray())
+            {
+                child.gameObject.Wake();
             }
         }
 
@@ -195,6 +219,11 @@ namespace UnityEngine
             }
             var component = (Component)Activator.CreateInstance(componentType, true);
             Attach(component);
+            var behaviour = component as Behaviour;
+            if (behaviour != null && !SceneManager.loading)
+            {
+                behaviour.Wake();
+            }
             return component;
         }
 
@@ -443,11 +472,11 @@ namespace UnityEngine
             foreach (var c in m_Components.ToArray())
             {
                 var b = c as Behaviour;
-                if (b != null && wasActive && b.enabled)
+                if (b != null && b.m_Awake && wasActive && b.enabled)
                 {
                     b.InvokeMessage("OnDisable", null, false);
                 }
-                if (b != null)
+                if (b != null && b.m_Awake)
                 {
                     b.InvokeMessage("OnDestroy", null, false);
                 }

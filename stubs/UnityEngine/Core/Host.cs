@@ -4,3 +4,4 @@ using System.Runtime.CompilerServices;
 
 [assembly: InternalsVisibleTo("Example")]
 [assembly: InternalsVisibleTo("UnityEditor")]
+[assembly: InternalsVisibleTo("Tests")]

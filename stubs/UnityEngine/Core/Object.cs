@@ -9,6 +9,7 @@ namespace UnityEngine
     {
         static int s_NextInstanceID;
         static readonly Dictionary<int, WeakReference<Object>> s_Objects = new Dictionary<int, WeakReference<Object>>();
+        static readonly List<KeyValuePair<Object, float>> s_PendingDestroys = new List<KeyValuePair<Object, float>>();
 
         int m_InstanceID;
         string m_Name = string.Empty;
@@ -106,19 +107,34 @@ namespace UnityEngine
             return name + " (" + GetType().FullName + ")";
         }
 
-        /// <summary>Destroys at once (there is no end of frame to wait for); the delay is not kept.</summary>
+        /// <summary>Destroys after the current frame's Update loop, or after t seconds of the host's time.</summary>
         public static void Destroy(Object obj, float t = 0f)
         {
-            if (IsNull(obj))
+            if (!IsNull(obj))
             {
-                return;
+                s_PendingDestroys.Add(new KeyValuePair<Object, float>(obj, Time.time + t));
             }
-            obj.DestroyInternal();
         }
 
         public static void DestroyImmediate(Object obj, bool allowDestroyingAssets = false)
         {
-            Destroy(obj);
+            if (!IsNull(obj))
+            {
+                obj.DestroyInternal();
+            }
+        }
+
+        /// <summary>The host's part after each frame's Update loop: the objects whose time has come are destroyed.</summary>
+        internal static void DestroyPending()
+        {
+            foreach (var pending in s_PendingDestroys.ToArray())
+            {
+                if (pending.Value <= Time.time)
+                {
+                    s_PendingDestroys.Remove(pending);
+                    DestroyImmediate(pending.Key);
+                }
+            }
         }
 
         public static void DontDestroyOnLoad(Object target)
@@ -132,17 +148,17 @@ namespace UnityEngine
 
         public static Object Instantiate(Object original)
         {
-            return original.CloneInternal(null, false);
+            return Woken(original.CloneInternal(null, false));
         }
 
         public static Object Instantiate(Object original, Transform parent)
         {
-            return original.CloneInternal(parent, false);
+            return Woken(original.CloneInternal(parent, false));
         }
 
         public static Object Instantiate(Object original, Transform parent, bool instantiateInWorldSpace)
         {
-            return original.CloneInternal(parent, instantiateInWorldSpace);
+            return Woken(original.CloneInternal(parent, instantiateInWorldSpace));
         }
 
         public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
@@ -157,6 +173,17 @@ namespace UnityEngine
             if (t != null)
             {
                 t.SetPositionAndRotation(position, rotation);
+            }
+            return Woken(clone);
+        }
+
+        /// <summary>The behaviours of an active copy wake at once: Awake, then OnEnable.</summary>
+        static Object Woken(Object clone)
+        {
+            var t = TransformOf(clone);
+            if (t != null)
+            {
+                t.gameObject.Wake();
             }
             return clone;
         }

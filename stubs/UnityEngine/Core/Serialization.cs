@@ -88,6 +88,7 @@ namespace UnityEngine
                 ContractResolver = UnityContractResolver.Instance,
                 Formatting = pretty ? Formatting.Indented : Formatting.None,
                 ReferenceLoopHandling = ReferenceLoopHandling.Ignore,
+                EqualityComparer = ReferenceLoopComparer.Instance,
                 ObjectCreationHandling = ObjectCreationHandling.Replace,
                 FloatParseHandling = FloatParseHandling.Double,
                 NullValueHandling = NullValueHandling.Include,
@@ -277,6 +278,25 @@ namespace UnityEngine
                 contract.OnDeserializedCallbacks.Insert(0, (o, c) => UnitySerializer.FillNulls(o));
             }
             return contract;
+        }
+    }
+
+    /// <summary>
+    /// An engine object in a serialized field is only its id, so a reference back to the object
+    /// being saved (a node's behaviour) is kept and is no loop.
+    /// </summary>
+    internal class ReferenceLoopComparer : System.Collections.IEqualityComparer
+    {
+        public static readonly ReferenceLoopComparer Instance = new ReferenceLoopComparer();
+
+        public new bool Equals(object x, object y)
+        {
+            return !(x is Object) && ReferenceEquals(x, y);
+        }
+
+        public int GetHashCode(object obj)
+        {
+            return RuntimeHelpers.GetHashCode(obj);
         }
     }
 

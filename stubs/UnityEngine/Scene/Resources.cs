@@ -240,7 +240,7 @@ namespace UnityEngine
         {
             foreach (var bundle in Resources.FindObjectsOfTypeAll(typeof(AssetBundle)))
             {
-                Destroy(bundle);
+                DestroyImmediate(bundle);
             }
         }
 
@@ -296,7 +296,7 @@ namespace UnityEngine
 
         public void Unload(bool unloadAllLoadedObjects)
         {
-            Destroy(this);
+            DestroyImmediate(this);
         }
     }
 }

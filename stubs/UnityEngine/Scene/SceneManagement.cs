@@ -146,6 +146,15 @@ namespace UnityEngine.SceneManagement
             }
         }
 
+        /// <summary>While the host loads a scene, components are added without messages, as Unity loads them.</summary>
+        internal static bool loading;
+
+        /// <summary>The host's part: the scene file that it loads becomes the active scene, named after the file.</summary>
+        internal static void Open(string path)
+        {
+            s_Active = Add(System.IO.Path.GetFileNameWithoutExtension(path), path, -1).handle;
+        }
+
         /// <summary>The scene that new objects go to.</summary>
         internal static int ActiveHandle
         {
