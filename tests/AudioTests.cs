@@ -134,5 +134,22 @@ namespace Tests
             Assert.True(g.Get<GlyphAudioMixerClearFloat>(clear).retValue);
             Assert.False(g.Get<GlyphAudioMixerGetFloat>(getFloat).retValue);
         }
+
+        [Fact]
+        public void TheSourcesTimeAndTimeSamplesAreOnePlaybackPosition()
+        {
+            var behaviour = GraphBuilder.NewBehaviour();
+            var source = behaviour.gameObject.AddComponent<AudioSource>();
+            source.clip = AudioClip.Create("tone", 8000, 1, 8000, false);
+            var g = new GraphBuilder(behaviour, typeof(GlyphEventStart));
+            int src = g.Variable("source", source);
+            int time = g.Node(typeof(GlyphAudioSourceTime), ("local_time", 0.25f));
+            int samples = g.Node(typeof(GlyphAudioSourceTimeSamples_Get));
+            int log = g.Node(typeof(GlyphDebugLog));
+            g.Then(g.EventNode, time).Then(time, log).Link(samples, "timeSamplesPlug", log, "messageSocket")
+                .Link(src, "variablePlug", time, "_refTargetSocket").Link(src, "variablePlug", samples, "_refTargetSocket");
+
+            Assert.Equal(new[] { "2000" }, g.Run("Start").Lines); // 0.25 s at 8000 Hz
+        }
     }
 }

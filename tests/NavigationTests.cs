@@ -67,5 +67,27 @@ namespace Tests
             Assert.Equal(4f, agent.acceleration);
             Assert.Equal(new Vector3(1, 0, 2), agent.destination);
         }
+
+        [Fact]
+        public void TheObstaclesSizeRadiusAndHeightAreOneExtent()
+        {
+            var behaviour = GraphBuilder.NewBehaviour();
+            var obstacle = behaviour.gameObject.AddComponent<NavMeshObstacle>();
+            var g = new GraphBuilder(behaviour, typeof(GlyphEventStart));
+            int target = g.Variable("obstacle", obstacle);
+            int size = g.Node(typeof(GlyphNavMeshObstacleSize), ("local_size", new Vector3(4, 2, 4)));
+            int radius = g.Node(typeof(GlyphNavMeshObstacleRadius_Get)), height = g.Node(typeof(GlyphNavMeshObstacleHeight_Get));
+            int setRadius = g.Node(typeof(GlyphNavMeshObstacleRadius), ("local_radius", 1.5f));
+            int log = g.Node(typeof(GlyphDebugLog)), log2 = g.Node(typeof(GlyphDebugLog));
+            g.Then(g.EventNode, size).Then(size, log).Then(log, log2).Then(log2, setRadius)
+                .Link(radius, "radiusPlug", log, "messageSocket").Link(height, "heightPlug", log2, "messageSocket");
+            foreach (int node in new[] { size, radius, height, setRadius })
+            {
+                g.Link(target, "variablePlug", node, "_refTargetSocket");
+            }
+
+            Assert.Equal(new[] { "2", "2" }, g.Run("Start").Lines);
+            Assert.Equal(new Vector3(3, 2, 3), obstacle.size);
+        }
     }
 }

@@ -62,6 +62,29 @@ namespace Tests
         }
 
         [Fact]
+        public void TheBodyStandsAndTurnsWithItsTransform()
+        {
+            var behaviour = GraphBuilder.NewBehaviour();
+            var body = behaviour.gameObject.AddComponent<Rigidbody2D>();
+            behaviour.transform.SetPositionAndRotation(new Vector3(3, 4, 1), Quaternion.Euler(0, 0, 90));
+            var b = new GraphBuilder(behaviour, typeof(GlyphEventStart));
+            int container = b.Variable("body", body);
+            int position = b.Node(typeof(GlyphRigidbody2DPosition_Get));
+            int point = b.Node(typeof(GlyphRigidbody2DGetRelativePoint), ("local_relativePoint", new Vector2(1, 0)));
+            int move = b.Node(typeof(GlyphRigidbody2DPosition), ("local_position", new Vector2(5, 6)));
+            int log = b.Node(typeof(GlyphDebugLog)), log2 = b.Node(typeof(GlyphDebugLog));
+            b.Then(b.EventNode, log).Then(log, point).Then(point, log2).Then(log2, move)
+                .Link(position, "positionPlug", log, "messageSocket").Link(point, "result", log2, "messageSocket");
+            foreach (int node in new[] { position, point, move })
+            {
+                b.Link(container, "variablePlug", node, "_refTargetSocket");
+            }
+
+            Assert.Equal(new[] { "(3.0, 4.0)", "(3.0, 5.0)" }, b.Run("Start").Lines); // (1, 0) turned by 90 degrees
+            Assert.Equal(new Vector3(5, 6, 1), behaviour.transform.position);
+        }
+
+        [Fact]
         public void ContactFilterNodesApplyTheFilteringRules()
         {
             var behaviour = GraphBuilder.NewBehaviour();

@@ -104,8 +104,14 @@ namespace UnityEngine.AI
         public bool updateRotation { get; set; } = true;
         public bool updateUpAxis { get; set; } = true;
         public Vector3 velocity { get; set; }
-        public Vector3 nextPosition { get; set; }
         public Vector3 destination { get; set; }
+
+        /// <summary>The agent's place is its transform's position: setting it moves the transform.</summary>
+        public Vector3 nextPosition
+        {
+            get { return transform == null ? Vector3.zero : transform.position; }
+            set { if (transform != null) transform.position = value; }
+        }
 
         public Vector3 desiredVelocity
         {

@@ -1,5 +1,6 @@
 // A plain stand-in for Unity's engine API, so that this project's code runs without Unity.
-// NavMeshObstacle and OffMeshLink: components whose settings keep what is set; no navigation mesh is carved or linked.
+// NavMeshObstacle and OffMeshLink: components whose settings keep what is set (an obstacle's size, radius and height
+// are one extent); no navigation mesh is carved or linked.
 using System;
 
 namespace UnityEngine.AI
@@ -15,8 +16,21 @@ namespace UnityEngine.AI
         public NavMeshObstacleShape shape { get; set; } = NavMeshObstacleShape.Box;
         public Vector3 center { get; set; }
         public Vector3 size { get; set; } = Vector3.one;
-        public float radius { get; set; } = 0.5f;
-        public float height { get; set; } = 1f;
+
+        /// <summary>Half the wider of the size's x and z: the size is the one extent a capsule and a box share.</summary>
+        public float radius
+        {
+            get { return Mathf.Max(size.x, size.z) * 0.5f; }
+            set { size = new Vector3(value * 2f, size.y, value * 2f); }
+        }
+
+        /// <summary>The size's y.</summary>
+        public float height
+        {
+            get { return size.y; }
+            set { size = new Vector3(size.x, value, size.z); }
+        }
+
         public Vector3 velocity { get; set; }
         public bool carving { get; set; }
         public bool carveOnlyStationary { get; set; } = true;

@@ -45,6 +45,12 @@ namespace UnityEngine
             get { return m_Samples; }
         }
 
+        /// <summary>The sample frames in each second.</summary>
+        public int frequency
+        {
+            get { return m_Frequency; }
+        }
+
         /// <summary>The length in seconds.</summary>
         public float length
         {

@@ -1,5 +1,6 @@
 // A plain stand-in for Unity's engine API, so that this project's code runs without Unity.
-// AudioSource and AudioListener: there is no sound device; properties keep what is set, nothing is heard, and the output and spectrum reads give silence.
+// AudioSource and AudioListener: there is no sound device; properties keep what is set (a source's time and timeSamples
+// are one playback position), nothing is heard, and the output and spectrum reads give silence.
 using System;
 
 namespace UnityEngine
@@ -35,6 +36,8 @@ namespace UnityEngine
 
     public partial class AudioSource : AudioBehaviour
     {
+        int m_TimeSamples;
+
         public AudioClip clip { get; set; }
         public float volume { get; set; } = 1f;
         public float dopplerLevel { get; set; } = 1f;
@@ -42,17 +45,28 @@ namespace UnityEngine
         public bool spatialize { get; set; }
         public bool spatializePostEffects { get; set; }
         public float spread { get; set; }
-        public float time { get; set; }
-        public int timeSamples { get; set; }
         public bool bypassEffects { get; set; }
         public bool bypassListenerEffects { get; set; }
         public bool bypassReverbZones { get; set; }
         public AudioVelocityUpdateMode velocityUpdateMode { get; set; }
 
+        /// <summary>The playback position in seconds: timeSamples over the clip's frequency.</summary>
+        public float time
+        {
+            get { return clip == null ? 0f : (float)m_TimeSamples / clip.frequency; }
+            set { timeSamples = clip == null ? 0 : Mathf.RoundToInt(value * clip.frequency); }
+        }
+
+        /// <summary>The playback position in sample frames; with no clip there is none, so 0.</summary>
+        public int timeSamples
+        {
+            get { return m_TimeSamples; }
+            set { m_TimeSamples = clip == null ? 0 : value; }
+        }
+
         /// <summary>Nothing plays; stopping goes back to the start of the clip.</summary>
         public void Stop()
         {
-            time = 0f;
             timeSamples = 0;
         }
 

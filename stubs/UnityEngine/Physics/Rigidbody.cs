@@ -42,9 +42,10 @@ namespace UnityEngine
             set { if (transform != null) transform.rotation = value; }
         }
 
+        /// <summary>The centre of mass carried by the body's position and rotation (a body has no scale).</summary>
         public Vector3 worldCenterOfMass
         {
-            get { return transform == null ? centerOfMass : transform.TransformPoint(centerOfMass); }
+            get { return position + rotation * centerOfMass; }
         }
 
         public void AddForce(Vector3 force, ForceMode mode = ForceMode.Force) { }

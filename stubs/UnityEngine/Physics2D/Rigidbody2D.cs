@@ -1,6 +1,6 @@
 // A plain stand-in for Unity's engine API, so that this project's code runs without Unity.
-// Rigidbody2D and its enums: properties keep what is set; the point and vector conversions use the
-// body's position and rotation; with no physics world, forces wait for a step that never comes.
+// Rigidbody2D and its enums: properties keep what is set; position and rotation are the transform's, and
+// the point and vector conversions use them; with no physics world, forces wait for a step that never comes.
 using System;
 using System.Collections.Generic;
 
@@ -61,8 +61,6 @@ namespace UnityEngine
         public float inertia { get; set; }
         public Vector2 velocity { get; set; }
         public float angularVelocity { get; set; }
-        public Vector2 position { get; set; }
-        public float rotation { get; set; }
         public Vector2 centerOfMass { get; set; }
         public bool useAutoMass { get; set; }
         public bool useFullKinematicContacts { get; set; }
@@ -73,6 +71,20 @@ namespace UnityEngine
         public RigidbodyConstraints2D constraints { get; set; }
         public CollisionDetectionMode2D collisionDetectionMode { get; set; }
         public PhysicsMaterial2D sharedMaterial { get; set; }
+
+        /// <summary>The body's place is its transform's (x, y): nothing moves it apart.</summary>
+        public Vector2 position
+        {
+            get { return transform == null ? Vector2.zero : (Vector2)transform.position; }
+            set { if (transform != null) transform.position = new Vector3(value.x, value.y, transform.position.z); }
+        }
+
+        /// <summary>The body's angle is its transform's z angle, in degrees.</summary>
+        public float rotation
+        {
+            get { return transform == null ? 0f : transform.eulerAngles.z; }
+            set { if (transform != null) transform.eulerAngles = new Vector3(transform.eulerAngles.x, transform.eulerAngles.y, value); }
+        }
 
         public bool isKinematic
         {
