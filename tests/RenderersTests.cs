@@ -23,6 +23,20 @@ namespace Tests
         }
 
         [Fact]
+        public void AMeshRenderersBoundsAreItsMeshBoundsMovedIntoTheWorld()
+        {
+            var behaviour = GraphBuilder.NewBehaviour();
+            behaviour.gameObject.AddComponent<MeshFilter>().sharedMesh = new Mesh { bounds = new Bounds(new Vector3(0.5f, 1f, 0f), new Vector3(1f, 2f, 0f)) };
+            var quad = behaviour.gameObject.AddComponent<MeshRenderer>();
+            behaviour.transform.SetPositionAndRotation(new Vector3(5f, 0f, 0f), Quaternion.Euler(0f, 0f, 90f));
+            behaviour.transform.localScale = Vector3.one * 2f;
+            var g = new GraphBuilder(behaviour, typeof(GlyphEventStart));
+            int target = g.Variable("quad", quad), bounds = g.Node(typeof(GlyphRendererBounds_Get)), log = g.Node(typeof(GlyphDebugLog));
+            g.Then(g.EventNode, log).Link(target, "variablePlug", bounds, "_refTargetSocket").Link(bounds, "boundsPlug", log, "messageSocket");
+            Assert.Equal(new[] { "Center: (3.0, 1.0, 0.0), Extents: (2.0, 1.0, 0.0)" }, g.Run("Start").Lines);
+        }
+
+        [Fact]
         public void AnUnconnectedTargetStopsTheChainAndAnIndexOutsideTheLineDoesNot()
         {
             var behaviour = GraphBuilder.NewBehaviour();

@@ -44,6 +44,21 @@ namespace Tests
         }
 
         [Fact]
+        public void PixelWidthAndScreenPointsAreTheScreenTimesTheViewportRect()
+        {
+            MainCamera().rect = new Rect(0f, 0f, 0.5f, 1f);
+            var b = new GraphBuilder(GraphBuilder.NewBehaviour(), typeof(GlyphEventStart));
+            int main = b.Node(typeof(GlyphCameraMain_Get));
+            int width = b.Node(typeof(GlyphCameraPixelWidth_Get));
+            int toScreen = b.Node(typeof(GlyphCameraViewportToScreenPoint), ("local_position", new Vector3(1f, 1f, 5f)));
+            int log1 = b.Node(typeof(GlyphDebugLog)), log2 = b.Node(typeof(GlyphDebugLog));
+            b.Then(b.EventNode, toScreen).Then(toScreen, log1).Then(log1, log2);
+            b.Link(main, "mainPlug", width, "_refTargetSocket").Link(main, "mainPlug", toScreen, "_refTargetSocket")
+                .Link(width, "pixelWidthPlug", log1, "messageSocket").Link(toScreen, "result", log2, "messageSocket");
+            Assert.Equal(new[] { (Screen.width / 2).ToString(), new Vector3(Screen.width / 2, Screen.height, 5f).ToString() }, b.Run("Start").Lines);
+        }
+
+        [Fact]
         public void UnconnectedTargetStopsTheChainAndUnconnectedValueAppliesItsStoredValue()
         {
             var camera = MainCamera();

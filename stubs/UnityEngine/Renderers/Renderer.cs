@@ -1,5 +1,6 @@
 // A plain stand-in for Unity's engine API, so that this project's code runs without Unity.
-// Renderer and the mesh, skinned and billboard renderers, SortingGroup: there is no renderer, so nothing is drawn; properties keep what is set.
+// Renderer and the mesh, skinned and billboard renderers, SortingGroup: there is no renderer, so nothing is drawn; properties keep what is set,
+// and a renderer's bounds are computed from its mesh.
 using System;
 using System.Collections.Generic;
 using UnityEngine.Rendering;
@@ -41,7 +42,32 @@ namespace UnityEngine
         public int sortingLayerID { get; set; }
         public string sortingLayerName { get; set; } = "Default";
         public int sortingOrder { get; set; }
-        public Bounds bounds { get; set; }
+
+        /// <summary>The box in the renderer's own space around what it draws; none (null) when it has no mesh.</summary>
+        internal virtual Bounds? MeshLocalBounds
+        {
+            get { return null; }
+        }
+
+        /// <summary>The world box enclosing the eight corners of the mesh's local bounds moved by the transform; zero without a mesh.</summary>
+        public Bounds bounds
+        {
+            get
+            {
+                Bounds? local = MeshLocalBounds;
+                if (!local.HasValue)
+                {
+                    return new Bounds();
+                }
+                Vector3 lo = local.Value.min, hi = local.Value.max;
+                var corners = new Vector3[8];
+                for (int i = 0; i < 8; i++)
+                {
+                    corners[i] = new Vector3((i & 1) == 0 ? lo.x : hi.x, (i & 2) == 0 ? lo.y : hi.y, (i & 4) == 0 ? lo.z : hi.z);
+                }
+                return GeometryUtility.CalculateBounds(corners, localToWorldMatrix);
+            }
+        }
 
         /// <summary>No camera draws it.</summary>
         public bool isVisible
@@ -109,6 +135,16 @@ namespace UnityEngine
     public partial class MeshRenderer : Renderer
     {
         public Mesh additionalVertexStreams { get; set; }
+
+        /// <summary>The bounds of the mesh in the MeshFilter on the same object.</summary>
+        internal override Bounds? MeshLocalBounds
+        {
+            get
+            {
+                MeshFilter filter = GetComponent<MeshFilter>();
+                return filter != null && filter.sharedMesh != null ? filter.sharedMesh.bounds : (Bounds?)null;
+            }
+        }
     }
 
     public partial class BillboardAsset : Object
@@ -123,10 +159,22 @@ namespace UnityEngine
     public partial class SkinnedMeshRenderer : Renderer
     {
         readonly List<float> m_BlendShapeWeights = new List<float>();
+        Bounds? m_LocalBounds;
 
         public Mesh sharedMesh { get; set; }
         public Transform[] bones { get; set; } = new Transform[0];
-        public Bounds localBounds { get; set; }
+
+        /// <summary>The shared mesh's bounds (zero without one) until set.</summary>
+        public Bounds localBounds
+        {
+            get { return m_LocalBounds ?? (sharedMesh != null ? sharedMesh.bounds : new Bounds()); }
+            set { m_LocalBounds = value; }
+        }
+
+        internal override Bounds? MeshLocalBounds
+        {
+            get { return sharedMesh != null ? localBounds : (Bounds?)null; }
+        }
         public SkinQuality quality { get; set; }
         public bool skinnedMotionVectors { get; set; } = true;
         public bool updateWhenOffscreen { get; set; }

@@ -18,10 +18,6 @@ namespace UnityEngine
             Mono = 2
         }
 
-        /// <summary>There is no display: a camera without a target texture draws into a notional screen of this size.</summary>
-        internal const int NoDisplayWidth = 1920;
-        internal const int NoDisplayHeight = 1080;
-
         public static CameraCallback onPreCull;
         public static CameraCallback onPreRender;
         public static CameraCallback onPostRender;
@@ -99,14 +95,15 @@ namespace UnityEngine
             get { return renderingPath == RenderingPath.UsePlayerSettings ? RenderingPath.Forward : renderingPath; }
         }
 
+        /// <summary>The size of what the camera draws into: its target texture, or else the screen.</summary>
         int TargetWidth
         {
-            get { return targetTexture != null ? targetTexture.width : NoDisplayWidth; }
+            get { return targetTexture != null ? targetTexture.width : Screen.width; }
         }
 
         int TargetHeight
         {
-            get { return targetTexture != null ? targetTexture.height : NoDisplayHeight; }
+            get { return targetTexture != null ? targetTexture.height : Screen.height; }
         }
 
         /// <summary>The viewport rectangle in pixels of the target.</summary>
