@@ -160,12 +160,20 @@ namespace Tests
                 editor.Press("None");
                 editor.Type("Thermostat");
                 editor.Press("Thermostat");
+                editor.Press("+");
+                editor.Press("None");
+                editor.Type("Mathf");
+                editor.Press("Mathf");
                 editor.Press("Create");
                 editor.Frames(4);
             }
             string[] files = Directory.GetFiles(Path.Combine(project, "Assets", "DiagramUserCustomNodes", "Thermostat"));
             Assert.Equal(new[] { "GlyphThermostatHeat.cs", "GlyphThermostatHeat_1.cs", "GlyphThermostatReading_Get.cs", "GlyphThermostatTarget_Get.cs", "GlyphThermostatTarget_Set.cs" },
                 files.Select(Path.GetFileName).OrderBy(f => f, StringComparer.Ordinal));
+            // a struct with only static members, as Unity declares Mathf, gets nodes too, one per overload
+            string[] mathf = Directory.GetFiles(Path.Combine(project, "Assets", "DiagramUserCustomNodes", "Mathf"));
+            Assert.Contains(mathf, f => f.EndsWith("GlyphMathfSmoothDamp_2.cs"));
+            files = files.Concat(mathf).ToArray();
 
             var references = ((string)AppContext.GetData("TRUSTED_PLATFORM_ASSEMBLIES")).Split(Path.PathSeparator)
                 .Concat(new[] { typeof(GlyphNode).Assembly.Location, typeof(GameObject).Assembly.Location, typeof(Thermostat).Assembly.Location })

@@ -29,7 +29,7 @@ namespace UnityEngine
         public bool isHuman { get; internal set; }
     }
 
-    public static partial class AvatarBuilder
+    public partial class AvatarBuilder
     {
         public static Avatar BuildGenericAvatar(GameObject go, string rootMotionTransformName)
         {
@@ -185,7 +185,7 @@ namespace UnityEngine
     }
 
     /// <summary>The humanoid rig's bones are those of HumanBodyBones; this stand-in defines no muscles.</summary>
-    public static partial class HumanTrait
+    public partial class HumanTrait
     {
         public static int BoneCount
         {

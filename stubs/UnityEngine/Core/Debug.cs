@@ -14,7 +14,7 @@ namespace UnityEngine
         Exception = 4
     }
 
-    public static partial class Debug
+    public partial class Debug
     {
         internal static void Write(LogType type, object message)
         {
@@ -145,7 +145,7 @@ namespace UnityEngine
         }
     }
 
-    public static partial class Application
+    public partial class Application
     {
         public delegate void LogCallback(string condition, string stackTrace, LogType type);
 

@@ -6,7 +6,7 @@ using System.Globalization;
 
 namespace UnityEngine
 {
-    public static partial class ColorUtility
+    public partial class ColorUtility
     {
         static readonly Dictionary<string, Color32> s_Names = new Dictionary<string, Color32>(StringComparer.OrdinalIgnoreCase)
         {

@@ -4,7 +4,7 @@ using System;
 
 namespace UnityEngine
 {
-    public static partial class GeometryUtility
+    public sealed partial class GeometryUtility
     {
         /// <summary>The six planes (left, right, bottom, top, near, far) of the camera's view, normals inward.</summary>
         public static Plane[] CalculateFrustumPlanes(Camera camera)

@@ -6,7 +6,7 @@ namespace UnityEngine
     /// <summary>
     /// Float maths helpers, computed with System.Math.
     /// </summary>
-    public static partial class Mathf
+    public partial struct Mathf
     {
         public const float PI = (float)Math.PI;
         public const float Infinity = float.PositiveInfinity;
@@ -40,8 +40,6 @@ namespace UnityEngine
 
         public static float Min(float a, float b) { return a < b ? a : b; }
         public static int Min(int a, int b) { return a < b ? a : b; }
-        public static float Max(float a, float b) { return a > b ? a : b; }
-        public static int Max(int a, int b) { return a > b ? a : b; }
 
         public static float Min(params float[] values)
         {
@@ -76,6 +74,9 @@ namespace UnityEngine
             }
             return m;
         }
+
+        public static float Max(float a, float b) { return a > b ? a : b; }
+        public static int Max(int a, int b) { return a > b ? a : b; }
 
         public static float Max(params float[] values)
         {
@@ -206,6 +207,16 @@ namespace UnityEngine
             return MoveTowards(current, current + delta, maxDelta);
         }
 
+        public static float SmoothDamp(float current, float target, ref float currentVelocity, float smoothTime)
+        {
+            return SmoothDamp(current, target, ref currentVelocity, smoothTime, Infinity, Time.deltaTime);
+        }
+
+        public static float SmoothDamp(float current, float target, ref float currentVelocity, float smoothTime, float maxSpeed)
+        {
+            return SmoothDamp(current, target, ref currentVelocity, smoothTime, maxSpeed, Time.deltaTime);
+        }
+
         // A critically damped spring, integrated with a rational approximation of exp(-omega*dt).
         public static float SmoothDamp(float current, float target, ref float currentVelocity, float smoothTime, float maxSpeed, float deltaTime)
         {
@@ -226,6 +237,16 @@ namespace UnityEngine
                 currentVelocity = deltaTime > 0f ? (result - goal) / deltaTime : 0f;
             }
             return result;
+        }
+
+        public static float SmoothDampAngle(float current, float target, ref float currentVelocity, float smoothTime)
+        {
+            return SmoothDampAngle(current, target, ref currentVelocity, smoothTime, Infinity, Time.deltaTime);
+        }
+
+        public static float SmoothDampAngle(float current, float target, ref float currentVelocity, float smoothTime, float maxSpeed)
+        {
+            return SmoothDampAngle(current, target, ref currentVelocity, smoothTime, maxSpeed, Time.deltaTime);
         }
 
         public static float SmoothDampAngle(float current, float target, ref float currentVelocity, float smoothTime, float maxSpeed, float deltaTime)

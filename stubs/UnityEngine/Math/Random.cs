@@ -6,7 +6,7 @@ namespace UnityEngine
     /// <summary>
     /// A xorshift128 generator shared by the whole program; the same seed gives the same sequence.
     /// </summary>
-    public static partial class Random
+    public sealed partial class Random
     {
         /// <summary>
         /// The generator's whole state, to save and restore a sequence.

@@ -5,7 +5,7 @@ using System;
 namespace UnityEngine
 {
     /// <summary>No screen and no layout: no screen point lands in a rectangle, and nothing is flipped.</summary>
-    public static partial class RectTransformUtility
+    public sealed partial class RectTransformUtility
     {
         public static void FlipLayoutAxes(RectTransform rect, bool keepPositioning, bool recursive) { }
         public static void FlipLayoutOnAxis(RectTransform rect, int axis, bool keepPositioning, bool recursive) { }

@@ -4,7 +4,7 @@ using System;
 
 namespace UnityEngine
 {
-    public static partial class Physics
+    public partial class Physics
     {
         public const int IgnoreRaycastLayer = 1 << 2;
         public const int DefaultRaycastLayers = ~IgnoreRaycastLayer;

@@ -22,7 +22,7 @@ namespace UnityEngine
     {
     }
 
-    public static partial class Physics2D
+    public partial class Physics2D
     {
         public const int IgnoreRaycastLayer = 1 << 2;
         public const int DefaultRaycastLayers = ~IgnoreRaycastLayer;

@@ -203,7 +203,7 @@ namespace UnityEngine
     }
 
     /// <summary>No global illumination is computed: its settings keep what is set, and there is nothing left to converge.</summary>
-    public static partial class DynamicGI
+    public sealed partial class DynamicGI
     {
         public static float indirectScale { get; set; } = 1f;
         public static bool synchronousMode { get; set; }

@@ -36,7 +36,7 @@ namespace UnityEngine
 
 namespace UnityEngine.Rendering
 {
-    public static partial class SplashScreen
+    public partial class SplashScreen
     {
         public static bool isFinished
         {

@@ -85,7 +85,7 @@ namespace UnityEngine
         Ukrainian, Vietnamese, ChineseSimplified, ChineseTraditional, Unknown
     }
 
-    public static partial class Application
+    public partial class Application
     {
         static string[] s_BuildTags = new string[0];
         static readonly Dictionary<LogType, StackTraceLogType> s_StackTraceLogTypes = new Dictionary<LogType, StackTraceLogType>();

@@ -41,7 +41,7 @@ namespace UnityEngine
         Full = 2
     }
 
-    public static partial class SystemInfo
+    public sealed partial class SystemInfo
     {
         public static string deviceName
         {
