@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>UI nodes (job 12): components set and read by nodes, their events, and the button and toggle event graphs.</summary>
+    /// <summary>UI nodes (job 12): components set and read by nodes, their events, the button and toggle event graphs, and rect geometry.</summary>
     public class UITests
     {
         [Fact]
@@ -87,6 +87,71 @@ namespace Tests
             toggle.isOn = false;
             Assert.Equal(new[] { "toggled" }, g.Run("Update").Lines);
             Assert.Equal(1, heard);
+        }
+
+        [Fact]
+        public void FlipNodesSwapTheAxesThenMirrorOneWithinTheParent()
+        {
+            var b = GraphBuilder.NewBehaviour();
+            var rect = new GameObject("grid").AddComponent<RectTransform>();
+            (rect.pivot, rect.sizeDelta, rect.anchorMin, rect.anchorMax, rect.anchoredPosition) = (new Vector2(0.25f, 0.5f), new Vector2(300, 100), new Vector2(0, 0.25f), new Vector2(0.5f, 0.75f), new Vector2(30, -40));
+            var g = new GraphBuilder(b, typeof(GlyphEventStart));
+            int axes = g.Node(typeof(GlyphRectTransformUtilityFlipLayoutAxes)), onY = g.Node(typeof(GlyphRectTransformUtilityFlipLayoutOnAxis), ("local_axis", 1)), r = g.Variable("grid", rect);
+            g.Then(g.EventNode, axes).Then(axes, onY).Link(r, "variablePlug", axes, "rectSocket").Link(r, "variablePlug", onY, "rectSocket").Run("Start");
+
+            Assert.Equal(new[] { new Vector2(0.5f, 0.75f), new Vector2(100, 300), new Vector2(0.25f, 0.5f), new Vector2(0.75f, 1), new Vector2(-40, -30) },
+                new[] { rect.pivot, rect.sizeDelta, rect.anchorMin, rect.anchorMax, rect.anchoredPosition });
+        }
+
+        [Fact]
+        public void WithNoCameraAScreenPointMeetsTheRectsPlaneStraightOn()
+        {
+            var b = GraphBuilder.NewBehaviour();
+            var panel = new GameObject("panel").AddComponent<RectTransform>();
+            (panel.pivot, panel.sizeDelta, panel.anchoredPosition) = (new Vector2(0.25f, 1), new Vector2(200, 50), new Vector2(30, -40));
+            var g = new GraphBuilder(b, typeof(GlyphEventStart));
+            int toLocal = g.Node(typeof(GlyphRectTransformUtilityScreenPointToLocalPointInRectangle), ("local_screenPoint", new Vector2(130, -65)));
+            int inside = g.Node(typeof(GlyphRectTransformUtilityRectangleContainsScreenPoint), ("local_screenPoint", new Vector2(130, -65)));
+            int p = g.Variable("panel", panel);
+            g.Then(g.EventNode, toLocal).Then(toLocal, inside).Link(p, "variablePlug", toLocal, "rectSocket").Link(p, "variablePlug", inside, "rectSocket").Run("Start");
+
+            var hit = g.Get<GlyphRectTransformUtilityScreenPointToLocalPointInRectangle>(toLocal);
+            Assert.Equal((true, new Vector2(100, -25), true), (hit.retValue, hit.localPointValue, g.Get<GlyphRectTransformUtilityRectangleContainsScreenPoint>(inside).retValue));
+        }
+
+        [Fact]
+        public void NewAnchorsAndAParentResizeKeepTheAnchoredPositionAndMoveTheRect()
+        {
+            var b = GraphBuilder.NewBehaviour();
+            var root = new GameObject("root").AddComponent<RectTransform>();
+            var panel = new GameObject("panel").AddComponent<RectTransform>();
+            panel.SetParent(root, false);
+            (root.sizeDelta, panel.anchoredPosition) = (new Vector2(800, 600), new Vector2(30, -40));
+            var g = new GraphBuilder(b, typeof(GlyphEventStart));
+            int min = g.Node(typeof(GlyphRectTransformAnchorMin), ("local_anchorMin", Vector2.up)), max = g.Node(typeof(GlyphRectTransformAnchorMax), ("local_anchorMax", Vector2.up));
+            int size = g.Node(typeof(GlyphRectTransformSizeDelta), ("local_sizeDelta", new Vector2(400, 300))), p = g.Variable("panel", panel);
+            g.Then(g.EventNode, min).Then(min, max).Then(max, size).Link(p, "variablePlug", min, "_refTargetSocket").Link(p, "variablePlug", max, "_refTargetSocket")
+                .Link(g.Variable("root", root), "variablePlug", size, "_refTargetSocket").Run("Start");
+
+            // the top left corner of a 400 by 300 parent around its centre, then the anchored position
+            Assert.Equal((new Vector2(30, -40), new Vector3(-170, 110, 0)), (panel.anchoredPosition, panel.localPosition));
+        }
+
+        [Fact]
+        public void SceneDataGivesADropdownItsOptionsSoANodeCanChooseTheThird()
+        {
+            var path = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllText(path, "{\"gameObjects\": [{\"name\": \"Colour\", \"components\": [{\"type\": \"UnityEngine.UI.Dropdown\", \"data\": " +
+                "{\"m_Options\": {\"m_Options\": [{\"m_Text\": \"Red\"}, {\"m_Text\": \"Green\"}, {\"m_Text\": \"Blue\"}]}}}]}]}");
+            var dropdown = Example.Player.LoadScene(path)[0].GetComponent<Dropdown>();
+            System.IO.File.Delete(path);
+            var b = GraphBuilder.NewBehaviour();
+            var g = new GraphBuilder(b, typeof(GlyphEventStart));
+            int choose = g.Node(typeof(GlyphDropdownValue), ("local_value", 2)), read = g.Node(typeof(GlyphDropdownValue_Get)), log = g.Node(typeof(GlyphDebugLog)), d = g.Variable("colour", dropdown);
+            g.Then(g.EventNode, choose).Then(choose, log).Link(d, "variablePlug", choose, "_refTargetSocket").Link(d, "variablePlug", read, "_refTargetSocket").Link(read, "valuePlug", log, "messageSocket");
+
+            Assert.Equal(new[] { "2" }, g.Run("Start").Lines);
+            Assert.Equal("Blue", dropdown.options[dropdown.value].text);
         }
 
         // ---- helpers: the controls are reached through behaviour variables, as the editor links them ----

@@ -215,8 +215,9 @@ namespace UnityEngine
             var names = new HashSet<string>();
             for (Type t = objectType; t != null && t != typeof(object) && t != typeof(ValueType); t = t.BaseType)
             {
-                // the engine's own object classes hold no serialized fields of their own
-                if (typeof(Object).IsAssignableFrom(t) && t.Assembly == typeof(Object).Assembly)
+                // the engine's own object classes hold no serialized fields of their own; the UI's
+                // components are scripts in Unity, whose fields are serialized
+                if (typeof(Object).IsAssignableFrom(t) && t.Assembly == typeof(Object).Assembly && !typeof(EventSystems.UIBehaviour).IsAssignableFrom(t))
                 {
                     break;
                 }

@@ -26,12 +26,12 @@ namespace UnityEngine
 
         internal void TakeHierarchyFrom(Transform old)
         {
-            CopyLocalFrom(old);
             m_Parent = old.m_Parent;
             if (m_Parent != null)
             {
                 m_Parent.m_Children[m_Parent.m_Children.IndexOf(old)] = this;
             }
+            CopyLocalFrom(old);
             m_Children.AddRange(old.m_Children);
             foreach (var c in m_Children)
             {
@@ -43,14 +43,14 @@ namespace UnityEngine
 
         internal void CopyLocalFrom(Transform other)
         {
-            m_LocalPosition = other.m_LocalPosition;
+            localPosition = other.localPosition;
             m_LocalRotation = other.m_LocalRotation;
             m_LocalScale = other.m_LocalScale;
         }
 
         public bool hasChanged { get; set; }
 
-        public Vector3 localPosition
+        public virtual Vector3 localPosition
         {
             get { return m_LocalPosition; }
             set { m_LocalPosition = value; hasChanged = true; }
@@ -76,7 +76,7 @@ namespace UnityEngine
 
         public Vector3 position
         {
-            get { return m_Parent == null ? m_LocalPosition : m_Parent.localToWorldMatrix.MultiplyPoint3x4(m_LocalPosition); }
+            get { return m_Parent == null ? localPosition : m_Parent.localToWorldMatrix.MultiplyPoint3x4(localPosition); }
             set { localPosition = m_Parent == null ? value : m_Parent.worldToLocalMatrix.MultiplyPoint3x4(value); }
         }
 
@@ -119,7 +119,7 @@ namespace UnityEngine
         {
             get
             {
-                var local = Matrix4x4.TRS(m_LocalPosition, m_LocalRotation, m_LocalScale);
+                var local = Matrix4x4.TRS(localPosition, m_LocalRotation, m_LocalScale);
                 return m_Parent == null ? local : m_Parent.localToWorldMatrix * local;
             }
         }

@@ -1,10 +1,12 @@
 // A plain stand-in for Unity's engine API, so that this project's code runs without Unity.
-// RectTransform: anchors, pivot and size; the rectangle and the anchored position are computed from
-// them, the local position and the parent's rectangle, as Unity lays them out.
+// RectTransform: anchors, pivot, size and anchored position; the rectangle and the local position are
+// computed from them and the parent's rectangle, as Unity lays them out.
 namespace UnityEngine
 {
     public partial class RectTransform : Transform
     {
+        Vector2 m_AnchoredPosition;
+
         public RectTransform()
         {
         }
@@ -48,13 +50,25 @@ namespace UnityEngine
             }
         }
 
+        /// <summary>The pivot's place from the anchors' reference point: kept when the anchors or the parent's size change, so the rectangle moves.</summary>
         public Vector2 anchoredPosition
         {
-            get { return (Vector2)localPosition - AnchorReference; }
+            get { return m_AnchoredPosition; }
+            set { m_AnchoredPosition = value; hasChanged = true; }
+        }
+
+        /// <summary>Follows from the anchored position; setting it moves the anchored position.</summary>
+        public override Vector3 localPosition
+        {
+            get
+            {
+                var p = AnchorReference + anchoredPosition;
+                return new Vector3(p.x, p.y, base.localPosition.z);
+            }
             set
             {
-                var p = AnchorReference + value;
-                localPosition = new Vector3(p.x, p.y, localPosition.z);
+                anchoredPosition = (Vector2)value - AnchorReference;
+                base.localPosition = value;
             }
         }
 

@@ -477,8 +477,20 @@ namespace UnityEngine.UI
         [Serializable]
         public partial class OptionData
         {
-            public string text { get; set; }
-            public Sprite image { get; set; }
+            [SerializeField] string m_Text;
+            [SerializeField] Sprite m_Image;
+
+            public string text { get { return m_Text; } set { m_Text = value; } }
+            public Sprite image { get { return m_Image; } set { m_Image = value; } }
+        }
+
+        /// <summary>The options as Unity saves them: {"m_Options": [{"m_Text", "m_Image"}]}.</summary>
+        [Serializable]
+        public partial class OptionDataList
+        {
+            [SerializeField] List<OptionData> m_Options = new List<OptionData>();
+
+            public List<OptionData> options { get { return m_Options; } set { m_Options = value; } }
         }
 
         [Serializable]
@@ -486,6 +498,7 @@ namespace UnityEngine.UI
         {
         }
 
+        [SerializeField] OptionDataList m_Options = new OptionDataList();
         int m_Value;
 
         public RectTransform template { get; set; }
@@ -493,7 +506,7 @@ namespace UnityEngine.UI
         public Image captionImage { get; set; }
         public Text itemText { get; set; }
         public Image itemImage { get; set; }
-        public List<OptionData> options { get; set; } = new List<OptionData>();
+        public List<OptionData> options { get { return m_Options.options; } set { m_Options.options = value; } }
         public DropdownEvent onValueChanged { get; set; } = new DropdownEvent();
 
         /// <summary>The chosen option's index: a change (kept within the options) raises onValueChanged; with no options it stays.</summary>
