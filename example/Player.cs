@@ -34,11 +34,7 @@ namespace Example
             SceneManager.loading = true;
             foreach (JObject a in scene["assets"] ?? new JArray())
             {
-                // an asset that the scene references (a clip, a mixer...), made as Unity loads it
-                var type = FindType((string)a["type"]);
-                var asset = type == typeof(AudioClip)
-                    ? AudioClip.Create((string)a["name"], (int)a["samples"], (int?)a["channels"] ?? 1, (int?)a["frequency"] ?? 44100, false)
-                    : (UnityEngine.Object)Activator.CreateInstance(type, true);
+                var asset = MakeAsset(FindType((string)a["type"]), a);
                 asset.name = (string)a["name"] ?? string.Empty;
                 Register(byFileID, a, asset);
             }
@@ -98,6 +94,28 @@ namespace Example
             }
             SceneManager.loading = false;
             return objects;
+        }
+
+        /// <summary>An asset that the scene references (a clip, a mixer, a material...), made as Unity loads it.</summary>
+        static UnityEngine.Object MakeAsset(Type type, JObject a)
+        {
+            if (type == typeof(AudioClip))
+            {
+                return AudioClip.Create((string)a["name"], (int)a["samples"], (int?)a["channels"] ?? 1, (int?)a["frequency"] ?? 44100, false);
+            }
+            if (type == typeof(Material))
+            {
+                return new Material(Shader.Find((string)a["shader"]));
+            }
+            if (type == typeof(Texture2D))
+            {
+                return new Texture2D((int)a["width"], (int)a["height"]);
+            }
+            if (type == typeof(RenderTexture))
+            {
+                return new RenderTexture((int)a["width"], (int)a["height"], (int?)a["depth"] ?? 0, RenderTextureFormat.Default, RenderTextureReadWrite.Default);
+            }
+            return (UnityEngine.Object)Activator.CreateInstance(type, true);
         }
 
         static void Register(Dictionary<int, UnityEngine.Object> byFileID, JObject entry, UnityEngine.Object obj)

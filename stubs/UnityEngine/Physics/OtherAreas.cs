@@ -4,7 +4,7 @@ using System;
 
 namespace UnityEngine
 {
-    /// <summary>No screen and no layout: no screen point lands in a rectangle, and nothing is flipped.</summary>
+    /// <summary>Rect geometry with no engine: layouts flip, and a screen point meets a rect's plane along the camera's ray, or with no camera (an overlay canvas) along +z.</summary>
     public sealed partial class RectTransformUtility
     {
         /// <summary>Swaps x and y of the pivot and size and, unless keepPositioning (which flips around the pivot), of the anchors and anchored position; the children flip within it when recursive.</summary>

@@ -369,10 +369,10 @@ namespace UnityEngine
             }
         }
 
-        /// <summary>There are no shader assets here: no name is found.</summary>
+        /// <summary>A loaded shader of that name (a scene may list shaders among its assets), or null.</summary>
         public static Shader Find(string name)
         {
-            return null;
+            return (Shader)AllLiveObjects().Find(o => o is Shader && o.name == name);
         }
 
         public static int globalMaximumLOD { get; set; } = int.MaxValue;
