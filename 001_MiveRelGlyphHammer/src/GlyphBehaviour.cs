@@ -753,6 +753,8 @@ namespace MiveRel.GlyphHammer
 			DeserializeGraphData();
 
 			RebuildDictionaries();
+
+			_runtimeMessages = null;
 		}
 
 		public void ClearLists()
