@@ -28,6 +28,7 @@ namespace MiveRel.GlyphHammer
 			if(contextSocket.isItemActive ) {
 				this.local_context = contextSocket.GetData<UnityEngine.Object>();
 			}
+			Debug.Assert(this.local_condition, this.local_context);
 
 			return base.Execute(addl); 
 		}

@@ -1,5 +1,5 @@
 // A plain stand-in for Unity's engine API, so that this project's code runs without Unity.
-// Debug: log messages go to standard output (errors and exceptions to standard error), and to
+// Debug: log messages go to standard output (errors, assertions and exceptions to standard error), and to
 // Application.logMessageReceived; drawing and breaking do nothing.
 using System;
 
@@ -98,6 +98,65 @@ namespace UnityEngine
         public static void LogException(Exception exception, Object context)
         {
             Write(LogType.Exception, exception);
+        }
+
+        public static void Assert(bool condition)
+        {
+            if (!condition)
+            {
+                Write(LogType.Assert, "Assertion failed");
+            }
+        }
+
+        public static void Assert(bool condition, Object context)
+        {
+            Assert(condition);
+        }
+
+        public static void Assert(bool condition, object message)
+        {
+            if (!condition)
+            {
+                Write(LogType.Assert, message);
+            }
+        }
+
+        public static void Assert(bool condition, object message, Object context)
+        {
+            Assert(condition, message);
+        }
+
+        public static void AssertFormat(bool condition, string format, params object[] args)
+        {
+            if (!condition)
+            {
+                Write(LogType.Assert, string.Format(format, args));
+            }
+        }
+
+        public static void AssertFormat(bool condition, Object context, string format, params object[] args)
+        {
+            AssertFormat(condition, format, args);
+        }
+
+        public static void LogAssertion(object message)
+        {
+            Write(LogType.Assert, message);
+        }
+
+        public static void LogAssertion(object message, Object context)
+        {
+            Write(LogType.Assert, message);
+        }
+
+        public static void LogAssertionFormat(string format, params object[] args)
+        {
+            Write(LogType.Assert, string.Format(format, args));
+        }
+
+        public static void LogAssertionFormat(Object context, string format, params object[] args)
+        {
+            Write(LogType.Assert, string.Format(format, args));
         }
 
         public static bool developerConsoleVisible { get; set; }
