@@ -29,6 +29,7 @@ namespace MiveRel.GlyphHammer
 				this.local_message = messageSocket.GetData<object>();
 			}
 
+			Debug.Assert(this.local_condition, this.local_message);
 			return base.Execute(addl); 
 		}
 		public override string GetTooltip() {
