@@ -35,6 +35,7 @@ namespace MiveRel.GlyphHammer
 			if(contextSocket.isItemActive ) {
 				this.local_context = contextSocket.GetData<UnityEngine.Object>();
 			}
+			UnityEngine.Debug.Assert(this.local_condition, this.local_message, this.local_context);
 
 			return base.Execute(addl); 
 		}
