@@ -21,6 +21,7 @@ namespace MiveRel.GlyphHammer
             if (messageSocket.isItemActive == true) {
                 local_message = messageSocket.GetData<object>();
             }
+            Debug.LogAssertion(local_message);
             return base.Execute(addl);
         }
         public override string GetTooltip()
