@@ -36,6 +36,7 @@ namespace MiveRel.GlyphHammer
             if (argsSocket.isItemActive == true) {
                 local_args = argsSocket.GetData<object[]>();
             }
+            Debug.LogAssertionFormat(local_context, local_format, local_args);
             return base.Execute(addl);
         }
         public override string GetTooltip()
