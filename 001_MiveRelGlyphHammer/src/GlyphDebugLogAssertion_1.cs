@@ -28,6 +28,7 @@ namespace MiveRel.GlyphHammer
             if (contextSocket.isItemActive == true) {
                 local_context = contextSocket.GetData<UnityEngine.Object>();
             }
+            Debug.LogAssertion(local_message, local_context);
             return base.Execute(addl);
         }
         public override string GetTooltip()
