@@ -49,7 +49,7 @@ namespace MiveRel.GlyphHammer
 
         //Sockets ---------------------------------------------------------
 
-        [GlyphDataSocketAttribute(typeof(Vector2[]),
+        [GlyphDataSocketAttribute(typeof(Vector2),
                                   true,
                                   "points",
                                   null,
