@@ -48,15 +48,17 @@ namespace MiveRel.GlyphHammer
 
         public override GlyphExecutionPlug[] Execute(object addl = null)
         {
-        	// First pass routes to initialize; with nothing wired there it goes straight to done.
+        	// First pass routes to initialize; with nothing wired there it moves on to the expression.
         	if(onInitialize)
         	{
         		onInitialize = false;
 	        	onEvaluate = true;
 
-	        	return init.isItemActive ? BuildExecutionPlugArray(init) : BuildExecutionPlugArray(done);	        	
+	        	if(init.isItemActive)
+	        		return BuildExecutionPlugArray(init);
 	        }
-	        else if(onEvaluate)
+
+	        if(onEvaluate)
 	        {
 	        	onEvaluate = false;
 
