@@ -50,8 +50,9 @@ namespace MiveRel.GlyphHammer {
 				return _type;
 			}
 			set {
-				// The setter only stores the name and leaves the cached type alone.
+				// The setter stores the name and replaces the cached type.
 				this.assemblyQualifiedName = value.AssemblyQualifiedName;
+				_type = value;
 			}
 		}
 
