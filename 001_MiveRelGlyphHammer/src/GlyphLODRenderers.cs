@@ -14,7 +14,7 @@ namespace MiveRel.GlyphHammer {
         public LOD _refTarget;
         [GlyphDataSocket(typeof(LOD), true, "LOD", null, false, true, false, hasPriority = true)]public GlyphDataSocket _refTargetSocket;
         public Renderer[] local_renderers;
-        [GlyphDataSocket(typeof(Renderer[]), true, "renderers", null, false, true, false, isArrayConnector = true)]public GlyphDataSocket renderersSocket;
+        [GlyphDataSocket(typeof(Renderer), true, "renderers", null, false, true, false, isArrayConnector = true)]public GlyphDataSocket renderersSocket;
         public override GlyphExecutionPlug[] Execute(object addl = null) {
             // Throws before reading the array when the target is missing.
             if (!_refTargetSocket.isItemActive) {
