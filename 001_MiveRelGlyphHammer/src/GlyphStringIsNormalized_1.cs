@@ -24,7 +24,7 @@ namespace MiveRel.GlyphHammer {
 		public GlyphDataSocket _refTargetSocket;
 
 		// Defaults to the first NormalizationForm member, FormC, when never connected.
-		public System.Text.NormalizationForm local_normalizationForm = default(System.Text.NormalizationForm);
+		public System.Text.NormalizationForm local_normalizationForm = System.Text.NormalizationForm.FormC;
 		[GlyphDataSocket(typeof(System.Text.NormalizationForm), true, "normalizationForm", "local_normalizationForm", false, true, false)]
 		public GlyphDataSocket normalizationFormSocket;
 
