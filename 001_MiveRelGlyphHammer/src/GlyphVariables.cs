@@ -104,8 +104,8 @@ namespace MiveRel.GlyphHammer
     }
 
     /// <summary>
-    /// Camera slots live in the inherited object array, so ResizeArray and SetValue accept any
-    /// UnityEngine.Object.
+    /// Camera slots live in the inherited object array, which holds a Camera[] here, also after
+    /// ResizeArray.
     /// </summary>
     [GlyphVariable(typeof(Camera), false)]
     [Serializable]
@@ -1051,12 +1051,12 @@ namespace MiveRel.GlyphHammer
 
         public override object Values { get { return values; } set { values = (UnityEngine.Object[])value; } }
         /// <summary>
-        /// Builds a plain UnityEngine.Object[], so a resize drops any narrower element type a
-        /// subclass set.
+        /// Builds an array of the same element type as the current one, so a resize keeps any
+        /// narrower element type a subclass set.
         /// </summary>
         public override int ResizeArray(int len)
         {
-            var objs = new UnityEngine.Object[len];
+            var objs = (UnityEngine.Object[])Array.CreateInstance(values != null ? values.GetType().GetElementType() : typeof(UnityEngine.Object), len);
             for (int i = 0; i < objs.Length; i++)
             {
                 if (i >= values.Length) break;
