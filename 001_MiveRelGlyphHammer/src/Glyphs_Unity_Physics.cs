@@ -648,7 +648,7 @@ Two colliding objects with a relative velocity below this will not bounce (defau
 		public Vector3 local_direction = default(Vector3);
 		[GlyphDataSocket(typeof(Vector3),true,"direction","local_direction",false,true)]
 		public GlyphDataSocket directionSocket = new GlyphDataSocket();
-		public Quaternion local_orientation = default(Quaternion);
+		public Quaternion local_orientation = Quaternion.identity;
 		[GlyphDataSocket(typeof(Quaternion),true,"orientation","local_orientation",false,true)]
 		public GlyphDataSocket orientationSocket = new GlyphDataSocket();
 		public float local_maxDistance = default(float);
@@ -716,8 +716,7 @@ Two colliding objects with a relative velocity below this will not bounce (defau
 			// Every argument comes from its local field, so an unconnected socket uses the last
 			// value it received on an earlier run of this node, or the field's initial value if it
 			// has never been connected. With default values the box has zero half extents, the
-			// direction is the zero vector, the orientation is the all-zero quaternion rather than
-			// identity, and maxDistance is 0.
+			// direction is the zero vector, the orientation is identity, and maxDistance is 0.
 			retValue = Physics.BoxCastAll(local_center, local_halfExtents, local_direction, local_orientation, local_maxDistance, local_layerMask, local_queryTriggerInteraction);
 			return base.Execute(addl);
 		}
