@@ -53,7 +53,7 @@ namespace MiveRel.GlyphHammer.Editor
         {
             Nodes.Sort((A, B) =>
             {
-                if (A.zoomRect.x == B.zoomPos.x)
+                if (A.zoomPos.x == B.zoomPos.x)
                 {
                     if (A.zoomPos.y < B.zoomPos.y)
                     {
@@ -86,7 +86,7 @@ namespace MiveRel.GlyphHammer.Editor
         {
             nodeList.Sort((A, B) =>
             {
-                if (A.zoomRect.x == B.zoomPos.x)
+                if (A.zoomPos.x == B.zoomPos.x)
                 {
                     if (A.zoomPos.y < B.zoomPos.y)
                     {
