@@ -105,14 +105,15 @@ namespace MiveRel.GlyphHammer.Editor
                     | BindingFlags.Instance);
                 for (int i = 0; i < props.Length; ++i)
                 {
-                    if (props[i].GetCustomAttributes(typeof(ObsoleteAttribute), false).Length == 0)
+                    if (props[i].GetCustomAttributes(typeof(ObsoleteAttribute), false).Length == 0
+                        && props[i].GetIndexParameters().Length == 0)
                     {
                         // Upper-cases only the first character, so "position" becomes "Position".
                         // The name must not be empty, because First() throws on an empty sequence.
                         string propName = props[i].Name.First().ToString().ToUpper() + props[i].Name.Substring(1);
                         string code = string.Empty;
 
-                        if (props[i].CanRead)
+                        if (props[i].CanRead && props[i].GetGetMethod() != null)
                         {
                             codePath = Application.dataPath + dumpFolder + "/" + props[i].DeclaringType.Name;
                             codeFile = "/Glyph" + props[i].DeclaringType.Name + propName + "_Get.cs";
@@ -306,7 +307,7 @@ namespace MiveRel.GlyphHammer.Editor
                         doc += GetDocNiceMethodName(method) + "\r\n\r\n";
                         // Quotes are doubled because the tooltip text is placed inside a verbatim
                         // @"..." string in the generated code.
-                        doc += elem["summary"].InnerText.Replace("\"", "\"\"") + "\r\n\r\n";
+                        doc += (elem["summary"] != null ? elem["summary"].InnerText.Replace("\"", "\"\"") : string.Empty) + "\r\n\r\n";
                         foreach (XmlElement child in elem)
                         {
                             if (child.Name != "summary")
@@ -548,10 +549,10 @@ namespace MiveRel.GlyphHammer
 
             //3. make return value
             ParameterInfo retParam = method.ReturnParameter;
-            // Uses Namespace + "." + Name rather than FullName. A nested return type therefore
-            // appears without its outer type name.
+            // Uses FullName with '+' turned into '.', so a nested return type keeps its outer
+            // type name.
             Type retType = retParam.ParameterType.IsByRef || retParam.ParameterType.IsArray ? retParam.ParameterType.GetElementType() : retParam.ParameterType;
-            string plugTypeName = retType.Namespace + "." + retType.Name;
+            string plugTypeName = retType.FullName.Replace("+", ".");
             bool isArr = retParam.ParameterType.IsArray;
             // A void method gets no result plug, and its body stays a plain call without an
             // assignment.
@@ -614,11 +615,11 @@ namespace MiveRel.GlyphHammer
         }
 
         /// <summary>
-        /// Requires a public getter, because staticness is read from GetGetMethod().
+        /// Staticness is read from the getter, or from the setter when there is no getter.
         /// </summary>
         private static string ComposeCodeString(PropertyInfo prop, string xmlPath, bool unityModule, bool noop = false)
         {
-            return PropOrFieldCode(prop, prop.PropertyType, prop.GetGetMethod().IsStatic, xmlPath, unityModule, noop);
+            return PropOrFieldCode(prop, prop.PropertyType, (prop.GetGetMethod(true) ?? prop.GetSetMethod(true)).IsStatic, xmlPath, unityModule, noop);
         }
 
         private static string ComposeCodeString(FieldInfo field, string xmlPath, bool unityModule, bool noop = false)
@@ -657,7 +658,7 @@ namespace MiveRel.GlyphHammer
                         hasDoc = true;
                         // The tooltip heading here is just the member name, not a full signature.
                         doc += prop.Name + "\r\n\r\n";
-                        doc += elem["summary"].InnerText.Replace("\"", "\"\"") + "\r\n\r\n";
+                        doc += (elem["summary"] != null ? elem["summary"].InnerText.Replace("\"", "\"\"") : string.Empty) + "\r\n\r\n";
                         foreach (XmlElement child in elem)
                         {
                             if (child.Name != "summary")
@@ -954,9 +955,9 @@ namespace MiveRel.GlyphHammer
                     goto case MemberTypes.Method;
                 case MemberTypes.Method:
                     prefix = 'M';
-                    // Parameter types use reflection FullName. By-ref and nested types keep
-                    // reflection spelling such as '&' or '+'.
-                    string arguments = string.Join(",", ((MethodBase)member).GetParameters().Cast<ParameterInfo>().Select(x => x.ParameterType.FullName).ToArray());
+                    // Parameter types use reflection FullName, converted to doc ID spelling:
+                    // '+' becomes '.' and by-ref '&' becomes '@'.
+                    string arguments = string.Join(",", ((MethodBase)member).GetParameters().Cast<ParameterInfo>().Select(x => x.ParameterType.FullName.Replace('+', '.').Replace('&', '@')).ToArray());
                     if (!string.IsNullOrEmpty(arguments))
                         elementName += "(" + arguments + ")";
                     break;
