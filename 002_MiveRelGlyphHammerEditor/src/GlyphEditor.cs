@@ -1567,8 +1567,8 @@ namespace MiveRel.GlyphHammer.Editor
             if (canMoveNodes)
             {
               GlyphStubGraphUtility.RecalculateStubMatches(currentGraph);
-              // The undo record is taken after the nodes have already moved, so it keeps the moved
-              // positions rather than the ones before the move.
+              // The positions before the move were recorded when the drag began; this record covers
+              // the position clean-up below.
               Undo.RecordObject(behaviour, "Move Nodes");
               GlyphEditorUtility.CleanSelectedNodesPositionValues();
             }
@@ -1658,6 +1658,7 @@ namespace MiveRel.GlyphHammer.Editor
                   // Manual moves pause while Update is auto-scrolling, so the two do not add up.
                   if (!autoScrolling)
                   {
+                    if (!isMovingNodes) Undo.RecordObject(behaviour, "Move Nodes");
                     foreach (GlyphNode node in GlyphEditorSelection.Nodes)
                     {
                       isMovingNodes = true;
