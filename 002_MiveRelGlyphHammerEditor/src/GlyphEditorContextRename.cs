@@ -93,7 +93,9 @@ namespace MiveRel.GlyphHammer.Editor
                 if (Event.current.commandName == "ObjectSelectorUpdated")
                 {
                     GlyphStubGraph newStubGraph = EditorGUIUtility.GetObjectPickerObject() as GlyphStubGraph;
+                    Undo.RecordObject(GlyphEditor.instance.behaviour, "Load StubGraph");
                     GlyphEditor.instance.behaviour.graphList[id].stubGraph = newStubGraph;
+                    GlyphEditorUtility.SetDirty(GlyphEditor.instance.behaviour);
                     GraphEditor.Repaint();
                 }
 
