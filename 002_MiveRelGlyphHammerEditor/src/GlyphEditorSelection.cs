@@ -72,10 +72,12 @@ namespace MiveRel.GlyphHammer.Editor
         #region Selection Rect
 
         public static Rect selectionRect;
+        static Vector2 selectionStart;
         public static void BeginSelectionRect(Vector2 position)
         {
             // The rect starts with zero size at the press point, so isSelectionRectZero stays true
             // until the mouse moves.
+            selectionStart = position;
             min = max = position;
             canSelect = true;
         }
@@ -86,15 +88,15 @@ namespace MiveRel.GlyphHammer.Editor
             // x
             if (position.x < left)
             {
-                right = Mathf.Max(left, right);
+                right = selectionStart.x;
                 left = position.x;
             }
             else if (position.x > right)
             {
-                left = Mathf.Min(left, right);
+                left = selectionStart.x;
                 right = position.x;
             }
-            else if (position.x - left < right - position.x)
+            else if (position.x < selectionStart.x)
             {
                 left = position.x;
             }
@@ -105,15 +107,15 @@ namespace MiveRel.GlyphHammer.Editor
             // y
             if (position.y < top)
             {
-                bottom = Mathf.Max(top, bottom);
+                bottom = selectionStart.y;
                 top = position.y;
             }
             else if (position.y > bottom)
             {
-                top = Mathf.Min(top, bottom);
+                top = selectionStart.y;
                 bottom = position.y;
             }
-            else if (position.y - top < bottom - position.y)
+            else if (position.y < selectionStart.y)
             {
                 top = position.y;
             }
