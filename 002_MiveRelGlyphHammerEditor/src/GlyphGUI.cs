@@ -2143,7 +2143,7 @@ namespace MiveRel.GlyphHammer.Editor
 
                         string varName = node.varName;
 
-                        if (GlyphEditorUtility.NodeLabelStyle.CalcSize(new GUIContent(varName)).x > showRect.width)
+                        if (GlyphEditorUtility.NodeLabelStyle.CalcSize(new GUIContent(varName)).x > showRect.width && varName.Length >= 15)
                         {
                             varName = varName.Substring(0, 15) + "...";
                         }
