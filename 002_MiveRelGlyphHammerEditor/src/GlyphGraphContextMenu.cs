@@ -481,10 +481,9 @@ namespace MiveRel.GlyphHammer.Editor {
                 
                 //Maximize priority if variable container
                 if (item.type == typeof(GlyphVariableContainer)) {
-                    // Variable categories sort above every node category; later bonuses added to
-                    // int.MaxValue would wrap negative, but this only happens while searching with
-                    // an exact or partial match.
-                    priority = int.MaxValue;
+                    // Variable categories sort above every node category; room is left below
+                    // int.MaxValue for the largest sum of search bonuses added further down (9 + 5 + 2).
+                    priority = int.MaxValue - 16;
 
                     //Display all variables instantly
                     expanded = true;
