@@ -1023,6 +1023,7 @@ namespace MiveRel.GlyphHammer.Editor
                             node.setSocket.isArrayConnector = getVarConst.setSocket.isArrayConnector;
                             node.itemColor = getVarConst.itemColor;
                             node.varID = getVarConst.varID;
+                            node.getPlug.GetData = node.getPlug.CreateGetDataDelegate();
 
                             GlyphEditorSelection.Add(node);
                         }
