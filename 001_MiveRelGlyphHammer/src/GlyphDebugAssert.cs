@@ -21,6 +21,7 @@ namespace MiveRel.GlyphHammer
 			if(conditionSocket.isItemActive ) {
 				this.local_condition = conditionSocket.GetData<bool>();
 			}
+			Debug.Assert(this.local_condition);
 
 			return base.Execute(addl); 
 		}

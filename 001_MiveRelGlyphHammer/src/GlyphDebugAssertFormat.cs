@@ -37,6 +37,7 @@ namespace MiveRel.GlyphHammer
 			if(argsSocket.isItemActive ) {
 				this.local_args = argsSocket.GetData<object[]>();
 			}
+			Debug.AssertFormat(this.local_condition, this.local_format, this.local_args);
 
 			return base.Execute(addl); 
 		}

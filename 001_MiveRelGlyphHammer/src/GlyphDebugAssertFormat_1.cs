@@ -42,6 +42,7 @@ namespace MiveRel.GlyphHammer
 			if(argsSocket.isItemActive ) {
 				this.local_args = argsSocket.GetData<object[]>();
 			}
+			Debug.AssertFormat(this.local_condition, this.local_context, this.local_format, this.local_args);
 
 			return base.Execute(addl); 
 		}
