@@ -12,7 +12,7 @@ namespace MiveRel.GlyphHammer {
 	public class GlyphMathfMax_1 : GlyphOp {
 		/// <summary>
 		/// Starts null and is replaced only while the socket is active, so an unconnected node
-		/// passes null to Mathf.Max.
+		/// passes an empty array to Mathf.Max.
 		/// </summary>
 		public			float[] local_values = null;
 		[GlyphDataSocket (typeof (float[]), true, "values", isArrayConnector = true)]
@@ -25,7 +25,7 @@ namespace MiveRel.GlyphHammer {
 			if (valuesSocket.isItemActive) {
 				local_values = (float[]) valuesSocket.GetData<float[]> ();
 			}
-			retValue = Mathf.Max (local_values);
+			retValue = Mathf.Max (local_values ?? new float[0]);
 			
 			return base.Execute (addl);
 		}

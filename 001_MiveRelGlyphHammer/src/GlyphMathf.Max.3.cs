@@ -12,7 +12,7 @@ namespace MiveRel.GlyphHammer {
 	public class GlyphMathfMax_3 : GlyphOp {
 		/// <summary>
 		/// Starts null and changes only when the socket is active, so an unconnected node passes
-		/// null to Mathf.Max.
+		/// an empty array to Mathf.Max.
 		/// </summary>
 		public			int[] local_values = null;
 		[GlyphDataSocket (typeof (int[]), true, "values", isArrayConnector = true)]
@@ -25,7 +25,7 @@ namespace MiveRel.GlyphHammer {
 			if (valuesSocket.isItemActive) {
 				local_values = (int[]) valuesSocket.GetData<int[]> ();
 			}
-			retValue = Mathf.Max (local_values);
+			retValue = Mathf.Max (local_values ?? new int[0]);
 			
 			return base.Execute (addl);
 		}

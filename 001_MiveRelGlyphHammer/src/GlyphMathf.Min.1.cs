@@ -12,7 +12,7 @@ namespace MiveRel.GlyphHammer {
 	public class GlyphMathfMin_1 : GlyphOp {
 		/// <summary>
 		/// Starts null and is replaced only while the socket is active, so an unconnected node
-		/// passes null to Mathf.Min.
+		/// passes an empty array to Mathf.Min.
 		/// </summary>
 		public			float[] local_values = null;
 		[GlyphDataSocket (typeof (float[]), true, "values", isArrayConnector = true)]
@@ -25,7 +25,7 @@ namespace MiveRel.GlyphHammer {
 			if (valuesSocket.isItemActive) {
 				local_values = (float[]) valuesSocket.GetData<float[]> ();
 			}
-			retValue = Mathf.Min (local_values);
+			retValue = Mathf.Min (local_values ?? new float[0]);
 			
 			return base.Execute (addl);
 		}
