@@ -16,7 +16,7 @@ namespace MiveRel.GlyphHammer
 		[GlyphDataSocket(typeof(string), true, "String", hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
 
-		public System.Text.NormalizationForm local_normalizationForm;
+		public System.Text.NormalizationForm local_normalizationForm = System.Text.NormalizationForm.FormC;
 
 		[GlyphDataSocket (typeof(System.Text.NormalizationForm), true, "normalizationForm", "local_normalizationForm")]
 		public GlyphDataSocket normalizationFormSocket;
@@ -35,8 +35,7 @@ namespace MiveRel.GlyphHammer
 			}
 			_refTarget = _refTargetSocket.GetData<string>();
 
-			// When unconnected, the field keeps its serialized value. The enum default of zero is
-			// passed as whatever form that value maps to.
+			// When unconnected, the field keeps its serialized value, FormC until one is set.
 			if(normalizationFormSocket.isItemActive)
 				{
 					local_normalizationForm = normalizationFormSocket.GetData<System.Text.NormalizationForm>();
