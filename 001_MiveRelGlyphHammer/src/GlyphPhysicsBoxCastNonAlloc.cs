@@ -31,7 +31,7 @@ public class GlyphPhysicsBoxCastNonAlloc : GlyphOp {
 	[GlyphDataSocket(typeof(UnityEngine.RaycastHit[]), true, "results", (string)null, false, true, false, isArrayConnector=true)]
 	public GlyphDataSocket resultsSocket;
 
-	public Quaternion local_orientation;
+	public Quaternion local_orientation = Quaternion.identity;
 	[GlyphDataSocket(typeof(UnityEngine.Quaternion), true, "orientation", "local_orientation", false, true, false)]
 	public GlyphDataSocket orientationSocket;
 

@@ -24,7 +24,7 @@ public class GlyphPhysicsBoxCast_9 : GlyphOp {
 	[GlyphDataSocket(typeof(UnityEngine.Vector3), true, "direction", "local_direction", false, true, false)]
 	public GlyphDataSocket directionSocket;
 
-	public Quaternion local_orientation;
+	public Quaternion local_orientation = Quaternion.identity;
 	[GlyphDataSocket(typeof(UnityEngine.Quaternion), true, "orientation", "local_orientation", false, true, false)]
 	public GlyphDataSocket orientationSocket;
 

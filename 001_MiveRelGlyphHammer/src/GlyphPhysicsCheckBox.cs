@@ -21,7 +21,7 @@ namespace MiveRel.GlyphHammer
         public Vector3 local_halfExtents;
         [GlyphDataSocketAttribute(typeof(Vector3), true, "halfExtents", "local_halfExtents")]
         public GlyphDataSocket halfExtentsSocket;
-        public Quaternion local_orientation;
+        public Quaternion local_orientation = Quaternion.identity;
         [GlyphDataSocketAttribute(typeof(Quaternion), true, "orientation", "local_orientation")]
         public GlyphDataSocket orientationSocket;
         // The default of 1 selects only layer 0. The socket label reads "layermask", so the field

@@ -17,9 +17,8 @@ namespace MiveRel.GlyphHammer
         [GlyphDataSocketAttribute(typeof(UnityEngine.Vector3), true, "halfExtents", "local_halfExtents", false, true, false)]
         public GlyphDataSocket halfExtentsSocket;
 
-        // Defaults to the all-zero quaternion rather than identity unless a value is supplied;
-        // connect the socket to get a proper rotation.
-        public UnityEngine.Quaternion local_orientation;
+        // Defaults to identity unless a value is supplied.
+        public UnityEngine.Quaternion local_orientation = UnityEngine.Quaternion.identity;
         [GlyphDataSocketAttribute(typeof(UnityEngine.Quaternion), true, "orientation", "local_orientation", false, true, false)]
         public GlyphDataSocket orientationSocket;
 

@@ -24,8 +24,8 @@ namespace MiveRel.GlyphHammer
         [GlyphDataSocketAttribute(typeof(UnityEngine.Collider[]), true, "results", null, false, true, false, isArrayConnector = true)]
         public GlyphDataSocket resultsSocket;
 
-        // Defaults to the all-zero quaternion unless a value is supplied.
-        public UnityEngine.Quaternion local_orientation;
+        // Defaults to identity unless a value is supplied.
+        public UnityEngine.Quaternion local_orientation = UnityEngine.Quaternion.identity;
         [GlyphDataSocketAttribute(typeof(UnityEngine.Quaternion), true, "orientation", "local_orientation", false, true, false)]
         public GlyphDataSocket orientationSocket;
 
