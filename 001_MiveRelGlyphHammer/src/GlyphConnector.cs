@@ -26,6 +26,15 @@ namespace MiveRel.GlyphHammer
             set { isArray = value; }
         }
 
+        /// <summary>
+        /// The type that links are matched on. An array connector may be declared with its element
+        /// type or with the array type; both stand for an array of that element.
+        /// </summary>
+        public Type linkType
+        {
+            get { return isArrayConnector && type != null && type.IsArray ? type.GetElementType() : type; }
+        }
+
         public bool hasPriority
         {
             get { return _hasPriority; }

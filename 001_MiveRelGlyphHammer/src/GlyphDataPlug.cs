@@ -31,13 +31,13 @@ namespace MiveRel.GlyphHammer
                 }
                 //Match array connectors with array connectors and single
                 //connectors with single connectors
-                if (connector.type == type && isArrayMatch)
+                if (connector.linkType == linkType && isArrayMatch)
                 {
                     return true;
                 }
                 // A more derived plug type may feed a base-typed socket; this branch ignores the
                 // array match.
-                return type.IsSubclassOf(connector.type);
+                return linkType.IsSubclassOf(connector.linkType);
             }
             return false;
         }

@@ -26,13 +26,13 @@ namespace MiveRel.GlyphHammer
                 }
                 //Match array connectors with array connectors and single
                 //connectors with single connectors            
-                if (connector.type == type && isArrayMatch)
+                if (connector.linkType == linkType && isArrayMatch)
                 {
                     return true;
                 }
                 // Same rule as the plug side, seen from the socket: a derived plug type may feed
                 // this socket's type.
-                return connector.type.IsSubclassOf(type);
+                return connector.linkType.IsSubclassOf(linkType);
             }
             return false;
         }
