@@ -224,6 +224,11 @@ namespace Tests
             Assert.False(b.A.CanConnect(text.resultPlug));
             Assert.False(b.A.CanConnect(ints));
             Assert.False(b.A.CanConnect(graph.eventNode.executionPlugs[0]));
+            // an array socket takes an array plug of its element, whichever way each names its type
+            var renderers = a.CreateDataPlug(typeof(Renderer[]), "renderers");
+            renderers.isArrayConnector = true;
+            Assert.True(((GlyphMathfMin_3)graph.AddNode(typeof(GlyphMathfMin_3), Vector2.zero)).valuesSocket.CanConnect(ints));
+            Assert.True(((GlyphLODRenderers)graph.AddNode(typeof(GlyphLODRenderers), Vector2.zero)).renderersSocket.CanConnect(renderers));
 
             // a socket takes one plug: a second one replaces the first; disconnecting frees both ends
             GlyphEditor.Connect(a.resultPlug, b.A);

@@ -68,6 +68,18 @@ namespace Tests
                 copy.gameObject.SendMessage("Start");
                 Assert.Equal(new[] { "Hello from the scene" }, capture.Lines);
             }
+
+            // data handed to it again replaces the graphs that the messages run
+            var other = GraphBuilder.NewBehaviour("Other");
+            var graph = new GraphBuilder(other, typeof(GlyphEventStart));
+            int say = graph.Node(typeof(GlyphDebugLog));
+            graph.Then(graph.EventNode, say).Link(graph.Node(typeof(GlyphStringAssign), ("temp", "the new graph")), "outData", say, "messageSocket");
+            JsonUtility.FromJsonOverwrite(JsonUtility.ToJson(graph.Load()), copy);
+            using (var capture = new LogCapture())
+            {
+                copy.gameObject.SendMessage("Start");
+                Assert.Equal(new[] { "the new graph" }, capture.Lines);
+            }
         }
     
         /// <summary>A behaviour's data, saved with one graph per event that logs the object's name and the event.</summary>

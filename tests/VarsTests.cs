@@ -101,6 +101,36 @@ namespace Tests
         }
 
         [Fact]
+        public void ForLoopWithoutAnInitializeStepEvaluatesItsExpressionOnTheFirstEntry()
+        {
+            var b = GraphBuilder.NewBehaviour();
+            var g = new GraphBuilder(b, typeof(GlyphEventStart));
+            int loop = g.Node(typeof(GlyphForLoop));
+            int go = g.Variable("go", true);
+            int stop = g.Variable(b.GetVariableByName("go"));
+            int body = Say(g, "turn");
+            g.Link(g.EventNode, "outPlug", loop, "begin").Link(loop, "exp", loop, "expReturn").Link(go, "variablePlug", loop, "expResult")
+                .Link(loop, "loop", body, "inSocket").Then(body, stop).Link(g.Node(typeof(GlyphBoolAssign)), "outData", stop, "variableSocket")
+                .Link(stop, "outPlug", loop, "loopReturn").Link(loop, "done", Say(g, "done"), "inSocket");
+
+            Assert.Equal(new[] { "turn", "done" }, g.Run("Start").Lines);
+        }
+
+        [Fact]
+        public void DebugAssertNodesLogOnlyAFalseCondition()
+        {
+            var b = GraphBuilder.NewBehaviour();
+            var g = new GraphBuilder(b, typeof(GlyphEventStart));
+            int holds = g.Node(typeof(GlyphDebugAssert_2), ("local_condition", true));
+            int fails = g.Node(typeof(GlyphDebugAssert_2));
+            g.Then(g.EventNode, holds).Then(holds, fails)
+                .Link(g.Node(typeof(GlyphStringAssign), ("temp", "holds")), "outData", holds, "messageSocket")
+                .Link(g.Node(typeof(GlyphStringAssign), ("temp", "fails")), "outData", fails, "messageSocket");
+
+            Assert.Equal(new[] { "fails" }, g.Run("Start").Errors);
+        }
+
+        [Fact]
         public void CallToAFunctionWithoutAReturnRunsItsBodyThenStopsAtTheOutput()
         {
             var b = GraphBuilder.NewBehaviour();
