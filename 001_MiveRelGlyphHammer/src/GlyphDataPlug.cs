@@ -14,7 +14,7 @@ namespace MiveRel.GlyphHammer
 
         [SerializeField]
         protected string _getDataMethodName;
-        private List<GlyphDataSocket> _sockes;
+        private List<GlyphDataSocket> _sockets;
 
         public override bool CanConnect(GlyphConnector connector)
         {
@@ -64,12 +64,12 @@ namespace MiveRel.GlyphHammer
 
         public List<GlyphDataSocket> sockets
         {
-            get { return _sockes; }
+            get { return _sockets; }
         }
 
         public GlyphDataPlug()
         {
-            _sockes = new List<GlyphDataSocket>();
+            _sockets = new List<GlyphDataSocket>();
         }
 
         /// <summary>
@@ -77,17 +77,17 @@ namespace MiveRel.GlyphHammer
         /// </summary>
         public void AddSocket(GlyphDataSocket socket)
         {
-            if (!_sockes.Contains(socket))
+            if (!_sockets.Contains(socket))
             {
-                _sockes.Add(socket);
+                _sockets.Add(socket);
             }
         }
 
         public void RemoveSocket(GlyphDataSocket socket)
         {
-            if (_sockes.Contains(socket))
+            if (_sockets.Contains(socket))
             {
-                _sockes.Remove(socket);
+                _sockets.Remove(socket);
             }
         }
 
