@@ -38,12 +38,12 @@ namespace MiveRel.GlyphHammer {
 		/// </summary>
 		public override void OnInitialize() {
 			if(sliderSocket.isItemActive) {
-				Component d = sliderSocket.GetData<Component>();
+				Component component = sliderSocket.GetData<Component>();
 
 				// The exact type check rejects subclasses of Slider, which leave the slider unset
 				// and unsubscribed.
-				if (null != d && typeof(Slider) == d.GetType()) {
-					slider = (Slider)d;
+				if (null != component && typeof(Slider) == component.GetType()) {
+					slider = (Slider)component;
 				}
 			}
 			if (null != slider) {
