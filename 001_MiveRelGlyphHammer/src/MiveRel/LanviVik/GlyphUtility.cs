@@ -100,8 +100,7 @@ namespace MiveRel.GlyphHammer
             // reach the caller.
             try
             {
-                T glyph = System.Activator.CreateInstance<T>();
-                return glyph;
+                return System.Activator.CreateInstance<T>();
             } catch {
                 throw;
             }
@@ -113,8 +112,7 @@ namespace MiveRel.GlyphHammer
             try
             {
                 // The cast throws InvalidCastException when the type is not assignable to T.
-                T glyph = (T)System.Activator.CreateInstance(type);
-                return glyph;
+                return (T)System.Activator.CreateInstance(type);
             } catch {
                 throw;
             }
