@@ -23,15 +23,15 @@ namespace MiveRel.GlyphHammer
 			{
 				throw new GlyphInvalidDataException( arraySocket );
 			}
-			Array o = arraySocket.GetData<Array>();
+			Array source = arraySocket.GetData<Array>();
 			// A null source leaves resultArray as it was, so dest still gives the previous copy,
 			// or null if there was none.
-			if( o != null )
+			if( source != null )
 			{
 				// The new array uses the socket's element type and the source length; CopyTo
 				// throws if the source elements cannot be stored as that type.
-				resultArray = Array.CreateInstance( arraySocket.type, o.Length );
-				o.CopyTo( resultArray, 0 ); 
+				resultArray = Array.CreateInstance( arraySocket.type, source.Length );
+				source.CopyTo( resultArray, 0 ); 
 			}
 			return base.Execute( addl );
 		}
