@@ -39,15 +39,15 @@ namespace MiveRel.GlyphHammer
 				throw new GlyphInvalidDataException( "index cannot be a negative value", indexSocket );
 			}
 			
-			Array o = arraySocket.GetData<Array>();
-			if( o != null )
+			Array array = arraySocket.GetData<Array>();
+			if( array != null )
 			{
 				// Valid indexes are 0 to Length-1; for a length of 3, an index of 3 throws.
-				if( index >= o.Length )
+				if( index >= array.Length )
 				{
 					throw new GlyphInvalidDataException( "Index Out Of Bounds - index must be less than array size", indexSocket );
 				}
-				element = o.GetValue( index );
+				element = array.GetValue( index );
 				return base.Execute( addl );
 			}
 			// A null array returns null instead of base.Execute, so no next step is reported and
