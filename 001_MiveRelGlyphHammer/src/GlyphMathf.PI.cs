@@ -15,7 +15,7 @@ namespace MiveRel.GlyphHammer {
 		/// Returns pi at float precision, so it is boxed as float rather than double.
 		/// </summary>
 		public object PI_GetData () {
-			return 3.1415927f;
+			return Mathf.PI;
 		}
 		public override string GetTooltip () {
 			return @"PI
