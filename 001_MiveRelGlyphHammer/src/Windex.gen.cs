@@ -67,9 +67,9 @@ namespace MiveRel.GlyphHammer
 		{
 			// The tooltip starts with the property name, then a blank line, then the description.
 			// The same layout is used by every node here.
-			var table = "isCustomRangeActive\r\n\r\nMask sprites from front to back sorting values only.\r\n\r\n";
+			var tooltip = "isCustomRangeActive\r\n\r\nMask sprites from front to back sorting values only.\r\n\r\n";
 			
-			return table;
+			return tooltip;
 		}
 	}
 }
@@ -118,9 +118,9 @@ namespace MiveRel.GlyphHammer
 		////DOCS
 		public override string GetTooltip()
 		{
-			var table = "sprite\r\n\r\nThe Sprite used to define the mask.\r\n\r\n";
+			var tooltip = "sprite\r\n\r\nThe Sprite used to define the mask.\r\n\r\n";
 			
-			return table;
+			return tooltip;
 		}
 	}
 }
@@ -181,9 +181,9 @@ namespace MiveRel.GlyphHammer
 		////DOCS
 		public override string GetTooltip()
 		{
-			var table = "sprite\r\n\r\nThe Sprite used to define the mask.\r\n\r\n";
+			var tooltip = "sprite\r\n\r\nThe Sprite used to define the mask.\r\n\r\n";
 			
-			return table;
+			return tooltip;
 		}
 	}
 }
@@ -229,9 +229,9 @@ namespace MiveRel.GlyphHammer
 		////DOCS
 		public override string GetTooltip()
 		{
-			var table = "advance\r\n\r\nThe horizontal distance from the origin of this character to the origin of the next character.\r\n\r\n";
+			var tooltip = "advance\r\n\r\nThe horizontal distance from the origin of this character to the origin of the next character.\r\n\r\n";
 			
-			return table;
+			return tooltip;
 		}
 	}
 }
@@ -290,9 +290,9 @@ namespace MiveRel.GlyphHammer
 		////DOCS
 		public override string GetTooltip()
 		{
-			var table = "advance\r\n\r\nThe horizontal distance from the origin of this character to the origin of the next character.\r\n\r\n";
+			var tooltip = "advance\r\n\r\nThe horizontal distance from the origin of this character to the origin of the next character.\r\n\r\n";
 			
-			return table;
+			return tooltip;
 		}
 	}
 }
@@ -334,9 +334,9 @@ namespace MiveRel.GlyphHammer
 		////DOCS
 		public override string GetTooltip()
 		{
-			var table = "bearing\r\n\r\nThe horizontal distance from the origin of this glyph to the begining of the glyph image.\r\n\r\n";
+			var tooltip = "bearing\r\n\r\nThe horizontal distance from the origin of this glyph to the begining of the glyph image.\r\n\r\n";
 			
-			return table;
+			return tooltip;
 		}
 	}
 }
@@ -389,9 +389,9 @@ namespace MiveRel.GlyphHammer
 		////DOCS
 		public override string GetTooltip()
 		{
-			var table = "bearing\r\n\r\nThe horizontal distance from the origin of this glyph to the begining of the glyph image.\r\n\r\n";
+			var tooltip = "bearing\r\n\r\nThe horizontal distance from the origin of this glyph to the begining of the glyph image.\r\n\r\n";
 			
-			return table;
+			return tooltip;
 		}
 	}
 }
@@ -432,9 +432,9 @@ namespace MiveRel.GlyphHammer
 		////DOCS
 		public override string GetTooltip()
 		{
-			var table = "glyphHeight\r\n\r\nThe height of the glyph image.\r\n\r\n";
+			var tooltip = "glyphHeight\r\n\r\nThe height of the glyph image.\r\n\r\n";
 			
-			return table;
+			return tooltip;
 		}
 	}
 }
@@ -486,9 +486,9 @@ namespace MiveRel.GlyphHammer
 		////DOCS
 		public override string GetTooltip()
 		{
-			var table = "glyphHeight\r\n\r\nThe height of the glyph image.\r\n\r\n";
+			var tooltip = "glyphHeight\r\n\r\nThe height of the glyph image.\r\n\r\n";
 			
-			return table;
+			return tooltip;
 		}
 	}
 }
@@ -528,9 +528,9 @@ namespace MiveRel.GlyphHammer
 		////DOCS
 		public override string GetTooltip()
 		{
-			var table = "glyphWidth\r\n\r\nThe width of the glyph image.\r\n\r\n";
+			var tooltip = "glyphWidth\r\n\r\nThe width of the glyph image.\r\n\r\n";
 			
-			return table;
+			return tooltip;
 		}
 	}
 }
@@ -581,9 +581,9 @@ namespace MiveRel.GlyphHammer
 		////DOCS
 		public override string GetTooltip()
 		{
-			var table = "glyphWidth\r\n\r\nThe width of the glyph image.\r\n\r\n";
+			var tooltip = "glyphWidth\r\n\r\nThe width of the glyph image.\r\n\r\n";
 			
-			return table;
+			return tooltip;
 		}
 	}
 }
@@ -623,9 +623,9 @@ namespace MiveRel.GlyphHammer
 		////DOCS
 		public override string GetTooltip()
 		{
-			var table = "index\r\n\r\nUnicode value of the character.\r\n\r\n";
+			var tooltip = "index\r\n\r\nUnicode value of the character.\r\n\r\n";
 			
-			return table;
+			return tooltip;
 		}
 	}
 }
@@ -677,9 +677,9 @@ namespace MiveRel.GlyphHammer
 		////DOCS
 		public override string GetTooltip()
 		{
-			var table = "index\r\n\r\nUnicode value of the character.\r\n\r\n";
+			var tooltip = "index\r\n\r\nUnicode value of the character.\r\n\r\n";
 			
-			return table;
+			return tooltip;
 		}
 	}
 }
@@ -719,9 +719,9 @@ namespace MiveRel.GlyphHammer
 		////DOCS
 		public override string GetTooltip()
 		{
-			var table = "maxX\r\n\r\nThe maximum extend of the glyph image in the x-axis.\r\n\r\n";
+			var tooltip = "maxX\r\n\r\nThe maximum extend of the glyph image in the x-axis.\r\n\r\n";
 			
-			return table;
+			return tooltip;
 		}
 	}
 }
@@ -772,9 +772,9 @@ namespace MiveRel.GlyphHammer
 		////DOCS
 		public override string GetTooltip()
 		{
-			var table = "maxX\r\n\r\nThe maximum extend of the glyph image in the x-axis.\r\n\r\n";
+			var tooltip = "maxX\r\n\r\nThe maximum extend of the glyph image in the x-axis.\r\n\r\n";
 			
-			return table;
+			return tooltip;
 		}
 	}
 }
@@ -814,9 +814,9 @@ namespace MiveRel.GlyphHammer
 		////DOCS
 		public override string GetTooltip()
 		{
-			var table = "maxY\r\n\r\nThe maximum extend of the glyph image in the y-axis.\r\n\r\n";
+			var tooltip = "maxY\r\n\r\nThe maximum extend of the glyph image in the y-axis.\r\n\r\n";
 			
-			return table;
+			return tooltip;
 		}
 	}
 }
@@ -867,9 +867,9 @@ namespace MiveRel.GlyphHammer
 		////DOCS
 		public override string GetTooltip()
 		{
-			var table = "maxY\r\n\r\nThe maximum extend of the glyph image in the y-axis.\r\n\r\n";
+			var tooltip = "maxY\r\n\r\nThe maximum extend of the glyph image in the y-axis.\r\n\r\n";
 			
-			return table;
+			return tooltip;
 		}
 	}
 }
@@ -909,9 +909,9 @@ namespace MiveRel.GlyphHammer
 		////DOCS
 		public override string GetTooltip()
 		{
-			var table = "minX\r\n\r\nThe minium extend of the glyph image in the x-axis.\r\n\r\n";
+			var tooltip = "minX\r\n\r\nThe minium extend of the glyph image in the x-axis.\r\n\r\n";
 			
-			return table;
+			return tooltip;
 		}
 	}
 }
@@ -962,9 +962,9 @@ namespace MiveRel.GlyphHammer
 		////DOCS
 		public override string GetTooltip()
 		{
-			var table = "minX\r\n\r\nThe minium extend of the glyph image in the x-axis.\r\n\r\n";
+			var tooltip = "minX\r\n\r\nThe minium extend of the glyph image in the x-axis.\r\n\r\n";
 			
-			return table;
+			return tooltip;
 		}
 	}
 }
@@ -1004,9 +1004,9 @@ namespace MiveRel.GlyphHammer
 		////DOCS
 		public override string GetTooltip()
 		{
-			var table = "minY\r\n\r\nThe minimum extend of the glyph image in the y-axis.\r\n\r\n";
+			var tooltip = "minY\r\n\r\nThe minimum extend of the glyph image in the y-axis.\r\n\r\n";
 			
-			return table;
+			return tooltip;
 		}
 	}
 }
@@ -1057,9 +1057,9 @@ namespace MiveRel.GlyphHammer
 		////DOCS
 		public override string GetTooltip()
 		{
-			var table = "minY\r\n\r\nThe minimum extend of the glyph image in the y-axis.\r\n\r\n";
+			var tooltip = "minY\r\n\r\nThe minimum extend of the glyph image in the y-axis.\r\n\r\n";
 			
-			return table;
+			return tooltip;
 		}
 	}
 }
@@ -1101,9 +1101,9 @@ namespace MiveRel.GlyphHammer
 		////DOCS
 		public override string GetTooltip()
 		{
-			var table = "size\r\n\r\nThe size of the character or 0 if it is the default font size.\r\n\r\n";
+			var tooltip = "size\r\n\r\nThe size of the character or 0 if it is the default font size.\r\n\r\n";
 			
-			return table;
+			return tooltip;
 		}
 	}
 }
