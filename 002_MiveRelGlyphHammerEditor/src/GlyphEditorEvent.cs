@@ -41,12 +41,12 @@ namespace MiveRel.GlyphHammer.Editor
                             if (!catchDragMouseUp && wasDragged) { wasDragged = false; }
                             // A right-button release is reported as ContextClick instead of
                             // MouseUp, so callers waiting for MouseUp never see button 1.
-                            return 1 == Event.current.button ? EventType.ContextClick : EventType.MouseUp;
+                            return MouseButton.RIGHT == Event.current.button ? EventType.ContextClick : EventType.MouseUp;
                         case EventType.MouseDrag:
                             Event.current.Use();
                             // Right-button drags do not set the flag, keeping context clicks apart
                             // from drags.
-                            if(Event.current.button != 1) { wasDragged = true; }
+                            if(Event.current.button != MouseButton.RIGHT) { wasDragged = true; }
                             return EventType.MouseDrag;
                     }
                 }
