@@ -1639,7 +1639,7 @@ namespace MiveRel.GlyphHammer.Editor
 									 Resources.GetBuiltinResource<Font>("Arial.ttf"), FontStyle.Normal, 14 );
 					// The padding reuses eventTitleFontSize, which is 16 px, on all four sides.
 					CreateStyleOffsets( ref codeSnippet, null, 
-						new RectOffset( (int)eventTitleFontSize, (int)eventTitleFontSize, (int)eventTitleFontSize, (int)eventTitleFontSize ),
+						new RectOffset( eventTitleFontSize, eventTitleFontSize, eventTitleFontSize, eventTitleFontSize ),
 						new RectOffset( 0, 0, 0, 0 ) );
 				}
 				return codeSnippet;
@@ -1929,7 +1929,7 @@ namespace MiveRel.GlyphHammer.Editor
 		public static void SetGlyphVarType<T>( GlyphVariable variable, int index ) {
 			// Takes the runtime type of the stored value when there is one, so a subclass instance
 			// narrows the variable type. A null value falls back to T.
-			T val = (T)(object)variable.GetValue( index );
+			T val = (T)variable.GetValue( index );
 
 			if( val != null )
 				variable.type = val.GetType();
@@ -2008,15 +2008,15 @@ namespace MiveRel.GlyphHammer.Editor
 			// Plug labels are placed left of the pin, and socket labels right of it. The width is
 			// measured at the item font size, and the style's size is restored afterwards.
 			if( connector.Is<GlyphDataPlug>() || connector.Is<GlyphExecutionPlug>() ) {
-				savedFontSize = (int)PlugLabelStyle.fontSize;
-				PlugLabelStyle.fontSize = (int)nodeItemLabelFontSize;
+				savedFontSize = PlugLabelStyle.fontSize;
+				PlugLabelStyle.fontSize = nodeItemLabelFontSize;
 				connector.labelWidth = PlugLabelStyle.CalcSize( new GUIContent( connector.name ) ).x;
 				connector.labelX = connector.itemX - connector.labelWidth - padding;
 				PlugLabelStyle.fontSize = savedFontSize;
 			}
 			else {
-				savedFontSize = (int)SocketLabelStyle.fontSize;
-				SocketLabelStyle.fontSize = (int)nodeItemLabelFontSize;
+				savedFontSize = SocketLabelStyle.fontSize;
+				SocketLabelStyle.fontSize = nodeItemLabelFontSize;
 				connector.labelWidth = SocketLabelStyle.CalcSize( new GUIContent( connector.name ) ).x;
 				connector.labelX = connector.itemRect.xMax + padding;
 				SocketLabelStyle.fontSize = savedFontSize;
@@ -2072,10 +2072,10 @@ namespace MiveRel.GlyphHammer.Editor
 			// Labels are measured at nodeItemLabelFontSize, but the shared styles may currently
 			// hold another size. The current sizes are saved here and restored after measuring, so
 			// drawing code keeps whatever size it set.
-			int savedPlugFontSize = (int)PlugLabelStyle.fontSize;
-			int saveSocketFontSize = (int)SocketLabelStyle.fontSize;
-			PlugLabelStyle.fontSize = (int)nodeItemLabelFontSize;
-			SocketLabelStyle.fontSize = (int)nodeItemLabelFontSize;
+			int savedPlugFontSize = PlugLabelStyle.fontSize;
+			int saveSocketFontSize = SocketLabelStyle.fontSize;
+			PlugLabelStyle.fontSize = nodeItemLabelFontSize;
+			SocketLabelStyle.fontSize = nodeItemLabelFontSize;
 
 
 
