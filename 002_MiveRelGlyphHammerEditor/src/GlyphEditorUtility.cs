@@ -677,18 +677,18 @@ namespace MiveRel.GlyphHammer.Editor
 				// first pass with no match. There are at most as many passes as root objects.
 				for( int i = 0; i < sGOs.Length; i++ )
 				{
-					bool looping = true;
+					bool nameIsFree = true;
 					foreach( GameObject g in sGOs )
 					{
 						if( goName == g.name )
 						{
 							goName = "DiagramObject (" + count++ + ")";
-							looping = false;
+							nameIsFree = false;
 							break;
 						}
 					}
 
-					if( looping == true )
+					if( nameIsFree == true )
 						break;
 				}
 			}
