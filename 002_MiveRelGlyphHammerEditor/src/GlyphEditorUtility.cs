@@ -293,7 +293,7 @@ namespace MiveRel.GlyphHammer.Editor
 			{
 				// Reading EventTypes makes sure the scan has run, because eventNames is only
 				// filled as part of that scan.
-				List<Type> disScopeOnly = EventTypes;
+				_ = EventTypes;
 				return eventNames;
 			}
 		}
