@@ -129,9 +129,9 @@ namespace MiveRel.GlyphHammer
                 Debug.LogWarning("Please configure parameters before creating new Enum");
                 return;
             }
-            string fileDirectory = EditorUtility.SaveFilePanelInProject("Save Enum", enumName, "cs", "Choose where to save new enum");
+            string filePath = EditorUtility.SaveFilePanelInProject("Save Enum", enumName, "cs", "Choose where to save new enum");
             // An empty path means the save dialog was cancelled.
-            if (string.IsNullOrEmpty(fileDirectory))
+            if (string.IsNullOrEmpty(filePath))
             {
                 return;
             }
@@ -152,7 +152,7 @@ namespace MiveRel.GlyphHammer
             fileContents = fileContents.Replace("$ENUM_BODY", enumScriptBody);
             // Written as UTF-16 (Encoding.Unicode) with a byte order mark, which the C# compiler
             // reads.
-            File.WriteAllText(fileDirectory, fileContents, System.Text.Encoding.Unicode);
+            File.WriteAllText(filePath, fileContents, System.Text.Encoding.Unicode);
             AssetDatabase.Refresh();
 
             // Reset so the same enum is not written twice by a second click.
