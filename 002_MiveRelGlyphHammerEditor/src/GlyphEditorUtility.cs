@@ -2212,8 +2212,8 @@ namespace MiveRel.GlyphHammer.Editor
 			for( int i = node.dataPlugs.Count - 1; i >= 0; i-- ) {
 				// Data plugs are right-aligned, inset by sidePadding and one 16 px connector, and
 				// their labels sit to the left of the pin.
-				node.dataPlugs[count].itemX = node.itemWidth - 16 - sidePadding;
-				node.dataPlugs[count].itemY = node.itemHeight - ( 16f * ( i + 1 ) + bottomPad + ( padding * i ) );
+				node.dataPlugs[count].itemX = node.itemWidth - dataPlugSize - sidePadding;
+				node.dataPlugs[count].itemY = node.itemHeight - ( dataPlugSize * ( i + 1 ) + bottomPad + ( padding * i ) );
 				node.dataPlugs[count].labelX = node.dataPlugs[count].itemX - node.dataPlugs[count].labelWidth - padding;
 				node.dataPlugs[count].labelY = node.dataPlugs[count].itemY;
 				count++;
@@ -2223,8 +2223,8 @@ namespace MiveRel.GlyphHammer.Editor
 			// pin plus padding.
 			for( int i = node.dataSockets.Count - 1; i >= 0; i-- ) {
 				node.dataSockets[count].itemX = sidePadding;
-				node.dataSockets[count].itemY = node.itemHeight - ( 16f * ( i + 1 ) + bottomPad + ( padding * i ) );
-				node.dataSockets[count].labelX = node.dataSockets[count].itemX + 16 + padding;
+				node.dataSockets[count].itemY = node.itemHeight - ( dataSocketSize * ( i + 1 ) + bottomPad + ( padding * i ) );
+				node.dataSockets[count].labelX = node.dataSockets[count].itemX + dataSocketSize + padding;
 				node.dataSockets[count].labelY = node.dataSockets[count].itemY;
 				count++;
 			}
