@@ -1437,7 +1437,7 @@ namespace MiveRel.GlyphHammer.Editor
       switch (type)
       {
         case EventType.MouseDown:
-          if (Event.current.button == 0 && rect.Contains(Event.current.mousePosition))
+          if (Event.current.button == MouseButton.LEFT && rect.Contains(Event.current.mousePosition))
           {
             GUIUtility.hotControl = controlID;
             Event.current.Use();
@@ -1448,7 +1448,7 @@ namespace MiveRel.GlyphHammer.Editor
           {
             GUIUtility.hotControl = 0;
           }
-          if (Event.current.button == 0 && rect.Contains(Event.current.mousePosition))
+          if (Event.current.button == MouseButton.LEFT && rect.Contains(Event.current.mousePosition))
           {
             imageActive = false;
             Event.current.Use();
@@ -1485,7 +1485,7 @@ namespace MiveRel.GlyphHammer.Editor
     {
       // Only left clicks without modifiers in edit mode, in a window that has focus, start
       // selection, links or moves.
-      if (!Application.isPlaying && focusedWindow == this && !GlyphEditorEvent.control && !GlyphEditorEvent.alt && GlyphEditorEvent.button == 0)
+      if (!Application.isPlaying && focusedWindow == this && !GlyphEditorEvent.control && !GlyphEditorEvent.alt && GlyphEditorEvent.button == MouseButton.LEFT)
       {
         // Clearing keyboard focus stops an open text field from keeping edits while the graph is
         // clicked.
@@ -1797,7 +1797,7 @@ namespace MiveRel.GlyphHammer.Editor
         switch (Event.current.GetTypeForControl(controlID))
         {
           case EventType.MouseDown:
-            if (Event.current.button == 0)
+            if (Event.current.button == MouseButton.LEFT)
             {
               for (int i = 0; i < tabs.Count; i++)
               {
@@ -1819,7 +1819,7 @@ namespace MiveRel.GlyphHammer.Editor
             {
               GUIUtility.hotControl = 0;
             }
-            if (Event.current.button == 0)
+            if (Event.current.button == MouseButton.LEFT)
             {
               for (int i = 0; i < tabs.Count; i++)
               {

@@ -63,7 +63,7 @@ namespace MiveRel.GlyphHammer.Editor
                     break;
 
                 case EventType.MouseDown:
-                    if (Event.current.button == 0)
+                    if (Event.current.button == MouseButton.LEFT)
                     {
                         // The close button is checked before the header because it sits inside the
                         // header's rect. Without this order, a click on close would also start a
@@ -135,7 +135,7 @@ namespace MiveRel.GlyphHammer.Editor
 
                         // Returning the region tells the caller it was closed. Every other path
                         // returns null.
-                        if (Event.current.button == 0 && close.Contains(Event.current.mousePosition))
+                        if (Event.current.button == MouseButton.LEFT && close.Contains(Event.current.mousePosition))
                         {
                             return region;
                         }
@@ -143,7 +143,7 @@ namespace MiveRel.GlyphHammer.Editor
                     break;
 
                 case EventType.MouseDrag:
-                    if (Event.current.button == 0 && GUIUtility.hotControl == id)
+                    if (Event.current.button == MouseButton.LEFT && GUIUtility.hotControl == id)
                     {
                         if (canResize)
                         {
