@@ -592,7 +592,7 @@ namespace MiveRel.GlyphHammer.Editor
             foreach (var plug in func.dataPlugs)
             {
                 var socket = node.CreateDataSocket(plug.type, plug.name);
-                socket.itemSize = new Vector2(16f, 16f);
+                socket.itemSize = new Vector2(GlyphEditorUtility.dataSocketSize, GlyphEditorUtility.dataSocketSize);
                 socket.labelSize = new Vector2(GlyphEditorUtility.SocketLabelStyle.CalcSize(new GUIContent(socket.name)).x, 16f);
                 socket.isArrayConnector = plug.isArrayConnector;
                 socket.showLabel = true;
@@ -625,7 +625,7 @@ namespace MiveRel.GlyphHammer.Editor
                 }
 
                 GUIContent content = new GUIContent(plug.name);
-                plug.itemSize = new Vector2(16f, 16f);
+                plug.itemSize = new Vector2(GlyphEditorUtility.dataPlugSize, GlyphEditorUtility.dataPlugSize);
                 plug.labelSize = new Vector2(GlyphEditorUtility.PlugLabelStyle.CalcSize(content).x, 16f);
                 plug.showLabel = true;
 
@@ -658,7 +658,7 @@ namespace MiveRel.GlyphHammer.Editor
                 }
 
                 GUIContent content = new GUIContent(socket.name);
-                socket.itemSize = new Vector2(16f, 16f);
+                socket.itemSize = new Vector2(GlyphEditorUtility.dataSocketSize, GlyphEditorUtility.dataSocketSize);
                 socket.labelSize = new Vector2(GlyphEditorUtility.SocketLabelStyle.CalcSize(content).x, 16f);
                 socket.requiresConnection = true;
                 socket.showLabel = true;
@@ -669,7 +669,7 @@ namespace MiveRel.GlyphHammer.Editor
                 // The same GUIContent is reused for the plug name so its label width is measured
                 // with the plug style.
                 content.text = plug.name;
-                plug.itemSize = new Vector2(16f, 16f);
+                plug.itemSize = new Vector2(GlyphEditorUtility.dataPlugSize, GlyphEditorUtility.dataPlugSize);
                 plug.labelSize = new Vector2(GlyphEditorUtility.PlugLabelStyle.CalcSize(content).x, 16f);
                 plug.isArrayConnector = socket.isArrayConnector;
                 plug.showLabel = true;
