@@ -178,31 +178,31 @@ namespace MiveRel.GlyphHammer.Editor
         {
             try
             {
-                var ss = node.CreateExecSocket(fieldInfo);
+                var socket = node.CreateExecSocket(fieldInfo);
 
-                ss.itemSize = new Vector2(GlyphEditorConstants.executionLineHalfWidth, GlyphEditorConstants.executionLineHalfWidth);
-                ss.itemColor = GlyphEditorUtility.ColorExecution;
+                socket.itemSize = new Vector2(GlyphEditorConstants.executionLineHalfWidth, GlyphEditorConstants.executionLineHalfWidth);
+                socket.itemColor = GlyphEditorUtility.ColorExecution;
 
                 var conAttribute = GlyphUtility.GetAttributes<GlyphExecutionSocketAttribute>(fieldInfo);
 
                 if (conAttribute != null)
                 {
-                    ss.itemPosition = conAttribute.position;
+                    socket.itemPosition = conAttribute.position;
 
                     if (conAttribute.useDefaultPosition)
-                        SetDefaultPosition(ss, index);
+                        SetDefaultPosition(socket, index);
 
-                    ss.showLabel = conAttribute.showLabel;
-                    ss.name = string.IsNullOrEmpty(conAttribute.labelText) ? fieldInfo.Name : conAttribute.labelText;
-                    ss.hasPriority = conAttribute.hasPriority;
+                    socket.showLabel = conAttribute.showLabel;
+                    socket.name = string.IsNullOrEmpty(conAttribute.labelText) ? fieldInfo.Name : conAttribute.labelText;
+                    socket.hasPriority = conAttribute.hasPriority;
                 }
-                else SetDefaultPosition(ss, index);
+                else SetDefaultPosition(socket, index);
 
-                GlyphEditorUtility.AdjustConnectorLabelRect(ss);
+                GlyphEditorUtility.AdjustConnectorLabelRect(socket);
 
-                if (node.Is<GlyphVariableContainer>() || node.Is<GlyphGetVariableDynamic>()) ss.itemPosition = new Vector2(GlyphUI.VAR_NODE_HALF_WIDTH - (GlyphUI.CONNECTOR_SIZE + 50), 32);
+                if (node.Is<GlyphVariableContainer>() || node.Is<GlyphGetVariableDynamic>()) socket.itemPosition = new Vector2(GlyphUI.VAR_NODE_HALF_WIDTH - (GlyphUI.CONNECTOR_SIZE + 50), 32);
 
-                return ss;
+                return socket;
             }
 
             catch { throw; }
