@@ -664,7 +664,7 @@ namespace MiveRel.GlyphHammer.Editor {
             if (null != graphEditor) {
                 if (graphEditor.behaviour != null) {
                     foreach (GlyphBehaviour behaviour in availableBehaviours) {
-                        int gen = 0;
+                        int priority = 0;
                         bool self = behaviour == this.behaviour;
                         // Besides the edited behaviour, only prefabs and the behaviour the wire
                         // came from contribute variables.
@@ -672,7 +672,7 @@ namespace MiveRel.GlyphHammer.Editor {
                         bool expand = false;
                         if (self) {
                             // The edited behaviour's own folder sorts first and starts open.
-                            gen = 10;
+                            priority = 10;
                             expand = true;
                         }
                         if (applicable && behaviour.variables.Count > 0) {
@@ -686,7 +686,7 @@ namespace MiveRel.GlyphHammer.Editor {
                                     }
                                     if (behaviourLabel == null) {
                                         string behaviourLabelString = GlyphGraphUtility.IsPrefab(behaviour) ? "(Prefab)" + behaviour.name : behaviour.name;
-                                        behaviourLabel = new GlyphEditorContextMenuItem(behaviourLabelString, string.Empty, null, null, null, expand, gen);
+                                        behaviourLabel = new GlyphEditorContextMenuItem(behaviourLabelString, string.Empty, null, null, null, expand, priority);
                                         variableMenuItems.subitems.Add(behaviourLabel);
                                     }
                                     // Plug and socket support is the variable type's full name, so
@@ -754,11 +754,11 @@ namespace MiveRel.GlyphHammer.Editor {
             if (null != graphEditor) {
                 if (graphEditor.behaviour != null) {
                     foreach (GlyphBehaviour behaviour in availableBehaviours) {
-                        int gen = 0;
+                        int priority = 0;
                         bool self = behaviour == this.behaviour;
                         bool expand = false;
                         if (self) {
-                            gen = 10;
+                            priority = 10;
                             expand = true;
                         }
                         // Unlike variables, functions from the wire's source behaviour are not
@@ -773,7 +773,7 @@ namespace MiveRel.GlyphHammer.Editor {
                                     }
                                     if (behaviourLabel == null) {
                                         string behaviourLabelString = GlyphGraphUtility.IsPrefab(behaviour) ? "(Prefab)" + behaviour.name : behaviour.name;
-                                        behaviourLabel = new GlyphEditorContextMenuItem(behaviourLabelString, string.Empty, null, null, null, expand, gen);
+                                        behaviourLabel = new GlyphEditorContextMenuItem(behaviourLabelString, string.Empty, null, null, null, expand, priority);
                                         functionMenuItems.subitems.Add(behaviourLabel);
                                     }
                                     behaviourLabel.subitems.Add(new GlyphEditorContextMenuItem(function.name, functionGraph.name, typeof(GlyphNodeCall), function, behaviour));
