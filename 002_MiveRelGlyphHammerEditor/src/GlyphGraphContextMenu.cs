@@ -430,18 +430,18 @@ namespace MiveRel.GlyphHammer.Editor {
                 // Caps each prefix length at the string it is cut from, so an empty label gives an
                 // empty prefix, which every query contains.
                 int validLengthLimit = searchTextFinal.Length;
-                int validLengthLimit2 = validLengthLimit;
+                int labelAndCategoryLengthLimit = validLengthLimit;
                 if (validLengthLimit > itemLabelFinal.Length)
                     validLengthLimit = itemLabelFinal.Length;
-                if (validLengthLimit2 > labelAndCategoryFinal.Length)
-                    validLengthLimit2 = labelAndCategoryFinal.Length;
+                if (labelAndCategoryLengthLimit > labelAndCategoryFinal.Length)
+                    labelAndCategoryLengthLimit = labelAndCategoryFinal.Length;
 
 
                 // An item matches if the query and the label or category contain each other either
                 // way; the label and label+category prefixes are cut to the query length first so
                 // Substring never runs past the end. Example: query "vec" against label "vector3"
                 // gives prefix "vec", which the query contains.
-                if (itemLabelFinal == searchTextFinal || categoryFinal == searchTextFinal || itemLabelFinal.Contains(searchTextFinal) || categoryFinal.Contains(searchTextFinal) || searchTextFinal.Contains(itemLabelFinal.Substring(0, validLengthLimit)) || searchTextFinal.Contains(labelAndCategoryFinal.Substring(0, validLengthLimit2)) || labelAndCategoryFinal.Contains(searchTextFinal))
+                if (itemLabelFinal == searchTextFinal || categoryFinal == searchTextFinal || itemLabelFinal.Contains(searchTextFinal) || categoryFinal.Contains(searchTextFinal) || searchTextFinal.Contains(itemLabelFinal.Substring(0, validLengthLimit)) || searchTextFinal.Contains(labelAndCategoryFinal.Substring(0, labelAndCategoryLengthLimit)) || labelAndCategoryFinal.Contains(searchTextFinal))
                     PrepareFilteredDisplayList(SoughtItems, item);
                 // Yields to the editor every 1000 items so a large node database does not stall
                 // the window while searching.
