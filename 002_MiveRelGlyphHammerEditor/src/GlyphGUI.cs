@@ -1967,10 +1967,10 @@ namespace MiveRel.GlyphHammer.Editor
 
             if (node.graph.zoom > 0.6f)
             {
-                string str1 = "";
+                string behaviourLabel = "";
                 if (hasTarget)
                 {
-                    str1 = GlyphGraphUtility.IsPrefab(node.behaviour) ?
+                    behaviourLabel = GlyphGraphUtility.IsPrefab(node.behaviour) ?
                         "(Prefab)" + node.behaviour.name : node.behaviour.name;
                 }
                 var labelRect = node.labelRect;
@@ -1981,7 +1981,7 @@ namespace MiveRel.GlyphHammer.Editor
                     node.hasWarning = false;
                     GUI.Label(
                         GlyphEditorUtility.ZoomedRect(labelRect, node.graph.zoom),
-                        str1,
+                        behaviourLabel,
                         GlyphEditorUtility.NodeLabelStyle
                     );
                     labelRect.y += 20;
@@ -2016,28 +2016,28 @@ namespace MiveRel.GlyphHammer.Editor
                         node.hasWarning = true;
                     }
 
-                    string str2 = string.Empty;
+                    string warning = string.Empty;
                     string tooltip = string.Empty;
 
                     if (hasTarget == false)
                     {
-                        str2 = "No Glyph-behaviour";
+                        warning = "No Glyph-behaviour";
                         tooltip = "The Glyph-behaviour this Function Call was assigned to does not exist in the current scene";
 
                         GUI.contentColor = Color.yellow;
                         GUI.Label(
                             GlyphEditorUtility.ZoomedRect(labelRect, node.graph.zoom),
-                            new GUIContent(str2, tooltip),
+                            new GUIContent(warning, tooltip),
                             GlyphEditorUtility.NodeLabelStyle
                         );
                     }
                     else
                     {
-                        str2 = "No Function";
+                        warning = "No Function";
                         tooltip = "The Glyph-behaviour this node is referencing does not contain this function";
                         GUI.Label(
                             GlyphEditorUtility.ZoomedRect(labelRect, node.graph.zoom),
-                            str1,
+                            behaviourLabel,
                             GlyphEditorUtility.NodeLabelStyle
                         );
 
@@ -2046,7 +2046,7 @@ namespace MiveRel.GlyphHammer.Editor
                         GUI.contentColor = Color.yellow;
                         GUI.Label(
                             GlyphEditorUtility.ZoomedRect(labelRect, node.graph.zoom),
-                            new GUIContent(str2, tooltip),
+                            new GUIContent(warning, tooltip),
                             GlyphEditorUtility.NodeLabelStyle
                         );
                     }
@@ -2132,13 +2132,13 @@ namespace MiveRel.GlyphHammer.Editor
                     {
                         node.hasWarning = false;
 
-                        string str1 = "";
-                        str1 = GlyphGraphUtility.IsPrefab(node.behaviour) ?
+                        string behaviourLabel = "";
+                        behaviourLabel = GlyphGraphUtility.IsPrefab(node.behaviour) ?
                             "(Prefab)" + node.behaviour.name : node.behaviour.name;
 
                         // The owning behaviour's name is shown only for variables of another
                         // behaviour.
-                        string behaviourName = variableAccessible ? string.Empty : str1;
+                        string behaviourName = variableAccessible ? string.Empty : behaviourLabel;
                         GUI.Label(showRect, behaviourName, GlyphEditorUtility.SocketLabelStyle);
 
                         string varName = node.varName;
@@ -2222,26 +2222,26 @@ namespace MiveRel.GlyphHammer.Editor
                             node.hasWarning = true;
                         }
 
-                        string str1 = string.Empty;
-                        string str2 = string.Empty;
+                        string warning = string.Empty;
+                        string warningTooltip = string.Empty;
 
                         if (behaviour != null)
                         {
-                            str1 = "Missing";
-                            str2 = "This variable does not exist in\n" + node.behaviour.name;
+                            warning = "Missing";
+                            warningTooltip = "This variable does not exist in\n" + node.behaviour.name;
                             showRect.x -= 8 * node.graph.zoom;
                             showRect.y += 26 * node.graph.zoom;
                         }
                         else
                         {
-                            str1 = "No Glyph-behaviour";
-                            str2 = "The Glyph-behaviour this variable was assigned to does not exist in the current scene";
+                            warning = "No Glyph-behaviour";
+                            warningTooltip = "The Glyph-behaviour this variable was assigned to does not exist in the current scene";
                             showRect.x = 17 * node.graph.zoom;
                             showRect.y = 46 * node.graph.zoom;
                             showRect.width = (node.labelWidth - 44) * node.graph.zoom;
                         }
 
-                        GUI.Label(showRect, new GUIContent(str1, str2), GlyphEditorUtility.NodeLabelStyle);
+                        GUI.Label(showRect, new GUIContent(warning, warningTooltip), GlyphEditorUtility.NodeLabelStyle);
                     }
                 }
             }
@@ -2316,12 +2316,12 @@ namespace MiveRel.GlyphHammer.Editor
                     {
                         node.hasWarning = false;
 
-                        string str1 = "";
-                        str1 = GlyphGraphUtility.IsPrefab(behaviour) ?
+                        string behaviourLabel = "";
+                        behaviourLabel = GlyphGraphUtility.IsPrefab(behaviour) ?
                             "(Prefab)" + behaviour.name : behaviour.name;
                         GUI.Label(
                             showRect,
-                            str1,
+                            behaviourLabel,
                             GlyphEditorUtility.SocketLabelStyle
                         );
 
