@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Behaviour variables, graph functions, flow and value nodes (jobs 3, 4 and 5).</summary>
+    /// <summary>Behaviour variables, graph functions, flow and value nodes.</summary>
     public class VarsTests
     {
         [Fact]
