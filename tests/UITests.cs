@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>UI nodes (job 12): components set and read by nodes, their events, the button and toggle event graphs, and rect geometry.</summary>
+    /// <summary>UI nodes: components set and read by nodes, their events, the button and toggle event graphs, and rect geometry.</summary>
     public class UITests
     {
         [Fact]
