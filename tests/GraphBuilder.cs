@@ -124,6 +124,14 @@ namespace Tests
             return this;
         }
 
+        /// <summary>Logs a fixed text: Debug/Log fed by an Assign String node; returns the log node.</summary>
+        public int Say(string text)
+        {
+            int log = Node(typeof(GlyphDebugLog));
+            Link(Node(typeof(GlyphStringAssign), ("temp", text)), "outData", log, "messageSocket");
+            return log;
+        }
+
         /// <summary>Execution link from outPlug to inSocket.</summary>
         public GraphBuilder Then(int fromNode, int toNode)
         {

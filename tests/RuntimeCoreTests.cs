@@ -72,8 +72,7 @@ namespace Tests
             // data handed to it again replaces the graphs that the messages run
             var other = GraphBuilder.NewBehaviour("Other");
             var graph = new GraphBuilder(other, typeof(GlyphEventStart));
-            int say = graph.Node(typeof(GlyphDebugLog));
-            graph.Then(graph.EventNode, say).Link(graph.Node(typeof(GlyphStringAssign), ("temp", "the new graph")), "outData", say, "messageSocket");
+            graph.Then(graph.EventNode, graph.Say("the new graph"));
             JsonUtility.FromJsonOverwrite(JsonUtility.ToJson(graph.Load()), copy);
             using (var capture = new LogCapture())
             {

@@ -31,7 +31,7 @@ namespace Tests
                 .Link(format, "result", log, "messageSocket");
             var click = new GraphBuilder(b, typeof(GlyphEventButtonOnClick));
             click.Link(click.Variable(b.GetVariableByName("play")), "variablePlug", click.EventNode, "buttonSocket")
-                .Then(click.EventNode, Say(click, "clicked"));
+                .Then(click.EventNode, click.Say("clicked"));
 
             var capture = g.Run("Start", "Update", "Update");
             Assert.Equal(new[] { "Hi 0.25 True", "clicked" }, capture.Lines);
@@ -46,7 +46,7 @@ namespace Tests
             var g = new GraphBuilder(b, typeof(GlyphEventStart));
             int setValue = Target(g, b, g.Node(typeof(GlyphSliderValue), ("local_value", 0.25f)), "volume");
             int orphan = g.Node(typeof(GlyphTextText), ("local_text", "lost"));
-            g.Then(g.EventNode, setValue).Then(setValue, orphan).Then(orphan, Say(g, "after"));
+            g.Then(g.EventNode, setValue).Then(setValue, orphan).Then(orphan, g.Say("after"));
 
             var capture = g.Run("Start");
             Assert.Empty(capture.Lines);
@@ -75,7 +75,7 @@ namespace Tests
                 .Then(slid.EventNode, log).Link(slid.EventNode, "outData", log, "messageSocket");
             var toggled = new GraphBuilder(b, typeof(GlyphEventToggleOnValueChanged));
             toggled.Link(toggled.Variable(b.GetVariableByName("mute")), "variablePlug", toggled.EventNode, "sliderSocket")
-                .Then(toggled.EventNode, Say(toggled, "toggled"));
+                .Then(toggled.EventNode, toggled.Say("toggled"));
             int heard = 0;
             UnityEngine.Events.UnityAction<bool> listener = on => heard++;
             toggle.onValueChanged.AddListener(listener);
@@ -169,13 +169,6 @@ namespace Tests
         {
             g.Link(g.Variable(b.GetVariableByName(variable)), "variablePlug", node, "_refTargetSocket");
             return node;
-        }
-
-        static int Say(GraphBuilder g, string text)
-        {
-            int log = g.Node(typeof(GlyphDebugLog));
-            g.Link(g.Node(typeof(GlyphStringAssign), ("temp", text)), "outData", log, "messageSocket");
-            return log;
         }
     }
 }

@@ -62,8 +62,8 @@ namespace Tests
             g.Link(each, "elementPlug", str, "objIn").Link(str, "_string", text, "B").Link(text, "resultPlug", big, "messageSocket");
             g.Link(g.EventNode, "outPlug", each, "begin").Link(g.Variable("list", new[] { 2, 7 }), "variablePlug", each, "arraySocket")
                 .Link(each, "loop", test, "inSocket").Link(each, "elementPlug", more, "A").Link(more, "resultPlug", test, "condition")
-                .Link(test, "outTrue", big, "inSocket").Link(test, "outFalse", Say(g, "small"), "inSocket")
-                .Link(each, "done", Say(g, "done"), "inSocket");
+                .Link(test, "outTrue", big, "inSocket").Link(test, "outFalse", g.Say("small"), "inSocket")
+                .Link(each, "done", g.Say("done"), "inSocket");
 
             Assert.Equal(new[] { "small", "big 7", "done" }, g.Run("Start").Lines);
         }
@@ -93,9 +93,9 @@ namespace Tests
             var g = new GraphBuilder(b, typeof(GlyphEventStart));
             int test = g.Node(typeof(GlyphIfStatement));
             int each = g.Node(typeof(GlyphForEachLoop));
-            g.Then(g.EventNode, test).Link(test, "outTrue", Say(g, "true"), "inSocket").Link(test, "outFalse", each, "begin")
+            g.Then(g.EventNode, test).Link(test, "outTrue", g.Say("true"), "inSocket").Link(test, "outFalse", each, "begin")
                 .Link(g.Variable("none", new int[0]), "variablePlug", each, "arraySocket")
-                .Link(each, "loop", Say(g, "turn"), "inSocket").Link(each, "done", Say(g, "done"), "inSocket");
+                .Link(each, "loop", g.Say("turn"), "inSocket").Link(each, "done", g.Say("done"), "inSocket");
 
             Assert.Equal(new[] { "done" }, g.Run("Start").Lines);
         }
@@ -108,10 +108,10 @@ namespace Tests
             int loop = g.Node(typeof(GlyphForLoop));
             int go = g.Variable("go", true);
             int stop = g.Variable(b.GetVariableByName("go"));
-            int body = Say(g, "turn");
+            int body = g.Say("turn");
             g.Link(g.EventNode, "outPlug", loop, "begin").Link(loop, "exp", loop, "expReturn").Link(go, "variablePlug", loop, "expResult")
                 .Link(loop, "loop", body, "inSocket").Then(body, stop).Link(g.Node(typeof(GlyphBoolAssign)), "outData", stop, "variableSocket")
-                .Link(stop, "outPlug", loop, "loopReturn").Link(loop, "done", Say(g, "done"), "inSocket");
+                .Link(stop, "outPlug", loop, "loopReturn").Link(loop, "done", g.Say("done"), "inSocket");
 
             Assert.Equal(new[] { "turn", "done" }, g.Run("Start").Lines);
         }
@@ -135,7 +135,7 @@ namespace Tests
         {
             var b = GraphBuilder.NewBehaviour();
             var fn = Function(b, false);
-            fn.G.Link(fn.Entry, "outPlug", Say(fn.G, "in the body"), "inSocket");
+            fn.G.Link(fn.Entry, "outPlug", fn.G.Say("in the body"), "inSocket");
             var g = new GraphBuilder(b, typeof(GlyphEventStart));
             int call = Call(g, b, fn);
             int log = g.Node(typeof(GlyphDebugLog));
@@ -154,7 +154,7 @@ namespace Tests
             var b = GraphBuilder.NewBehaviour();
             var g = new GraphBuilder(b, typeof(GlyphEventStart));
             int text = g.Node(typeof(GlyphIntToString));
-            g.Then(g.EventNode, text).Then(text, Say(g, "after"));
+            g.Then(g.EventNode, text).Then(text, g.Say("after"));
 
             var capture = g.Run("Start");
             Assert.Empty(capture.Lines);
@@ -231,12 +231,5 @@ namespace Tests
             return call;
         }
 
-        /// <summary>Logs a fixed text: Debug/Log fed by an Assign String node; returns the log node.</summary>
-        static int Say(GraphBuilder g, string text)
-        {
-            int log = g.Node(typeof(GlyphDebugLog));
-            g.Link(g.Node(typeof(GlyphStringAssign), ("temp", text)), "outData", log, "messageSocket");
-            return log;
-        }
     }
 }
