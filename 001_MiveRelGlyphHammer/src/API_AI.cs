@@ -21,6 +21,9 @@ namespace MiveRel.GlyphHammer {
         public NavMeshBuildSource _refTarget;
         [GlyphDataSocket(typeof(NavMeshBuildSource), true, "NavMeshBuildSource", null, false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(NavMeshBuildSource), "ResultGetData", true, "NavMeshBuildSource")]
+        public GlyphDataPlug result;
         public Matrix4x4 local_transform;
         [GlyphDataSocket(typeof(Matrix4x4), true, "transform", null, false, true, false)]
         public GlyphDataSocket transformSocket;
@@ -390,6 +393,9 @@ namespace MiveRel.GlyphHammer {
         public NavMeshHit _refTarget;
         [GlyphDataSocket(typeof(NavMeshHit), true, "NavMeshHit", null, false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(NavMeshHit), "ResultGetData", true, "NavMeshHit")]
+        public GlyphDataPlug result;
         public float local_distance;
         [GlyphDataSocket(typeof(float), true, "distance", "local_distance", false, true, false)]
         public GlyphDataSocket distanceSocket;
@@ -448,6 +454,9 @@ namespace MiveRel.GlyphHammer {
         public NavMeshHit _refTarget;
         [GlyphDataSocket(typeof(NavMeshHit), true, "NavMeshHit", null, false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(NavMeshHit), "ResultGetData", true, "NavMeshHit")]
+        public GlyphDataPlug result;
         public bool local_hit;
         [GlyphDataSocket(typeof(bool), true, "hit", "local_hit", false, true, false)]
         public GlyphDataSocket hitSocket;
@@ -506,6 +515,9 @@ namespace MiveRel.GlyphHammer {
         public NavMeshHit _refTarget;
         [GlyphDataSocket(typeof(NavMeshHit), true, "NavMeshHit", null, false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(NavMeshHit), "ResultGetData", true, "NavMeshHit")]
+        public GlyphDataPlug result;
         public int local_mask;
         [GlyphDataSocket(typeof(int), true, "mask", "local_mask", false, true, false)]
         public GlyphDataSocket maskSocket;
@@ -563,6 +575,9 @@ namespace MiveRel.GlyphHammer {
         public NavMeshHit _refTarget;
         [GlyphDataSocket(typeof(NavMeshHit), true, "NavMeshHit", null, false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(NavMeshHit), "ResultGetData", true, "NavMeshHit")]
+        public GlyphDataPlug result;
         public Vector3 local_normal;
         [GlyphDataSocket(typeof(Vector3), true, "normal", "local_normal", false, true, false)]
         public GlyphDataSocket normalSocket;
@@ -621,6 +636,9 @@ namespace MiveRel.GlyphHammer {
         public NavMeshHit _refTarget;
         [GlyphDataSocket(typeof(NavMeshHit), true, "NavMeshHit", null, false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(NavMeshHit), "ResultGetData", true, "NavMeshHit")]
+        public GlyphDataPlug result;
         public Vector3 local_position;
         [GlyphDataSocket(typeof(Vector3), true, "position", "local_position", false, true, false)]
         public GlyphDataSocket positionSocket;

@@ -69,6 +69,9 @@ namespace MiveRel.GlyphHammer
         [GlyphDataSocket(typeof(global::UnityEngine.AudioConfiguration), true, "AudioConfiguration", null,
             false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(AudioConfiguration), "ResultGetData", true, "AudioConfiguration")]
+        public GlyphDataPlug result;
 
         /// <summary>
         /// This is the fallback value named in the socket attribute. It is used as-is when the
@@ -163,6 +166,9 @@ namespace MiveRel.GlyphHammer
         [GlyphDataSocket(typeof(global::UnityEngine.AudioConfiguration), true, "AudioConfiguration", null,
             false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(AudioConfiguration), "ResultGetData", true, "AudioConfiguration")]
+        public GlyphDataPlug result;
 
         /// <summary>
         /// Fallback for an inactive socket. It persists across executions and is 0 until first set.
@@ -246,6 +252,9 @@ namespace MiveRel.GlyphHammer
         [GlyphDataSocket(typeof(global::UnityEngine.AudioConfiguration), true, "AudioConfiguration", null,
             false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(AudioConfiguration), "ResultGetData", true, "AudioConfiguration")]
+        public GlyphDataPlug result;
 
         /// <summary>
         /// Fallback used when the socket is inactive. It keeps its last value between runs.
@@ -328,6 +337,9 @@ namespace MiveRel.GlyphHammer
         [GlyphDataSocket(typeof(global::UnityEngine.AudioConfiguration), true, "AudioConfiguration", null,
             false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(AudioConfiguration), "ResultGetData", true, "AudioConfiguration")]
+        public GlyphDataPlug result;
 
         /// <summary>
         /// Fallback used when the socket is inactive. It persists across executions and starts at
@@ -412,6 +424,9 @@ namespace MiveRel.GlyphHammer
         [GlyphDataSocket(typeof(global::UnityEngine.AudioConfiguration), true, "AudioConfiguration", null,
             false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(AudioConfiguration), "ResultGetData", true, "AudioConfiguration")]
+        public GlyphDataPlug result;
 
         /// <summary>
         /// Fallback used when the socket is inactive. As an enum field it starts at the member with

@@ -18,6 +18,9 @@ namespace MiveRel.GlyphHammer
         public		BoundsInt	_refTarget;
         [GlyphDataSocket(typeof(UnityEngine.BoundsInt), true, "BoundsInt", null, false, true, false, hasPriority = true)]
         public		GlyphDataSocket	_refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(BoundsInt), "ResultGetData", true, "BoundsInt")]
+        public GlyphDataPlug result;
         // This field is kept across runs. If the xMin socket is not connected, the last value it
         // held (or 0 on the first run) is written.
         public		System.Int32	local_xMin;
@@ -102,6 +105,9 @@ X value of the minimal point of the box.
         public		BoundsInt	_refTarget;
         [GlyphDataSocket(typeof(UnityEngine.BoundsInt), true, "BoundsInt", null, false, true, false, hasPriority = true)]
         public		GlyphDataSocket	_refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(BoundsInt), "ResultGetData", true, "BoundsInt")]
+        public GlyphDataPlug result;
         public		System.Int32	local_x;
         [GlyphDataSocket(typeof(System.Int32), true, "x", "local_x")]
         public		GlyphDataSocket	xSocket;
@@ -168,6 +174,9 @@ The maximal y point of the box.
         public		BoundsInt	_refTarget;
         [GlyphDataSocket(typeof(UnityEngine.BoundsInt), true, "BoundsInt", null, false, true, false, hasPriority = true)]
         public		GlyphDataSocket	_refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(BoundsInt), "ResultGetData", true, "BoundsInt")]
+        public GlyphDataPlug result;
         public		System.Int32	local_yMax;
         [GlyphDataSocket(typeof(System.Int32), true, "yMax", "local_yMax")]
         public		GlyphDataSocket	yMaxSocket;
@@ -233,6 +242,9 @@ The minimal y point of the box.
         public		BoundsInt	_refTarget;
         [GlyphDataSocket(typeof(UnityEngine.BoundsInt), true, "BoundsInt", null, false, true, false, hasPriority = true)]
         public		GlyphDataSocket	_refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(BoundsInt), "ResultGetData", true, "BoundsInt")]
+        public GlyphDataPlug result;
         public		System.Int32	local_yMin;
         [GlyphDataSocket(typeof(System.Int32), true, "yMin", "local_yMin")]
         public		GlyphDataSocket	yMinSocket;
@@ -296,6 +308,9 @@ Y value of the minimal point of the box.
         public		BoundsInt	_refTarget;
         [GlyphDataSocket(typeof(UnityEngine.BoundsInt), true, "BoundsInt", null, false, true, false, hasPriority = true)]
         public		GlyphDataSocket	_refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(BoundsInt), "ResultGetData", true, "BoundsInt")]
+        public GlyphDataPlug result;
         public		System.Int32	local_y;
         [GlyphDataSocket(typeof(System.Int32), true, "y", "local_y")]
         public		GlyphDataSocket	ySocket;
@@ -358,6 +373,9 @@ The maximal z point of the box.
         public		BoundsInt	_refTarget;
         [GlyphDataSocket(typeof(UnityEngine.BoundsInt), true, "BoundsInt", null, false, true, false, hasPriority = true)]
         public		GlyphDataSocket	_refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(BoundsInt), "ResultGetData", true, "BoundsInt")]
+        public GlyphDataPlug result;
         public		System.Int32	local_zMax;
         [GlyphDataSocket(typeof(System.Int32), true, "zMax", "local_zMax")]
         public		GlyphDataSocket	zMaxSocket;
@@ -420,6 +438,9 @@ The minimal z point of the box.
         public		BoundsInt	_refTarget;
         [GlyphDataSocket(typeof(UnityEngine.BoundsInt), true, "BoundsInt", null, false, true, false, hasPriority = true)]
         public		GlyphDataSocket	_refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(BoundsInt), "ResultGetData", true, "BoundsInt")]
+        public GlyphDataPlug result;
         public		System.Int32	local_zMin;
         [GlyphDataSocket(typeof(System.Int32), true, "zMin", "local_zMin")]
         public		GlyphDataSocket	zMinSocket;
@@ -483,6 +504,9 @@ Z value of the minimal point of the box.
         public		BoundsInt	_refTarget;
         [GlyphDataSocket(typeof(UnityEngine.BoundsInt), true, "BoundsInt", null, false, true, false, hasPriority = true)]
         public		GlyphDataSocket	_refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(BoundsInt), "ResultGetData", true, "BoundsInt")]
+        public GlyphDataPlug result;
         public		System.Int32	local_z;
         [GlyphDataSocket(typeof(System.Int32), true, "z", "local_z")]
         public		GlyphDataSocket	zSocket;

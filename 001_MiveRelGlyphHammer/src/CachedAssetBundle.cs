@@ -50,6 +50,9 @@ Hash128 which is used as the version of the AssetBundle.
         public		CachedAssetBundle	_refTarget;
         [GlyphDataSocket(typeof(UnityEngine.CachedAssetBundle), true, "CachedAssetBundle", null, false, true, false, hasPriority = true)]
         public		GlyphDataSocket	_refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(CachedAssetBundle), "ResultGetData", true, "CachedAssetBundle")]
+        public GlyphDataPlug result;
         public		UnityEngine.Hash128	local_hash;
         // Unlike the name socket, this socket is declared with no backing-field name. The hash
         // still comes from local_hash when the socket is inactive.
@@ -116,6 +119,9 @@ AssetBundle name which is used as the customized cache path.
         public		CachedAssetBundle	_refTarget;
         [GlyphDataSocket(typeof(UnityEngine.CachedAssetBundle), true, "CachedAssetBundle", null, false, true, false, hasPriority = true)]
         public		GlyphDataSocket	_refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(CachedAssetBundle), "ResultGetData", true, "CachedAssetBundle")]
+        public GlyphDataPlug result;
         public		System.String	local_name;
         [GlyphDataSocket(typeof(System.String), true, "name", "local_name")]
         public		GlyphDataSocket	nameSocket;

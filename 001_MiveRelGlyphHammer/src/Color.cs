@@ -452,6 +452,9 @@ namespace MiveRel.GlyphHammer
         public UnityEngine.Color32 _refTarget;
         [GlyphDataSocket(typeof(UnityEngine.Color32), true, "Color32", null,false, true, false, hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.Color32), "ResultGetData", true, "Color32")]
+        public GlyphDataPlug result;
         public System.Byte local_a;
         [GlyphDataSocket(typeof(System.Byte), true, "a", "local_a", false, true, false)]
         public GlyphDataSocket aSocket;
@@ -514,6 +517,9 @@ namespace MiveRel.GlyphHammer
         public UnityEngine.Color32 _refTarget;
         [GlyphDataSocket(typeof(UnityEngine.Color32), true, "Color32", null,false, true, false, hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.Color32), "ResultGetData", true, "Color32")]
+        public GlyphDataPlug result;
         public System.Byte local_b;
         [GlyphDataSocket(typeof(System.Byte), true, "b", "local_b", false, true, false)]
         public GlyphDataSocket bSocket;
@@ -574,6 +580,9 @@ namespace MiveRel.GlyphHammer
         public UnityEngine.Color32 _refTarget;
         [GlyphDataSocket(typeof(UnityEngine.Color32), true, "Color32", null,false, true, false, hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.Color32), "ResultGetData", true, "Color32")]
+        public GlyphDataPlug result;
         public System.Byte local_g;
         [GlyphDataSocket(typeof(System.Byte), true, "g", "local_g", false, true, false)]
         public GlyphDataSocket gSocket;
@@ -766,6 +775,9 @@ namespace MiveRel.GlyphHammer
         public UnityEngine.Color _refTarget;
         [GlyphDataSocket(typeof(UnityEngine.Color), true, "Color", null,false, true, false, hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.Color), "ResultGetData", true, "Color")]
+        public GlyphDataPlug result;
         public float local_r;
         [GlyphDataSocket(typeof(float), true, "r", "local_r", false, true, false)]
         public GlyphDataSocket rSocket;
@@ -828,6 +840,9 @@ namespace MiveRel.GlyphHammer
         public UnityEngine.Color32 _refTarget;
         [GlyphDataSocket(typeof(UnityEngine.Color32), true, "Color32", null,false, true, false, hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.Color32), "ResultGetData", true, "Color32")]
+        public GlyphDataPlug result;
         public System.Byte local_r;
         [GlyphDataSocket(typeof(System.Byte), true, "r", "local_r", false, true, false)]
         public GlyphDataSocket rSocket;

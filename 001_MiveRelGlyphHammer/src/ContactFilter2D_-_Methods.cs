@@ -81,6 +81,9 @@ namespace MiveRel.GlyphHammer
 
         [GlyphDataSocketAttribute(typeof(UnityEngine.ContactFilter2D),true,"ContactFilter2D",null,false,true,false,hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.ContactFilter2D), "ResultGetData", true, "ContactFilter2D")]
+        public GlyphDataPlug result;
 
         [GlyphDataSocketAttribute(typeof(float),true,"minDepth","local_minDepth",false,true,false)]
         public GlyphDataSocket minDepthSocket;
@@ -131,6 +134,9 @@ namespace MiveRel.GlyphHammer
 
         [GlyphDataSocketAttribute(typeof(UnityEngine.ContactFilter2D),true,"ContactFilter2D",null,false,true,false,hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.ContactFilter2D), "ResultGetData", true, "ContactFilter2D")]
+        public GlyphDataPlug result;
 
         [GlyphDataSocketAttribute(typeof(UnityEngine.LayerMask),true,"layerMask",null,false,true,false)]
         public GlyphDataSocket layerMaskSocket;
@@ -177,6 +183,9 @@ namespace MiveRel.GlyphHammer
 
         [GlyphDataSocketAttribute(typeof(UnityEngine.ContactFilter2D),true,"ContactFilter2D",null,false,true,false,hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.ContactFilter2D), "ResultGetData", true, "ContactFilter2D")]
+        public GlyphDataPlug result;
 
         [GlyphDataSocketAttribute(typeof(float),true,"minNormalAngle","local_minNormalAngle",false,true,false)]
         public GlyphDataSocket minNormalAngleSocket;
@@ -262,6 +271,9 @@ namespace MiveRel.GlyphHammer
 
         [GlyphDataSocketAttribute(typeof(UnityEngine.ContactFilter2D),true,"ContactFilter2D",null,false,true,false,hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.ContactFilter2D), "ResultGetData", true, "ContactFilter2D")]
+        public GlyphDataPlug result;
 
         [GlyphDataSocketAttribute(typeof(bool),true,"useDepth","local_useDepth",false,true,false)]
         public GlyphDataSocket useDepthSocket;
@@ -338,6 +350,9 @@ namespace MiveRel.GlyphHammer
 
         [GlyphDataSocketAttribute(typeof(UnityEngine.ContactFilter2D),true,"ContactFilter2D",null,false,true,false,hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.ContactFilter2D), "ResultGetData", true, "ContactFilter2D")]
+        public GlyphDataPlug result;
 
         [GlyphDataSocketAttribute(typeof(bool),true,"useLayerMask","local_useLayerMask",false,true,false)]
         public GlyphDataSocket useLayerMaskSocket;
@@ -411,6 +426,9 @@ namespace MiveRel.GlyphHammer
 
         [GlyphDataSocketAttribute(typeof(UnityEngine.ContactFilter2D),true,"ContactFilter2D",null,false,true,false,hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.ContactFilter2D), "ResultGetData", true, "ContactFilter2D")]
+        public GlyphDataPlug result;
 
         [GlyphDataSocketAttribute(typeof(bool),true,"useNormalAngle","local_useNormalAngle",false,true,false)]
         public GlyphDataSocket useNormalAngleSocket;
@@ -484,6 +502,9 @@ namespace MiveRel.GlyphHammer
 
         [GlyphDataSocketAttribute(typeof(UnityEngine.ContactFilter2D),true,"ContactFilter2D",null,false,true,false,hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.ContactFilter2D), "ResultGetData", true, "ContactFilter2D")]
+        public GlyphDataPlug result;
 
         [GlyphDataSocketAttribute(typeof(bool),true,"useOutsideDepth","local_useOutsideDepth",false,true,false)]
         public GlyphDataSocket useOutsideDepthSocket;
@@ -557,6 +578,9 @@ namespace MiveRel.GlyphHammer
 
         [GlyphDataSocketAttribute(typeof(UnityEngine.ContactFilter2D),true,"ContactFilter2D",null,false,true,false,hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.ContactFilter2D), "ResultGetData", true, "ContactFilter2D")]
+        public GlyphDataPlug result;
 
         [GlyphDataSocketAttribute(typeof(bool),true,"useOutsideNormalAngle","local_useOutsideNormalAngle",false,true,false)]
         public GlyphDataSocket useOutsideNormalAngleSocket;
@@ -630,6 +654,9 @@ namespace MiveRel.GlyphHammer
 
         [GlyphDataSocketAttribute(typeof(UnityEngine.ContactFilter2D),true,"ContactFilter2D",null,false,true,false,hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.ContactFilter2D), "ResultGetData", true, "ContactFilter2D")]
+        public GlyphDataPlug result;
 
         [GlyphDataSocketAttribute(typeof(bool),true,"useTriggers","local_useTriggers",false,true,false)]
         public GlyphDataSocket useTriggersSocket;

@@ -49,6 +49,9 @@ namespace MiveRel.GlyphHammer
         public CustomRenderTextureUpdateZone _refTarget;
         [GlyphDataSocket(typeof(CustomRenderTextureUpdateZone), true, "CustomRenderTextureUpdateZone", null, false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(CustomRenderTextureUpdateZone), "ResultGetData", true, "CustomRenderTextureUpdateZone")]
+        public GlyphDataPlug result;
 
         /// <summary>
         /// Starts false and is replaced only while needSwapSocket is active.
@@ -115,6 +118,9 @@ namespace MiveRel.GlyphHammer
         public CustomRenderTextureUpdateZone _refTarget;
         [GlyphDataSocket(typeof(CustomRenderTextureUpdateZone), true, "CustomRenderTextureUpdateZone", null, false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(CustomRenderTextureUpdateZone), "ResultGetData", true, "CustomRenderTextureUpdateZone")]
+        public GlyphDataPlug result;
 
         public int local_passIndex;
         [GlyphDataSocket(typeof(int), true, "passIndex", "local_passIndex", false, true, false)]
@@ -175,6 +181,9 @@ namespace MiveRel.GlyphHammer
         public CustomRenderTextureUpdateZone _refTarget;
         [GlyphDataSocket(typeof(CustomRenderTextureUpdateZone), true, "CustomRenderTextureUpdateZone", null, false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(CustomRenderTextureUpdateZone), "ResultGetData", true, "CustomRenderTextureUpdateZone")]
+        public GlyphDataPlug result;
 
         public float local_rotation;
         [GlyphDataSocket(typeof(float), true, "rotation", "local_rotation", false, true, false)]

@@ -48,6 +48,9 @@ public class GlyphTextGenerationSettingsAlignByGeometry : GlyphOp {
     public UnityEngine.TextGenerationSettings _refTarget;
     [GlyphDataSocket(dataType:typeof(UnityEngine.TextGenerationSettings), makeOutput:true, label:"TextGenerationSettings", socketItemFormIndex:0, referenceGroup:false, referenceGroupItem:true, hasPriority:true)]
     public GlyphDataSocket _refTargetSocket;
+    public object ResultGetData() { return _refTarget; }
+    [GlyphDataPlug(typeof(UnityEngine.TextGenerationSettings), "ResultGetData", true, "TextGenerationSettings")]
+    public GlyphDataPlug result;
 
     public bool local_alignByGeometry;
     [GlyphDataSocket(dataType:typeof(bool), makeOutput:true, label:"alignByGeometry", socketItemVariable:"local_alignByGeometry", socketItemFormIndex:0, referenceGroup:false, referenceGroupItem:true, hasPriority:false)]
@@ -128,6 +131,9 @@ public class GlyphTextGenerationSettingsColor : GlyphOp {
     public UnityEngine.TextGenerationSettings _refTarget;
     [GlyphDataSocket(dataType:typeof(UnityEngine.TextGenerationSettings), makeOutput:true, label:"TextGenerationSettings", socketItemFormIndex:0, referenceGroup:false, referenceGroupItem:true, hasPriority:true)]
     public GlyphDataSocket _refTargetSocket;
+    public object ResultGetData() { return _refTarget; }
+    [GlyphDataPlug(typeof(UnityEngine.TextGenerationSettings), "ResultGetData", true, "TextGenerationSettings")]
+    public GlyphDataPlug result;
 
     public UnityEngine.Color local_color;
     [GlyphDataSocket(dataType:typeof(UnityEngine.Color), makeOutput:true, label:"color", socketItemVariable:"local_color", socketItemFormIndex:0, referenceGroup:false, referenceGroupItem:true, hasPriority:false)]
@@ -205,6 +211,9 @@ public class GlyphTextGenerationSettingsFontSize : GlyphOp {
     public UnityEngine.TextGenerationSettings _refTarget;
     [GlyphDataSocket(dataType:typeof(UnityEngine.TextGenerationSettings), makeOutput:true, label:"TextGenerationSettings", socketItemFormIndex:0, referenceGroup:false, referenceGroupItem:true, hasPriority:true)]
     public GlyphDataSocket _refTargetSocket;
+    public object ResultGetData() { return _refTarget; }
+    [GlyphDataPlug(typeof(UnityEngine.TextGenerationSettings), "ResultGetData", true, "TextGenerationSettings")]
+    public GlyphDataPlug result;
 
     public int local_fontSize;
     [GlyphDataSocket(dataType:typeof(int), makeOutput:true, label:"fontSize", socketItemVariable:"local_fontSize", socketItemFormIndex:0, referenceGroup:false, referenceGroupItem:true, hasPriority:false)]
@@ -281,6 +290,9 @@ public class GlyphTextGenerationSettingsFontStyle : GlyphOp {
     public UnityEngine.TextGenerationSettings _refTarget;
     [GlyphDataSocket(dataType:typeof(UnityEngine.TextGenerationSettings), makeOutput:true, label:"TextGenerationSettings", socketItemFormIndex:0, referenceGroup:false, referenceGroupItem:true, hasPriority:true)]
     public GlyphDataSocket _refTargetSocket;
+    public object ResultGetData() { return _refTarget; }
+    [GlyphDataPlug(typeof(UnityEngine.TextGenerationSettings), "ResultGetData", true, "TextGenerationSettings")]
+    public GlyphDataPlug result;
 
     public UnityEngine.FontStyle local_fontStyle;
     [GlyphDataSocket(dataType:typeof(UnityEngine.FontStyle), makeOutput:true, label:"fontStyle", socketItemVariable:"local_fontStyle", socketItemFormIndex:0, referenceGroup:false, referenceGroupItem:true, hasPriority:false)]
@@ -358,6 +370,9 @@ public class GlyphTextGenerationSettingsFont : GlyphOp {
     public UnityEngine.TextGenerationSettings _refTarget;
     [GlyphDataSocket(dataType:typeof(UnityEngine.TextGenerationSettings), makeOutput:true, label:"TextGenerationSettings", socketItemFormIndex:0, referenceGroup:false, referenceGroupItem:true, hasPriority:true)]
     public GlyphDataSocket _refTargetSocket;
+    public object ResultGetData() { return _refTarget; }
+    [GlyphDataPlug(typeof(UnityEngine.TextGenerationSettings), "ResultGetData", true, "TextGenerationSettings")]
+    public GlyphDataPlug result;
 
     // This socket has no socketItemVariable, unlike the value-type setters.
     public UnityEngine.Font local_font;

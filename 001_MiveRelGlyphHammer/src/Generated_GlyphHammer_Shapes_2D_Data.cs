@@ -23,6 +23,9 @@ namespace MiveRel.GlyphHammer {
 
 		[GlyphDataSocket(typeof(UnityEngine.JointAngleLimits2D),true,label:"JointAngleLimits2D", hasPriority=true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.JointAngleLimits2D), "ResultGetData", true, "JointAngleLimits2D")]
+		public GlyphDataPlug result;
 
 		public float local_min=default; 
 		[GlyphDataSocket(typeof(float),true,label:"min", dataFieldName: "local_min")]
@@ -114,6 +117,9 @@ namespace MiveRel.GlyphHammer {
 
 		[GlyphDataSocket(typeof(UnityEngine.JointMotor2D),true,label:"JointMotor2D", hasPriority=true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.JointMotor2D), "ResultGetData", true, "JointMotor2D")]
+		public GlyphDataPlug result;
 
 		public float local_maxMotorTorque=default; 
 		[GlyphDataSocket(typeof(float),true,label:"maxMotorTorque", dataFieldName: "local_maxMotorTorque")]
@@ -198,6 +204,9 @@ namespace MiveRel.GlyphHammer {
 
 		[GlyphDataSocket(typeof(UnityEngine.JointMotor2D),true,label:"JointMotor2D", hasPriority=true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.JointMotor2D), "ResultGetData", true, "JointMotor2D")]
+		public GlyphDataPlug result;
 
 		public float local_motorSpeed=default; 
 		[GlyphDataSocket(typeof(float),true,label:"motorSpeed", dataFieldName: "local_motorSpeed")]
@@ -280,6 +289,9 @@ namespace MiveRel.GlyphHammer {
 
 		[GlyphDataSocket(typeof(UnityEngine.JointSuspension2D),true,label:"JointSuspension2D", hasPriority=true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.JointSuspension2D), "ResultGetData", true, "JointSuspension2D")]
+		public GlyphDataPlug result;
 
 		public float local_angle=default; 
 		[GlyphDataSocket(typeof(float),true,label:"angle", dataFieldName: "local_angle")]
@@ -358,6 +370,9 @@ namespace MiveRel.GlyphHammer {
 
 		[GlyphDataSocket(typeof(UnityEngine.JointSuspension2D),true,label:"JointSuspension2D", hasPriority=true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.JointSuspension2D), "ResultGetData", true, "JointSuspension2D")]
+		public GlyphDataPlug result;
 
 		public float local_dampingRatio=default; 
 		[GlyphDataSocket(typeof(float),true,label:"dampingRatio", dataFieldName: "local_dampingRatio")]
@@ -436,6 +451,9 @@ namespace MiveRel.GlyphHammer {
 
 		[GlyphDataSocket(typeof(UnityEngine.JointSuspension2D),true,label:"JointSuspension2D", hasPriority=true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.JointSuspension2D), "ResultGetData", true, "JointSuspension2D")]
+		public GlyphDataPlug result;
 
 		public float local_frequency=default; 
 		[GlyphDataSocket(typeof(float),true,label:"frequency", dataFieldName: "local_frequency")]
@@ -517,6 +535,9 @@ namespace MiveRel.GlyphHammer {
 
 		[GlyphDataSocket(typeof(UnityEngine.JointTranslationLimits2D),true,label:"JointTranslationLimits2D", hasPriority=true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.JointTranslationLimits2D), "ResultGetData", true, "JointTranslationLimits2D")]
+		public GlyphDataPlug result;
 
 		public float local_max=default; 
 		[GlyphDataSocket(typeof(float),true,label:"max", dataFieldName: "local_max")]
@@ -594,6 +615,9 @@ namespace MiveRel.GlyphHammer {
 
 		[GlyphDataSocket(typeof(UnityEngine.JointTranslationLimits2D),true,label:"JointTranslationLimits2D", hasPriority=true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.JointTranslationLimits2D), "ResultGetData", true, "JointTranslationLimits2D")]
+		public GlyphDataPlug result;
 
 		public float local_min=default; 
 		[GlyphDataSocket(typeof(float),true,label:"min", dataFieldName: "local_min")]

@@ -174,6 +174,9 @@ namespace MiveRel.GlyphHammer
         // read straight into _refTarget during execution.
         [GlyphDataSocket( typeof(UnityEngine.Vector3), true, "Vector3", null, false, true, false, hasPriority=true )]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.Vector3), "ResultGetData", true, "Vector3")]
+        public GlyphDataPlug result;
         public UnityEngine.Vector3 local_scale = default(UnityEngine.Vector3);
         [GlyphDataSocket( typeof(UnityEngine.Vector3), true, "scale", "local_scale", false, true, false )]
         public GlyphDataSocket scaleSocket;
@@ -207,6 +210,9 @@ namespace MiveRel.GlyphHammer
         public UnityEngine.Vector3 _refTarget;
         [GlyphDataSocket( typeof(UnityEngine.Vector3), true, "Vector3", null, false, true, false, hasPriority=true )]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.Vector3), "ResultGetData", true, "Vector3")]
+        public GlyphDataPlug result;
         public float local_newX = default(float);
         [GlyphDataSocket( typeof(float), true, "newX", "local_newX", false, true, false )]
         public GlyphDataSocket newXSocket;

@@ -13,6 +13,9 @@ namespace MiveRel.GlyphHammer
 		// is unconnected.
 		[GlyphDataSocket(typeof(BoundingSphere), true, "BoundingSphere", null, false, true, false, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(BoundingSphere), "ResultGetData", true, "BoundingSphere")]
+		public GlyphDataPlug result;
 		// When positionSocket is inactive, this keeps the previous value. It starts as the zero
 		// vector.
 		public Vector3 local_position = default(Vector3);

@@ -20,6 +20,9 @@ public class GlyphBoundingSphereRadius : GlyphOp
 	
 	[GlyphDataSocket(typeof(BoundingSphere), true, label="BoundingSphere", hasPriority = true ) ]
 	public GlyphDataSocket _refTargetSocket;
+	public object ResultGetData() { return _refTarget; }
+	[GlyphDataPlug(typeof(BoundingSphere), "ResultGetData", true, "BoundingSphere")]
+	public GlyphDataPlug result;
 	
 	/// <summary>
 	/// Kept between runs. When the radius socket is inactive, the last value (0 on the first run)

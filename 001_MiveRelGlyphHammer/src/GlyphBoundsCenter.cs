@@ -19,6 +19,9 @@ public class GlyphBoundsCenter : GlyphOp
 	
 	[GlyphDataSocket(typeof(Bounds), true, label="Bounds", hasPriority = true ) ]
 	public GlyphDataSocket _refTargetSocket;
+	public object ResultGetData() { return _refTarget; }
+	[GlyphDataPlug(typeof(Bounds), "ResultGetData", true, "Bounds")]
+	public GlyphDataPlug result;
 	
 	/// <summary>
 	/// Used when the center socket is inactive; it keeps the previous run's value, or zero at

@@ -18,6 +18,9 @@ public class GlyphBoundsEncapsulate : GlyphOp
 	
 	[GlyphDataSocket(typeof(Bounds), true, label="Bounds", hasPriority = true ) ]
 	public GlyphDataSocket _refTargetSocket;
+	public object ResultGetData() { return _refTarget; }
+	[GlyphDataPlug(typeof(Bounds), "ResultGetData", true, "Bounds")]
+	public GlyphDataPlug result;
 	
 	/// <summary>
 	/// Reused when the point socket is inactive; the first run uses the origin.

@@ -18,6 +18,9 @@ public class GlyphBoundsEncapsulate_1 : GlyphOp
 	
 	[GlyphDataSocket(typeof(Bounds), true, label="Bounds", hasPriority = true ) ]
 	public GlyphDataSocket _refTargetSocket;
+	public object ResultGetData() { return _refTarget; }
+	[GlyphDataPlug(typeof(Bounds), "ResultGetData", true, "Bounds")]
+	public GlyphDataPlug result;
 	
 	/// <summary>
 	/// When the bounds socket is inactive, the last box (initially a zero-size box at the origin)

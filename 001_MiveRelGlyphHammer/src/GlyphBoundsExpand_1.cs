@@ -19,6 +19,9 @@ public class GlyphBoundsExpand_1 : GlyphOp
 	
 	[GlyphDataSocket(typeof(Bounds), true, label="Bounds", hasPriority = true ) ]
 	public GlyphDataSocket _refTargetSocket;
+	public object ResultGetData() { return _refTarget; }
+	[GlyphDataPlug(typeof(Bounds), "ResultGetData", true, "Bounds")]
+	public GlyphDataPlug result;
 	
 	/// <summary>
 	/// Reused when the amount socket is inactive; the first run uses zero.

@@ -18,6 +18,9 @@ public class GlyphBoundsExtents : GlyphOp
 	
 	[GlyphDataSocket(typeof(Bounds), true, label="Bounds", hasPriority = true ) ]
 	public GlyphDataSocket _refTargetSocket;
+	public object ResultGetData() { return _refTarget; }
+	[GlyphDataPlug(typeof(Bounds), "ResultGetData", true, "Bounds")]
+	public GlyphDataPlug result;
 	
 	/// <summary>
 	/// Used when the extents socket is inactive; it keeps the prior value, or zero at first.

@@ -16,6 +16,9 @@ namespace MiveRel.GlyphHammer
         public UnityEngine.BoundsInt _refTarget;
         [GlyphDataSocket(typeof(UnityEngine.BoundsInt), true, "BoundsInt", null, false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.BoundsInt), "ResultGetData", true, "BoundsInt")]
+        public GlyphDataPlug result;
         public UnityEngine.BoundsInt local_bounds;
         [GlyphDataSocket(typeof(UnityEngine.BoundsInt), true,
                     "bounds", null, false,

@@ -14,6 +14,9 @@ namespace MiveRel.GlyphHammer
         public UnityEngine.BoundsInt _refTarget;
         [GlyphDataSocket(typeof(UnityEngine.BoundsInt), true, "BoundsInt", null, false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.BoundsInt), "ResultGetData", true, "BoundsInt")]
+        public GlyphDataPlug result;
         public UnityEngine.Vector3Int local_min;
         [GlyphDataSocket(typeof(UnityEngine.Vector3Int), true,
                     "min", null, false,

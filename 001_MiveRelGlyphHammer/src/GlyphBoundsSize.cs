@@ -15,6 +15,9 @@ namespace MiveRel.GlyphHammer
         public UnityEngine.Bounds _refTarget;
         [GlyphDataSocket(typeof(UnityEngine.Bounds), true, "Bounds", null, false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.Bounds), "ResultGetData", true, "Bounds")]
+        public GlyphDataPlug result;
         public UnityEngine.Vector3 local_size;
         [GlyphDataSocket(typeof(UnityEngine.Vector3), true,
                     "size", "local_size", false,

@@ -17,6 +17,9 @@ namespace MiveRel.GlyphHammer
         public CharacterInfo _refTarget;
         [GlyphDataSocket(typeof(CharacterInfo), localVariable = "", label = "CharacterInfo", hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(CharacterInfo), "ResultGetData", true, "CharacterInfo")]
+        public GlyphDataPlug result;
 
         
         public int local_size;

@@ -11,6 +11,9 @@ public class GlyphClothSkinningCoefficientCollisionSphereDistance
 	public UUe.ClothSkinningCoefficient _refTarget;
 	[GlyphDataSocketAttribute(typeof(UUe.ClothSkinningCoefficient), true, "ClothSkinningCoefficient", null, false, true, false,hasPriority=true)]
 	public GlyphDataSocket _refTargetSocket;
+	public object ResultGetData() { return _refTarget; }
+	[GlyphDataPlug(typeof(UUe.ClothSkinningCoefficient), "ResultGetData", true, "ClothSkinningCoefficient")]
+	public GlyphDataPlug result;
 
 	public float local_collisionSphereDistance = 0;
 	[GlyphDataSocketAttribute(typeof(float), true, "collisionSphereDistance", "local_collisionSphereDistance", false, true, false)]

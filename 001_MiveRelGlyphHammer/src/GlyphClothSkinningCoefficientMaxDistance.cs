@@ -12,6 +12,9 @@ public class GlyphClothSkinningCoefficientMaxDistance
 	public UUe.ClothSkinningCoefficient _refTarget;
 	[GlyphDataSocketAttribute(typeof(UUe.ClothSkinningCoefficient), true, "ClothSkinningCoefficient", null, false, true, false,hasPriority=true)]
 	public GlyphDataSocket _refTargetSocket;
+	public object ResultGetData() { return _refTarget; }
+	[GlyphDataPlug(typeof(UUe.ClothSkinningCoefficient), "ResultGetData", true, "ClothSkinningCoefficient")]
+	public GlyphDataPlug result;
 
 	public float local_maxDistance = 0;
 	[GlyphDataSocketAttribute(typeof(float), true, "maxDistance", "local_maxDistance", false, true, false)]

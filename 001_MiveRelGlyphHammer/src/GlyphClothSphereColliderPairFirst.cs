@@ -11,6 +11,9 @@ public class GlyphClothSphereColliderPairFirst
 	public UUe.ClothSphereColliderPair _refTarget;
 	[GlyphDataSocketAttribute(typeof(UUe.ClothSphereColliderPair), true, "ClothSphereColliderPair", null, false, true, false,hasPriority=true)]
 	public GlyphDataSocket _refTargetSocket;
+	public object ResultGetData() { return _refTarget; }
+	[GlyphDataPlug(typeof(UUe.ClothSphereColliderPair), "ResultGetData", true, "ClothSphereColliderPair")]
+	public GlyphDataPlug result;
 
 	/// <summary>
 	/// The socket attribute names no local field, unlike the value-type setters.

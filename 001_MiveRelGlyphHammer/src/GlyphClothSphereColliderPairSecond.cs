@@ -11,6 +11,9 @@ public class GlyphClothSphereColliderPairSecond
 	public UUe.ClothSphereColliderPair _refTarget;
 	[GlyphDataSocketAttribute(typeof(UUe.ClothSphereColliderPair), true, "ClothSphereColliderPair", null, false, true, false,hasPriority=true)]
 	public GlyphDataSocket _refTargetSocket;
+	public object ResultGetData() { return _refTarget; }
+	[GlyphDataPlug(typeof(UUe.ClothSphereColliderPair), "ResultGetData", true, "ClothSphereColliderPair")]
+	public GlyphDataPlug result;
 
 	/// <summary>
 	/// There is no default binding in the attribute, so only a connected input can change this

@@ -11,6 +11,9 @@ namespace MiveRel.GlyphHammer {
 		
 		[GlyphDataSocketAttribute(typeof(UnityEngine.ColliderDistance2D),true,"ColliderDistance2D",null,false,true,false,hasPriority=true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.ColliderDistance2D), "ResultGetData", true, "ColliderDistance2D")]
+		public GlyphDataPlug result;
 		
 		// Fallback distance used when the distance socket is unconnected. A connected value
 		// replaces it and stays stored afterwards.

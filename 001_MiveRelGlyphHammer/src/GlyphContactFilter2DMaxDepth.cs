@@ -17,6 +17,9 @@ public ContactFilter2D _refTarget;
 
 [GlyphDataSocket(typeof(ContactFilter2D), true, "ContactFilter2D", null, false, true, false, hasPriority = true)]
 public GlyphDataSocket _refTargetSocket;
+public object ResultGetData() { return _refTarget; }
+[GlyphDataPlug(typeof(ContactFilter2D), "ResultGetData", true, "ContactFilter2D")]
+public GlyphDataPlug result;
 
 
 

@@ -15,6 +15,9 @@ namespace MiveRel.GlyphHammer
 		public UnityEngine.CustomRenderTextureUpdateZone _refTarget;
 		[GlyphDataSocketAttribute(typeof(UnityEngine.CustomRenderTextureUpdateZone), true, "CustomRenderTextureUpdateZone", null, false, true, false, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.CustomRenderTextureUpdateZone), "ResultGetData", true, "CustomRenderTextureUpdateZone")]
+		public GlyphDataPlug result;
 	
 		public UnityEngine.Vector3 local_updateZoneSize = new UnityEngine.Vector3( 	 );
 		[GlyphDataSocketAttribute(typeof(UnityEngine.Vector3), true, "updateZoneSize", "local_updateZoneSize", false, true, false)]

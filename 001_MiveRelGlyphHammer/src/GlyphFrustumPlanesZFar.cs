@@ -14,6 +14,9 @@ namespace MiveRel.GlyphHammer
 		public UnityEngine.FrustumPlanes _refTarget;
 		[GlyphDataSocketAttribute(typeof(UnityEngine.FrustumPlanes), true, "FrustumPlanes", null, false, true, false, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.FrustumPlanes), "ResultGetData", true, "FrustumPlanes")]
+		public GlyphDataPlug result;
 
 		public float local_zFar;
 		[GlyphDataSocketAttribute(typeof(float), true, "zFar", "local_zFar", false, true, false)]

@@ -15,6 +15,9 @@ namespace MiveRel.GlyphHammer
     public UnityEngine.GradientAlphaKey _refTarget;
     [GlyphDataSocket(typeof(UnityEngine.GradientAlphaKey), true, "GradientAlphaKey", null, false, true, false, hasPriority = true)]
     public GlyphDataSocket _refTargetSocket;
+    public object ResultGetData() { return _refTarget; }
+    [GlyphDataPlug(typeof(UnityEngine.GradientAlphaKey), "ResultGetData", true, "GradientAlphaKey")]
+    public GlyphDataPlug result;
 
 
     public System.Single local_alpha;

@@ -15,6 +15,9 @@ namespace MiveRel.GlyphHammer
 
         // @local -> source for the ref that isItemActive to do logic on. //
         [GlyphDataSocketAttribute(typeof(GradientAlphaKey), true, "GradientAlphaKey", null, false, true, false, hasPriority = true)] public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(GradientAlphaKey), "ResultGetData", true, "GradientAlphaKey")]
+        public GlyphDataPlug result;
         public float local_time = default(float);
         [GlyphDataSocketAttribute(typeof(float), true, "time", "local_time", false, true, false)] public GlyphDataSocket timeSocket;
 

@@ -14,6 +14,9 @@ namespace MiveRel.GlyphHammer
     public UnityEngine.GradientColorKey _refTarget;
     [GlyphDataSocket(typeof(UnityEngine.GradientColorKey), true, "GradientColorKey", null, false, true, false, hasPriority = true)]
     public GlyphDataSocket _refTargetSocket;
+    public object ResultGetData() { return _refTarget; }
+    [GlyphDataPlug(typeof(UnityEngine.GradientColorKey), "ResultGetData", true, "GradientColorKey")]
+    public GlyphDataPlug result;
 
 
     public UnityEngine.Color local_color;

@@ -12,6 +12,9 @@ namespace MiveRel.GlyphHammer
 		public        HumanBone          _refTarget;
 		[GlyphDataSocketAttribute(typeof(HumanBone), true, "HumanBone", null, false, true, false, hasPriority = true)]
 		public        GlyphDataSocket    _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(HumanBone), "ResultGetData", true, "HumanBone")]
+		public GlyphDataPlug result;
 	    public        string             local_boneName;
 	    [GlyphDataSocketAttribute(typeof (string), true, "boneName", "local_boneName", false, true, false) ]
 	    public        GlyphDataSocket    boneNameSocket;

@@ -29,6 +29,9 @@ public class GlyphHumanDescriptionUpperArmTwist : GlyphOp
         false,
         hasPriority = true)]
     public GlyphDataSocket _refTargetSocket;
+    public object ResultGetData() { return _refTarget; }
+    [GlyphDataPlug(typeof(HumanDescription), "ResultGetData", true, "HumanDescription")]
+    public GlyphDataPlug result;
 
     public float local_upperArmTwist;
 
@@ -173,6 +176,9 @@ public class GlyphHumanDescriptionUpperLegTwist : GlyphOp
         false,
         hasPriority = true)]
     public GlyphDataSocket _refTargetSocket;
+    public object ResultGetData() { return _refTarget; }
+    [GlyphDataPlug(typeof(HumanDescription), "ResultGetData", true, "HumanDescription")]
+    public GlyphDataPlug result;
 
     public float local_upperLegTwist;
 

@@ -93,6 +93,9 @@ public class GlyphHumanLimitAxisLength : GlyphOp
         false,
         hasPriority = true)]
     public GlyphDataSocket _refTargetSocket;
+    public object ResultGetData() { return _refTarget; }
+    [GlyphDataPlug(typeof(HumanLimit), "ResultGetData", true, "HumanLimit")]
+    public GlyphDataPlug result;
 
     // Default for the axisLength input. The socket attribute names this field, so it is used
     // whenever nothing is plugged in.
@@ -233,6 +236,9 @@ public class GlyphHumanLimitCenter : GlyphOp
         false,
         hasPriority = true)]
     public GlyphDataSocket _refTargetSocket;
+    public object ResultGetData() { return _refTarget; }
+    [GlyphDataPlug(typeof(HumanLimit), "ResultGetData", true, "HumanLimit")]
+    public GlyphDataPlug result;
 
     // Default center used when the center socket is unconnected. It is named by string in the
     // socket attribute below.
@@ -371,6 +377,9 @@ public class GlyphHumanLimitMax : GlyphOp
         false,
         hasPriority = true)]
     public GlyphDataSocket _refTargetSocket;
+    public object ResultGetData() { return _refTarget; }
+    [GlyphDataPlug(typeof(HumanLimit), "ResultGetData", true, "HumanLimit")]
+    public GlyphDataPlug result;
 
     // Default max used when the max socket is unconnected. It starts as Vector3.zero.
     public Vector3 local_max;
@@ -507,6 +516,9 @@ public class GlyphHumanLimitMin : GlyphOp
         false,
         hasPriority = true)]
     public GlyphDataSocket _refTargetSocket;
+    public object ResultGetData() { return _refTarget; }
+    [GlyphDataPlug(typeof(HumanLimit), "ResultGetData", true, "HumanLimit")]
+    public GlyphDataPlug result;
 
     // Default min used when the min socket is unconnected.
     public Vector3 local_min;
@@ -643,6 +655,9 @@ public class GlyphHumanLimitUseDefaultValues : GlyphOp
         false,
         hasPriority = true)]
     public GlyphDataSocket _refTargetSocket;
+    public object ResultGetData() { return _refTarget; }
+    [GlyphDataPlug(typeof(HumanLimit), "ResultGetData", true, "HumanLimit")]
+    public GlyphDataPlug result;
 
     // Default flag used when the socket is unconnected. It starts as false.
     public bool local_useDefaultValues;

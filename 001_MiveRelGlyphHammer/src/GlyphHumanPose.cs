@@ -91,6 +91,9 @@ public class GlyphHumanPoseBodyPosition : GlyphOp
         false,
         hasPriority = true)]
     public GlyphDataSocket _refTargetSocket;
+    public object ResultGetData() { return _refTarget; }
+    [GlyphDataPlug(typeof(HumanPose), "ResultGetData", true, "HumanPose")]
+    public GlyphDataPlug result;
 
     // Default position used when the bodyPosition socket is unconnected. It starts as
     // Vector3.zero.
@@ -227,6 +230,9 @@ public class GlyphHumanPoseBodyRotation : GlyphOp
         false,
         hasPriority = true)]
     public GlyphDataSocket _refTargetSocket;
+    public object ResultGetData() { return _refTarget; }
+    [GlyphDataPlug(typeof(HumanPose), "ResultGetData", true, "HumanPose")]
+    public GlyphDataPlug result;
 
     // Default rotation used when the socket is unconnected. A fresh field holds all-zero
     // components, not Quaternion.identity.
@@ -366,6 +372,9 @@ public class GlyphHumanPoseMuscles : GlyphOp
         false,
         hasPriority = true)]
     public GlyphDataSocket _refTargetSocket;
+    public object ResultGetData() { return _refTarget; }
+    [GlyphDataPlug(typeof(HumanPose), "ResultGetData", true, "HumanPose")]
+    public GlyphDataPlug result;
 
     // Stored array used when the socket is unconnected. It is null until a value has been read,
     // and this socket has no attribute-named default field.

@@ -17,6 +17,9 @@ namespace MiveRel.GlyphHammer
 		//refTarget
 	    [GlyphDataSocketAttribute( typeof(UnityEngine.JointDrive), true, "JointDrive", null, false, true, false, hasPriority=true )]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.JointDrive), "ResultGetData", true, "JointDrive")]
+		public GlyphDataPlug result;
 	
 		//float data member name = maximumForce
 		public float local_maximumForce;

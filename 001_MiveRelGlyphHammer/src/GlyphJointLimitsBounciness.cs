@@ -17,6 +17,9 @@ namespace MiveRel.GlyphHammer
 		//refTarget
 	    [GlyphDataSocketAttribute( typeof(UnityEngine.JointLimits), true, "JointLimits", null, false, true, false, hasPriority=true )]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.JointLimits), "ResultGetData", true, "JointLimits")]
+		public GlyphDataPlug result;
 	
 		//float data member name = bounciness
 		public float local_bounciness;

@@ -13,6 +13,9 @@ namespace MiveRel.GlyphHammer
 		public JointLimits _refTarget;
 		[GlyphDataSocket(typeof(JointLimits), true, label: "JointLimits", hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(JointLimits), "ResultGetData", true, "JointLimits")]
+		public GlyphDataPlug result;
 		
 		public float local_min;
 		[GlyphDataSocket(typeof(float), true, label: "min", dataFieldName: "local_min")]

@@ -13,6 +13,9 @@ namespace MiveRel.GlyphHammer
 		public JointMotor _refTarget;
 		[GlyphDataSocket(typeof(JointMotor), true, label: "JointMotor", hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(JointMotor), "ResultGetData", true, "JointMotor")]
+		public GlyphDataPlug result;
 		
 		public float local_targetVelocity;
 		[GlyphDataSocket(typeof(float), true, label: "targetVelocity", dataFieldName: "local_targetVelocity")]

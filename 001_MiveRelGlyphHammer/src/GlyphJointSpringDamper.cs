@@ -13,6 +13,9 @@ namespace MiveRel.GlyphHammer
 		public JointSpring _refTarget;
 		[GlyphDataSocket(typeof(JointSpring), true, label: "JointSpring", hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(JointSpring), "ResultGetData", true, "JointSpring")]
+		public GlyphDataPlug result;
 		
 		public float local_damper;
 		[GlyphDataSocket(typeof(float), true, label: "damper", dataFieldName: "local_damper")]

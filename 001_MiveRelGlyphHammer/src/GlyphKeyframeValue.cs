@@ -17,6 +17,9 @@ namespace MiveRel.GlyphHammer
 		// Guaranteed reference
 		[GlyphDataSocketAttribute(typeof(UnityEngine.Keyframe), true, "Keyframe", null, false, true, false, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket = null;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.Keyframe), "ResultGetData", true, "Keyframe")]
+		public GlyphDataPlug result;
 		
 		// Local variables
 		public System.Single local_value = default(System.Single);

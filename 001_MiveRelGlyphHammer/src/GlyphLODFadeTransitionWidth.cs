@@ -13,6 +13,9 @@ namespace MiveRel.GlyphHammer {
 
         public LOD _refTarget;
         [GlyphDataSocket(typeof(LOD), true, "LOD", null, false, true, false, hasPriority = true)]public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(LOD), "ResultGetData", true, "LOD")]
+        public GlyphDataPlug result;
         public float local_fadeTransitionWidth;
         [GlyphDataSocket(typeof(float), true, "fadeTransitionWidth", "local_fadeTransitionWidth", false, true, false)]public GlyphDataSocket fadeTransitionWidthSocket;
         public override GlyphExecutionPlug[] Execute(object addl = null) {

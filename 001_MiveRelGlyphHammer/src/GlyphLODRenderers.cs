@@ -13,6 +13,9 @@ namespace MiveRel.GlyphHammer {
 
         public LOD _refTarget;
         [GlyphDataSocket(typeof(LOD), true, "LOD", null, false, true, false, hasPriority = true)]public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(LOD), "ResultGetData", true, "LOD")]
+        public GlyphDataPlug result;
         public Renderer[] local_renderers;
         [GlyphDataSocket(typeof(Renderer), true, "renderers", null, false, true, false, isArrayConnector = true)]public GlyphDataSocket renderersSocket;
         public override GlyphExecutionPlug[] Execute(object addl = null) {

@@ -13,6 +13,9 @@ namespace MiveRel.GlyphHammer {
 
         public LOD _refTarget;
         [GlyphDataSocket(typeof(LOD), true, "LOD", null, false, true, false, hasPriority = true)]public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(LOD), "ResultGetData", true, "LOD")]
+        public GlyphDataPlug result;
         public float local_screenRelativeTransitionHeight;
         [GlyphDataSocket(typeof(float), true, "screenRelativeTransitionHeight", "local_screenRelativeTransitionHeight", false, true, false)]public GlyphDataSocket screenRelativeTransitionHeightSocket;
         public override GlyphExecutionPlug[] Execute(object addl = null) {

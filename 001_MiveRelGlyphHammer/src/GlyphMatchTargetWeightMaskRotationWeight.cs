@@ -13,6 +13,9 @@ namespace MiveRel.GlyphHammer
 		public MatchTargetWeightMask _refTarget;
 		[GlyphDataSocket(typeof(MatchTargetWeightMask), true, "MatchTargetWeightMask", hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(MatchTargetWeightMask), "ResultGetData", true, "MatchTargetWeightMask")]
+		public GlyphDataPlug result;
 		// Inline weight, used when the weight socket is not connected.
 		public float local_rotationWeight;
 		[GlyphDataSocket(typeof(float), true, "rotationWeight", "local_rotationWeight", false, true, false)]

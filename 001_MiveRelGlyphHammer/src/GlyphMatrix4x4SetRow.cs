@@ -15,6 +15,9 @@ namespace MiveRel.GlyphHammer
 		public Matrix4x4 _refTarget;
 		[GlyphDataSocket(typeof(Matrix4x4), true, "Matrix4x4", null, false, true, false, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(Matrix4x4), "ResultGetData", true, "Matrix4x4")]
+		public GlyphDataPlug result;
 
 		//index
 		public int local_index;

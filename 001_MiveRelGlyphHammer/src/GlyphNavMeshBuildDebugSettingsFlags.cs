@@ -15,6 +15,9 @@ namespace MiveRel.GlyphHammer
 
 		[GlyphDataSocket(typeof(UnityEngine.AI.NavMeshBuildDebugSettings), true, "NavMeshBuildDebugSettings", null, false, true, false, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.AI.NavMeshBuildDebugSettings), "ResultGetData", true, "NavMeshBuildDebugSettings")]
+		public GlyphDataPlug result;
 
 		public UnityEngine.AI.NavMeshBuildDebugFlags local_flags;
 

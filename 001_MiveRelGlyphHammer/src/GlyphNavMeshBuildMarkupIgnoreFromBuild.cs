@@ -15,6 +15,9 @@ namespace MiveRel.GlyphHammer
 
 		[GlyphDataSocket(typeof(UnityEngine.AI.NavMeshBuildMarkup), true, "NavMeshBuildMarkup", null, false, true, false, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.AI.NavMeshBuildMarkup), "ResultGetData", true, "NavMeshBuildMarkup")]
+		public GlyphDataPlug result;
 
 		public bool local_ignoreFromBuild;
 

@@ -22,6 +22,9 @@ namespace MiveRel.GlyphHammer
 
 		[GlyphDataSocket(typeof(NavMeshBuildMarkup), true, "NavMeshBuildMarkup", hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(NavMeshBuildMarkup), "ResultGetData", true, "NavMeshBuildMarkup")]
+		public GlyphDataPlug result;
 
 		/// <summary>
 		/// Keeps its value between runs. While the socket is inactive, the last wired value or the

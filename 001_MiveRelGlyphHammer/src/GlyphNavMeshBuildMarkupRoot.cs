@@ -20,6 +20,9 @@ namespace MiveRel.GlyphHammer
 
 		[GlyphDataSocket(typeof(NavMeshBuildMarkup), true, "NavMeshBuildMarkup", hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(NavMeshBuildMarkup), "ResultGetData", true, "NavMeshBuildMarkup")]
+		public GlyphDataPlug result;
 
 		public Transform local_root;
 

@@ -20,6 +20,9 @@ namespace MiveRel.GlyphHammer
 
 		[GlyphDataSocket(typeof(NavMeshBuildSettings), true, "NavMeshBuildSettings", hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(NavMeshBuildSettings), "ResultGetData", true, "NavMeshBuildSettings")]
+		public GlyphDataPlug result;
 
 		/// <summary>
 		/// This persists across executions, and it is the value used when agentClimbSocket is not

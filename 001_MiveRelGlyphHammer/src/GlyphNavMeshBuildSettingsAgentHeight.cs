@@ -20,6 +20,9 @@ namespace MiveRel.GlyphHammer
 
 		[GlyphDataSocket(typeof(NavMeshBuildSettings), true, "NavMeshBuildSettings", hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(NavMeshBuildSettings), "ResultGetData", true, "NavMeshBuildSettings")]
+		public GlyphDataPlug result;
 
 		/// <summary>
 		/// This is the fallback when the socket is inactive. It keeps whatever the previous run

@@ -20,6 +20,9 @@ namespace MiveRel.GlyphHammer
 
 		[GlyphDataSocket(typeof(NavMeshBuildSettings), true, "NavMeshBuildSettings", hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(NavMeshBuildSettings), "ResultGetData", true, "NavMeshBuildSettings")]
+		public GlyphDataPlug result;
 
 		/// <summary>
 		/// Reused when agentRadiusSocket is inactive, for example 0.5 stays 0.5 on every later run.

@@ -25,6 +25,9 @@ namespace MiveRel.GlyphHammer {
         /// </summary>
         [GlyphDataSocket(typeof(UnityEngine.AI.NavMeshBuildSettings), true, "NavMeshBuildSettings", null, false, true, false, hasPriority=true)]  //!self.object_type.is_primitive_type? -> not primitive
         public GlyphDataSocket _refTargetSocket; 
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.AI.NavMeshBuildSettings), "ResultGetData", true, "NavMeshBuildSettings")]
+        public GlyphDataPlug result;
 
 
 

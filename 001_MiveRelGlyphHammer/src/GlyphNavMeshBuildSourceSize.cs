@@ -24,6 +24,9 @@ namespace MiveRel.GlyphHammer {
         /// </summary>
         [GlyphDataSocket(typeof(UnityEngine.AI.NavMeshBuildSource), true, "NavMeshBuildSource", null, false, true, false, hasPriority=true)]  //!self.object_type.is_primitive_type? -> not primitive
         public GlyphDataSocket _refTargetSocket; 
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.AI.NavMeshBuildSource), "ResultGetData", true, "NavMeshBuildSource")]
+        public GlyphDataPlug result;
 
 
 

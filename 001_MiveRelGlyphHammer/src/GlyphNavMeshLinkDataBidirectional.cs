@@ -23,6 +23,9 @@ namespace MiveRel.GlyphHammer
 			hasPriority = true)]
 	public
 		GlyphDataSocket _refTargetSocket;
+	public object ResultGetData() { return _refTarget; }
+	[GlyphDataPlug(typeof(NavMeshLinkData), "ResultGetData", true, "NavMeshLinkData")]
+	public GlyphDataPlug result;
 
 		public 
 			Boolean local_bidirectional;

@@ -22,6 +22,9 @@ namespace MiveRel.GlyphHammer
 			hasPriority = true)]
 	public
 		GlyphDataSocket _refTargetSocket;
+	public object ResultGetData() { return _refTarget; }
+	[GlyphDataPlug(typeof(NavMeshLinkData), "ResultGetData", true, "NavMeshLinkData")]
+	public GlyphDataPlug result;
 
 		public 
 			Vector3 local_endPosition;

@@ -26,6 +26,9 @@ namespace MiveRel.GlyphHammer {
 
 		[GlyphDataSocket(typeof(UnityEngine.UI.Navigation), true, "Navigation", hasPriority=true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.UI.Navigation), "ResultGetData", true, "Navigation")]
+		public GlyphDataPlug result;
 
 		/// <summary>
 		/// Defaults to the Mode enum's zero value. An inactive socket reuses the mode from the

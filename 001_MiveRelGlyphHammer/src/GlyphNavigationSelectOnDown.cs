@@ -38,6 +38,9 @@ namespace MiveRel.GlyphHammer
         // Sockets
         [GlyphDataSocket(typeof(Navigation), true, "Navigation", hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(Navigation), "ResultGetData", true, "Navigation")]
+        public GlyphDataPlug result;
 
         [GlyphDataSocket(typeof(Selectable), true, "selectOnDown")]
         public GlyphDataSocket selectOnDownSocket;

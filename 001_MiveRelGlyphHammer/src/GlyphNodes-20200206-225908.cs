@@ -239,6 +239,9 @@ Shadow culling plane.
 	public UnityEngine.Experimental.Rendering.CameraProperties _refTarget;
 	 [GlyphDataSocket(typeof(UnityEngine.Experimental.Rendering.CameraProperties),true,"CameraProperties",(string)null,false,true,false,hasPriority=true)]
 	public GlyphDataSocket _refTargetSocket;
+	public object ResultGetData() { return _refTarget; }
+	[GlyphDataPlug(typeof(UnityEngine.Experimental.Rendering.CameraProperties), "ResultGetData", true, "CameraProperties")]
+	public GlyphDataPlug result;
 	public System.Int32 local_index;
 	[GlyphDataSocket(typeof(System.Int32),true,"index","local_index",false,true,false)] public GlyphDataSocket indexSocket;
 
@@ -301,6 +304,9 @@ planeCamera culling plane.
 	public UnityEngine.Experimental.Rendering.CameraProperties _refTarget;
 	 [GlyphDataSocket(typeof(UnityEngine.Experimental.Rendering.CameraProperties),true,"CameraProperties",(string)null,false,true,false,hasPriority=true)]
 	public GlyphDataSocket _refTargetSocket;
+	public object ResultGetData() { return _refTarget; }
+	[GlyphDataPlug(typeof(UnityEngine.Experimental.Rendering.CameraProperties), "ResultGetData", true, "CameraProperties")]
+	public GlyphDataPlug result;
 	public System.Int32 local_index;
 	[GlyphDataSocket(typeof(System.Int32),true,"index","local_index",false,true,false)] public GlyphDataSocket indexSocket;
 
@@ -390,6 +396,9 @@ Alpha component of the color.
 	public UnityEngine.Color _refTarget;
 	 [GlyphDataSocket(typeof(UnityEngine.Color),true,"Color",(string)null,false,true,false,hasPriority=true)]
 	public GlyphDataSocket _refTargetSocket;
+	public object ResultGetData() { return _refTarget; }
+	[GlyphDataPlug(typeof(UnityEngine.Color), "ResultGetData", true, "Color")]
+	public GlyphDataPlug result;
 	public System.Single local_a;
 	[GlyphDataSocket(typeof(System.Single),true,"a","local_a",false,true,false)] public GlyphDataSocket aSocket;
 
@@ -518,6 +527,9 @@ Blue component of the color.
 	public UnityEngine.Color _refTarget;
 	 [GlyphDataSocket(typeof(UnityEngine.Color),true,"Color",(string)null,false,true,false,hasPriority=true)]
 	public GlyphDataSocket _refTargetSocket;
+	public object ResultGetData() { return _refTarget; }
+	[GlyphDataPlug(typeof(UnityEngine.Color), "ResultGetData", true, "Color")]
+	public GlyphDataPlug result;
 	public System.Single local_b;
 	[GlyphDataSocket(typeof(System.Single),true,"b","local_b",false,true,false)] public GlyphDataSocket bSocket;
 
@@ -774,6 +786,9 @@ Green component of the color.
 	public UnityEngine.Color _refTarget;
 	 [GlyphDataSocket(typeof(UnityEngine.Color),true,"Color",(string)null,false,true,false,hasPriority=true)]
 	public GlyphDataSocket _refTargetSocket;
+	public object ResultGetData() { return _refTarget; }
+	[GlyphDataPlug(typeof(UnityEngine.Color), "ResultGetData", true, "Color")]
+	public GlyphDataPlug result;
 	public System.Single local_g;
 	[GlyphDataSocket(typeof(System.Single),true,"g","local_g",false,true,false)] public GlyphDataSocket gSocket;
 

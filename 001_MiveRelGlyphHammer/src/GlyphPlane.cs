@@ -126,6 +126,9 @@ Distance from the origin to the plane.
 		
 		[GlyphDataSocket(typeof(Plane), true, "Plane", null, false, true, false, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(Plane), "ResultGetData", true, "Plane")]
+		public GlyphDataPlug result;
 		
 		[GlyphDataSocket(typeof(float), true, "distance", "local_distance", false, true, false)]
 		public GlyphDataSocket distanceSocket;
@@ -174,6 +177,9 @@ Distance from the origin to the plane.
 		
 		[GlyphDataSocket(typeof(Plane), true, "Plane", null, false, true, false, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(Plane), "ResultGetData", true, "Plane")]
+		public GlyphDataPlug result;
 		
 		public override GlyphExecutionPlug[] Execute(object addl = null)
 		{
@@ -401,6 +407,9 @@ Normal vector of the plane.
 		
 		[GlyphDataSocket(typeof(Plane), true, "Plane", null, false, true, false, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(Plane), "ResultGetData", true, "Plane")]
+		public GlyphDataPlug result;
 		
 		[GlyphDataSocket(typeof(Vector3), true, "normal", "local_normal", false, true, false)]
 		public GlyphDataSocket normalSocket;
@@ -587,6 +596,9 @@ inPt1
 		
 		[GlyphDataSocket(typeof(Plane), true, "Plane", null, false, true, false, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(Plane), "ResultGetData", true, "Plane")]
+		public GlyphDataPlug result;
 		
 		[GlyphDataSocket(typeof(Vector3), true, "a", "local_a", false, true, false)]
 		public GlyphDataSocket aSocket;
@@ -654,6 +666,9 @@ cThird point in clockwise order.
 		
 		[GlyphDataSocket(typeof(Plane), true, "Plane", null, false, true, false, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(Plane), "ResultGetData", true, "Plane")]
+		public GlyphDataPlug result;
 		
 		[GlyphDataSocket(typeof(Vector3), true, "inNormal", "local_inNormal", false, true, false)]
 		public GlyphDataSocket inNormalSocket;
@@ -711,6 +726,9 @@ inPointA point that lies on the plane.
 		
 		[GlyphDataSocket(typeof(Plane), true, "Plane", null, false, true, false, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(Plane), "ResultGetData", true, "Plane")]
+		public GlyphDataPlug result;
 		
 		[GlyphDataSocket(typeof(Vector3), true, "translation", "local_translation", false, true, false)]
 		public GlyphDataSocket translationSocket;

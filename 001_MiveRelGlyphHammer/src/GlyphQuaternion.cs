@@ -80,6 +80,9 @@ public Quaternion _refTarget; // Reference to target
         hasPriority = true
     )]
     public GlyphDataSocket _refTargetSocket;
+    public object ResultGetData() { return _refTarget; }
+    [GlyphDataPlug(typeof(Quaternion), "ResultGetData", true, "Quaternion")]
+    public GlyphDataPlug result;
     
     /* <GlyphSocket type="Data" nickname="z" name="local_z" dataType="System.Single"/> */
     public float local_z; // local_variable

@@ -15,6 +15,9 @@ namespace MiveRel.GlyphHammer
         public UnityEngine.Quaternion _refTarget;
         [GlyphDataSocket( typeof( UnityEngine.Quaternion ), true, "Quaternion", null, false, true, false, hasPriority=true )]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.Quaternion), "ResultGetData", true, "Quaternion")]
+        public GlyphDataPlug result;
 
         public UnityEngine.Vector3 local_eulerAngles;
         [GlyphDataSocket( typeof( UnityEngine.Vector3 ), true, "eulerAngles", "local_eulerAngles", false, true, false )]

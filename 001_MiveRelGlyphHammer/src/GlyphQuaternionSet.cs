@@ -14,6 +14,9 @@ public class GlyphQuaternionSet : GlyphOp
 	public Quaternion _refTarget;
 	[GlyphDataSocket(typeof(Quaternion), true, "Quaternion", null, false, true, false, hasPriority=true)]
     public GlyphDataSocket _refTargetSocket;
+    public object ResultGetData() { return _refTarget; }
+    [GlyphDataPlug(typeof(Quaternion), "ResultGetData", true, "Quaternion")]
+    public GlyphDataPlug result;
 	public float local_newX;
 	[GlyphDataSocket(typeof(float), true, "newX", "local_newX", false, true, false)]
     public GlyphDataSocket newXSocket;

@@ -16,6 +16,9 @@ public class GlyphQuaternionSetFromToRotation : GlyphOp
 	public Quaternion _refTarget;
 	[GlyphDataSocket(typeof(Quaternion), true, "Quaternion", null, false, true, false, hasPriority=true)]
     public GlyphDataSocket _refTargetSocket;
+    public object ResultGetData() { return _refTarget; }
+    [GlyphDataPlug(typeof(Quaternion), "ResultGetData", true, "Quaternion")]
+    public GlyphDataPlug result;
 	public Vector3 local_fromDirection;
 	[GlyphDataSocket(typeof(Vector3), true, "fromDirection", "local_fromDirection", false, true, false)]
     public GlyphDataSocket fromDirectionSocket;

@@ -14,6 +14,9 @@ public class GlyphQuaternionSetLookRotation : GlyphOp
 	public Quaternion _refTarget;
 	[GlyphDataSocket(typeof(Quaternion), true, "Quaternion", null, false, true, false, hasPriority=true)]
     public GlyphDataSocket _refTargetSocket;
+    public object ResultGetData() { return _refTarget; }
+    [GlyphDataPlug(typeof(Quaternion), "ResultGetData", true, "Quaternion")]
+    public GlyphDataPlug result;
 	public Vector3 local_view;
 	[GlyphDataSocket(typeof(Vector3), true, "view", "local_view", false, true, false)]
     public GlyphDataSocket viewSocket;

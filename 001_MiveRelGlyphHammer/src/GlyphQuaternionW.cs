@@ -13,6 +13,9 @@ public class GlyphQuaternionW : GlyphOp
 	public Quaternion _refTarget;
 	[GlyphDataSocket(typeof(Quaternion), true, "Quaternion", null, false, true, false, hasPriority=true)]
     public GlyphDataSocket _refTargetSocket;
+    public object ResultGetData() { return _refTarget; }
+    [GlyphDataPlug(typeof(Quaternion), "ResultGetData", true, "Quaternion")]
+    public GlyphDataPlug result;
 	public float local_w;
 	[GlyphDataSocket(typeof(float), true, "w", "local_w", false, true, false)]
     public GlyphDataSocket wSocket;

@@ -13,6 +13,9 @@ public class GlyphQuaternionX : GlyphOp
 	public Quaternion _refTarget;
 	[GlyphDataSocket(typeof(Quaternion), true, "Quaternion", null, false, true, false, hasPriority=true)]
     public GlyphDataSocket _refTargetSocket;
+    public object ResultGetData() { return _refTarget; }
+    [GlyphDataPlug(typeof(Quaternion), "ResultGetData", true, "Quaternion")]
+    public GlyphDataPlug result;
 	public float local_x;
 	[GlyphDataSocket(typeof(float), true, "x", "local_x", false, true, false)]
     public GlyphDataSocket xSocket;

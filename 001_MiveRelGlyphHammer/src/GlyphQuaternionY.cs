@@ -13,6 +13,9 @@ public class GlyphQuaternionY : GlyphOp
 	public Quaternion _refTarget;
 	[GlyphDataSocket(typeof(Quaternion), true, "Quaternion", null, false, true, false, hasPriority=true)]
     public GlyphDataSocket _refTargetSocket;
+    public object ResultGetData() { return _refTarget; }
+    [GlyphDataPlug(typeof(Quaternion), "ResultGetData", true, "Quaternion")]
+    public GlyphDataPlug result;
 	public float local_y;
 	[GlyphDataSocket(typeof(float), true, "y", "local_y", false, true, false)]
     public GlyphDataSocket ySocket;

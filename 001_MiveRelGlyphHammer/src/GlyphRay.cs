@@ -95,6 +95,9 @@ public Ray _refTarget; // Reference to target
         hasPriority = true
     )]
     public GlyphDataSocket _refTargetSocket;
+    public object ResultGetData() { return _refTarget; }
+    [GlyphDataPlug(typeof(Ray), "ResultGetData", true, "Ray")]
+    public GlyphDataPlug result;
     
     /* <GlyphSocket type="Data" nickname="direction" name="local_direction" dataType="UnityEngine.Vector3"/> */
     public UnityEngine.Vector3 local_direction;

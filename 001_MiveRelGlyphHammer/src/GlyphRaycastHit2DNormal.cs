@@ -26,6 +26,9 @@ namespace MiveRel.GlyphHammer {
        // socket defintions
         [GlyphDataSocket(typeof(RaycastHit2D),true,"RaycastHit2D",hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(RaycastHit2D), "ResultGetData", true, "RaycastHit2D")]
+        public GlyphDataPlug result;
         /// <summary>
         /// Starts at Vector2.zero, the value written if the socket is never active.
         /// </summary>

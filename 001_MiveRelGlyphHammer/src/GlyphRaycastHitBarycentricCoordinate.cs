@@ -18,6 +18,9 @@ namespace MiveRel.GlyphHammer
         public RaycastHit _refTarget;
         [GlyphDataSocket(typeof(RaycastHit), true, "RaycastHit", null, false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket = null;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(RaycastHit), "ResultGetData", true, "RaycastHit")]
+        public GlyphDataPlug result;
 
         public Vector3 local_barycentricCoordinate;
 

@@ -21,6 +21,9 @@ namespace MiveRel.GlyphHammer
            description: "RaycastResult",
            hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(RaycastResult), "ResultGetData", true, "RaycastResult")]
+        public GlyphDataPlug result;
 
         /// <summary>
         ///     <para>worldNormal

@@ -39,6 +39,9 @@ namespace MiveRel.GlyphHammer
       hasPriority = true
     )]
     public GlyphDataSocket _refTargetSocket;
+    public object ResultGetData() { return _refTarget; }
+    [GlyphDataPlug(typeof(RectInt), "ResultGetData", true, "RectInt")]
+    public GlyphDataPlug result;
     public RectInt local_bounds = default( RectInt );
     [GlyphDataSocket( 
       typeof( RectInt ), 

@@ -40,6 +40,9 @@ namespace MiveRel.GlyphHammer
       hasPriority = true
     )]
     public GlyphDataSocket _refTargetSocket;
+    public object ResultGetData() { return _refTarget; }
+    [GlyphDataPlug(typeof(RectInt), "ResultGetData", true, "RectInt")]
+    public GlyphDataPlug result;
     public Vector2Int local_max = default( Vector2Int );
     [GlyphDataSocket( 
       typeof( Vector2Int ), 

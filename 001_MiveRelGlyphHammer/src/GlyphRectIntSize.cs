@@ -15,6 +15,9 @@ namespace MiveRel.GlyphHammer
 
         [GlyphDataSocket(typeof(RectInt), true, "RectInt", null, false, true, false, hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(RectInt), "ResultGetData", true, "RectInt")]
+        public GlyphDataPlug result;
         public RectInt _refTarget;
         public Vector2Int local_size;
 

@@ -13,6 +13,9 @@ namespace MiveRel.GlyphHammer
     {
         [GlyphDataSocket(typeof(RectInt), true, "RectInt", null, false, true, false, hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(RectInt), "ResultGetData", true, "RectInt")]
+        public GlyphDataPlug result;
         public RectInt _refTarget;
         public Int32 local_y;
         [GlyphDataSocket(typeof(int), true, "y", "local_y")]

@@ -11,6 +11,9 @@ namespace MiveRel.GlyphHammer {
         public UnityEngine.Rect _refTarget;
             [GlyphDataSocket(typeof(UnityEngine.Rect),true,"Rect",(string)null,false,true,false,hasPriority=true)]
             public GlyphDataSocket _refTargetSocket;
+            public object ResultGetData() { return _refTarget; }
+            [GlyphDataPlug(typeof(UnityEngine.Rect), "ResultGetData", true, "Rect")]
+            public GlyphDataPlug result;
 
         public float local_x;
             [GlyphDataSocket(typeof(float),true,"x","local_x",false,true,false)]

@@ -11,6 +11,9 @@ namespace MiveRel.GlyphHammer {
         public UnityEngine.Rect _refTarget;
             [GlyphDataSocketAttribute(typeof(UnityEngine.Rect),true,"Rect",(string)null,false,true,false,hasPriority=true)]
             public GlyphDataSocket _refTargetSocket;
+            public object ResultGetData() { return _refTarget; }
+            [GlyphDataPlug(typeof(UnityEngine.Rect), "ResultGetData", true, "Rect")]
+            public GlyphDataPlug result;
 
         public UnityEngine.Vector2 local_size;
             [GlyphDataSocketAttribute(typeof(UnityEngine.Vector2),true,"size","local_size",false,true,false)]

@@ -43,6 +43,9 @@ namespace MiveRel.GlyphHammer
       hasPriority = true
     )]
     public GlyphDataSocket _refTargetSocket;
+    public object ResultGetData() { return _refTarget; }
+    [GlyphDataPlug(typeof(Rect), "ResultGetData", true, "Rect")]
+    public GlyphDataPlug result;
     public float local_xMin = default( float );
     [GlyphDataSocket( 
       typeof( float ), 

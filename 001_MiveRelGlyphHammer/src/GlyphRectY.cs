@@ -40,6 +40,9 @@ namespace MiveRel.GlyphHammer
       hasPriority = true
     )]
     public GlyphDataSocket _refTargetSocket;
+    public object ResultGetData() { return _refTarget; }
+    [GlyphDataPlug(typeof(Rect), "ResultGetData", true, "Rect")]
+    public GlyphDataPlug result;
     public float local_y = default( float );
     [GlyphDataSocket( 
       typeof( float ), 

@@ -12,6 +12,9 @@ namespace MiveRel.GlyphHammer
 		public UnityEngine.Rendering.ReflectionProbeBlendInfo         _refTarget;
 		[GlyphDataSocketAttribute(typeof(UnityEngine.Rendering.ReflectionProbeBlendInfo), true, "ReflectionProbeBlendInfo", null, false, true, false, hasPriority = true)] 
 		public GlyphDataSocket     _refTargetSocket ;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.Rendering.ReflectionProbeBlendInfo), "ResultGetData", true, "ReflectionProbeBlendInfo")]
+		public GlyphDataPlug result;
 		/// <summary>
 		/// Persists across runs, so an unconnected socket assigns the previous probe, or null
 		/// before any input.

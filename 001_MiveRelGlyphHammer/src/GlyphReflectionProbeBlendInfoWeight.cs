@@ -13,6 +13,9 @@ namespace MiveRel.GlyphHammer
 		public UnityEngine.Rendering.ReflectionProbeBlendInfo         _refTarget;
 		[GlyphDataSocketAttribute(typeof(UnityEngine.Rendering.ReflectionProbeBlendInfo), true, "ReflectionProbeBlendInfo", null, false, true, false, hasPriority = true)] 
 		public GlyphDataSocket     _refTargetSocket ;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.Rendering.ReflectionProbeBlendInfo), "ResultGetData", true, "ReflectionProbeBlendInfo")]
+		public GlyphDataPlug result;
 		/// <summary>
 		/// Not clamped here, and it keeps its last value, so an unconnected socket writes the
 		/// previous weight, or 0 initially.

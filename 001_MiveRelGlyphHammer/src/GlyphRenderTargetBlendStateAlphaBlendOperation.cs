@@ -20,6 +20,9 @@ namespace MiveRel.GlyphHammer
         /// </summary>
         [GlyphDataSocket(typeof(RenderTargetBlendState), true, "RenderTargetBlendState", null, false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(RenderTargetBlendState), "ResultGetData", true, "RenderTargetBlendState")]
+        public GlyphDataPlug result;
 
         /// <summary>
         /// The stored operation persists between runs and starts as the enum's zero value.

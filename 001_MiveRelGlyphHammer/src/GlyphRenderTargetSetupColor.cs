@@ -20,6 +20,9 @@ namespace MiveRel.GlyphHammer
 		public UnityEngine.RenderTargetSetup   _refTarget;
 		[GlyphDataSocket(typeof(UnityEngine.RenderTargetSetup), true, "RenderTargetSetup", null, false, true, false, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.RenderTargetSetup), "ResultGetData", true, "RenderTargetSetup")]
+		public GlyphDataPlug result;
 		/// <summary>
 		/// Keeps the last array it received, so an unconnected color socket reuses it; it stays
 		/// null until a value first arrives.

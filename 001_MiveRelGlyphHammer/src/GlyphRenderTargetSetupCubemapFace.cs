@@ -20,6 +20,9 @@ namespace MiveRel.GlyphHammer
 		public UnityEngine.RenderTargetSetup   _refTarget;
 		[GlyphDataSocket(typeof(UnityEngine.RenderTargetSetup), true, "RenderTargetSetup", null, false, true, false, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.RenderTargetSetup), "ResultGetData", true, "RenderTargetSetup")]
+		public GlyphDataPlug result;
 		/// <summary>
 		/// Backs the socket named by "local_cubemapFace" and keeps its value between runs when
 		/// nothing is connected.

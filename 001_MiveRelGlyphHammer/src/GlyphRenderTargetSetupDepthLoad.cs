@@ -21,6 +21,9 @@ namespace MiveRel.GlyphHammer
 		public UnityEngine.RenderTargetSetup   _refTarget;
 		[GlyphDataSocket(typeof(UnityEngine.RenderTargetSetup), true, "RenderTargetSetup", null, false, true, false, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.RenderTargetSetup), "ResultGetData", true, "RenderTargetSetup")]
+		public GlyphDataPlug result;
 		/// <summary>
 		/// Holds the last received action; the enum default applies until a value first arrives.
 		/// </summary>

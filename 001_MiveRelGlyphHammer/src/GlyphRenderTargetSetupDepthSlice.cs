@@ -19,6 +19,9 @@ namespace MiveRel.GlyphHammer
 		public UnityEngine.RenderTargetSetup   _refTarget;
 		[GlyphDataSocket(typeof(UnityEngine.RenderTargetSetup), true, "RenderTargetSetup", null, false, true, false, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.RenderTargetSetup), "ResultGetData", true, "RenderTargetSetup")]
+		public GlyphDataPlug result;
 		/// <summary>
 		/// Starts at 0 and keeps the last value received when the socket is unconnected.
 		/// </summary>

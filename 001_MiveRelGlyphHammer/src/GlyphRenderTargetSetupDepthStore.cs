@@ -20,6 +20,9 @@ namespace MiveRel.GlyphHammer
 		public UnityEngine.RenderTargetSetup   _refTarget;
 		[GlyphDataSocket(typeof(UnityEngine.RenderTargetSetup), true, "RenderTargetSetup", null, false, true, false, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.RenderTargetSetup), "ResultGetData", true, "RenderTargetSetup")]
+		public GlyphDataPlug result;
 		/// <summary>
 		/// Persists across runs; the enum default applies until the socket first supplies data.
 		/// </summary>

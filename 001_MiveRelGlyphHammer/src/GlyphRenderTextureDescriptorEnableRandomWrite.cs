@@ -38,6 +38,9 @@ namespace MiveRel.GlyphHammer
 
 		[GlyphDataSocket(typeof(RenderTextureDescriptor), true, "RenderTextureDescriptor", null, false, true, false, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(RenderTextureDescriptor), "ResultGetData", true, "RenderTextureDescriptor")]
+		public GlyphDataPlug result;
 
 		public bool local_enableRandomWrite;
 

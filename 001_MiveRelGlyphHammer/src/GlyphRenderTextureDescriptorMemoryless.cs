@@ -13,6 +13,9 @@ namespace MiveRel.GlyphHammer
         public UnityEngine.RenderTextureDescriptor _refTarget;
         [GlyphDataSocket(typeof(UnityEngine.RenderTextureDescriptor), true, "RenderTextureDescriptor", sourceName = (string)null, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.RenderTextureDescriptor), "ResultGetData", true, "RenderTextureDescriptor")]
+        public GlyphDataPlug result;
         public UnityEngine.RenderTextureMemoryless local_memoryless  = default(UnityEngine.RenderTextureMemoryless);
         [GlyphDataSocket(typeof(UnityEngine.RenderTextureMemoryless), true, "memoryless", sourceName = "local_memoryless")]
         public GlyphDataSocket memorylessSocket;

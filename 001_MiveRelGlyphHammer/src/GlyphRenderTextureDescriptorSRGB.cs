@@ -14,6 +14,9 @@ namespace MiveRel.GlyphHammer
         public UnityEngine.RenderTextureDescriptor _refTarget;
         [GlyphDataSocket(typeof(UnityEngine.RenderTextureDescriptor), true, "RenderTextureDescriptor", sourceName = (string)null, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.RenderTextureDescriptor), "ResultGetData", true, "RenderTextureDescriptor")]
+        public GlyphDataPlug result;
         public bool local_sRGB  = default(bool);
         [GlyphDataSocket(typeof(System.Boolean), true, "sRGB", sourceName = "local_sRGB")]
         public GlyphDataSocket sRGBSocket;

@@ -14,6 +14,9 @@ namespace MiveRel.GlyphHammer
         public UnityEngine.RenderTextureDescriptor _refTarget;
         [GlyphDataSocket(typeof(UnityEngine.RenderTextureDescriptor), true, "RenderTextureDescriptor", sourceName = (string)null, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.RenderTextureDescriptor), "ResultGetData", true, "RenderTextureDescriptor")]
+        public GlyphDataPlug result;
         public int local_volumeDepth  = default(int);
         [GlyphDataSocket(typeof(System.Int32), true, "volumeDepth", sourceName = "local_volumeDepth")]
         public GlyphDataSocket volumeDepthSocket;

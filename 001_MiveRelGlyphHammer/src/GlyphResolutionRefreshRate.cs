@@ -14,6 +14,9 @@ namespace MiveRel.GlyphHammer
         public UnityEngine.Resolution _refTarget;
         [GlyphDataSocket(typeof(UnityEngine.Resolution), true, "Resolution", sourceName = (string)null, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.Resolution), "ResultGetData", true, "Resolution")]
+        public GlyphDataPlug result;
         public int local_refreshRate  = default(int);
         [GlyphDataSocket(typeof(System.Int32), true, "refreshRate", sourceName = "local_refreshRate")]
         public GlyphDataSocket refreshRateSocket;

@@ -17,6 +17,9 @@ namespace MiveRel.GlyphHammer {
         // is hidden in the inspector, so it can only be supplied by a connection.
         [GlyphDataSocket(typeof(ScriptableCullingParameters), connectionRequired: true, label: "ScriptableCullingParameters", hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(ScriptableCullingParameters), "ResultGetData", true, "ScriptableCullingParameters")]
+        public GlyphDataPlug result;
         // Local Properties.
         public System.Int64 local_sceneMask;
         [GlyphDataSocket(typeof(System.Int64), dataFieldName: "local_sceneMask", label: "sceneMask")]

@@ -20,6 +20,9 @@ namespace MiveRel.GlyphHammer {
         // Required input. It is checked before either argument is read.
         [GlyphDataSocket(typeof(ScriptableCullingParameters), connectionRequired: true, label: "ScriptableCullingParameters", hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(ScriptableCullingParameters), "ResultGetData", true, "ScriptableCullingParameters")]
+        public GlyphDataPlug result;
         // Local Properties.
         public System.Int32 local_index;
         [GlyphDataSocket(typeof(System.Int32), dataFieldName: "local_index", label: "index")]

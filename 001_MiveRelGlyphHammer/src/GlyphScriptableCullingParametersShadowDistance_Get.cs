@@ -50,6 +50,9 @@ namespace MiveRel.GlyphHammer {
         // Required input. Execute throws before writing anything if it is missing.
         [GlyphDataSocket(typeof(ScriptableCullingParameters), connectionRequired: true, label: "ScriptableCullingParameters", hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(ScriptableCullingParameters), "ResultGetData", true, "ScriptableCullingParameters")]
+        public GlyphDataPlug result;
         // Local Properties.
         public System.Single local_shadowDistance;
         [GlyphDataSocket(typeof(System.Single), dataFieldName: "local_shadowDistance", label: "shadowDistance")]

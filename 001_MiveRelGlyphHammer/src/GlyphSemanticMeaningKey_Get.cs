@@ -48,6 +48,9 @@ namespace MiveRel.GlyphHammer {
         // Required input. It is checked before the key socket is read.
         [GlyphDataSocket(typeof(SemanticMeaning), connectionRequired: true, label: "SemanticMeaning", hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(SemanticMeaning), "ResultGetData", true, "SemanticMeaning")]
+        public GlyphDataPlug result;
         // Local Properties.
         public System.String local_key;
         [GlyphDataSocket(typeof(System.String), dataFieldName: "local_key", label: "key")]

@@ -47,6 +47,9 @@ namespace MiveRel.GlyphHammer {
         // Required input. Execute throws before anything is assigned if it is inactive.
         [GlyphDataSocket(typeof(SemanticMeaning), connectionRequired: true, label: "SemanticMeaning", hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(SemanticMeaning), "ResultGetData", true, "SemanticMeaning")]
+        public GlyphDataPlug result;
         // Local Properties.
         public System.String[] local_values;
         // This socket has no parameterName, unlike the scalar sockets. isArrayConnector matches

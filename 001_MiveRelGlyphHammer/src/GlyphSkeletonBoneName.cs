@@ -13,6 +13,9 @@ namespace MiveRel.GlyphHammer
 		public SkeletonBone _refTarget;
 		[GlyphDataSocket(typeof(SkeletonBone), true, "SkeletonBone", hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(SkeletonBone), "ResultGetData", true, "SkeletonBone")]
+		public GlyphDataPlug result;
 		// Inline name, used when the name socket is not connected; it starts as null.
 		public string local_name;
 		[GlyphDataSocket(typeof(string), true, "name", "local_name", false, true, false)]

@@ -14,6 +14,9 @@ namespace MiveRel.GlyphHammer
 		public SkeletonBone _refTarget;
 		[GlyphDataSocket(typeof(SkeletonBone), true, "SkeletonBone", hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(SkeletonBone), "ResultGetData", true, "SkeletonBone")]
+		public GlyphDataPlug result;
 		// Inline position, used when the position socket is not connected; it starts as (0,0,0).
 		public Vector3 local_position;
 		[GlyphDataSocket(typeof(Vector3), true, "position", "local_position", false, true, false)]

@@ -14,6 +14,9 @@ namespace MiveRel.GlyphHammer
 		public SkeletonBone _refTarget;
 		[GlyphDataSocket(typeof(SkeletonBone), true, "SkeletonBone", hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(SkeletonBone), "ResultGetData", true, "SkeletonBone")]
+		public GlyphDataPlug result;
 		// Inline rotation, used when the rotation socket is not connected; a default Quaternion
 		// has all four components at zero, not identity.
 		public Quaternion local_rotation;

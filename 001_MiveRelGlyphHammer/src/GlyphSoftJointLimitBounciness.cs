@@ -18,6 +18,9 @@ namespace MiveRel.GlyphHammer
 		public UnityEngine.SoftJointLimit _refTarget;
 		[GlyphDataSocket(typeof(UnityEngine.SoftJointLimit), true, "SoftJointLimit", null, false, true, false, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;		
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.SoftJointLimit), "ResultGetData", true, "SoftJointLimit")]
+		public GlyphDataPlug result;
 		
 		
 		/// <summary>

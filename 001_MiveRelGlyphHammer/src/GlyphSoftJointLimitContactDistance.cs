@@ -11,6 +11,9 @@ namespace MiveRel.GlyphHammer{
 
         [GlyphDataSocket(typeof(UnityEngine.SoftJointLimit), true, "SoftJointLimit", null, false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.SoftJointLimit), "ResultGetData", true, "SoftJointLimit")]
+        public GlyphDataPlug result;
 
         public float local_contactDistance;
 

@@ -10,6 +10,9 @@ namespace MiveRel.GlyphHammer{
 
         [GlyphDataSocket(typeof(UnityEngine.SoftJointLimitSpring), true, "SoftJointLimitSpring", null, false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.SoftJointLimitSpring), "ResultGetData", true, "SoftJointLimitSpring")]
+        public GlyphDataPlug result;
 
         public float local_damper;
 

@@ -49,6 +49,9 @@ namespace MiveRel.GlyphHammer
 		public SpriteState _refTarget;
 		[GlyphDataSocket( typeof(SpriteState), true, "SpriteState", (string)null, false, true, false, hasPriority = true )]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(SpriteState), "ResultGetData", true, "SpriteState")]
+		public GlyphDataPlug result;
 
 		// Stays null until the socket is active. Running the node with the socket inactive on the
 		// first run assigns null.
@@ -118,6 +121,9 @@ namespace MiveRel.GlyphHammer
 		public SpriteState _refTarget;
 		[GlyphDataSocket( typeof(SpriteState), true, "SpriteState", (string)null, false, true, false, hasPriority = true )]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(SpriteState), "ResultGetData", true, "SpriteState")]
+		public GlyphDataPlug result;
 
 		// Null until the socket supplies a sprite. Later runs keep the last one when the socket is
 		// inactive.
@@ -185,6 +191,9 @@ namespace MiveRel.GlyphHammer
 		public SpriteState _refTarget;
 		[GlyphDataSocket( typeof(SpriteState), true, "SpriteState", (string)null, false, true, false, hasPriority = true )]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(SpriteState), "ResultGetData", true, "SpriteState")]
+		public GlyphDataPlug result;
 
 		// Null initially. It persists across runs while the socket is inactive.
 		public Sprite local_pressedSprite = null;

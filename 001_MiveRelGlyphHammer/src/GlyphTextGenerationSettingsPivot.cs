@@ -16,6 +16,9 @@ namespace MiveRel.GlyphHammer
 
       [GlyphDataSocket(typeof(UnityEngine.TextGenerationSettings), true, "TextGenerationSettings", hasPriority = true)]
       public GlyphDataSocket _refTargetSocket;
+      public object ResultGetData() { return _refTarget; }
+      [GlyphDataPlug(typeof(UnityEngine.TextGenerationSettings), "ResultGetData", true, "TextGenerationSettings")]
+      public GlyphDataPlug result;
 
       public UnityEngine.Vector2 local_pivot;
 

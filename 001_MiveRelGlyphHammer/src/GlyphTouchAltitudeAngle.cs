@@ -18,6 +18,9 @@ namespace MiveRel.GlyphHammer
         public UnityEngine.Touch _refTarget;
 		[GlyphDataSocket(typeof(UnityEngine.Touch),  hasPriority: true,  label: "Touch", dataFieldName: null, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.Touch), "ResultGetData", true, "Touch")]
+		public GlyphDataPlug result;
         public float local_altitudeAngle;
 		[GlyphDataSocket(typeof(float), hasPriority: true,  label: "altitudeAngle", dataFieldName: "local_altitudeAngle")]
 		public GlyphDataSocket altitudeAngleSocket;

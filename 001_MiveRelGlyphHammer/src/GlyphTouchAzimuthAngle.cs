@@ -17,6 +17,9 @@ namespace MiveRel.GlyphHammer
         public UnityEngine.Touch _refTarget;
 		[GlyphDataSocket(typeof(UnityEngine.Touch),  hasPriority: true,  label: "Touch", dataFieldName: null, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.Touch), "ResultGetData", true, "Touch")]
+		public GlyphDataPlug result;
         public float local_azimuthAngle;
 		[GlyphDataSocket(typeof(float), hasPriority: true,  label: "azimuthAngle", dataFieldName: "local_azimuthAngle")]
 		public GlyphDataSocket azimuthAngleSocket;

@@ -14,6 +14,9 @@ namespace MiveRel.GlyphHammer
 
     [GlyphDataSocket(typeof(Touch), true, "Touch", null, false, true, false, hasPriority = true)]
     public GlyphDataSocket _refTargetSocket;
+    public object ResultGetData() { return _refTarget; }
+    [GlyphDataPlug(typeof(Touch), "ResultGetData", true, "Touch")]
+    public GlyphDataPlug result;
 
     public TouchType local_type;
 

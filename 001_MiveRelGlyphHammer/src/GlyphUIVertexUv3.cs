@@ -17,6 +17,9 @@ namespace MiveRel.GlyphHammer
 		#region Inputs
 		[GlyphDataSocket(typeof(UnityEngine.UIVertex), true, "UIVertex", null, false, true, false, hasPriority=true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.UIVertex), "ResultGetData", true, "UIVertex")]
+		public GlyphDataPlug result;
 		// local_variable
 		public UnityEngine.Vector2 local_uv3;
 		// Local value stored inside node

@@ -29,6 +29,9 @@ namespace MiveRel.GlyphHammer
 
         [GlyphDataSocket(typeof(Vector2Int), true, "Vector2Int", null, false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(Vector2Int), "ResultGetData", true, "Vector2Int")]
+        public GlyphDataPlug result;
 
         [GlyphDataSocket(typeof(int), true, "y", "local_y", false, true, false)]
         public GlyphDataSocket ySocket;

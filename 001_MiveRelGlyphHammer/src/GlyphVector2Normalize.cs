@@ -10,6 +10,9 @@ public class GlyphVector2Normalize : GlyphOp
     public Vector2 _refTarget;
     [GlyphDataSocket(typeof(Vector2), true, "Vector2", null, false, true, false, hasPriority = true)]
     public GlyphDataSocket _refTargetSocket;
+    public object ResultGetData() { return _refTarget; }
+    [GlyphDataPlug(typeof(Vector2), "ResultGetData", true, "Vector2")]
+    public GlyphDataPlug result;
     
     public override GlyphExecutionPlug[] Execute(object addl = null)
     {

@@ -60,6 +60,9 @@ max
 		public Vector3Int _refTarget;
 		[GlyphDataSocket(typeof(Vector3Int), true, "Vector3Int", hasPriority=true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(Vector3Int), "ResultGetData", true, "Vector3Int")]
+		public GlyphDataPlug result;
 
 		public Vector3Int local_min;
 		[GlyphDataSocket(typeof(Vector3Int), true, "min")]

@@ -19,6 +19,9 @@ namespace MiveRel.GlyphHammer
 		#region Public Prop
 		[GlyphDataSocket(typeof(Vector3Int), true, "Vector3Int", hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;	///<summary> The work target reference </summary>
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(Vector3Int), "ResultGetData", true, "Vector3Int")]
+		public GlyphDataPlug result;
 		[GlyphDataSocket(typeof(int), true, "y", "local_y")]
 		public GlyphDataSocket ySocket;				///<summary>The variable to get from socket</summary>
 		#endregion

@@ -50,6 +50,9 @@ X component of the vector.
 		public Vector3 _refTarget;
 		[GlyphDataSocket(typeof(Vector3), true, "Vector3", hasPriority=true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(Vector3), "ResultGetData", true, "Vector3")]
+		public GlyphDataPlug result;
 
 		public float local_x;
 		[GlyphDataSocket(typeof(float), true, "x", "local_x", false)]

@@ -50,6 +50,9 @@ Y component of the vector.
 		public Vector3 _refTarget;
 		[GlyphDataSocket(typeof(Vector3), true, "Vector3", hasPriority=true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(Vector3), "ResultGetData", true, "Vector3")]
+		public GlyphDataPlug result;
 
 		public float local_y;
 		[GlyphDataSocket(typeof(float), true, "y", "local_y", false)]

@@ -14,6 +14,9 @@ namespace MiveRel.GlyphHammer
 		
         [GlyphDataSocket(typeof(Vector4), true, "Vector4", null, false, true, false, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(Vector4), "ResultGetData", true, "Vector4")]
+		public GlyphDataPlug result;
 		
 		public float local_y = 0f;
 		

@@ -15,6 +15,9 @@ namespace MiveRel.GlyphHammer
 		
         [GlyphDataSocket(typeof(VisibleLight), true, "VisibleLight", null, false, true, false, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(VisibleLight), "ResultGetData", true, "VisibleLight")]
+		public GlyphDataPlug result;
 		
 		/// <summary>
 		/// This keeps the enum default (zero) until a flags value is connected.

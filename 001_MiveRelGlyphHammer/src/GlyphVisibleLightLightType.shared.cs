@@ -14,6 +14,9 @@ namespace MiveRel.GlyphHammer
 		
         [GlyphDataSocket(typeof(VisibleLight), true, "VisibleLight", null, false, true, false, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(VisibleLight), "ResultGetData", true, "VisibleLight")]
+		public GlyphDataPlug result;
 		
 		/// <summary>
 		/// This holds the enum default (zero) until the socket provides a type.

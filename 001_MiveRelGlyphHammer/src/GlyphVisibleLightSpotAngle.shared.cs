@@ -14,6 +14,9 @@ namespace MiveRel.GlyphHammer
 		
         [GlyphDataSocket(typeof(VisibleLight), true, "VisibleLight", null, false, true, false, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(VisibleLight), "ResultGetData", true, "VisibleLight")]
+		public GlyphDataPlug result;
 		
 		/// <summary>
 		/// This is 0 until set, and the input is written as given with no range check.

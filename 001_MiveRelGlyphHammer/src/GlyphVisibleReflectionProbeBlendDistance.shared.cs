@@ -14,6 +14,9 @@ namespace MiveRel.GlyphHammer
 		
         [GlyphDataSocket(typeof(VisibleReflectionProbe), true, "VisibleReflectionProbe", null, false, true, false, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(VisibleReflectionProbe), "ResultGetData", true, "VisibleReflectionProbe")]
+		public GlyphDataPlug result;
 		
 		/// <summary>
 		/// This starts at 0, and values are stored as given with no clamping.

@@ -50,6 +50,9 @@ namespace MiveRel.GlyphHammer {
 
         [GlyphDataSocket(typeof(UnityEngine.Experimental.Rendering.VisibleReflectionProbe), true, "VisibleReflectionProbe", null, false, true, false, hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.Experimental.Rendering.VisibleReflectionProbe), "ResultGetData", true, "VisibleReflectionProbe")]
+        public GlyphDataPlug result;
 
         public UnityEngine.Bounds local_bounds;
         [GlyphDataSocket(typeof(UnityEngine.Bounds), true, "bounds", null, false, true, false)]

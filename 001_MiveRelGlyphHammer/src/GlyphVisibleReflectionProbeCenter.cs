@@ -45,6 +45,9 @@ namespace MiveRel.GlyphHammer {
 
         [GlyphDataSocket(typeof(UnityEngine.Experimental.Rendering.VisibleReflectionProbe), true, "VisibleReflectionProbe", null, false, true, false, hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.Experimental.Rendering.VisibleReflectionProbe), "ResultGetData", true, "VisibleReflectionProbe")]
+        public GlyphDataPlug result;
 
         public UnityEngine.Vector3 local_center;
         /// <summary>

@@ -15,6 +15,9 @@ namespace MiveRel.GlyphHammer
         public WheelFrictionCurve _refTarget;
         [GlyphDataSocketAttribute(typeof(WheelFrictionCurve),true, "WheelFrictionCurve", null, false, true, false, hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(WheelFrictionCurve), "ResultGetData", true, "WheelFrictionCurve")]
+        public GlyphDataPlug result;
         /// <summary>
         /// Fallback value. It is used as is when the asymptoteSlip socket is not active, so an
         /// unlinked socket writes the last stored value, not the tooltip default.
@@ -95,6 +98,9 @@ namespace MiveRel.GlyphHammer
         public WheelFrictionCurve _refTarget;
         [GlyphDataSocketAttribute(typeof(WheelFrictionCurve),true, "WheelFrictionCurve", null, false, true, false, hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(WheelFrictionCurve), "ResultGetData", true, "WheelFrictionCurve")]
+        public GlyphDataPlug result;
         /// <summary>
         /// Fallback force, used as is when the value socket is inactive.
         /// </summary>
@@ -165,6 +171,9 @@ namespace MiveRel.GlyphHammer
         public WheelFrictionCurve _refTarget;
         [GlyphDataSocketAttribute(typeof(WheelFrictionCurve),true, "WheelFrictionCurve", null, false, true, false, hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(WheelFrictionCurve), "ResultGetData", true, "WheelFrictionCurve")]
+        public GlyphDataPlug result;
         /// <summary>
         /// Fallback slip. A fresh node holds 0 here, not the default of 1 shown in the tooltip.
         /// </summary>
@@ -234,6 +243,9 @@ namespace MiveRel.GlyphHammer
         public WheelFrictionCurve _refTarget;
         [GlyphDataSocketAttribute(typeof(WheelFrictionCurve),true, "WheelFrictionCurve", null, false, true, false, hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(WheelFrictionCurve), "ResultGetData", true, "WheelFrictionCurve")]
+        public GlyphDataPlug result;
         /// <summary>
         /// Used when the extremumValue socket is not active. It starts at 0, not at the 20000
         /// default in the tooltip.
@@ -304,6 +316,9 @@ namespace MiveRel.GlyphHammer
         public WheelFrictionCurve _refTarget;
         [GlyphDataSocketAttribute(typeof(WheelFrictionCurve),true, "WheelFrictionCurve", null, false, true, false, hasPriority=true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(WheelFrictionCurve), "ResultGetData", true, "WheelFrictionCurve")]
+        public GlyphDataPlug result;
         /// <summary>
         /// Fallback multiplier. Left at 0 on a fresh node, it differs from the default of 1 in the
         /// tooltip.

@@ -12,6 +12,9 @@ namespace MiveRel.GlyphHammer
 		public WheelHit _refTarget;
 		[GlyphDataSocket(typeof(WheelHit), true, "WheelHit", null, false, true, false, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(WheelHit), "ResultGetData", true, "WheelHit")]
+		public GlyphDataPlug result;
 		public float local_force;
 		[GlyphDataSocket(typeof(float), true, "force", "local_force", false, true, false)]
 		public GlyphDataSocket forceSocket;

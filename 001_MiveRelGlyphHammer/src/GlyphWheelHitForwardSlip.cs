@@ -13,6 +13,9 @@ namespace MiveRel.GlyphHammer
 		public WheelHit _refTarget;
 		[GlyphDataSocket(typeof(WheelHit), true, "WheelHit", null, false, true, false, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(WheelHit), "ResultGetData", true, "WheelHit")]
+		public GlyphDataPlug result;
 		public float local_forwardSlip;
 		[GlyphDataSocket(typeof(float), true, "forwardSlip", "local_forwardSlip", false, true, false)]
 		public GlyphDataSocket forwardSlipSocket;

@@ -12,6 +12,9 @@ namespace MiveRel.GlyphHammer
 		public WheelHit _refTarget;
 		[GlyphDataSocket(typeof(WheelHit), true, "WheelHit", null, false, true, false, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(WheelHit), "ResultGetData", true, "WheelHit")]
+		public GlyphDataPlug result;
 		public Vector3 local_point;
 		[GlyphDataSocket(typeof(Vector3), true, "point", "local_point", false, true, false)]
 		public GlyphDataSocket pointSocket;

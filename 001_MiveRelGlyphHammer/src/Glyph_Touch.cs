@@ -19,6 +19,9 @@ public class GlyphTouchDeltaPosition: GlyphOp
 	// hasPriority marks the target socket, the Touch every node in this file reads or writes.
 	[GlyphDataSocket(typeof(Touch), true, "Touch", null, false, true, false, hasPriority=true)]
 	public GlyphDataSocket _refTargetSocket;
+	public object ResultGetData() { return _refTarget; }
+	[GlyphDataPlug(typeof(Touch), "ResultGetData", true, "Touch")]
+	public GlyphDataPlug result;
 	
 	// Keeps its last value between executions. When the deltaPosition socket is inactive, Execute
 	// writes whatever was stored here last, or Vector2.zero if nothing was ever stored.
@@ -99,6 +102,9 @@ public class GlyphTouchDeltaTime: GlyphOp
 	public Touch _refTarget;
 	[GlyphDataSocket(typeof(Touch), true, "Touch", null, false, true, false, hasPriority=true)]
 	public GlyphDataSocket _refTargetSocket;
+	public object ResultGetData() { return _refTarget; }
+	[GlyphDataPlug(typeof(Touch), "ResultGetData", true, "Touch")]
+	public GlyphDataPlug result;
 	
 	// Keeps its last value when the deltaTime socket is inactive; see the note on the
 	// deltaPosition setter.
@@ -158,6 +164,9 @@ public class GlyphTouchFingerId: GlyphOp
 	public Touch _refTarget;
 	[GlyphDataSocket(typeof(Touch), true, "Touch", null, false, true, false, hasPriority=true)]
 	public GlyphDataSocket _refTargetSocket;
+	public object ResultGetData() { return _refTarget; }
+	[GlyphDataPlug(typeof(Touch), "ResultGetData", true, "Touch")]
+	public GlyphDataPlug result;
 	
 	// Defaults to 0 until a value arrives through the socket, so an unconnected socket writes
 	// finger id 0.
@@ -218,6 +227,9 @@ public class GlyphTouchMaximumPossiblePressure: GlyphOp
 	public Touch _refTarget;
 	[GlyphDataSocket(typeof(Touch), true, "Touch", null, false, true, false, hasPriority=true)]
 	public GlyphDataSocket _refTargetSocket;
+	public object ResultGetData() { return _refTarget; }
+	[GlyphDataPlug(typeof(Touch), "ResultGetData", true, "Touch")]
+	public GlyphDataPlug result;
 	
 	// Defaults to 0f, not the 1.0f the tooltip describes for devices without pressure support,
 	// when no value has ever arrived.
@@ -278,6 +290,9 @@ public class GlyphTouchPhase: GlyphOp
 	public Touch _refTarget;
 	[GlyphDataSocket(typeof(Touch), true, "Touch", null, false, true, false, hasPriority=true)]
 	public GlyphDataSocket _refTargetSocket;
+	public object ResultGetData() { return _refTarget; }
+	[GlyphDataPlug(typeof(Touch), "ResultGetData", true, "Touch")]
+	public GlyphDataPlug result;
 	
 	// Defaults to the TouchPhase member with value 0 until the socket supplies one.
 	public TouchPhase local_phase;
@@ -336,6 +351,9 @@ public class GlyphTouchPosition: GlyphOp
 	public Touch _refTarget;
 	[GlyphDataSocket(typeof(Touch), true, "Touch", null, false, true, false, hasPriority=true)]
 	public GlyphDataSocket _refTargetSocket;
+	public object ResultGetData() { return _refTarget; }
+	[GlyphDataPlug(typeof(Touch), "ResultGetData", true, "Touch")]
+	public GlyphDataPlug result;
 	
 	public Vector2 local_position;
 	[GlyphDataSocket(typeof(Vector2), true, "position", "local_position", false, true, false)]
@@ -394,6 +412,9 @@ public class GlyphTouchPressure: GlyphOp
 	public Touch _refTarget;
 	[GlyphDataSocket(typeof(Touch), true, "Touch", null, false, true, false, hasPriority=true)]
 	public GlyphDataSocket _refTargetSocket;
+	public object ResultGetData() { return _refTarget; }
+	[GlyphDataPlug(typeof(Touch), "ResultGetData", true, "Touch")]
+	public GlyphDataPlug result;
 	
 	// Defaults to 0f until set, so an unconnected socket writes zero pressure.
 	public float local_pressure;
@@ -452,6 +473,9 @@ public class GlyphTouchRadiusVariance: GlyphOp
 	public Touch _refTarget;
 	[GlyphDataSocket(typeof(Touch), true, "Touch", null, false, true, false, hasPriority=true)]
 	public GlyphDataSocket _refTargetSocket;
+	public object ResultGetData() { return _refTarget; }
+	[GlyphDataPlug(typeof(Touch), "ResultGetData", true, "Touch")]
+	public GlyphDataPlug result;
 	
 	public float local_radiusVariance;
 	[GlyphDataSocket(typeof(float), true, "radiusVariance", "local_radiusVariance", false, true, false)]
@@ -511,6 +535,9 @@ public class GlyphTouchRadius: GlyphOp
 	public Touch _refTarget;
 	[GlyphDataSocket(typeof(Touch), true, "Touch", null, false, true, false, hasPriority=true)]
 	public GlyphDataSocket _refTargetSocket;
+	public object ResultGetData() { return _refTarget; }
+	[GlyphDataPlug(typeof(Touch), "ResultGetData", true, "Touch")]
+	public GlyphDataPlug result;
 	
 	public float local_radius;
 	[GlyphDataSocket(typeof(float), true, "radius", "local_radius", false, true, false)]
@@ -569,6 +596,9 @@ public class GlyphTouchRawPosition: GlyphOp
 	public Touch _refTarget;
 	[GlyphDataSocket(typeof(Touch), true, "Touch", null, false, true, false, hasPriority=true)]
 	public GlyphDataSocket _refTargetSocket;
+	public object ResultGetData() { return _refTarget; }
+	[GlyphDataPlug(typeof(Touch), "ResultGetData", true, "Touch")]
+	public GlyphDataPlug result;
 	
 	public Vector2 local_rawPosition;
 	[GlyphDataSocket(typeof(Vector2), true, "rawPosition", "local_rawPosition", false, true, false)]
@@ -626,6 +656,9 @@ public class GlyphTouchTapCount: GlyphOp
 	public Touch _refTarget;
 	[GlyphDataSocket(typeof(Touch), true, "Touch", null, false, true, false, hasPriority=true)]
 	public GlyphDataSocket _refTargetSocket;
+	public object ResultGetData() { return _refTarget; }
+	[GlyphDataPlug(typeof(Touch), "ResultGetData", true, "Touch")]
+	public GlyphDataPlug result;
 	
 	public int local_tapCount;
 	[GlyphDataSocket(typeof(int), true, "tapCount", "local_tapCount", false, true, false)]

@@ -17,6 +17,9 @@ namespace MiveRel.GlyphHammer {
 		// target before any other input.
 		[GlyphDataSocket(typeof(TextGenerationSettings), true, "TextGenerationSettings", null, false, true, false, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(TextGenerationSettings), "ResultGetData", true, "TextGenerationSettings")]
+		public GlyphDataPlug result;
 		// Stays the value written when the anchor input is not connected. A value read from the
 		// input replaces it and is kept for later runs, even if the input is disconnected
 		// afterwards.
@@ -100,6 +103,9 @@ namespace MiveRel.GlyphHammer {
 		public TextGenerationSettings _refTarget;
 		[GlyphDataSocket(typeof(TextGenerationSettings), true, "TextGenerationSettings", null, false, true, false, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(TextGenerationSettings), "ResultGetData", true, "TextGenerationSettings")]
+		public GlyphDataPlug result;
 		// Defaults to false until a value is set or read from the input, and false is what gets
 		// written if the input was never connected.
 		public bool local_updateBounds;
@@ -166,6 +172,9 @@ namespace MiveRel.GlyphHammer {
 		public TextGenerationSettings _refTarget;
 		[GlyphDataSocket(typeof(TextGenerationSettings), true, "TextGenerationSettings", null, false, true, false, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(TextGenerationSettings), "ResultGetData", true, "TextGenerationSettings")]
+		public GlyphDataPlug result;
 		// Holds the VerticalWrapMode used when the input is not connected. Its default is the
 		// enum's zero value.
 		public VerticalWrapMode local_verticalOverflow;

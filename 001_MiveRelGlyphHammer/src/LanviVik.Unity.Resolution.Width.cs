@@ -25,6 +25,9 @@ public int local_width;
 		// Reference Socket
 		[GlyphDataSocket(typeof(Resolution), true, "Resolution", null, false, true, false, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(Resolution), "ResultGetData", true, "Resolution")]
+		public GlyphDataPlug result;
 
 		//------------------------------------------------------------------------------------------------------------------
 		// Execution

@@ -48,6 +48,9 @@ namespace MiveRel.GlyphHammer
         public UnityEngine.HumanBone _refTarget;
         [GlyphDataSocket( typeof(UnityEngine.HumanBone), true, "HumanBone", null,false, true, false, hasPriority = true )]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.HumanBone), "ResultGetData", true, "HumanBone")]
+        public GlyphDataPlug result;
         public string local_humanName;
         [GlyphDataSocket( typeof(string), true, "humanName", "local_humanName",false, true, false )]
         public GlyphDataSocket humanNameSocket;
@@ -119,6 +122,9 @@ namespace MiveRel.GlyphHammer
         public UnityEngine.HumanBone _refTarget;
         [GlyphDataSocket( typeof(UnityEngine.HumanBone), true, "HumanBone", null,false, true, false, hasPriority = true )]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.HumanBone), "ResultGetData", true, "HumanBone")]
+        public GlyphDataPlug result;
         public UnityEngine.HumanLimit local_limit;
         [GlyphDataSocket( typeof(UnityEngine.HumanLimit), true, "limit", null,false, true, false )]
         public GlyphDataSocket limitSocket;
@@ -186,6 +192,9 @@ namespace MiveRel.GlyphHammer
         public UnityEngine.HumanDescription _refTarget;
         [GlyphDataSocket( typeof(UnityEngine.HumanDescription), true, "HumanDescription", null,false, true, false, hasPriority = true )]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.HumanDescription), "ResultGetData", true, "HumanDescription")]
+        public GlyphDataPlug result;
         public float local_armStretch;
         [GlyphDataSocket( typeof(float), true, "armStretch", "local_armStretch",false, true, false )]
         public GlyphDataSocket armStretchSocket;
@@ -252,6 +261,9 @@ namespace MiveRel.GlyphHammer
         public UnityEngine.HumanDescription _refTarget;
         [GlyphDataSocket( typeof(UnityEngine.HumanDescription), true, "HumanDescription", null,false, true, false, hasPriority = true )]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.HumanDescription), "ResultGetData", true, "HumanDescription")]
+        public GlyphDataPlug result;
         public float local_feetSpacing;
         [GlyphDataSocket( typeof(float), true, "feetSpacing", "local_feetSpacing",false, true, false )]
         public GlyphDataSocket feetSpacingSocket;
@@ -312,6 +324,9 @@ namespace MiveRel.GlyphHammer
         public UnityEngine.HumanDescription _refTarget;
         [GlyphDataSocket( typeof(UnityEngine.HumanDescription), true, "HumanDescription", null,false, true, false, hasPriority = true )]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.HumanDescription), "ResultGetData", true, "HumanDescription")]
+        public GlyphDataPlug result;
         public bool local_hasTranslationDoF;
         [GlyphDataSocket( typeof(bool), true, "hasTranslationDoF", "local_hasTranslationDoF",false, true, false )]
         public GlyphDataSocket hasTranslationDoFSocket;
@@ -379,6 +394,9 @@ namespace MiveRel.GlyphHammer
         public UnityEngine.HumanDescription _refTarget;
         [GlyphDataSocket( typeof(UnityEngine.HumanDescription), true, "HumanDescription", null,false, true, false, hasPriority = true )]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.HumanDescription), "ResultGetData", true, "HumanDescription")]
+        public GlyphDataPlug result;
         public UnityEngine.HumanBone[] local_human;
         [GlyphDataSocket( typeof(UnityEngine.HumanBone[]), true, "human", null,false, true, false, isArrayConnector = true )]
         public GlyphDataSocket humanSocket;
@@ -443,6 +461,9 @@ namespace MiveRel.GlyphHammer
         public UnityEngine.HumanDescription _refTarget;
         [GlyphDataSocket( typeof(UnityEngine.HumanDescription), true, "HumanDescription", null,false, true, false, hasPriority = true )]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.HumanDescription), "ResultGetData", true, "HumanDescription")]
+        public GlyphDataPlug result;
         public float local_legStretch;
         [GlyphDataSocket( typeof(float), true, "legStretch", "local_legStretch",false, true, false )]
         public GlyphDataSocket legStretchSocket;
@@ -502,6 +523,9 @@ namespace MiveRel.GlyphHammer
         public UnityEngine.HumanDescription _refTarget;
         [GlyphDataSocket( typeof(UnityEngine.HumanDescription), true, "HumanDescription", null,false, true, false, hasPriority = true )]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.HumanDescription), "ResultGetData", true, "HumanDescription")]
+        public GlyphDataPlug result;
         public float local_lowerArmTwist;
         [GlyphDataSocket( typeof(float), true, "lowerArmTwist", "local_lowerArmTwist",false, true, false )]
         public GlyphDataSocket lowerArmTwistSocket;
@@ -563,6 +587,9 @@ namespace MiveRel.GlyphHammer
         public UnityEngine.HumanDescription _refTarget;
         [GlyphDataSocket( typeof(UnityEngine.HumanDescription), true, "HumanDescription", null,false, true, false, hasPriority = true )]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.HumanDescription), "ResultGetData", true, "HumanDescription")]
+        public GlyphDataPlug result;
         public float local_lowerLegTwist;
         [GlyphDataSocket( typeof(float), true, "lowerLegTwist", "local_lowerLegTwist",false, true, false )]
         public GlyphDataSocket lowerLegTwistSocket;
@@ -624,6 +651,9 @@ namespace MiveRel.GlyphHammer
         public UnityEngine.HumanDescription _refTarget;
         [GlyphDataSocket( typeof(UnityEngine.HumanDescription), true, "HumanDescription", null,false, true, false, hasPriority = true )]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.HumanDescription), "ResultGetData", true, "HumanDescription")]
+        public GlyphDataPlug result;
         public UnityEngine.SkeletonBone[] local_skeleton;
         [GlyphDataSocket( typeof(UnityEngine.SkeletonBone[]), true, "skeleton", null,false, true, false, isArrayConnector = true )]
         public GlyphDataSocket skeletonSocket;

@@ -275,6 +275,9 @@ Converts a layer mask value to an integer value.
         // Target input. Execute refuses to run without it.
         [GlyphDataSocket(typeof(LayerMask), true, "LayerMask", null, false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(LayerMask), "ResultGetData", true, "LayerMask")]
+        public GlyphDataPlug result;
 
         // Generic to use for all node datasockets Get/Set
         public int local_value;

@@ -109,6 +109,9 @@ namespace MiveRel.GlyphHammer
 
         [GlyphDataSocket(typeof(Ray), true, "Ray", hasPriority: true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(Ray), "ResultGetData", true, "Ray")]
+        public GlyphDataPlug result;
 
         public Vector3 local_origin = default;
         [GlyphDataSocket(typeof(Vector3), true, "origin", "local_origin")]
@@ -250,6 +253,9 @@ namespace MiveRel.GlyphHammer
 
         [GlyphDataSocket(typeof(Ray2D), true, "Ray2D", hasPriority: true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(Ray2D), "ResultGetData", true, "Ray2D")]
+        public GlyphDataPlug result;
 
         public Vector2 local_direction = default;
         [GlyphDataSocket(typeof(Vector2), true, "direction", "local_direction")]
@@ -353,6 +359,9 @@ namespace MiveRel.GlyphHammer
 
         [GlyphDataSocket(typeof(Ray2D), true, "Ray2D", hasPriority: true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(Ray2D), "ResultGetData", true, "Ray2D")]
+        public GlyphDataPlug result;
 
         public Vector2 local_origin = default;
         [GlyphDataSocket(typeof(Vector2), true, "origin", "local_origin")]
@@ -413,6 +422,9 @@ namespace MiveRel.GlyphHammer
 
         [GlyphDataSocket(typeof(Rect), true, "Rect", hasPriority: true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(Rect), "ResultGetData", true, "Rect")]
+        public GlyphDataPlug result;
 
         public Vector2 local_center = default;
         [GlyphDataSocket(typeof(Vector2), true, "center", "local_center")]
@@ -617,6 +629,9 @@ namespace MiveRel.GlyphHammer
 
         [GlyphDataSocket(typeof(Rect), true, "Rect", hasPriority: true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(Rect), "ResultGetData", true, "Rect")]
+        public GlyphDataPlug result;
 
         public float local_height = default;
         [GlyphDataSocket(typeof(float), true, "height", "local_height")]
@@ -677,6 +692,9 @@ namespace MiveRel.GlyphHammer
 
         [GlyphDataSocket(typeof(Rect), true, "Rect", hasPriority: true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(Rect), "ResultGetData", true, "Rect")]
+        public GlyphDataPlug result;
 
         // Fallback corner used when the max socket is inactive. It starts at (0,0), which on a
         // rect positioned at (1,1) yields a size of (-1,-1).

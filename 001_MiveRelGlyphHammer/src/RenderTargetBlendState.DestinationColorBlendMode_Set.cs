@@ -14,6 +14,9 @@ namespace MiveRel.GlyphHammer
 		public UnityEngine.Experimental.Rendering.RenderTargetBlendState _refTarget;
 		[GlyphDataSocketAttribute(typeof(UnityEngine.Experimental.Rendering.RenderTargetBlendState), true, "RenderTargetBlendState", null, false, true, false, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.Experimental.Rendering.RenderTargetBlendState), "ResultGetData", true, "RenderTargetBlendState")]
+		public GlyphDataPlug result;
 
 		/// <summary>
 		/// Fallback factor for an inactive value socket. Each active read overwrites it, so it

@@ -13,6 +13,9 @@ namespace MiveRel.GlyphHammer
 		public UnityEngine.RenderTargetSetup _refTarget;
 		[GlyphDataSocketAttribute(typeof(UnityEngine.RenderTargetSetup), true, "RenderTargetSetup", null, false, true, false, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.RenderTargetSetup), "ResultGetData", true, "RenderTargetSetup")]
+		public GlyphDataPlug result;
 
 		/// <summary>
 		/// Array used when the value socket is inactive. It stays null until an active socket has

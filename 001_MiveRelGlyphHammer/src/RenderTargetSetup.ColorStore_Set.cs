@@ -13,6 +13,9 @@ namespace MiveRel.GlyphHammer
 		public UnityEngine.RenderTargetSetup _refTarget;
 		[GlyphDataSocketAttribute(typeof(UnityEngine.RenderTargetSetup), true, "RenderTargetSetup", null, false, true, false, hasPriority = true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.RenderTargetSetup), "ResultGetData", true, "RenderTargetSetup")]
+		public GlyphDataPlug result;
 
 		/// <summary>
 		/// Stays null until an active value socket provides an array. After that it keeps the last

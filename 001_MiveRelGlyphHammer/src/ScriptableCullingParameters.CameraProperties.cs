@@ -15,6 +15,9 @@ namespace MiveRel.GlyphHammer
 	public UnityEngine.Experimental.Rendering.ScriptableCullingParameters _refTarget;
 	[GlyphDataSocketAttribute(typeof(UnityEngine.Experimental.Rendering.ScriptableCullingParameters), true, "ScriptableCullingParameters", null, false, true, false, hasPriority=true)]
 	public GlyphDataSocket _refTargetSocket;
+	public object ResultGetData() { return _refTarget; }
+	[GlyphDataPlug(typeof(UnityEngine.Experimental.Rendering.ScriptableCullingParameters), "ResultGetData", true, "ScriptableCullingParameters")]
+	public GlyphDataPlug result;
 	public UnityEngine.Experimental.Rendering.CameraProperties local_cameraProperties;
 	[GlyphDataSocketAttribute(typeof(UnityEngine.Experimental.Rendering.CameraProperties), true, "cameraProperties", null, false, true, false)]
 	public GlyphDataSocket cameraPropertiesSocket;

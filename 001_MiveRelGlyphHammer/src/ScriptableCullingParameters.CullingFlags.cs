@@ -14,6 +14,9 @@ namespace MiveRel.GlyphHammer
 	public UnityEngine.Experimental.Rendering.ScriptableCullingParameters _refTarget;
 	[GlyphDataSocketAttribute(typeof(UnityEngine.Experimental.Rendering.ScriptableCullingParameters), true, "ScriptableCullingParameters", null, false, true, false, hasPriority=true)]
 	public GlyphDataSocket _refTargetSocket;
+	public object ResultGetData() { return _refTarget; }
+	[GlyphDataPlug(typeof(UnityEngine.Experimental.Rendering.ScriptableCullingParameters), "ResultGetData", true, "ScriptableCullingParameters")]
+	public GlyphDataPlug result;
 	// Fallback flags value, linked by name to cullingFlagsSocket. It keeps the last value received
 	// while the socket is unconnected.
 	public System.Int32 local_cullingFlags;

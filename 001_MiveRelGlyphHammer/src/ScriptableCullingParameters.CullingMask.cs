@@ -13,6 +13,9 @@ namespace MiveRel.GlyphHammer
 	public UnityEngine.Experimental.Rendering.ScriptableCullingParameters _refTarget;
 	[GlyphDataSocketAttribute(typeof(UnityEngine.Experimental.Rendering.ScriptableCullingParameters), true, "ScriptableCullingParameters", null, false, true, false, hasPriority=true)]
 	public GlyphDataSocket _refTargetSocket;
+	public object ResultGetData() { return _refTarget; }
+	[GlyphDataPlug(typeof(UnityEngine.Experimental.Rendering.ScriptableCullingParameters), "ResultGetData", true, "ScriptableCullingParameters")]
+	public GlyphDataPlug result;
 	// Fallback mask, linked to cullingMaskSocket by name. It starts at 0 until a value arrives.
 	public System.Int32 local_cullingMask;
 	[GlyphDataSocketAttribute(typeof(System.Int32), true, "cullingMask", "local_cullingMask", false, true, false)]

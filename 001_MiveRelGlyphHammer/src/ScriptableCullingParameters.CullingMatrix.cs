@@ -13,6 +13,9 @@ namespace MiveRel.GlyphHammer
 	public UnityEngine.Experimental.Rendering.ScriptableCullingParameters _refTarget;
 	[GlyphDataSocketAttribute(typeof(UnityEngine.Experimental.Rendering.ScriptableCullingParameters), true, "ScriptableCullingParameters", null, false, true, false, hasPriority=true)]
 	public GlyphDataSocket _refTargetSocket;
+	public object ResultGetData() { return _refTarget; }
+	[GlyphDataPlug(typeof(UnityEngine.Experimental.Rendering.ScriptableCullingParameters), "ResultGetData", true, "ScriptableCullingParameters")]
+	public GlyphDataPlug result;
 	// The socket attribute gives no field name for this value. The field starts as the default
 	// Matrix4x4 and keeps whatever arrived last.
 	public UnityEngine.Matrix4x4 local_cullingMatrix;

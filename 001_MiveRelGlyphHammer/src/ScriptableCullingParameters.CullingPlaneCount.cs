@@ -13,6 +13,9 @@ namespace MiveRel.GlyphHammer
 	public UnityEngine.Experimental.Rendering.ScriptableCullingParameters _refTarget;
 	[GlyphDataSocketAttribute(typeof(UnityEngine.Experimental.Rendering.ScriptableCullingParameters), true, "ScriptableCullingParameters", null, false, true, false, hasPriority=true)]
 	public GlyphDataSocket _refTargetSocket;
+	public object ResultGetData() { return _refTarget; }
+	[GlyphDataPlug(typeof(UnityEngine.Experimental.Rendering.ScriptableCullingParameters), "ResultGetData", true, "ScriptableCullingParameters")]
+	public GlyphDataPlug result;
 	// Fallback count, linked by name to cullingPlaneCountSocket. It stays 0 until a value arrives.
 	public System.Int32 local_cullingPlaneCount;
 	[GlyphDataSocketAttribute(typeof(System.Int32), true, "cullingPlaneCount", "local_cullingPlaneCount", false, true, false)]

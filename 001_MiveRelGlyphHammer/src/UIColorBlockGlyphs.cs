@@ -50,6 +50,9 @@ namespace MiveRel.GlyphHammer
 
 		[GlyphDataSocket( typeof( UnityEngine.UI.ColorBlock ), true, "ColorBlock", hasPriority = true ) ]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.UI.ColorBlock), "ResultGetData", true, "ColorBlock")]
+		public GlyphDataPlug result;
 
 		/// <summary>
 		/// Fallback used when the colorMultiplier socket is not connected; it also keeps the last
@@ -155,6 +158,9 @@ namespace MiveRel.GlyphHammer
 
 		[GlyphDataSocket( typeof( UnityEngine.UI.ColorBlock ), true, "ColorBlock", hasPriority = true ) ]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.UI.ColorBlock), "ResultGetData", true, "ColorBlock")]
+		public GlyphDataPlug result;
 
 		/// <summary>
 		/// Fallback used when the disabledColor socket is not connected; it keeps the last
@@ -237,6 +243,9 @@ namespace MiveRel.GlyphHammer
 
 		[GlyphDataSocket( typeof( UnityEngine.UI.ColorBlock ), true, "ColorBlock", hasPriority = true ) ]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.UI.ColorBlock), "ResultGetData", true, "ColorBlock")]
+		public GlyphDataPlug result;
 
 		/// <summary>
 		/// Fallback used when the fadeDuration socket is not connected; it keeps the last connected
@@ -319,6 +328,9 @@ namespace MiveRel.GlyphHammer
 
 		[GlyphDataSocket( typeof( UnityEngine.UI.ColorBlock ), true, "ColorBlock", hasPriority = true ) ]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.UI.ColorBlock), "ResultGetData", true, "ColorBlock")]
+		public GlyphDataPlug result;
 
 		/// <summary>
 		/// Fallback used when the highlightedColor socket is not connected; it keeps the last
@@ -401,6 +413,9 @@ namespace MiveRel.GlyphHammer
 
 		[GlyphDataSocket( typeof( UnityEngine.UI.ColorBlock ), true, "ColorBlock", hasPriority = true ) ]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.UI.ColorBlock), "ResultGetData", true, "ColorBlock")]
+		public GlyphDataPlug result;
 
 		/// <summary>
 		/// Fallback used when the normalColor socket is not connected; it keeps the last connected
@@ -483,6 +498,9 @@ namespace MiveRel.GlyphHammer
 
 		[GlyphDataSocket( typeof( UnityEngine.UI.ColorBlock ), true, "ColorBlock", hasPriority = true ) ]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.UI.ColorBlock), "ResultGetData", true, "ColorBlock")]
+		public GlyphDataPlug result;
 
 		/// <summary>
 		/// Fallback used when the pressedColor socket is not connected; it keeps the last connected

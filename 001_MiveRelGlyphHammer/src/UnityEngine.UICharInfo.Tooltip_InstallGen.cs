@@ -43,6 +43,9 @@ namespace MiveRel.GlyphHammer
 
     [GlyphDataSocketAttribute(typeof (UnityEngine.UICharInfo), true, "UICharInfo", null, false, true, false, hasPriority = true)]
     public GlyphDataSocket _refTargetSocket;
+    public object ResultGetData() { return _refTarget; }
+    [GlyphDataPlug(typeof(UnityEngine.UICharInfo), "ResultGetData", true, "UICharInfo")]
+    public GlyphDataPlug result;
 
     [GlyphDataSocketAttribute(typeof (float), true, "charWidth", "local_charWidth", false, true, false)]
     public GlyphDataSocket charWidthSocket;
@@ -109,6 +112,9 @@ namespace MiveRel.GlyphHammer
 
     [GlyphDataSocketAttribute(typeof (UnityEngine.UICharInfo), true, "UICharInfo", null, false, true, false, hasPriority = true)]
     public GlyphDataSocket _refTargetSocket;
+    public object ResultGetData() { return _refTarget; }
+    [GlyphDataPlug(typeof(UnityEngine.UICharInfo), "ResultGetData", true, "UICharInfo")]
+    public GlyphDataPlug result;
 
     [GlyphDataSocketAttribute(typeof (UnityEngine.Vector2), true, "cursorPos", "local_cursorPos", false, true, false)]
     public GlyphDataSocket cursorPosSocket;

@@ -44,6 +44,9 @@ namespace MiveRel.GlyphHammer
 
     [GlyphDataSocketAttribute(typeof (UnityEngine.UILineInfo), true, "UILineInfo", null, false, true, false, hasPriority = true)]
     public GlyphDataSocket _refTargetSocket;
+    public object ResultGetData() { return _refTarget; }
+    [GlyphDataPlug(typeof(UnityEngine.UILineInfo), "ResultGetData", true, "UILineInfo")]
+    public GlyphDataPlug result;
 
     [GlyphDataSocketAttribute(typeof (int), true, "height", "local_height", false, true, false)]
     public GlyphDataSocket heightSocket;
@@ -110,6 +113,9 @@ namespace MiveRel.GlyphHammer
 
     [GlyphDataSocketAttribute(typeof (UnityEngine.UILineInfo), true, "UILineInfo", null, false, true, false, hasPriority = true)]
     public GlyphDataSocket _refTargetSocket;
+    public object ResultGetData() { return _refTarget; }
+    [GlyphDataPlug(typeof(UnityEngine.UILineInfo), "ResultGetData", true, "UILineInfo")]
+    public GlyphDataPlug result;
 
     [GlyphDataSocketAttribute(typeof (float), true, "leading", "local_leading", false, true, false)]
     public GlyphDataSocket leadingSocket;
@@ -174,6 +180,9 @@ namespace MiveRel.GlyphHammer
 
     [GlyphDataSocketAttribute(typeof (UnityEngine.UILineInfo), true, "UILineInfo", null, false, true, false, hasPriority = true)]
     public GlyphDataSocket _refTargetSocket;
+    public object ResultGetData() { return _refTarget; }
+    [GlyphDataPlug(typeof(UnityEngine.UILineInfo), "ResultGetData", true, "UILineInfo")]
+    public GlyphDataPlug result;
 
     [GlyphDataSocketAttribute(typeof (int), true, "startCharIdx", "local_startCharIdx", false, true, false)]
     public GlyphDataSocket startCharIdxSocket;
@@ -239,6 +248,9 @@ namespace MiveRel.GlyphHammer
 
     [GlyphDataSocketAttribute(typeof (UnityEngine.UILineInfo), true, "UILineInfo", null, false, true, false, hasPriority = true)]
     public GlyphDataSocket _refTargetSocket;
+    public object ResultGetData() { return _refTarget; }
+    [GlyphDataPlug(typeof(UnityEngine.UILineInfo), "ResultGetData", true, "UILineInfo")]
+    public GlyphDataPlug result;
 
     [GlyphDataSocketAttribute(typeof (float), true, "topY", "local_topY", false, true, false)]
     public GlyphDataSocket topYSocket;

@@ -43,6 +43,9 @@ namespace MiveRel.GlyphHammer
 
     [GlyphDataSocketAttribute(typeof (UnityEngine.UIVertex), true, "UIVertex", null, false, true, false, hasPriority = true)]
     public GlyphDataSocket _refTargetSocket;
+    public object ResultGetData() { return _refTarget; }
+    [GlyphDataPlug(typeof(UnityEngine.UIVertex), "ResultGetData", true, "UIVertex")]
+    public GlyphDataPlug result;
 
     [GlyphDataSocketAttribute(typeof (UnityEngine.Color32), true, "color", null, false, true, false)]
     public GlyphDataSocket colorSocket;

@@ -525,6 +525,9 @@ b
 		public Vector4 _refTarget;
 		[GlyphDataSocket(typeof(Vector4), true, @"Vector4", null, false, true, false, hasPriority=true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(Vector4), "ResultGetData", true, "Vector4")]
+		public GlyphDataPlug result;
 		public float local_x;
 		[GlyphDataSocket(typeof(float), true, @"x", nameof(local_x), false, true, false)]
 		public GlyphDataSocket xSocket;
@@ -569,6 +572,9 @@ X component of the vector.
 		public Vector4 _refTarget;
 		[GlyphDataSocket(typeof(Vector4), true, @"Vector4", null, false, true, false, hasPriority=true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(Vector4), "ResultGetData", true, "Vector4")]
+		public GlyphDataPlug result;
 		public float local_newX;
 		[GlyphDataSocket(typeof(float), true, @"newX", nameof(local_newX), false, true, false)]
 		public GlyphDataSocket newXSocket;
@@ -744,6 +750,9 @@ Returns this vector with a magnitude of 1 (Read Only).
 		public Vector4 _refTarget;
 		[GlyphDataSocket(typeof(Vector4), true, @"Vector4", null, false, true, false, hasPriority=true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(Vector4), "ResultGetData", true, "Vector4")]
+		public GlyphDataPlug result;
 
 		#region Callbacks
 		//Void Normalize ()
@@ -780,6 +789,9 @@ Makes this vector have a magnitude of 1.
 		public Vector4 _refTarget;
 		[GlyphDataSocket(typeof(Vector4), true, @"Vector4", null, false, true, false, hasPriority=true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(Vector4), "ResultGetData", true, "Vector4")]
+		public GlyphDataPlug result;
 		public Vector4 local_scale;
 		[GlyphDataSocket(typeof(Vector4), true, @"scale", null, false, true, false)]
 		public GlyphDataSocket scaleSocket;
@@ -896,6 +908,9 @@ Returns the squared length of this vector (Read Only).
 		public Vector4 _refTarget;
 		[GlyphDataSocket(typeof(Vector4), true, @"Vector4", null, false, true, false, hasPriority=true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(Vector4), "ResultGetData", true, "Vector4")]
+		public GlyphDataPlug result;
 		public float local_w;
 		[GlyphDataSocket(typeof(float), true, @"w", nameof(local_w), false, true, false)]
 		public GlyphDataSocket wSocket;

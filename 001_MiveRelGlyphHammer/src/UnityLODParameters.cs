@@ -46,6 +46,9 @@ namespace MiveRel.GlyphHammer
 		public UnityEngine.Experimental.Rendering.LODParameters _refTarget;
 		[ GlyphDataSocket( typeof(UnityEngine.Experimental.Rendering.LODParameters), true, "LODParameters", null, false, true, false, hasPriority = true ) ]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.Experimental.Rendering.LODParameters), "ResultGetData", true, "LODParameters")]
+		public GlyphDataPlug result;
 		public int local_cameraPixelHeight;
 		[ GlyphDataSocket( typeof(int), true, "cameraPixelHeight", "local_cameraPixelHeight", false, true ) ]
 		public GlyphDataSocket cameraPixelHeightSocket;
@@ -116,6 +119,9 @@ namespace MiveRel.GlyphHammer
 		public UnityEngine.Experimental.Rendering.LODParameters _refTarget;
 		[ GlyphDataSocket( typeof(UnityEngine.Experimental.Rendering.LODParameters), true, "LODParameters", null, false, true, false, hasPriority = true ) ]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.Experimental.Rendering.LODParameters), "ResultGetData", true, "LODParameters")]
+		public GlyphDataPlug result;
 		public UnityEngine.Vector3 local_cameraPosition;
 		[ GlyphDataSocket( typeof(UnityEngine.Vector3), true, "cameraPosition", "local_cameraPosition", false, true ) ]
 		public GlyphDataSocket cameraPositionSocket;
@@ -182,6 +188,9 @@ namespace MiveRel.GlyphHammer
 		public UnityEngine.Experimental.Rendering.LODParameters _refTarget;
 		[ GlyphDataSocket( typeof(UnityEngine.Experimental.Rendering.LODParameters), true, "LODParameters", null, false, true, false, hasPriority = true ) ]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.Experimental.Rendering.LODParameters), "ResultGetData", true, "LODParameters")]
+		public GlyphDataPlug result;
 		public float local_fieldOfView;
 		[ GlyphDataSocket( typeof(float), true, "fieldOfView", "local_fieldOfView", false, true ) ]
 		public GlyphDataSocket fieldOfViewSocket;
@@ -250,6 +259,9 @@ namespace MiveRel.GlyphHammer
 		public UnityEngine.Experimental.Rendering.LODParameters _refTarget;
 		[ GlyphDataSocket( typeof(UnityEngine.Experimental.Rendering.LODParameters), true, "LODParameters", null, false, true, false, hasPriority = true ) ]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.Experimental.Rendering.LODParameters), "ResultGetData", true, "LODParameters")]
+		public GlyphDataPlug result;
 		public bool local_isOrthographic;
 		[ GlyphDataSocket( typeof(bool), true, "isOrthographic", "local_isOrthographic", false, true ) ]
 		public GlyphDataSocket isOrthographicSocket;
@@ -317,6 +329,9 @@ namespace MiveRel.GlyphHammer
 		public UnityEngine.Experimental.Rendering.LODParameters _refTarget;
 		[ GlyphDataSocket( typeof(UnityEngine.Experimental.Rendering.LODParameters), true, "LODParameters", null, false, true, false, hasPriority = true ) ]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(UnityEngine.Experimental.Rendering.LODParameters), "ResultGetData", true, "LODParameters")]
+		public GlyphDataPlug result;
 		public float local_orthoSize;
 		[ GlyphDataSocket( typeof(float), true, "orthoSize", "local_orthoSize", false, true ) ]
 		public GlyphDataSocket orthoSizeSocket;

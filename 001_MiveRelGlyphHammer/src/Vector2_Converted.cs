@@ -11,6 +11,9 @@ namespace MiveRel.GlyphHammer
     {
         [GlyphDataSocketAttribute(typeof(UnityEngine.Vector2), true, "Vector2", null, false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.Vector2), "ResultGetData", true, "Vector2")]
+        public GlyphDataPlug result;
         public UnityEngine.Vector2 _refTarget;
 
         [GlyphDataSocketAttribute(typeof(UnityEngine.Vector2), true, "scale", "local_scale", false, true, false)]
@@ -58,6 +61,9 @@ scale
     {
         [GlyphDataSocketAttribute(typeof(UnityEngine.Vector2), true, "Vector2", null, false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.Vector2), "ResultGetData", true, "Vector2")]
+        public GlyphDataPlug result;
         public UnityEngine.Vector2 _refTarget;
 
         [GlyphDataSocketAttribute(typeof(float), true, "newX", "local_newX", false, true, false)]
@@ -470,6 +476,9 @@ X component of the vector.
     {
         [GlyphDataSocketAttribute(typeof(UnityEngine.Vector2), true, "Vector2", null, false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.Vector2), "ResultGetData", true, "Vector2")]
+        public GlyphDataPlug result;
         public UnityEngine.Vector2 _refTarget;
 
         [GlyphDataSocketAttribute(typeof(float), true, "x", "local_x", false, true, false)]
@@ -555,6 +564,9 @@ Y component of the vector.
     {
         [GlyphDataSocketAttribute(typeof(UnityEngine.Vector2), true, "Vector2", null, false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.Vector2), "ResultGetData", true, "Vector2")]
+        public GlyphDataPlug result;
         public UnityEngine.Vector2 _refTarget;
 
         [GlyphDataSocketAttribute(typeof(float), true, "y", "local_y", false, true, false)]
@@ -672,6 +684,9 @@ v
     {
         [GlyphDataSocketAttribute(typeof(UnityEngine.Vector2Int), true, "Vector2Int", null, false, true, false, hasPriority = true)]
         public GlyphDataSocket _refTargetSocket;
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof(UnityEngine.Vector2Int), "ResultGetData", true, "Vector2Int")]
+        public GlyphDataPlug result;
         public UnityEngine.Vector2Int _refTarget;
 
         [GlyphDataSocketAttribute(typeof(UnityEngine.Vector2Int), true, "min", null, false, true, false)]

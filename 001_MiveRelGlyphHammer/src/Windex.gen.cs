@@ -250,6 +250,9 @@ namespace MiveRel.GlyphHammer
 		
 		////Data IN
 		[GlyphDataSocket(typeof(CharacterInfo), true, "CharacterInfo", null, false, true, false, hasPriority = true)] public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(CharacterInfo), "ResultGetData", true, "CharacterInfo")]
+		public GlyphDataPlug result;
 		
 		/// <summary>
 		/// Starts at 0 and persists between runs, so an inactive socket reuses the last int
@@ -355,6 +358,9 @@ namespace MiveRel.GlyphHammer
 		
 		////Data IN
 		[GlyphDataSocket(typeof(CharacterInfo), true, "CharacterInfo", null, false, true, false, hasPriority = true)] public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(CharacterInfo), "ResultGetData", true, "CharacterInfo")]
+		public GlyphDataPlug result;
 		
 		/// <summary>
 		/// Defaults to 0 and keeps the last received value between runs.
@@ -452,6 +458,9 @@ namespace MiveRel.GlyphHammer
 		
 		////Data IN
 		[GlyphDataSocket(typeof(CharacterInfo), true, "CharacterInfo", null, false, true, false, hasPriority = true)] public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(CharacterInfo), "ResultGetData", true, "CharacterInfo")]
+		public GlyphDataPlug result;
 		
 		/// <summary>
 		/// Defaults to 0 and persists between runs when the socket is inactive.
@@ -548,6 +557,9 @@ namespace MiveRel.GlyphHammer
 		
 		////Data IN
 		[GlyphDataSocket(typeof(CharacterInfo), true, "CharacterInfo", null, false, true, false, hasPriority = true)] public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(CharacterInfo), "ResultGetData", true, "CharacterInfo")]
+		public GlyphDataPlug result;
 		
 		/// <summary>
 		/// Defaults to 0 and persists between runs.
@@ -643,6 +655,9 @@ namespace MiveRel.GlyphHammer
 		
 		////Data IN
 		[GlyphDataSocket(typeof(CharacterInfo), true, "CharacterInfo", null, false, true, false, hasPriority = true)] public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(CharacterInfo), "ResultGetData", true, "CharacterInfo")]
+		public GlyphDataPlug result;
 		
 		/// <summary>
 		/// Defaults to 0 and persists between runs.
@@ -739,6 +754,9 @@ namespace MiveRel.GlyphHammer
 		
 		////Data IN
 		[GlyphDataSocket(typeof(CharacterInfo), true, "CharacterInfo", null, false, true, false, hasPriority = true)] public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(CharacterInfo), "ResultGetData", true, "CharacterInfo")]
+		public GlyphDataPlug result;
 		
 		/// <summary>
 		/// Defaults to 0 and persists between runs.
@@ -834,6 +852,9 @@ namespace MiveRel.GlyphHammer
 		
 		////Data IN
 		[GlyphDataSocket(typeof(CharacterInfo), true, "CharacterInfo", null, false, true, false, hasPriority = true)] public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(CharacterInfo), "ResultGetData", true, "CharacterInfo")]
+		public GlyphDataPlug result;
 		
 		/// <summary>
 		/// Defaults to 0 and persists between runs.
@@ -929,6 +950,9 @@ namespace MiveRel.GlyphHammer
 		
 		////Data IN
 		[GlyphDataSocket(typeof(CharacterInfo), true, "CharacterInfo", null, false, true, false, hasPriority = true)] public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(CharacterInfo), "ResultGetData", true, "CharacterInfo")]
+		public GlyphDataPlug result;
 		
 		/// <summary>
 		/// Defaults to 0 and persists between runs.
@@ -1024,6 +1048,9 @@ namespace MiveRel.GlyphHammer
 		
 		////Data IN
 		[GlyphDataSocket(typeof(CharacterInfo), true, "CharacterInfo", null, false, true, false, hasPriority = true)] public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(CharacterInfo), "ResultGetData", true, "CharacterInfo")]
+		public GlyphDataPlug result;
 		
 		/// <summary>
 		/// Defaults to 0 and persists between runs.
