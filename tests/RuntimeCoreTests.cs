@@ -81,6 +81,20 @@ namespace Tests
             }
         }
     
+        [Fact]
+        public void APlugSavedWithoutItsMethodNameForwardsItsNodesInput()
+        {
+            var behaviour = GraphBuilder.NewBehaviour();
+            var g = new GraphBuilder(behaviour, typeof(GlyphEventStart));
+            int reroute = g.Node(typeof(GlyphRerouteNode)), log = g.Node(typeof(GlyphDebugLog));
+            g.Then(g.EventNode, log).Link(reroute, "dataPlug", log, "messageSocket");
+            g.Link(g.Node(typeof(GlyphStringAssign), ("temp", "through the reroute")), "outData", reroute, "dataSocket");
+            var saved = behaviour.serializedGraphs[0].serializedNodes.Find(n => n.id == reroute);
+            saved.connectors.Find(c => c.connectorFieldName == "dataPlug").localDataFieldName = string.Empty;
+
+            Assert.Equal(new[] { "through the reroute" }, g.Run("Start").Lines);
+        }
+
         /// <summary>A behaviour's data, saved with one graph per event that logs the object's name and the event.</summary>
         static string Logging(string name, params Type[] events)
         {

@@ -108,13 +108,13 @@ namespace MiveRel.GlyphHammer
                 }
                 else
                 {
-                    // Without a method name the plug forwards whatever feeds its first socket, and
-                    // returns null when nothing is linked.
+                    // Without a method name the plug forwards whatever feeds its node's first data
+                    // socket, and returns null when nothing is linked.
                     return () =>
                     {
-                        if (sockets.Count > 0)
+                        if (node.dataSockets.Count > 0)
                         {
-                            var dataSocket = sockets[0];
+                            var dataSocket = node.dataSockets[0];
                             #pragma warning disable UNT0008 //Ignore Warning
                             if (dataSocket != null && dataSocket.plug != null)
                             {
