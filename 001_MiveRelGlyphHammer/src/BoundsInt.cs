@@ -6,8 +6,8 @@ using UnityEngine;
 namespace MiveRel.GlyphHammer
 {
     /// <summary>
-    /// The setter nodes under BoundsInt have no output plug. Their only result is the changed box
-    /// held in _refTarget, after which the flow continues through base.Execute.
+    /// The setter nodes under BoundsInt hand on the changed box held in _refTarget through their
+    /// result plug, after which the flow continues through base.Execute.
     /// </summary>
     [GlyphSupportsPlug(new Type[] {typeof(UnityEngine.BoundsInt), typeof(System.Int32)})]
     [	GlyphNode("BoundsInt/XMin", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "XMin_Set")]

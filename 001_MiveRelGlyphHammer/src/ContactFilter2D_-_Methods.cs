@@ -62,8 +62,8 @@ namespace MiveRel.GlyphHammer
     }
 
     /// <summary>
-    /// Node that wraps ContactFilter2D.SetDepth, which also turns useDepth on. It has no output
-    /// plug.
+    /// Node that wraps ContactFilter2D.SetDepth, which also turns useDepth on. Its result plug
+    /// hands on the changed filter.
     /// </summary>
     [GlyphSupportsPlug(new Type[]{typeof(UnityEngine.ContactFilter2D),typeof(float),typeof(float)})]
     [GlyphNode("Physics/ContactFilter2D/SetDepth",100,100,0,8,0,20,0,false,false,false,true,null,functionSignature="SetDepth (minDepth, maxDepth)")]

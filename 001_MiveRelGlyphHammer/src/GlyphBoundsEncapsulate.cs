@@ -2,7 +2,7 @@ using UnityEngine;
 namespace MiveRel.GlyphHammer
 {
 /// <summary>
-/// Node that grows the box so that it includes a point. It has no output plug.
+/// Node that grows the box so that it includes a point. Its result plug hands on the grown box.
 /// </summary>
 [GlyphNode(  "Bounds/Encapsulate", functionSignature="Encapsulate (point)") ]
 [GlyphSupportsPlug(

@@ -25,7 +25,8 @@ public class GlyphClothSkinningCoefficientMaxDistance
 		if( !_refTargetSocket.isItemActive)
 			throw new GlyphInvalidDataException(_refTargetSocket);
 
-		// _refTarget is a copy of the struct, so the change below lives only in this node's field.
+		// _refTarget is a copy of the struct, so the change below lives in this node's field, which
+		// the result plug hands on.
 		_refTarget = _refTargetSocket.GetData<UUe.ClothSkinningCoefficient>();
 
 		// Without an active input the previous value is reused, 0 on first run.

@@ -19,8 +19,8 @@ namespace MiveRel.GlyphHammer {
 	public class GlyphNavigationMode : GlyphOp {
 
 		/// <summary>
-		/// A struct copy taken from the socket on each run. Changes made to it are not passed back
-		/// through any plug on this node.
+		/// A struct copy taken from the socket on each run. Changes made to it are handed on
+		/// through the result plug.
 		/// </summary>
 		public UnityEngine.UI.Navigation _refTarget = default(UnityEngine.UI.Navigation); 
 

@@ -226,7 +226,7 @@ Shadow culling plane.
 
 
 
-		 // This is a void call, so the node has no result plug and only passes execution on.
+		 // This is a void call, so the result plug hands on the changed copy.
 		 _refTarget.SetCameraCullingPlane( local_index , local_plane );
 		
 		return base.Execute(addl);

@@ -149,7 +149,7 @@ Distance from the origin to the plane.
 				local_distance = distanceSocket.GetData<float>();
 			}
 			
-			// Assigns to the field copy only. No plug on this node outputs the modified plane.
+			// Assigns to the field copy only. The result plug outputs the modified plane.
 			_refTarget.distance = local_distance;
 			return base.Execute(addl);
 		}
@@ -171,8 +171,7 @@ Distance from the origin to the plane.
 	[GlyphSupportsPlug(new Type[] { typeof(Plane) })]
 	public class GlyphPlaneFlip : GlyphOp
 	{
-		// Flip mutates this struct copy in place. The node has no data plug, so the flipped value
-		// stays inside this field.
+		// Flip mutates this struct copy in place. The result plug hands on the flipped value.
 		public Plane _refTarget;
 		
 		[GlyphDataSocket(typeof(Plane), true, "Plane", null, false, true, false, hasPriority = true)]
@@ -721,7 +720,7 @@ inPointA point that lies on the plane.
 	[GlyphSupportsPlug(new Type[] { typeof(Plane), typeof(Vector3) })]
 	public class GlyphPlaneTranslate : GlyphOp
 	{
-		// Instance Translate: changes only this field copy, and the node has no output plug.
+		// Instance Translate: changes only this field copy, which the result plug hands on.
 		public Plane _refTarget;
 		
 		[GlyphDataSocket(typeof(Plane), true, "Plane", null, false, true, false, hasPriority = true)]

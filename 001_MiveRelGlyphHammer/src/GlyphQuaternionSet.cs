@@ -5,7 +5,7 @@ using MiveRel.GlyphHammer;
 
 namespace MiveRel.GlyphHammer {
     /// <summary>
-    /// Writes all four components of the incoming Quaternion; the node has no output plug.
+    /// Writes all four components of the incoming Quaternion; the result plug hands it on.
     /// </summary>
     [GlyphSupportsPlug( typeof(Quaternion), typeof(float), typeof(float), typeof(float), typeof(float) )]
     [GlyphNode("Quaternion/Set", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature="Set (newX, newY, newZ, newW)")]

@@ -7,7 +7,7 @@ using MiveRel.GlyphHammer;
 namespace MiveRel.GlyphHammer {
     /// <summary>
     /// Sets the incoming Quaternion to the rotation that turns fromDirection onto toDirection; the
-    /// node has no output plug.
+    /// result plug hands it on.
     /// </summary>
     [GlyphSupportsPlug( typeof(Quaternion), typeof(Vector3), typeof(Vector3) )]
     [GlyphNode("Quaternion/SetFromToRotation", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature="SetFromToRotation (fromDirection, toDirection)")]

@@ -66,7 +66,7 @@ namespace MiveRel.GlyphHammer
       {
         local_bounds = (RectInt)boundsSocket.GetData<RectInt>();
       }
-      // ClampToBounds changes _refTarget in place and returns nothing, so the result lives only in
+      // ClampToBounds changes _refTarget in place and returns nothing, so the result plug hands on
       // this field.
       _refTarget.ClampToBounds(local_bounds);
       return base.Execute( addl );

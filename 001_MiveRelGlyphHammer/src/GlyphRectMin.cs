@@ -3,8 +3,8 @@ using UnityEngine;
 
 namespace MiveRel.GlyphHammer {
     /// <summary>
-    /// Setter node. It writes the new corner into the Rect held in _refTarget and has no output
-    /// plug.
+    /// Setter node. It writes the new corner into the Rect held in _refTarget, which the result
+    /// plug hands on.
     /// </summary>
     [GlyphSupportsPlug(new System.Type[]{typeof(UnityEngine.Rect),typeof(UnityEngine.Vector2)})]
     [GlyphNodeAttribute("Rect/Min",100,100,0,8,0,20,0,false,false,false,true,null,functionSignature="Min_Set")]

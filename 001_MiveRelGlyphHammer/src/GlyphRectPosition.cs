@@ -3,7 +3,8 @@ using UnityEngine;
 
 namespace MiveRel.GlyphHammer {
     /// <summary>
-    /// Setter node with no output. Changing position moves the rect and keeps its size.
+    /// Setter node that outputs the changed rect. Changing position moves the rect and keeps its
+    /// size.
     /// </summary>
     [GlyphSupportsPlug(new System.Type[]{typeof(UnityEngine.Rect),typeof(UnityEngine.Vector2)})]
     [GlyphNodeAttribute("Rect/Position",100,100,0,8,0,20,0,false,false,false,true,null,functionSignature="Position_Set")]

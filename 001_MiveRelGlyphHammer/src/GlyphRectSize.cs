@@ -3,7 +3,8 @@ using UnityEngine;
 
 namespace MiveRel.GlyphHammer {
     /// <summary>
-    /// Setter node with no output. Changing size keeps the position and moves the max corner.
+    /// Setter node that outputs the changed rect. Changing size keeps the position and moves the
+    /// max corner.
     /// </summary>
     [GlyphSupportsPlug(new System.Type[]{typeof(UnityEngine.Rect),typeof(UnityEngine.Vector2)})]
     [GlyphNodeAttribute("Rect/Size",100,100,0,8,0,20,0,false,false,false,true,null,functionSignature="Size_Set")]

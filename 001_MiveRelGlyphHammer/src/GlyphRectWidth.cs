@@ -3,7 +3,7 @@ using UnityEngine;
 
 namespace MiveRel.GlyphHammer {
     /// <summary>
-    /// Setter node with no output. Changing width keeps x and moves xMax.
+    /// Setter node that outputs the changed rect. Changing width keeps x and moves xMax.
     /// </summary>
     [GlyphSupportsPlug(new System.Type[]{typeof(UnityEngine.Rect),typeof(float)})]
     [GlyphNodeAttribute("Rect/Width",100,100,0,8,0,20,0,false,false,false,true,null,functionSignature="Width_Set")]

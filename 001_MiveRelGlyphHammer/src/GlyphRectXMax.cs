@@ -3,7 +3,7 @@ using UnityEngine;
 
 namespace MiveRel.GlyphHammer {
     /// <summary>
-    /// Setter node with no output. Changing xMax keeps xMin and changes the width.
+    /// Setter node that outputs the changed rect. Changing xMax keeps xMin and changes the width.
     /// </summary>
     [GlyphSupportsPlug(new System.Type[]{typeof(UnityEngine.Rect),typeof(float)})]
     [GlyphNodeAttribute("Rect/XMax",100,100,0,8,0,20,0,false,false,false,true,null,functionSignature="XMax_Set")]

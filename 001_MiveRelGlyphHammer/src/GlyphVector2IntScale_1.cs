@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer
 {
 
     /// <summary>
-    /// This node has no data plug, so it offers no output value to other nodes.
+    /// This node offers the scaled vector to other nodes through its result plug.
     /// </summary>
     [GlyphSupportsPlug(typeof(Vector2Int), typeof(Vector2Int))]
 

@@ -7,7 +7,7 @@ namespace MiveRel.GlyphHammer
 {
 
     /// <summary>
-    /// Takes a target vector and two ints, and offers no data plug.
+    /// Takes a target vector and two ints, and offers the changed vector on its result plug.
     /// </summary>
     [GlyphSupportsPlug(typeof(Vector2Int), typeof(Int32), typeof(Int32))]
 

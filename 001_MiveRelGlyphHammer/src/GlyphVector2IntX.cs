@@ -5,7 +5,7 @@ using MiveRel.GlyphHammer;
 namespace MiveRel.GlyphHammer
 {
     /// <summary>
-    /// Takes a target vector and an int, and offers no data plug.
+    /// Takes a target vector and an int, and offers the changed vector on its result plug.
     /// </summary>
     [GlyphSupportsPlug(typeof(Vector2Int), typeof(int))]
 

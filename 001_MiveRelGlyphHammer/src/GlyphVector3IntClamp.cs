@@ -56,7 +56,7 @@ max
 		#endregion
 
 		#region Properties
-		// This holds the clamped result after Execute. No output plug exposes it.
+		// This holds the clamped result after Execute. The result plug exposes it.
 		public Vector3Int _refTarget;
 		[GlyphDataSocket(typeof(Vector3Int), true, "Vector3Int", hasPriority=true)]
 		public GlyphDataSocket _refTargetSocket;

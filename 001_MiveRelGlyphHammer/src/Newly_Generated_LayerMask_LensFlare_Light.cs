@@ -260,8 +260,8 @@ Converts a layer mask value to an integer value.
 
 
     /// <summary>
-    /// Setter node for a LayerMask's integer value. It has no output plug, so nothing downstream
-    /// receives the changed mask from this node.
+    /// Setter node for a LayerMask's integer value. Its result plug hands the changed mask
+    /// downstream.
     /// </summary>
     [GlyphSupportsPlug(new System.Type[]{typeof(LayerMask), typeof(int)})]
     [GlyphNode("LayerMask/Value", 100, 100, 0, 8, 0, 20, 0, false, false, false, true, null, functionSignature = "Value_Set")]
