@@ -64,6 +64,19 @@ namespace Tests
         }
 
         [Fact]
+        public void ARaycastHitSetterHandsOnTheChangedHit()
+        {
+            var g = new GraphBuilder(GraphBuilder.NewBehaviour(), typeof(GlyphEventStart));
+            int hit = g.Variable("hit", new RaycastHit());
+            int set = g.Node(typeof(GlyphRaycastHitBarycentricCoordinate), ("local_barycentricCoordinate", new Vector3(0.2f, 0.3f, 0.5f)));
+            int read = g.Node(typeof(GlyphRaycastHitBarycentricCoordinate_Get)), log = g.Node(typeof(GlyphDebugLog));
+            g.Then(g.EventNode, set).Then(set, log).Link(hit, "variablePlug", set, "_refTargetSocket");
+            g.Link(set, "result", read, "_refTargetSocket").Link(read, "barycentricCoordinatePlug", log, "messageSocket");
+
+            Assert.Equal(new[] { new Vector3(0.2f, 0.3f, 0.5f).ToString() }, g.Run("Start").Lines);
+        }
+
+        [Fact]
         public void ACollisionMessageRunsTheCollisionChainAndHandsTheCollisionOn()
         {
             var behaviour = GraphBuilder.NewBehaviour();

@@ -59,6 +59,19 @@ namespace Tests
         }
 
         [Fact]
+        public void AFrustumPlanesSetterHandsOnTheChangedPlanes()
+        {
+            var g = new GraphBuilder(GraphBuilder.NewBehaviour(), typeof(GlyphEventStart));
+            int identity = g.Node(typeof(GlyphMatrix4x4Identity_Get)), planes = g.Node(typeof(GlyphMatrix4x4DecomposeProjection_Get));
+            int set = g.Node(typeof(GlyphFrustumPlanesZNear), ("local_zNear", 0.3f));
+            int read = g.Node(typeof(GlyphFrustumPlanesZNear_Get)), log = g.Node(typeof(GlyphDebugLog));
+            g.Then(g.EventNode, set).Then(set, log).Link(identity, "identityPlug", planes, "_refTargetSocket");
+            g.Link(planes, "decomposeProjectionPlug", set, "_refTargetSocket").Link(set, "result", read, "_refTargetSocket").Link(read, "zNearPlug", log, "messageSocket");
+
+            Assert.Equal(new[] { 0.3f.ToString() }, g.Run("Start").Lines);
+        }
+
+        [Fact]
         public void UnconnectedTargetStopsTheChainAndUnconnectedValueAppliesItsStoredValue()
         {
             var camera = MainCamera();

@@ -104,6 +104,19 @@ namespace Tests
         }
 
         [Fact]
+        public void ACharacterInfoSetterHandsOnTheChangedCharacter()
+        {
+            var g = new GraphBuilder(GraphBuilder.NewBehaviour(), typeof(GlyphEventStart));
+            int font = g.Variable("font", new Font()), info = g.Node(typeof(GlyphFontGetCharacterInfo), ("local_ch", 'A'));
+            int set = g.Node(typeof(GlyphCharacterInfoSize), ("local_size", 12));
+            int read = g.Node(typeof(GlyphCharacterInfoSize_Get)), log = g.Node(typeof(GlyphDebugLog));
+            g.Then(g.EventNode, info).Then(info, set).Then(set, log).Link(font, "variablePlug", info, "_refTargetSocket");
+            g.Link(info, "infoPlug", set, "_refTargetSocket").Link(set, "result", read, "_refTargetSocket").Link(read, "sizePlug", log, "messageSocket");
+
+            Assert.Equal(new[] { "12" }, g.Run("Start").Lines);
+        }
+
+        [Fact]
         public void WithNoCameraAScreenPointMeetsTheRectsPlaneStraightOn()
         {
             var b = GraphBuilder.NewBehaviour();
