@@ -554,8 +554,9 @@ namespace MiveRel.GlyphHammer
             Type retType = retParam.ParameterType.IsByRef || retParam.ParameterType.IsArray ? retParam.ParameterType.GetElementType() : retParam.ParameterType;
             string plugTypeName = retType.FullName.Replace("+", ".");
             bool isArr = retParam.ParameterType.IsArray;
-            // A void method gets no result plug, and its body stays a plain call without an
-            // assignment.
+            // A void method's body stays a plain call without an assignment. It gets no result
+            // plug, except an instance method of a value type, whose result plug hands on
+            // _refTarget, the node's own copy of the target, as the call changed it.
             if (retParam != null && retType != typeof(void))
             {
                 //plugs result
@@ -594,6 +595,17 @@ namespace MiveRel.GlyphHammer
             retValue = _refTarget.$METHOD_NAME($PARAMS);";
                 }
                 strFuncBody = strFuncBody.Replace("$METHOD_NAME", method.Name);
+            }
+            else if (!method.IsStatic && method.DeclaringType.IsValueType)
+            {
+                strPlugs +=
+@"
+
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof($TYPE), ""ResultGetData"", true, ""$TNAME"")]
+        public GlyphDataPlug result;";
+                strPlugs = strPlugs.Replace("$TYPE", ownerType);
+                strPlugs = strPlugs.Replace("$TNAME", method.DeclaringType.Name);
             }
 
             strTemplate = strTemplate.Replace("$PLUGS", strPlugs);
@@ -861,6 +873,19 @@ namespace MiveRel.GlyphHammer
         _refTarget = _refTargetSocket.GetData<$TYPE>();
 ";
                     strExcepCheck = strExcepCheck.Replace("$TYPE", ownerType);
+                    // _refTarget of a value type is the node's own copy, so a result plug hands on
+                    // the changed copy.
+                    if (prop.DeclaringType.IsValueType)
+                    {
+                        strPlugs +=
+@"
+
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof($TYPE), ""ResultGetData"", true, ""$TNAME"")]
+        public GlyphDataPlug result;";
+                        strPlugs = strPlugs.Replace("$TYPE", ownerType);
+                        strPlugs = strPlugs.Replace("$TNAME", prop.DeclaringType.Name);
+                    }
                 }
                 else
                 {
