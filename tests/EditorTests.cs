@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using Example;
 using MiveRel.GlyphHammer;
@@ -81,6 +82,21 @@ namespace Tests
                 editor.Frames(1);
                 Assert.NotNull(DiagramWindow());
             }
+        }
+
+        [Fact]
+        public void StructSetterNodeHandsOnItsChangedCopyAndAClassSetterNodeDoesNot()
+        {
+            string project = Directory.CreateTempSubdirectory("diagram-project").FullName;
+            using (new EditorSession(null, project))
+            {
+                GlyphCodeGen.ProcessTypeFields(typeof(Vector3), string.Empty, false, "/Nodes/");
+                GlyphCodeGen.ProcessTypeFields(typeof(Thermostat), string.Empty, false, "/Nodes/");
+            }
+            string vector = File.ReadAllText(Path.Combine(project, "Assets", "Nodes", "Vector3", "GlyphVector3X_Set.cs"));
+            Assert.Contains("public object ResultGetData() { return _refTarget; }", vector);
+            Assert.Contains("[GlyphDataPlug(typeof(UnityEngine.Vector3), \"ResultGetData\", true, \"Vector3\")]", vector);
+            Assert.DoesNotContain("ResultGetData", File.ReadAllText(Path.Combine(project, "Assets", "Nodes", "Thermostat", "GlyphThermostatTarget_Set.cs")));
         }
 
         [Fact]
