@@ -598,14 +598,7 @@ namespace MiveRel.GlyphHammer
             }
             else if (!method.IsStatic && method.DeclaringType.IsValueType)
             {
-                strPlugs +=
-@"
-
-        public object ResultGetData() { return _refTarget; }
-        [GlyphDataPlug(typeof($TYPE), ""ResultGetData"", true, ""$TNAME"")]
-        public GlyphDataPlug result;";
-                strPlugs = strPlugs.Replace("$TYPE", ownerType);
-                strPlugs = strPlugs.Replace("$TNAME", method.DeclaringType.Name);
+                strPlugs += ValueTypeResultPlug(method.DeclaringType);
             }
 
             strTemplate = strTemplate.Replace("$PLUGS", strPlugs);
@@ -877,14 +870,7 @@ namespace MiveRel.GlyphHammer
                     // the changed copy.
                     if (prop.DeclaringType.IsValueType)
                     {
-                        strPlugs +=
-@"
-
-        public object ResultGetData() { return _refTarget; }
-        [GlyphDataPlug(typeof($TYPE), ""ResultGetData"", true, ""$TNAME"")]
-        public GlyphDataPlug result;";
-                        strPlugs = strPlugs.Replace("$TYPE", ownerType);
-                        strPlugs = strPlugs.Replace("$TNAME", prop.DeclaringType.Name);
+                        strPlugs += ValueTypeResultPlug(prop.DeclaringType);
                     }
                 }
                 else
@@ -951,6 +937,20 @@ namespace MiveRel.GlyphHammer
                 , string.IsNullOrEmpty(strSocketSupport) ? strSocketSupport : "[GlyphSupportsSocket(" + strSocketSupport + ")]");
 
             return strTemplate;
+        }
+
+        /// <summary>
+        /// The result plug of a node whose target is a value type. It hands on _refTarget, the
+        /// node's own copy of the target, as the node changed it.
+        /// </summary>
+        private static string ValueTypeResultPlug(Type owner)
+        {
+            return
+@"
+
+        public object ResultGetData() { return _refTarget; }
+        [GlyphDataPlug(typeof($TYPE), ""ResultGetData"", true, ""$TNAME"")]
+        public GlyphDataPlug result;".Replace("$TYPE", owner.FullName).Replace("$TNAME", owner.Name);
         }
 
         /// <summary>
