@@ -15,6 +15,9 @@ public class GlyphRaycastResultClear : GlyphOp {
 public RaycastResult _refTarget;
 [GlyphDataSocket(typeof(RaycastResult),true,PlugId="RaycastResult",required=false,hasPriority=true)]
 public GlyphDataSocket _refTargetSocket;
+public object ResultGetData() { return _refTarget; }
+[GlyphDataPlug(typeof(RaycastResult), "ResultGetData", true, "RaycastResult")]
+public GlyphDataPlug result;
 
 
 		public override GlyphExecutionPlug[] Execute(object addl = null)

@@ -14,6 +14,9 @@ public class GlyphRaycastResultDepth : GlyphOp {
 public RaycastResult _refTarget;
 [GlyphDataSocket(typeof(RaycastResult),true,PlugId="RaycastResult",required=false,hasPriority=true)]
 public GlyphDataSocket _refTargetSocket;
+public object ResultGetData() { return _refTarget; }
+[GlyphDataPlug(typeof(RaycastResult), "ResultGetData", true, "RaycastResult")]
+public GlyphDataPlug result;
 
 public int local_depth = default;
 [GlyphDataSocket(typeof(int),true,PlugId="depth",VarName="local_depth",required=false,visible=true)]

@@ -18,6 +18,9 @@ namespace LanviVik
 		public JointAngleLimits2D _refTarget;
 		[GlyphDataSocket(typeof(JointAngleLimits2D), true, "JointAngleLimits2D", null, false, true, false, hasPriority=true)]
 		public GlyphDataSocket _refTargetSocket;
+		public object ResultGetData() { return _refTarget; }
+		[GlyphDataPlug(typeof(JointAngleLimits2D), "ResultGetData", true, "JointAngleLimits2D")]
+		public GlyphDataPlug result;
 
 		public System.Single local_max;
 		[GlyphDataSocket(typeof(System.Single), true, "max", "local_max", false, true, false)]

@@ -16,6 +16,9 @@ namespace MiveRel {
             public ScriptableCullingParameters _refTarget;
             [GlyphDataSocket(typeof(ScriptableCullingParameters), true, "ScriptableCullingParameters", null, false, true, false, hasPriority = true)]
             public GlyphDataSocket _refTargetSocket;
+            public object ResultGetData() { return _refTarget; }
+            [GlyphDataPlug(typeof(ScriptableCullingParameters), "ResultGetData", true, "ScriptableCullingParameters")]
+            public GlyphDataPlug result;
             public Matrix4x4 local_cullStereoProj;
             [GlyphDataSocket(typeof(Matrix4x4), true, "cullStereoProj", null, false, true, false)]
             public GlyphDataSocket cullStereoProjSocket;
@@ -78,6 +81,9 @@ namespace MiveRel {
             public ScriptableCullingParameters _refTarget;
             [GlyphDataSocket(typeof(ScriptableCullingParameters), true, "ScriptableCullingParameters", null, false, true, false, hasPriority = true)]
             public GlyphDataSocket _refTargetSocket;
+            public object ResultGetData() { return _refTarget; }
+            [GlyphDataPlug(typeof(ScriptableCullingParameters), "ResultGetData", true, "ScriptableCullingParameters")]
+            public GlyphDataPlug result;
             public float local_cullStereoSeparation;
             [GlyphDataSocket(typeof(float), true, "cullStereoSeparation", "local_cullStereoSeparation", false, true, false)]
             public GlyphDataSocket cullStereoSeparationSocket;
@@ -137,6 +143,9 @@ namespace MiveRel {
             public ScriptableCullingParameters _refTarget;
             [GlyphDataSocket(typeof(ScriptableCullingParameters), true, "ScriptableCullingParameters", null, false, true, false, hasPriority = true)]
             public GlyphDataSocket _refTargetSocket;
+            public object ResultGetData() { return _refTarget; }
+            [GlyphDataPlug(typeof(ScriptableCullingParameters), "ResultGetData", true, "ScriptableCullingParameters")]
+            public GlyphDataPlug result;
             public Matrix4x4 local_cullStereoView;
             [GlyphDataSocket(typeof(Matrix4x4), true, "cullStereoView", null, false, true, false)]
             public GlyphDataSocket cullStereoViewSocket;
@@ -274,6 +283,9 @@ namespace MiveRel {
             public ScriptableCullingParameters _refTarget;
             [GlyphDataSocket(typeof(ScriptableCullingParameters), true, "ScriptableCullingParameters", null, false, true, false, hasPriority = true)]
             public GlyphDataSocket _refTargetSocket;
+            public object ResultGetData() { return _refTarget; }
+            [GlyphDataPlug(typeof(ScriptableCullingParameters), "ResultGetData", true, "ScriptableCullingParameters")]
+            public GlyphDataPlug result;
             public bool local_isOrthographic;
             [GlyphDataSocket(typeof(bool), true, "isOrthographic", "local_isOrthographic", false, true, false)]
             public GlyphDataSocket isOrthographicSocket;
@@ -330,6 +342,9 @@ namespace MiveRel {
             public ScriptableCullingParameters _refTarget;
             [GlyphDataSocket(typeof(ScriptableCullingParameters), true, "ScriptableCullingParameters", null, false, true, false, hasPriority = true)]
             public GlyphDataSocket _refTargetSocket;
+            public object ResultGetData() { return _refTarget; }
+            [GlyphDataPlug(typeof(ScriptableCullingParameters), "ResultGetData", true, "ScriptableCullingParameters")]
+            public GlyphDataPlug result;
             public int local_layerCull;
             [GlyphDataSocket(typeof(int), true, "layerCull", "local_layerCull", false, true, false)]
             public GlyphDataSocket layerCullSocket;
@@ -385,6 +400,9 @@ namespace MiveRel {
             public ScriptableCullingParameters _refTarget;
             [GlyphDataSocket(typeof(ScriptableCullingParameters), true, "ScriptableCullingParameters", null, false, true, false, hasPriority = true)]
             public GlyphDataSocket _refTargetSocket;
+            public object ResultGetData() { return _refTarget; }
+            [GlyphDataPlug(typeof(ScriptableCullingParameters), "ResultGetData", true, "ScriptableCullingParameters")]
+            public GlyphDataPlug result;
             public LODParameters local_lodParameters;
             [GlyphDataSocket(typeof(LODParameters), true, "lodParameters", null, false, true, false)]
             public GlyphDataSocket lodParametersSocket;
@@ -440,6 +458,9 @@ namespace MiveRel {
             public ScriptableCullingParameters _refTarget;
             [GlyphDataSocket(typeof(ScriptableCullingParameters), true, "ScriptableCullingParameters", null, false, true, false, hasPriority = true)]
             public GlyphDataSocket _refTargetSocket;
+            public object ResultGetData() { return _refTarget; }
+            [GlyphDataPlug(typeof(ScriptableCullingParameters), "ResultGetData", true, "ScriptableCullingParameters")]
+            public GlyphDataPlug result;
             public Vector3 local_position;
             [GlyphDataSocket(typeof(Vector3), true, "position", "local_position", false, true, false)]
             public GlyphDataSocket positionSocket;
@@ -494,6 +515,9 @@ namespace MiveRel {
             public ScriptableCullingParameters _refTarget;
             [GlyphDataSocket(typeof(ScriptableCullingParameters), true, "ScriptableCullingParameters", null, false, true, false, hasPriority = true)]
             public GlyphDataSocket _refTargetSocket;
+            public object ResultGetData() { return _refTarget; }
+            [GlyphDataPlug(typeof(ScriptableCullingParameters), "ResultGetData", true, "ScriptableCullingParameters")]
+            public GlyphDataPlug result;
             public ReflectionProbeSortOptions local_reflectionProbeSortOptions;
             [GlyphDataSocket(typeof(ReflectionProbeSortOptions), true, "reflectionProbeSortOptions", "local_reflectionProbeSortOptions", false, true, false)]
             public GlyphDataSocket reflectionProbeSortOptionsSocket;

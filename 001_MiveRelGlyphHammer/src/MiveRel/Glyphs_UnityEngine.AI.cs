@@ -252,6 +252,9 @@ Sets the pathfinding cost multiplier for this filter for a given area type.
             public global::UnityEngine.AI.NavMeshQueryFilter _refTarget;
             [GlyphDataSocket(typeof(global::UnityEngine.AI.NavMeshQueryFilter), true, "NavMeshQueryFilter", hasPriority=true)]
             public GlyphDataSocket _refTargetSocket;
+            public object ResultGetData() { return _refTarget; }
+            [GlyphDataPlug(typeof(global::UnityEngine.AI.NavMeshQueryFilter), "ResultGetData", true, "NavMeshQueryFilter")]
+            public GlyphDataPlug result;
 
             public int local_areaIndex;
             [GlyphDataSocket(typeof(int), true, "areaIndex", "local_areaIndex")]
@@ -615,6 +618,9 @@ The agent type ID, specifying which navigation meshes to consider for the query 
             public global::UnityEngine.AI.NavMeshQueryFilter _refTarget;
             [GlyphDataSocket(typeof(global::UnityEngine.AI.NavMeshQueryFilter), true, "NavMeshQueryFilter", hasPriority=true)]
             public GlyphDataSocket _refTargetSocket;
+            public object ResultGetData() { return _refTarget; }
+            [GlyphDataPlug(typeof(global::UnityEngine.AI.NavMeshQueryFilter), "ResultGetData", true, "NavMeshQueryFilter")]
+            public GlyphDataPlug result;
 
             public int local_agentTypeID;
             [GlyphDataSocket(typeof(int), true, "agentTypeID", "local_agentTypeID")]
@@ -664,6 +670,9 @@ A bitmask representing the traversable area types.
             public global::UnityEngine.AI.NavMeshQueryFilter _refTarget;
             [GlyphDataSocket(typeof(global::UnityEngine.AI.NavMeshQueryFilter), true, "NavMeshQueryFilter", hasPriority=true)]
             public GlyphDataSocket _refTargetSocket;
+            public object ResultGetData() { return _refTarget; }
+            [GlyphDataPlug(typeof(global::UnityEngine.AI.NavMeshQueryFilter), "ResultGetData", true, "NavMeshQueryFilter")]
+            public GlyphDataPlug result;
 
             public int local_areaMask;
             [GlyphDataSocket(typeof(int), true, "areaMask", "local_areaMask")]
@@ -712,6 +721,9 @@ Triangle indices for the navmesh triangulation.
             public global::UnityEngine.AI.NavMeshTriangulation _refTarget;
             [GlyphDataSocket(typeof(global::UnityEngine.AI.NavMeshTriangulation), true, "NavMeshTriangulation", hasPriority=true)]
             public GlyphDataSocket _refTargetSocket;
+            public object ResultGetData() { return _refTarget; }
+            [GlyphDataPlug(typeof(global::UnityEngine.AI.NavMeshTriangulation), "ResultGetData", true, "NavMeshTriangulation")]
+            public GlyphDataPlug result;
 
             /// <summary>
             /// The socket attribute names no backing field, unlike the scalar sockets. While the
@@ -765,6 +777,9 @@ NavMesh area indices for the navmesh triangulation.
             public global::UnityEngine.AI.NavMeshTriangulation _refTarget;
             [GlyphDataSocket(typeof(global::UnityEngine.AI.NavMeshTriangulation), true, "NavMeshTriangulation", hasPriority=true)]
             public GlyphDataSocket _refTargetSocket;
+            public object ResultGetData() { return _refTarget; }
+            [GlyphDataPlug(typeof(global::UnityEngine.AI.NavMeshTriangulation), "ResultGetData", true, "NavMeshTriangulation")]
+            public GlyphDataPlug result;
 
             /// <summary>
             /// Like local_indices, this has no backing field in the attribute. It stays null until
@@ -815,6 +830,9 @@ Vertices for the navmesh triangulation.
             public global::UnityEngine.AI.NavMeshTriangulation _refTarget;
             [GlyphDataSocket(typeof(global::UnityEngine.AI.NavMeshTriangulation), true, "NavMeshTriangulation", hasPriority=true)]
             public GlyphDataSocket _refTargetSocket;
+            public object ResultGetData() { return _refTarget; }
+            [GlyphDataPlug(typeof(global::UnityEngine.AI.NavMeshTriangulation), "ResultGetData", true, "NavMeshTriangulation")]
+            public GlyphDataPlug result;
 
             /// <summary>
             /// There is no backing field in the attribute. The array is taken by reference from the
